@@ -1,0 +1,206 @@
+namespace BrivoFen.Relatorios
+{
+    partial class frmOpRelSaiOs
+    {
+        /// <summary>
+        ///  Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        ///  Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        ///  Required method for Designer support - do not modify
+        ///  the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.btnVisualizar = new DevExpress.XtraEditors.SimpleButton();
+            this.ucPeriodo1 = new BrivoFen.Controls.ucPeriodo();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtOS = new DevExpress.XtraEditors.TextEdit();
+            this.ucPesFilial1 = new BrivoFen.Controls.ucPesFilial();
+            this.ucPesProdProd1 = new BrivoFen.Controls.ucPesProdProd();
+            this.separatorControl1 = new DevExpress.XtraEditors.SeparatorControl();
+            this.ucPesGrupo1 = new BrivoFen.Controls.ucPesGrupo();
+            this.ucPesVeiculoFrota1 = new BrivoFen.Controls.ucPesVeiculoFrota();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOS.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.separatorControl1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.ribbon.ExpandCollapseItem,
+            this.ribbon.SearchEditItem});
+            this.ribbon.Location = new System.Drawing.Point(0, 0);
+            this.ribbon.MaxItemId = 1;
+            this.ribbon.Name = "ribbon";
+            this.ribbon.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
+            this.ribbonPage1});
+            this.ribbon.Size = new System.Drawing.Size(450, 22);
+            // 
+            // ribbonPage1
+            // 
+            this.ribbonPage1.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonPageGroup1});
+            this.ribbonPage1.Name = "ribbonPage1";
+            this.ribbonPage1.Text = "ribbonPage1";
+            // 
+            // ribbonPageGroup1
+            // 
+            this.ribbonPageGroup1.Name = "ribbonPageGroup1";
+            this.ribbonPageGroup1.Text = "ribbonPageGroup1";
+            // 
+            // btnVisualizar
+            // 
+            this.btnVisualizar.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnVisualizar.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
+            this.btnVisualizar.Location = new System.Drawing.Point(131, 209);
+            this.btnVisualizar.Name = "btnVisualizar";
+            this.btnVisualizar.Size = new System.Drawing.Size(163, 23);
+            this.btnVisualizar.TabIndex = 15;
+            this.btnVisualizar.Text = "Visualizar Relatório";
+            this.btnVisualizar.Click += new System.EventHandler(this.btnVisualizar_Click);
+            // 
+            // ucPeriodo1
+            // 
+            this.ucPeriodo1.DataFim = new System.DateTime(0L);
+            this.ucPeriodo1.DataIni = new System.DateTime(0L);
+            this.ucPeriodo1.Location = new System.Drawing.Point(25, 35);
+            this.ucPeriodo1.Margin = new System.Windows.Forms.Padding(4);
+            this.ucPeriodo1.Name = "ucPeriodo1";
+            this.ucPeriodo1.Size = new System.Drawing.Size(269, 27);
+            this.ucPeriodo1.TabIndex = 17;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(23, 159);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(38, 13);
+            this.labelControl2.TabIndex = 26;
+            this.labelControl2.Text = "OS Núm";
+            this.labelControl2.Click += new System.EventHandler(this.labelControl2_Click);
+            // 
+            // txtOS
+            // 
+            this.txtOS.EnterMoveNextControl = true;
+            this.txtOS.Location = new System.Drawing.Point(68, 156);
+            this.txtOS.MenuManager = this.ribbon;
+            this.txtOS.Name = "txtOS";
+            this.txtOS.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtOS.Size = new System.Drawing.Size(100, 20);
+            this.txtOS.TabIndex = 25;
+            // 
+            // ucPesFilial1
+            // 
+            this.ucPesFilial1.Location = new System.Drawing.Point(39, 129);
+            this.ucPesFilial1.Name = "ucPesFilial1";
+            this.ucPesFilial1.Size = new System.Drawing.Size(349, 25);
+            this.ucPesFilial1.TabIndex = 32;
+            this.ucPesFilial1.wIdFilial = ((uint)(0u));
+            // 
+            // ucPesProdProd1
+            // 
+            this.ucPesProdProd1.CodProduto = 0;
+            this.ucPesProdProd1.DescProduto = "";
+            this.ucPesProdProd1.Location = new System.Drawing.Point(24, 59);
+            this.ucPesProdProd1.Name = "ucPesProdProd1";
+            this.ucPesProdProd1.Situacao = null;
+            this.ucPesProdProd1.Size = new System.Drawing.Size(402, 23);
+            this.ucPesProdProd1.Tabela = 0;
+            this.ucPesProdProd1.TabIndex = 34;
+            this.ucPesProdProd1.TipoProd = null;
+            this.ucPesProdProd1.wIdProd = 0;
+            // 
+            // separatorControl1
+            // 
+            this.separatorControl1.Location = new System.Drawing.Point(0, 180);
+            this.separatorControl1.Name = "separatorControl1";
+            this.separatorControl1.Size = new System.Drawing.Size(450, 23);
+            this.separatorControl1.TabIndex = 35;
+            // 
+            // ucPesGrupo1
+            // 
+            this.ucPesGrupo1.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.ucPesGrupo1.Appearance.Options.UseBackColor = true;
+            this.ucPesGrupo1.Location = new System.Drawing.Point(29, 82);
+            this.ucPesGrupo1.Name = "ucPesGrupo1";
+            this.ucPesGrupo1.Size = new System.Drawing.Size(209, 26);
+            this.ucPesGrupo1.TabIndex = 37;
+            this.ucPesGrupo1.wIdGrupo = ((uint)(0u));
+            // 
+            // ucPesVeiculoFrota1
+            // 
+            this.ucPesVeiculoFrota1.Location = new System.Drawing.Point(27, 108);
+            this.ucPesVeiculoFrota1.Name = "ucPesVeiculoFrota1";
+            this.ucPesVeiculoFrota1.Size = new System.Drawing.Size(372, 20);
+            this.ucPesVeiculoFrota1.TabIndex = 39;
+            this.ucPesVeiculoFrota1.wIdVeiculo = ((uint)(0u));
+            // 
+            // frmOpRelSaiOs
+            // 
+            this.AllowFormGlass = DevExpress.Utils.DefaultBoolean.True;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(450, 240);
+            this.Controls.Add(this.ucPesVeiculoFrota1);
+            this.Controls.Add(this.ucPesGrupo1);
+            this.Controls.Add(this.separatorControl1);
+            this.Controls.Add(this.ucPesProdProd1);
+            this.Controls.Add(this.ucPesFilial1);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.txtOS);
+            this.Controls.Add(this.ucPeriodo1);
+            this.Controls.Add(this.btnVisualizar);
+            this.Controls.Add(this.ribbon);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmOpRelSaiOs";
+            this.Ribbon = this.ribbon;
+            this.RibbonVisibility = DevExpress.XtraBars.Ribbon.RibbonVisibility.Hidden;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Saídas Por OS";
+            this.Load += new System.EventHandler(this.frmRelListProd_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOS.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.separatorControl1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
+        private DevExpress.XtraEditors.SimpleButton btnVisualizar;
+        private Controls.ucPeriodo ucPeriodo1;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit txtOS;
+        private Controls.ucPesFilial ucPesFilial1;
+        private Controls.ucPesProdProd ucPesProdProd1;
+        private DevExpress.XtraEditors.SeparatorControl separatorControl1;
+        private Controls.ucPesGrupo ucPesGrupo1;
+        private Controls.ucPesVeiculoFrota ucPesVeiculoFrota1;
+    }
+}

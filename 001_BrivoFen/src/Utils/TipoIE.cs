@@ -1,0 +1,8 @@
+namespace BrivoFen.Utils
+{
+    public class TipoIE
+    {
+        public string IDTipoIE { get; set; }
+        public string NomeTipoIE { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace BrivoFen.Utils
+{
+    public class TipoOS
+    {
+        public string IDTipoOS { get; set; }
+        public string NomeTipoOS { get; set; }
+    }
+}
