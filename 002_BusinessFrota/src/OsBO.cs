@@ -2,6 +2,7 @@ using DAO;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 
 namespace BusinessFrota
 {
@@ -186,7 +187,7 @@ namespace BusinessFrota
                 var iQuery = objWeldaraEntities.FrtOS.Where(f => f.IDOS == IdOS).FirstOrDefault();
                 // An unknown IdOS gives null here, and Entry(null) throws.
                 objWeldaraEntities.Entry(iQuery).State = System.Data.Entity.EntityState.Detached;
-                var item = objWeldaraEntities.CopyEntity(iQuery);
+                var item = clonar.CopyEntity(objWeldaraEntities, iQuery);
                 return item;
             }
         }

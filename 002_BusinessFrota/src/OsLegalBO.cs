@@ -2,6 +2,7 @@ using DAO;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 
 namespace BusinessFrota
 {
@@ -122,7 +123,7 @@ namespace BusinessFrota
                 // FirstOrDefault yields null for an unknown id, and Entry then throws, so callers
                 // must pass an existing id.
                 objWeldaraEntities.Entry(iQuery).State = System.Data.Entity.EntityState.Detached;
-                var item = objWeldaraEntities.CopyEntity(iQuery);
+                var item = clonar.CopyEntity(objWeldaraEntities, iQuery);
                 return item;
             }
         }

@@ -191,17 +191,17 @@ namespace BusinessFrota
 
         /// <summary>
         /// Distance between two readings; e.g. 1200 to 1500 gives 300. The else branch handles an
-        /// end reading that is not above the start, using the 999999 limit.
+        /// end reading below the start, using the 999999 limit.
         /// </summary>
         public static int CorrigeKm(int KmIni, int KmFim)
         {
-            if (KmFim > KmIni)
+            if (KmFim >= KmIni)
             {
                 return KmFim - KmIni;
             }
             else
             {
-                return 999999 - KmFim + KmIni;
+                return 999999 - KmIni + KmFim;
             }
         }
         /// <summary>

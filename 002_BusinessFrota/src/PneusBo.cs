@@ -237,8 +237,8 @@ namespace BusinessFrota
         }
 
         /// <summary>
-        /// When no fuel record exists before DtFim, the end reading equals the start one. CorrigeKm
-        /// then does not see it as a rollover and returns 999999.
+        /// When no fuel record exists before DtFim, the end reading equals the start one and
+        /// CorrigeKm returns 0.
         /// </summary>
         public static int KmRodadoPeriodo(int wIdVeiculo, DateTime DtIni, DateTime DtFim)
         {
@@ -251,19 +251,18 @@ namespace BusinessFrota
         }
 
         /// <summary>
-        /// Treats an end reading that is not above the start as an odometer rollover at 999999. For
-        /// example, start 999000 and end 500 gives 999999 - 500 + 999000.
+        /// Treats an end reading below the start as an odometer rollover at 999999. For example,
+        /// start 999000 and end 500 gives 999999 - 999000 + 500.
         /// </summary>
         public static int CorrigeKm(int KmIni, int KmFim)
         {
-            if (KmFim > KmIni)
+            if (KmFim >= KmIni)
             {
                 return KmFim - KmIni;
             }
             else
             {
-                // Equal readings also land here.
-                return 999999 - KmFim + KmIni;
+                return 999999 - KmIni + KmFim;
             }
         }
 

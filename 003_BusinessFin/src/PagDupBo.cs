@@ -10,7 +10,7 @@ using System.Windows;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using System.Data.Entity;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 namespace BusinessFin
 {
     /// <summary>

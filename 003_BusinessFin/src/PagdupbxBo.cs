@@ -1,7 +1,7 @@
 using DAO;
 using System;
 using System.Collections.Generic;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq;
 
 namespace BusinessFin

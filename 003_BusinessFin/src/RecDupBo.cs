@@ -5,7 +5,7 @@ using System.Linq;
 using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Validation;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace BusinessFin
 {

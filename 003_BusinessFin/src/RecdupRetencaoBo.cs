@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.Entity.Core;
 using DAO;
 using System.Data.Entity;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace BusinessFin
 {

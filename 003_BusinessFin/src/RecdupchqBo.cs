@@ -5,7 +5,7 @@ using System.Data.Entity.Core;
 using System.Data;
 using DAO;
 using System.Data.Entity;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace BusinessFin
 {

@@ -9,7 +9,7 @@
     using System.Web;
     using DAO;
     using System.Linq.Expressions;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
     
     namespace DAO
     {

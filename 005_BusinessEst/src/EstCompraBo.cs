@@ -6,7 +6,7 @@ namespace BusinessEst
     using System.Collections.Generic;
     using System.Linq;
     using System.ComponentModel.DataAnnotations;
-    using System.Windows.Forms;    using System.Linq.Dynamic;
+    using System.Windows.Forms;    using System.Linq.Dynamic.Core;
     using System.Data.Entity;
     using DAO;
     using System.Data.SqlClient;

@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Entity;
 using System.Windows.Forms;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 
 using DAO;
@@ -46,7 +46,7 @@ namespace BusinessEst
                         CmdSQL.Parameters.AddWithValue("@DTSAIDA", objEstNF.DTSAIDA ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@HRSAIDA", objEstNF.HRSAIDA ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@VLRFRETE", objEstNF.VLRFRETE ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@IDFILIAL", objEstNF.IDFILIAL ?? (object)DBNull.Value);
+                        CmdSQL.Parameters.AddWithValue("@IDFILIAL", objEstNF.IDFILIAL);
                         CmdSQL.Parameters.AddWithValue("@DTCADASTRO", objEstNF.DTCADASTRO);
                         CmdSQL.Parameters.AddWithValue("@OPCAD", objEstNF.OPCAD ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@TIPOFRETE", objEstNF.TIPOFRETE ?? (object)DBNull.Value);
@@ -72,13 +72,13 @@ namespace BusinessEst
 
 
                         CmdSQL.Parameters.AddWithValue("@TXTINFORMACOES", objEstNF.TXTINFORMACOES ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@CARGAQTDE", objEstNF.CARGAQTDE ?? (object)DBNull.Value);
+                        CmdSQL.Parameters.AddWithValue("@CARGAQTDE", objEstNF.CARGAQTDE);
                         CmdSQL.Parameters.AddWithValue("@CARGAESPECIE", objEstNF.CARGAESPECIE ?? (object)DBNull.Value);
 
                         CmdSQL.Parameters.AddWithValue("@CARGAITENS", objEstNF.CARGAITENS ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@CARGAMARCA", objEstNF.CARGAMARCA ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@CARGAPESOBRUTO", objEstNF.CARGAPESOBRUTO ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@CARGAPESOLIQUIDO", objEstNF.CARGAPESOLIQUIDO ?? (object)DBNull.Value);
+                        CmdSQL.Parameters.AddWithValue("@CARGAPESOBRUTO", objEstNF.CARGAPESOBRUTO);
+                        CmdSQL.Parameters.AddWithValue("@CARGAPESOLIQUIDO", objEstNF.CARGAPESOLIQUIDO);
                         CmdSQL.Parameters.AddWithValue("@RETORNOWS", objEstNF.RETORNOWS ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@IDPEDIDO", objEstNF.IDPEDIDO ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@RETORNOWS_DESC", objEstNF.RETORNOWS_DESC ?? (object)DBNull.Value);
@@ -129,9 +129,8 @@ namespace BusinessEst
                         CmdSQL.CommandType = CommandType.StoredProcedure;
                         CmdSQL.Connection = Conexao;
                         CmdSQL.CommandTimeout = 6000;
-                        // IDNFE selects the row to update. If it is null, DBNull is sent and no
-                        // existing invoice is identified.
-                        CmdSQL.Parameters.AddWithValue("@IDNFE", objEstNF.IDNFE ?? (object)DBNull.Value);
+                        // IDNFE selects the row to update.
+                        CmdSQL.Parameters.AddWithValue("@IDNFE", objEstNF.IDNFE);
                         CmdSQL.Parameters.AddWithValue("@IDEMPRESA", objEstNF.IDEMPRESA ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@DTEMISSAO", objEstNF.DTEMISSAO ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@IDCLIENTE", objEstNF.IDCLIENTE ?? (object)DBNull.Value);
@@ -142,7 +141,7 @@ namespace BusinessEst
                         CmdSQL.Parameters.AddWithValue("@DTSAIDA", objEstNF.DTSAIDA ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@HRSAIDA", objEstNF.HRSAIDA ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@VLRFRETE", objEstNF.VLRFRETE ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@IDFILIAL", objEstNF.IDFILIAL ?? (object)DBNull.Value);
+                        CmdSQL.Parameters.AddWithValue("@IDFILIAL", objEstNF.IDFILIAL);
                         CmdSQL.Parameters.AddWithValue("@DTCADASTRO", objEstNF.DTCADASTRO);
                         CmdSQL.Parameters.AddWithValue("@OPCAD", objEstNF.OPCAD ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@TIPOFRETE", objEstNF.TIPOFRETE ?? (object)DBNull.Value);
@@ -168,13 +167,13 @@ namespace BusinessEst
 
 
                         CmdSQL.Parameters.AddWithValue("@TXTINFORMACOES", objEstNF.TXTINFORMACOES ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@CARGAQTDE", objEstNF.CARGAQTDE ?? (object)DBNull.Value);
+                        CmdSQL.Parameters.AddWithValue("@CARGAQTDE", objEstNF.CARGAQTDE);
                         CmdSQL.Parameters.AddWithValue("@CARGAESPECIE", objEstNF.CARGAESPECIE ?? (object)DBNull.Value);
 
                         CmdSQL.Parameters.AddWithValue("@CARGAITENS", objEstNF.CARGAITENS ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@CARGAMARCA", objEstNF.CARGAMARCA ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@CARGAPESOBRUTO", objEstNF.CARGAPESOBRUTO ?? (object)DBNull.Value);
-                        CmdSQL.Parameters.AddWithValue("@CARGAPESOLIQUIDO", objEstNF.CARGAPESOLIQUIDO ?? (object)DBNull.Value);
+                        CmdSQL.Parameters.AddWithValue("@CARGAPESOBRUTO", objEstNF.CARGAPESOBRUTO);
+                        CmdSQL.Parameters.AddWithValue("@CARGAPESOLIQUIDO", objEstNF.CARGAPESOLIQUIDO);
                         CmdSQL.Parameters.AddWithValue("@RETORNOWS", objEstNF.RETORNOWS ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@IDPEDIDO", objEstNF.IDPEDIDO ?? (object)DBNull.Value);
                         CmdSQL.Parameters.AddWithValue("@RETORNOWS_DESC", objEstNF.RETORNOWS_DESC ?? (object)DBNull.Value);

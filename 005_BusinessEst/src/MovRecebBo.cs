@@ -5,7 +5,7 @@ using System.Data;
 
 using DAO;
 using B = BusinessFin;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace BusinessEst
 {

@@ -5,7 +5,7 @@ using DAO;
 using System.Data.SqlClient;
 using System.Data;
 
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 namespace BusinessFin.CPCR
 {
     public class RecDupBoletoBo

@@ -1,5 +1,4 @@
 using System;
-using DAO.DALObj;
 using System.Data;
 
 namespace DAO.MemoryData

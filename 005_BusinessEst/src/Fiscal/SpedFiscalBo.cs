@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using BusinessEst.Pis;
 using DAO;
-using BusinessEst.Fin;
 using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
 
 namespace BusinessEst.Fiscal

@@ -294,12 +294,12 @@ namespace BusinessEst.reports
             this.LblProduto = new XRLabel();
             this.LblPeriodo = new XRLabel();
             this.xrTable2.BeginInit();
-            this.bsEmpresa.BeginInit();
+            ((ISupportInitialize)this.bsEmpresa).BeginInit();
             this.xrTable3.BeginInit();
             this.xrTable5.BeginInit();
             this.xrTable6.BeginInit();
-            this.bindingSource1.BeginInit();
-            this.bsRecDup.BeginInit();
+            ((ISupportInitialize)this.bindingSource1).BeginInit();
+            ((ISupportInitialize)this.bsRecDup).BeginInit();
             this.xrTable1.BeginInit();
             this.BeginInit();
             this.Detail.Controls.AddRange(new XRControl[] { this.xrTable2 });
@@ -657,12 +657,12 @@ namespace BusinessEst.reports
             this.Version = "21.1";
             this.BeforePrint += new BeforePrintEventHandler(this.relprevisaopag_BeforePrint);
             this.xrTable2.EndInit();
-            this.bsEmpresa.EndInit();
+            ((ISupportInitialize)this.bsEmpresa).EndInit();
             this.xrTable3.EndInit();
             this.xrTable5.EndInit();
             this.xrTable6.EndInit();
-            this.bindingSource1.EndInit();
-            this.bsRecDup.EndInit();
+            ((ISupportInitialize)this.bindingSource1).EndInit();
+            ((ISupportInitialize)this.bsRecDup).EndInit();
             this.xrTable1.EndInit();
             this.EndInit();
         }

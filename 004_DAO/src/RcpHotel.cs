@@ -1,0 +1,11 @@
+namespace DAO
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class RcpHotel
+    {
+        public int IDHOTEL { get; set; }
+        public Nullable<int> IDEMPRESA { get; set; }
+    }
+}

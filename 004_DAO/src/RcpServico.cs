@@ -1,0 +1,11 @@
+namespace DAO
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class RcpServico
+    {
+        public int IDSERVICO { get; set; }
+        public Nullable<int> IDEMPRESA { get; set; }
+    }
+}

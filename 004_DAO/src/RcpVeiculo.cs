@@ -1,0 +1,11 @@
+namespace DAO
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class RcpVeiculo
+    {
+        public int IDVEICULO { get; set; }
+        public Nullable<int> IDEMPRESA { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace DAO
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class RcpVoo
+    {
+        public int IDVOO { get; set; }
+        public Nullable<int> IDEMPRESA { get; set; }
+    }
+}

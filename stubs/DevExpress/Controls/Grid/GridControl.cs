@@ -1,0 +1,77 @@
+// Part of the DevExpress stand-in (stubs/DevExpress): DevExpress.XtraGrid.GridControl, a DataGridView shown through its MainView.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridControl : UserControl, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        internal readonly DataGridView Grid;
+        internal readonly Label Footer;
+        object dataSource;
+        BaseView mainView;
+
+        public GridControl()
+        {
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoGenerateColumns = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
+                BackgroundColor = SystemColors.Window, BorderStyle = System.Windows.Forms.BorderStyle.None,
+            };
+            Footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+            Controls.Add(Grid);
+            Controls.Add(Footer);
+            Size = new Size(400, 200);
+        }
+
+        public object DataSource { get => dataSource; set { dataSource = value; mainView?.Bind(); } }
+        public string DataMember { get; set; } = "";
+        public BaseView MainView
+        {
+            get => mainView;
+            set { mainView = value; if (value != null) { if (!ViewCollection.Contains(value)) ViewCollection.Add(value); value.Attach(this); } }
+        }
+        public BaseView DefaultView => mainView;
+        public BaseView FocusedView { get => mainView; set { } }
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public object MenuManager { get; set; }
+        public bool UseEmbeddedNavigator { get; set; }
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public bool ShowOnlyPredefinedDetails { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() => mainView?.Bind();
+        public void BeginUpdate() => Grid.SuspendLayout();
+        public void EndUpdate() { Grid.ResumeLayout(); Grid.Invalidate(); }
+        public void RefreshDataSource() => mainView?.Bind();
+        public void ForceInitialize() => mainView?.Bind();
+    }
+
+    public partial class ControlNavigator
+    {
+        public Padding Margin { get; set; }
+        public bool Enabled { get; set; } = true;
+        public AnchorStyles Anchor { get; set; }
+    }
+
+    public partial class GridLevelNode
+    {
+        public string RelationName { get; set; }
+        public BaseView LevelTemplate { get; set; }
+        public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
+    }
+    public partial class GridLevelTree : GridLevelNode { }
+}

@@ -1,0 +1,33 @@
+// Part of the DevExpress stand-in (stubs/DevExpress): DevExpress.LookAndFeel and DevExpress.Skins (skin names are kept, not painted).
+using System;
+using System.Drawing;
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public partial class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public string SkinName { get; set; } = "";
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
+        public string ActiveSkinName => SkinName;
+        public void SetSkinStyle(string skinName) => SkinName = skinName;
+        public void SetSkinStyle(string skinName, string palette) => SkinName = skinName;
+        public event EventHandler StyleChanged;
+    }
+    public static partial class DXSkinColors
+    {
+        public static partial class ForeColors { public static Color ControlText => SystemColors.ControlText; }
+    }
+}
+
+namespace DevExpress.Skins
+{
+    public static partial class SkinManager
+    {
+        public static void EnableFormSkins() { }
+        public static void EnableMdiFormSkins() { }
+    }
+}
