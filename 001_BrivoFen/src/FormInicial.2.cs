@@ -1,6 +1,4 @@
-using BankLib;
 using BusinessAtivo;
-using BusinessCol;
 using BusinessEst;
 using BusinessFin;
 using BusinessFrota;

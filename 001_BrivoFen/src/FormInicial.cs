@@ -14,8 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json;
-using BrivoFen.Api;
-using BrivoFen.View;
 using Microsoft.Win32;
 
 namespace BrivoFen

@@ -22,7 +22,7 @@ namespace BrivoFen
 {
     public partial class frmAcerto : RibbonForm
     {
-        DataTable MDPed = MDPedido1.CriaDataTable();
+        DataTable MDPed = DAO.MemoryData.MDPedido1.CriaDataTable();
 
         public frmAcerto()
         {

@@ -432,7 +432,7 @@ namespace BrivoFen
         /// </summary>
         private void LerUltKm()
         {
-            UltKm = VeiculoBo.UltKm(ucPesVeiculoFrota1.wIdVeiculo, cbDataAbastecimento.DateTime, Convert.ToInt32(cbCombustivel.EditValue));
+            UltKm = BusinessFrota.VeiculoBo.UltKm(ucPesVeiculoFrota1.wIdVeiculo, cbDataAbastecimento.DateTime, Convert.ToInt32(cbCombustivel.EditValue));
             lblUltKm.Text = "Km Anterior: " + UltKm.ToString();
         }
     }

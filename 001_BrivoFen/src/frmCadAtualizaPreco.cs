@@ -10,7 +10,7 @@ namespace BrivoFen
 {
     public partial class frmCadAtualizaPreco : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        DataTable tblInventario = MemoryData.MDInventario.CriaDataTable();
+        DataTable tblInventario = DAO.MemoryData.MDInventario.CriaDataTable();
 
         public int IdReceb { get; set; }
         

@@ -8,7 +8,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Extensoes = BusinessFrota.Extensoes;
 
 namespace BrivoFen
 {

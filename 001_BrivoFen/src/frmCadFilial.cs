@@ -1,12 +1,10 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
-using Entity.Ordenacao;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using static BusinessFin.FuncoesGlobais;
 
 namespace BrivoFen
 {

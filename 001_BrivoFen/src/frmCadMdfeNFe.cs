@@ -6,9 +6,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using BusinessEst;
 using BusinessFin;
-using BrivoFen.Funcoes;
-using Servico;
-using Servico.ACBr;
 
 namespace BrivoFen
 {

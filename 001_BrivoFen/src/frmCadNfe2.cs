@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Controls;
 
 using DevExpress.LookAndFeel;
 using BrivoFen.Utils;
-using BrivoFen.banco;
 using DAO;
 
 namespace BrivoFen
@@ -26,7 +25,7 @@ namespace BrivoFen
         /// already exists when the constructor binds it to the items grid. Each form instance gets
         /// its own table, so two open windows never share item rows.
         /// </summary>
-        private System.Data.DataTable MDPed2 = MDPedido1.CriaDataTable();
+        private System.Data.DataTable MDPed2 = DAO.MemoryData.MDPedido1.CriaDataTable();
         /// <summary>
         /// Same as the items table, this is built per instance by its field initializer and is
         /// ready before the constructor binds it to the referenced-invoice grid.

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.InfoPanel;
 using FiscalBr.EFDFiscal;
 using FluentDateTime;
-using BrivoFen.Classes;
-using BrivoFen.ConsultaContas;
 using BrivoFen.Utils;
 using System;
 using System.Collections.Generic;
@@ -51,11 +49,11 @@ namespace BrivoFen
             // status, or none, reach the send step.
             if (NF.RETORNOWS == "100")
             {
-                BrivoFen.Utils.Extensoes.MsgPadrao("NFe já Validada", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                BrivoFen.Extensoes.MsgPadrao("NFe já Validada", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else if (NF.RETORNOWS == "101")
             {
-                BrivoFen.Utils.Extensoes.MsgPadrao("NFe Cancelada", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                BrivoFen.Extensoes.MsgPadrao("NFe Cancelada", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -170,7 +168,7 @@ namespace BrivoFen
                 // drops the whole note, so nothing is sent or stored.
                 if (string.IsNullOrEmpty(Cliente.NUMERO))
                 {
-                    BrivoFen.Utils.Extensoes.MsgPadrao("Cliente sem número do endereço", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    BrivoFen.Extensoes.MsgPadrao("Cliente sem número do endereço", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 NFe.Destinatario.nro = Cliente.NUMERO.Trim();
@@ -218,7 +216,7 @@ namespace BrivoFen
                     // seq, not by its product code.
                     if (ncm == null)
                     {
-                        BrivoFen.Utils.Extensoes.MsgPadrao("Produto com NCM inválido item: " + seq.ToString(), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        BrivoFen.Extensoes.MsgPadrao("Produto com NCM inválido item: " + seq.ToString(), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
                     // aliqTributos is overwritten for every item. After the loop it holds the last
@@ -745,7 +743,7 @@ namespace BrivoFen
                 if (!string.IsNullOrEmpty(resultadoValidacao))
                 {
 
-                    BrivoFen.Utils.Extensoes.MsgPadrao(resultadoValidacao, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    BrivoFen.Extensoes.MsgPadrao(resultadoValidacao, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     string erros = string.Empty;
                     foreach (var linha in resultadoValidacao.Split('\n'))
                     {
@@ -820,7 +818,7 @@ namespace BrivoFen
                         NF.NFECHAVE = ret.Items[0].chDFe;
                         NF.RETORNOWS = ret.Items[0].cStat.ToString();
                         NF.RETORNOWS_DESC = ret.Items[0].xMotivo;
-                        BrivoFen.Utils.Extensoes.MsgPadrao(NF.RETORNOWS + " - " + NF.RETORNOWS_DESC, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        BrivoFen.Extensoes.MsgPadrao(NF.RETORNOWS + " - " + NF.RETORNOWS_DESC, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         BusinessEst.EstNFBo.Alterar(NF);
                     }
                 }
@@ -841,7 +839,7 @@ namespace BrivoFen
                         SalvarXml(NF, xml);
                         if (!string.IsNullOrEmpty(oFilial.COBSMTP))
                         {
-                            if (BrivoFen.Utils.Extensoes.MsgPadrao("Deseja Enviar a NFe por Email", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            if (BrivoFen.Extensoes.MsgPadrao("Deseja Enviar a NFe por Email", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 btnEmail.PerformClick();
                             }
@@ -852,7 +850,7 @@ namespace BrivoFen
                         NF.NFECHAVE = retEnv.Envio.ItemResposta?.chDFe;
                         NF.RETORNOWS = retEnv.Envio.CStat.ToString();
                         NF.RETORNOWS_DESC = retEnv.Envio.XMotivo;
-                        BrivoFen.Utils.Extensoes.MsgPadrao(NF.RETORNOWS + " - " + NF.RETORNOWS_DESC, "Rejeição", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        BrivoFen.Extensoes.MsgPadrao(NF.RETORNOWS + " - " + NF.RETORNOWS_DESC, "Rejeição", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         BusinessEst.EstNFBo.Alterar(NF);
                         string xml = ACBrNFe.ObterXml();
                         SalvarXml(NF, xml);

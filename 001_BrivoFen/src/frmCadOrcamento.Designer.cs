@@ -701,7 +701,7 @@ namespace BrivoFen
             // 
             // mDPedido1BindingSource
             // 
-            this.mDPedido1BindingSource.DataSource = typeof(BrivoFen.Utils.MDPedido1);
+            this.mDPedido1BindingSource.DataSource = typeof(DAO.MemoryData.MDPedido1);
             // 
             // gridView1
             // 

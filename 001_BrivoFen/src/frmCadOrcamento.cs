@@ -17,7 +17,7 @@ namespace BrivoFen
     {
         private DAO.FILIAL oFilial;
         private DAO.CLIENTE oCliente;
-        public DataTable MDPed2 = MDPedido1.CriaDataTable(); //DTO de gravação
+        public DataTable MDPed2 = DAO.MemoryData.MDPedido1.CriaDataTable(); //DTO de gravação
         private decimal desconto { get; set; }
         private string tipo { get; set; }
 

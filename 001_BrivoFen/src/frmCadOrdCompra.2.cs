@@ -5,7 +5,6 @@ using DAO;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using BrivoFen.Controls;
-using BrivoFen.Licitacoes;
 using BrivoFen.Utils;
 using System;
 using System.Collections.Generic;

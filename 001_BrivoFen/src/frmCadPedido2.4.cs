@@ -1,4 +1,3 @@
-using BusinessAtivo.Negocio;
 using BusinessEst;
 using BusinessFin;
 using BusinessFrota;
@@ -14,11 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using FiscalBr.EFDFiscal;
 using MotorTributarioNet;
 using BrivoFen.Controls;
-using BrivoFen.Etiquetas;
-using BrivoFen.Fiscal;
-using BrivoFen.Frotas;
-using BrivoFen.OMC;
-using BrivoFen.OrdemServicoDocumentos;
 using BrivoFen.Relatorios;
 using System;
 using System.Collections.Generic;

@@ -21,7 +21,7 @@ namespace BrivoFen
         /// The item rows live in this in-memory table, built with the column layout from MDPedido1;
         /// the grid is bound to it in the constructor.
         /// </summary>
-        public DataTable MDPed2 = MDPedido1.CriaDataTable();
+        public DataTable MDPed2 = DAO.MemoryData.MDPedido1.CriaDataTable();
         private int? IDOS { get; set; }
         private decimal desconto { get; set; }
         private string tipo { get; set; }

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using BrivoFen.Controls;
-using BrivoFen.MDFe;
 using BrivoFen.Utils;
 using System;
 using System.Collections.Generic;
@@ -18,7 +17,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using static ACBrLib.GTIN.Enums;
-using static FSC.Framework.Data.BaseContext;
 
 namespace BrivoFen
 {

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using BusinessEst;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using BrivoFen.Forms.AddCad;
 using BrivoFen.Utils;
 using BrivoFen;
 using DAO;
-using BrivoFen.Classes;
 using BrivoFen.Utils;
 
 namespace BrivoFen

@@ -1,4 +1,3 @@
-using BusinessCalvidorUtilitarios;
 using DAO;
 using DevExpress.Data;
 using DevExpress.Utils;

@@ -1,4 +1,3 @@
-using Base;
 using BusinessEst;
 using BusinessFin;
 using DAO;

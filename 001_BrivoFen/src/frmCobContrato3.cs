@@ -179,7 +179,7 @@ namespace BrivoFen
                     // installment.
                     Cond.VALORHONORARIO = ValorHonorario;
                     Cond.VALORPARCELA = rec.VALOR;
-                    Cobranca.Contrato2Bo.Salvar(Cond);
+                    BusinessFin.Cobranca.Contrato2Bo.Salvar(Cond);
                 }
                 else
                 {

@@ -125,7 +125,7 @@ namespace BrivoFen
                     splashScreenManager1.CloseWaitForm();
 
                 Log.log(ex.ToString());
-                BrivoFen.Utils.Extensoes.MsgPadrao(ex.Message, "Aviso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                BrivoFen.Extensoes.MsgPadrao(ex.Message, "Aviso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
         }
 
@@ -218,7 +218,7 @@ namespace BrivoFen
                 // passes.
                 if (obj2.DTFECHADOATE != null && obj2.DTFECHADOATE >= dtEmissao.DateTime)
                 {
-                    BrivoFen.Utils.Extensoes.MsgPadrao("Data do lançamento não permitida", "Aviso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                    BrivoFen.Extensoes.MsgPadrao("Data do lançamento não permitida", "Aviso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     // The date is reset to now, not cleared, so the editor always holds a value;
                     // the form is not blocked and the user can still change it.
                     dtEmissao.EditValue = DateTime.Now;

@@ -2,8 +2,6 @@ using BusinessFin;
 using DAO;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraDialogs;
-using IniReaderDll;
-using BrivoFen.Excel;
 using BrivoFen.Oficina;
 using BrivoFen.Relatorios;
 using BrivoFen.Utils;

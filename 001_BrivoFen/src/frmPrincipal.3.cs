@@ -8,22 +8,15 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using Infraestrutura;
-using Infraestrutura.Models;
-using Relatorios;
 using BrivoFen.Pelrevik;
 using BrivoFen.Pelrevik.Relatorios;
-using BrivoFen.Emitir;
 using BrivoFen.Frota.Net;
 using BrivoFen.FrotaNet;
 using BrivoFen.FrotaNet.graficos;
-using BrivoFen.FrotaNet.graficos.Net;
 using BrivoFen.Importar;
 using BrivoFen.Marketing;
-using BrivoFen.Ofx;
 using BrivoFen.Properties;
 using BrivoFen.Relatorios;
-using BrivoFen.Relatorios.Net;
 using System;
 using System.Windows.Forms;
 
@@ -404,8 +397,7 @@ namespace BrivoFen
 
         private void btnFatMensal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The chart forms live under BrivoFen.FrotaNet.graficos. A graficos.Net namespace is
-            // also imported, so the full prefix keeps the reference to the intended form.
+            // The chart forms live under BrivoFen.FrotaNet.graficos.
             FrotaNet.graficos.frmGraficoFatMensal f = new FrotaNet.graficos.frmGraficoFatMensal();
             f.ShowDialog();
             f.Dispose();

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Reflection.Emit;
 using System.Windows.Forms;
-using TecDoc;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.Utils;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using BrivoFen.Controls;
-using BrivoFen.Entradas;
 using System;
 using System.Collections.Generic;
 using System.IO;

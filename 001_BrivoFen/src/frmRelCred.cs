@@ -1,5 +1,4 @@
 using System;
-using BrivoFen.DAO;
 using DevExpress.XtraReports.UI;
 
 namespace BrivoFen

@@ -68,7 +68,7 @@ namespace BrivoFen
         private DevExpress.XtraGrid.Columns.GridColumn colmotDesICMS;
         private DevExpress.XtraGrid.Columns.GridColumn colnPedItem1;
         private DevExpress.XtraGrid.Columns.GridColumn colvBCIPI1;
-        private DataTable table = MDPedido1.CriaDataTable();
+        private DataTable table = DAO.MemoryData.MDPedido1.CriaDataTable();
 
         public frmReqInterna4()
         {

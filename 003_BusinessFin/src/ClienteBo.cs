@@ -16,7 +16,7 @@ namespace BusinessFin
     {
         /// <summary>
         /// Returns every failing rule as a message; an empty list means the customer may be saved.
-        /// The tax ID is checked as a CNPJ at 14 digits and as a CPF at 11 when it is filled in.
+        /// The tax ID, when filled in, is checked as a CNPJ at 14 digits and as a CPF at 11.
         /// </summary>
         public static List<string> Validar(CLIENTE objCliente)
         {
@@ -31,14 +31,16 @@ namespace BusinessFin
 
             if (!string.IsNullOrEmpty(objCliente.CGC))
             {
-                if (objCliente.CGC.Length == 14)
+                // The number of digits picks the check, so a formatted CPF is still read as a CPF.
+                string documento = objCliente.CGC.Replace(".", "").Replace("-", "").Replace("/", "").Trim();
+                if (documento.Length == 14)
                 {
-                    if (!ValidaCNPJ.IsCnpj(objCliente.CGC))
+                    if (!ValidaCNPJ.IsCnpj(documento))
                         lstErro.Add("CNPJ Inválido");
                 }
-                else if (objCliente.CGC.Length == 11)
+                else if (documento.Length == 11)
                 {
-                    if (!ValidaCPF.IsCpf(objCliente.CGC))
+                    if (!ValidaCPF.IsCpf(documento))
                         lstErro.Add("CPF Inválido");
                 }
                 else

@@ -9,7 +9,6 @@ namespace DAO
         public Nullable<int> IDPAGDUP { get; set; }
         public int IDRETENCAO { get; set; }
         public Nullable<decimal> PERC_RET { get; set; }
-        public Nullable<int> DIA_REC { get; set; }
         public Nullable<decimal> VALOR { get; set; }
     
         public virtual PAGDUP PAGDUP { get; set; }

@@ -12,7 +12,6 @@ namespace DAO
         }
     
         public int IDESCALA { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
     
         public virtual ICollection<RcpGrupo> RcpGrupo { get; set; }
         public virtual ICollection<RcpGrupo> RcpGrupo1 { get; set; }

@@ -7,7 +7,6 @@ namespace DAO
     {
         public int IDGRUPOPAX { get; set; }
         public Nullable<int> IDGRUPO { get; set; }
-        public Nullable<int> IDPAX { get; set; }
     
         public virtual RcpGrupo RcpGrupo { get; set; }
     }

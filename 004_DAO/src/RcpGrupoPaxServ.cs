@@ -6,7 +6,5 @@ namespace DAO
     public partial class RcpGrupoPaxServ
     {
         public int IDGRUPOPAXSERV { get; set; }
-        public Nullable<int> IDGRUPOPAX { get; set; }
-        public Nullable<int> IDSERVICO { get; set; }
     }
 }

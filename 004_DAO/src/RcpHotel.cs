@@ -6,6 +6,5 @@ namespace DAO
     public partial class RcpHotel
     {
         public int IDHOTEL { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
     }
 }

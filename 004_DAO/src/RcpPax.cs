@@ -6,6 +6,5 @@ namespace DAO
     public partial class RcpPax
     {
         public int IDPAX { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
     }
 }

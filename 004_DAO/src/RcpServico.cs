@@ -6,6 +6,5 @@ namespace DAO
     public partial class RcpServico
     {
         public int IDSERVICO { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
     }
 }

@@ -6,6 +6,5 @@ namespace DAO
     public partial class RcpVeiculo
     {
         public int IDVEICULO { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
     }
 }

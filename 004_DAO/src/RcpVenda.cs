@@ -6,7 +6,6 @@ namespace DAO
     public partial class RcpVenda
     {
         public int IDVENDA { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
         public Nullable<int> IDPRODUTO { get; set; }
     
         public virtual RcpProduto RcpProduto { get; set; }

@@ -6,6 +6,5 @@ namespace DAO
     public partial class RcpVoo
     {
         public int IDVOO { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
     }
 }

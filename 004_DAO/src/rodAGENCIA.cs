@@ -11,8 +11,6 @@ namespace DAO
         }
     
         public int IDAGENCIA { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
-        public Nullable<int> CODAGENCIA { get; set; }
         public string DESCRICAO { get; set; }
         public string CODCIDADE { get; set; }
     

@@ -15,8 +15,6 @@ namespace DAO
         }
     
         public int IDLINHA { get; set; }
-        public Nullable<int> IDEMPRESA { get; set; }
-        public Nullable<int> CODLINHA { get; set; }
         public string DESCRICAO { get; set; }
     
         public virtual ICollection<rodMOVIM> rodMOVIM { get; set; }

@@ -11,6 +11,9 @@ class ResultSet
     public List<string> Names = new();
     public List<TypeInfo> Types = new();
     public List<object[]> Rows = new();
+    public List<string> PgNames = new();
+    public List<uint> Oids = new();
+    public Dictionary<string, string> Spell;
 }
 
 class StmtResult
@@ -33,7 +36,7 @@ class Backend : IDisposable
         _conn = conn;
         string db = database.ToLowerInvariant();
         if (db is "master" or "tempdb" or "model" or "msdb") db = "postgres";
-        var csb = new NpgsqlConnectionStringBuilder(Program.PgBase) { Database = db, Pooling = true, Options = "-c DateStyle=ISO,DMY" };
+        var csb = new NpgsqlConnectionStringBuilder(Program.PgBase) { Database = db, Pooling = true, Options = "-c DateStyle=ISO,DMY -c search_path=public,pg_catalog" };
         _pg = new NpgsqlConnection(csb.ConnectionString);
         _pg.Open();
         _db = db;
@@ -297,6 +300,7 @@ class Backend : IDisposable
                 res.Count = rd.RecordsAffected;
                 if (res.Count < 0 && res.Sets.Count == 1) res.Count = res.Sets[0].Rows.Count;
             }
+            FixNames(res);
             if (sp) new NpgsqlCommand("RELEASE SAVEPOINT standin_stmt", _pg, _tx).ExecuteNonQuery();
         }
         catch
@@ -318,6 +322,7 @@ class Backend : IDisposable
             var col = schema[i];
             string name = rd.GetName(i);
             rs.Names.Add(NameCase.Resolve(name, spell));
+            rs.PgNames.Add(name); rs.Oids.Add(col.TableOID); rs.Spell = spell;
             string dt = (col.DataTypeName ?? "").ToLowerInvariant();
             int paren = dt.IndexOf('(');
             string baseName = paren > 0 ? dt[..paren] : dt;
@@ -375,6 +380,30 @@ class Backend : IDisposable
                 rs.Types[i] = TypeInfo.Int(8);
         }
         return rs;
+    }
+
+    // after the reader is closed: names of columns that come from a table or view, in the case the schema declares
+    void FixNames(StmtResult r)
+    {
+        foreach (var rs in r.Sets)
+            for (int i = 0; i < rs.Names.Count; i++)
+                if (rs.Oids[i] != 0) rs.Names[i] = NameCase.Resolve(rs.PgNames[i], rs.Spell, RelName(rs.Oids[i]));
+    }
+
+    static readonly Dictionary<(string, uint), string> RelNames = new();
+    string RelName(uint oid)
+    {
+        lock (RelNames) if (RelNames.TryGetValue((_db, oid), out var n)) return n;
+        string name = null;
+        try
+        {
+            using var cmd = new NpgsqlCommand("SELECT relname::text FROM pg_class WHERE oid = @o", _pg, _tx);
+            cmd.Parameters.AddWithValue("o", NpgsqlTypes.NpgsqlDbType.Oid, oid);
+            name = cmd.ExecuteScalar() as string;
+        }
+        catch { }
+        lock (RelNames) RelNames[(_db, oid)] = name;
+        return name;
     }
 
     // ---- RPC ----------------------------------------------------------------------------------------------------
@@ -624,10 +653,13 @@ class Backend : IDisposable
     StmtResult RunSqlNoSavepoint(string sql, Dictionary<string, string> spell)
     {
         var res = new StmtResult();
-        using var cmd = new NpgsqlCommand(sql, _pg, _tx);
-        using var rd = cmd.ExecuteReader();
-        do { if (rd.FieldCount > 0) res.Sets.Add(ReadSet(rd, spell)); } while (rd.NextResult());
-        res.Count = rd.RecordsAffected;
+        using (var cmd = new NpgsqlCommand(sql, _pg, _tx))
+        using (var rd = cmd.ExecuteReader())
+        {
+            do { if (rd.FieldCount > 0) res.Sets.Add(ReadSet(rd, spell)); } while (rd.NextResult());
+            res.Count = rd.RecordsAffected;
+        }
+        FixNames(res);
         return res;
     }
 
@@ -656,12 +688,13 @@ static class NameCase
 {
     public static readonly Dictionary<string, string> Empty = new();
     static Dictionary<string, string> _map = new();
+    static readonly Dictionary<string, Dictionary<string, string>> _rel = new();
 
     public static void Load(string dir)
     {
         var counts = new Dictionary<string, Dictionary<string, int>>();
-        if (Directory.Exists(dir))
-            foreach (var f in Directory.GetFiles(dir, "*.sql").OrderBy(x => x, StringComparer.Ordinal))
+        foreach (var d in (dir ?? "").Split(Path.PathSeparator).Where(Directory.Exists))
+            foreach (var f in Directory.GetFiles(d, "*.sql").OrderBy(x => x, StringComparer.Ordinal))
             {
                 string text = File.ReadAllText(f);
                 text = Regex.Replace(text, @"--[^\n]*|'(?:[^']|'')*'", " ");
@@ -673,17 +706,73 @@ static class NameCase
                     if (!counts.TryGetValue(key, out var c)) counts[key] = c = new Dictionary<string, int>();
                     c[w] = c.TryGetValue(w, out var k) ? k + 1 : 1;
                 }
+                try { Relations(text); } catch (Exception e) { Program.Log("schema scan " + f + ": " + e.Message); }
             }
         _map = counts.ToDictionary(kv => kv.Key, kv => kv.Value.OrderByDescending(x => x.Value).First().Key);
-        Program.Log($"schema names: {_map.Count} from {dir}");
+        Program.Log($"schema names: {_map.Count}, relations: {_rel.Count} from {dir}");
     }
 
-    public static string Resolve(string pgName, Dictionary<string, string> spell)
+    // columns of CREATE TABLE (name ...) and CREATE VIEW name AS SELECT ... in their declared case
+    static void Relations(string text)
+    {
+        foreach (Match m in Regex.Matches(text, @"CREATE\s+(?:OR\s+REPLACE\s+)?(TABLE|VIEW)\s+(?:IF\s+NOT\s+EXISTS\s+)?(?:\w+\.)?(\w+)\s*(\(|AS\b)", RegexOptions.IgnoreCase))
+        {
+            var toks = Rewriter.Tokenize(text.Substring(m.Index + m.Length - m.Groups[3].Length, Math.Min(200000, text.Length - (m.Index + m.Length - m.Groups[3].Length))));
+            var cols = new Dictionary<string, string>();
+            bool isTable = m.Groups[1].Value.Equals("TABLE", StringComparison.OrdinalIgnoreCase);
+            int depth = 0, k = 0;
+            if (isTable)
+            {
+                bool itemStart = true;
+                for (; k < toks.Count; k++)
+                {
+                    var t = toks[k];
+                    if (t.Kind == K.LP) { depth++; if (depth == 1) itemStart = true; continue; }
+                    if (t.Kind == K.RP) { depth--; if (depth == 0) break; continue; }
+                    if (depth == 1 && t.Kind == K.Comma) { itemStart = true; continue; }
+                    if (depth == 1 && itemStart && t.IsIdent)
+                    {
+                        itemStart = false;
+                        string u = t.Upper;
+                        if (u is "PRIMARY" or "FOREIGN" or "UNIQUE" or "CONSTRAINT" or "CHECK" or "EXCLUDE" or "LIKE") continue;
+                        cols[t.Text.ToLowerInvariant()] = t.Text;
+                    }
+                    else itemStart = false;
+                }
+            }
+            else
+            {
+                int sel = toks.FindIndex(t => t.Is("SELECT"));
+                if (sel < 0) continue;
+                var item = new List<Tok>();
+                for (k = sel + 1; k < toks.Count; k++)
+                {
+                    var t = toks[k];
+                    if (t.Kind == K.LP) depth++; else if (t.Kind == K.RP) depth--;
+                    bool end = depth == 0 && (t.Is("FROM") || t.Kind == K.Semi) || depth < 0;
+                    if (end || depth == 0 && t.Kind == K.Comma)
+                    {
+                        var last = item.LastOrDefault(x => x.IsIdent && !x.Is("END"));
+                        if (item.Count > 0 && item[^1].IsIdent) last = item[^1];
+                        if (last != null) cols[last.Text.ToLowerInvariant()] = last.Text;
+                        item.Clear();
+                        if (end) break;
+                        continue;
+                    }
+                    item.Add(t);
+                }
+            }
+            _rel[m.Groups[2].Value.ToLowerInvariant()] = cols;
+        }
+    }
+
+    public static string Resolve(string pgName, Dictionary<string, string> spell, string relation = null)
     {
         if (pgName == "?column?") return "";
         string key = pgName.ToLowerInvariant();
         if (spell != null && spell.TryGetValue(key, out var s)) return s;
         if (pgName != key) return pgName;
+        if (relation != null && _rel.TryGetValue(relation, out var cols) && cols.TryGetValue(key, out var rc)) return rc;
         return _map.TryGetValue(key, out var m) ? m : pgName;
     }
 }

@@ -407,9 +407,38 @@ class Emitter
     readonly List<Tok> _t;
     readonly Dictionary<string, Param> _p;
     readonly Dictionary<int, string> _insertBefore = new();
-    public static long LastRowCount;
+    [ThreadStatic] public static long LastRowCount;
+    readonly Dictionary<int, (int end, string alias)> _aliasItems = new();
 
-    public Emitter(List<Tok> toks, Dictionary<string, Param> prms) { _t = toks; _p = prms; }
+    public Emitter(List<Tok> toks, Dictionary<string, Param> prms) { _t = toks; _p = prms; FindAliasItems(); }
+
+    // T-SQL `SELECT Alias = expr`: remembered by the item's first token, emitted as `expr AS Alias`
+    void FindAliasItems()
+    {
+        for (int k = 0; k < _t.Count; k++)
+        {
+            if (!_t[k].Is("SELECT")) continue;
+            int depth = 0, st = k + 1;
+            for (int m = k + 1; m <= _t.Count; m++)
+            {
+                bool end = m == _t.Count;
+                var q = end ? null : _t[m];
+                if (!end && q.Kind == K.LP) { depth++; continue; }
+                if (!end && q.Kind == K.RP) { if (depth == 0) end = true; else { depth--; continue; } }
+                if (!end && depth == 0 && (q.Is("FROM") || q.Is("WHERE") || q.Is("UNION") || q.Is("INTO") || q.Is("ORDER") || q.Is("GROUP"))) end = true;
+                if (end || depth == 0 && q.Kind == K.Comma)
+                {
+                    int a = st;
+                    while (a < m && (_t[a].Is("DISTINCT") || _t[a].Is("ALL"))) a++;
+                    if (a < m && _t[a].Is("TOP")) { a++; if (a < m && _t[a].Kind == K.LP) a = Match(a) + 1; else a++; }
+                    if (a + 2 < m && _t[a].IsIdent && _t[a + 1].Kind == K.Op && _t[a + 1].Text == "=")
+                        _aliasItems[a] = (m, _t[a].Text);
+                    st = m + 1;
+                    if (end) break;
+                }
+            }
+        }
+    }
 
     public string Emit()
     {
@@ -466,6 +495,12 @@ class Emitter
         for (int k = i; k < j; k++)
         {
             if (_insertBefore.Remove(k, out var ins)) Put(sb, ins);
+            if (_aliasItems.TryGetValue(k, out var ai) && ai.end <= j)
+            {
+                Put(sb, Sub(k + 2, ai.end) + " AS " + Rewriter.Ident(ai.alias));
+                k = ai.end - 1;
+                continue;
+            }
             var t = _t[k];
             Tok Next(int off = 1) => k + off < _t.Count ? _t[k + off] : null;
             switch (t.Kind)

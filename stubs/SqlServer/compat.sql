@@ -107,3 +107,20 @@ CREATE OR REPLACE VIEW sys.objects AS
   FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'public';
 CREATE OR REPLACE FUNCTION object_id(name text) RETURNS integer LANGUAGE sql STABLE AS $$
   SELECT object_id FROM sys.objects WHERE sys.objects.name = regexp_replace(regexp_replace(object_id.name, '^(\[?dbo\]?\.)', '', 'i'), '[\[\]]', '', 'g')::citext LIMIT 1 $$;
+
+-- AVG of integers gives an integer (truncated), as on SQL Server; found before pg_catalog's through search_path
+DO $$ BEGIN EXECUTE format('ALTER DATABASE %I SET search_path = public, pg_catalog', current_database()); END $$;
+SET search_path = public, pg_catalog;
+CREATE OR REPLACE FUNCTION tsql_avg_int_final(s bigint[]) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE WHEN s[1] = 0 THEN NULL ELSE (s[2] / s[1])::integer END $$;
+CREATE OR REPLACE FUNCTION tsql_avg_bigint_accum(s bigint[], x bigint) RETURNS bigint[] LANGUAGE sql IMMUTABLE STRICT AS $$
+  SELECT ARRAY[s[1] + 1, s[2] + x] $$;
+CREATE OR REPLACE FUNCTION tsql_avg_bigint_final(s bigint[]) RETURNS bigint LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE WHEN s[1] = 0 THEN NULL ELSE s[2] / s[1] END $$;
+DO $$ BEGIN
+  CREATE AGGREGATE public.avg(integer) (SFUNC = int4_avg_accum, STYPE = bigint[], FINALFUNC = tsql_avg_int_final, INITCOND = '{0,0}');
+  CREATE AGGREGATE public.avg(smallint) (SFUNC = int2_avg_accum, STYPE = bigint[], FINALFUNC = tsql_avg_int_final, INITCOND = '{0,0}');
+  CREATE AGGREGATE public.avg(bigint) (SFUNC = tsql_avg_bigint_accum, STYPE = bigint[], FINALFUNC = tsql_avg_bigint_final, INITCOND = '{0,0}');
+EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+CREATE OR REPLACE FUNCTION str(x double precision, len integer DEFAULT 10, dec integer DEFAULT 0) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+  SELECT lpad(round(x::numeric, dec)::text, len) $$;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DAO;
 using System.Windows.Forms;
-using BrivoFen.Caixa;
 using BusinessFin;
 
 namespace BrivoFen.Cobranca

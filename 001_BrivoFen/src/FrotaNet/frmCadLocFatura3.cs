@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
-using BrivoFen.FrotaNet.Faturamento.FrotaNet.Faturamento;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraBars.Ribbon;

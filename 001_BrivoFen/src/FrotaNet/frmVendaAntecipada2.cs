@@ -18,7 +18,7 @@ namespace BrivoFen.FrotaNet
         public int IdVenda { get; set; }
         public string TipoVenda { get; set; }
 
-        private System.Data.DataTable dt = MDPedido1.CriaDataTable();
+        private System.Data.DataTable dt = DAO.MemoryData.MDPedido1.CriaDataTable();
 
         private void frmReqInterna2_Load(object sender, EventArgs e)
         {

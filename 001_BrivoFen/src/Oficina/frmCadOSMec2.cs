@@ -158,7 +158,7 @@ namespace BrivoFen.Oficina {
         }
 
         private void btnVeiculo_Click(object sender, EventArgs e) {
-            frmCadVeiculo frm = new frmCadVeiculo();
+            Frota.Net.frmCadVeiculo frm = new Frota.Net.frmCadVeiculo();
             frm.ShowDialog();
 
             if (frm.DialogResult == DialogResult.OK) {

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using BrivoFen.Quatezo.Controls;
-using BrivoFen.Dialogs;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -13,7 +13,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.Export;
 using DevExpress.XtraPrinting;
 using DevExpress.DataAccess.ConnectionParameters;
-using BrivoFen.DataSets;
 using DevExpress.DataAccess.Excel;
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraBars.FluentDesignSystem;
@@ -22,8 +21,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using BrivoFen.DataSets.dsMapaRetido1TableAdapters;
-using Model;
 using DAO;
 
 

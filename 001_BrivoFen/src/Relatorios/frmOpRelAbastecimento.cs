@@ -1,6 +1,5 @@
 using BusinessEst;
 using BusinessFrota;
-using ControlEst.Query;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;

@@ -1,4 +1,3 @@
-using ControlEst.Query;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;

@@ -16,7 +16,7 @@ namespace BrivoFen.Relatorios
 {
     public partial class frmRelListEtiqProd : RibbonForm
     {
-        DataTable MdPed = MDPedido1.CriaDataTable();
+        DataTable MdPed = DAO.MemoryData.MDPedido1.CriaDataTable();
         List<int> Produtos = new List<int>();
 
         public frmRelListEtiqProd()

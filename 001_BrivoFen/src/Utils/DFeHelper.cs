@@ -1,19 +1,6 @@
-using FSSO;
-using FSSO.DFe.ConvertMDFe;
-using FSSO.Files;
-using MotorTributarioNet.Entities.Enumeracoes;
-using MotorTributarioNet.ExtensionMethods;
-using BrivoFen.DAO.MemoryData;
-using BrivoFen.Utils.Classes_CTe;
 using System;
-using XmlHandler.CTe;
-using static BrivoFen.Utils.Classes_DFe.Gerador.Consts;
 using BrivoFen.Utils.Classes_DFe;
-using BrivoFen.Utils.ImunesCTe;
-using BrivoFen.Utils.ImunesMDFe;
 using System.Xml.Serialization;
-using BrivoFen.Utils.Classes_DFe.Gerador;
-using MotorTributarioNet.Enums;
 
 namespace BrivoFen.Utils
 {

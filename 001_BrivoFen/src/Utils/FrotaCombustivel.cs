@@ -1,4 +1,3 @@
-using BrivoFen.Model.Frota;
 using BrivoFen.Utils;
 using System.Collections.Generic;
 

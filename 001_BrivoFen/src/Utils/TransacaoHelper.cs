@@ -3,22 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Native;
-using FSIBusiness.BusinessFin;
-using FSIBusiness.BusinessFin.Entities;
-using FSIBusiness.BusinessTec.Entities;
-using FSIDAO.Utils;
-using FSSO;
-using FSSO.Files;
-using FSSO.Files.Codigos;
-using FSSO.Files.Gerador;
-using MotorTributarioNet.Entities.Enumeracoes;
-using MotorTributarioNet.ExtensionMethods;
-using MotorTributarioNet.MotorTributario;
-using MotorTributarioNet.MotorTributario.Classes;
-using BrivoFen.DAO;
-using BrivoFen.DAO.MemoryData;
-using BrivoFen.DAO.REL;
-using BrivoFen.Gestao.Contrato.Lista;
 using BrivoFen.Utils.Classes_DFe;
 
 namespace BrivoFen.Utils
@@ -37,9 +21,9 @@ namespace BrivoFen.Utils
         {
             DataTable MdRecebItem;
             if (Tipo == "A")
-                MdRecebItem = DAO.MemoryData.MdRecebItem.CriaDataTableAlt();
+                MdRecebItem = BrivoFen.Utils.MdRecebItem.CriaDataTableAlt();
             else
-                MdRecebItem = DAO.MemoryData.MdRecebItem.CriaDataTable();
+                MdRecebItem = BrivoFen.Utils.MdRecebItem.CriaDataTable();
             // GetChanges returns only added, modified or deleted rows, and null when there are
             // none.
             var Dt3 = MDRec2.GetChanges();

@@ -3,7 +3,7 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
-using static BrivoFen.Utils.Extensoes;
+using static BrivoFen.Extensoes;
 
 namespace BrivoFen.Utils
 {

@@ -187,6 +187,52 @@ namespace BusinessEst.Licitacao
                 return retorno;
             }
         }
+
+        /// <summary>
+        /// Turns an authorised request ("AT") into a purchase order: one order item for each open
+        /// ("AB") request item that is not on an order yet, at the request's quantity and unit
+        /// price. The supplier starts as the first product's supplier, for the buyer to adjust
+        /// with the prices. A non-empty erro means no order was created; otherwise registro holds
+        /// the saved order.
+        /// </summary>
+        public static (string erro, EstCompra registro) GeraCompra(EstSolicita solicita)
+        {
+            if (solicita.SITUACAO != "AT")
+                return ("Solicitação não está autorizada", null);
+
+            var jaEmCompra = GetAllViewOrdemCompra(solicita.IDSOLICITA).Select(e => e.IDSOLICITAITEM).ToList();
+            var itens = EstSolicitaItemBo.GetAllBySolicita(solicita.IDSOLICITA)
+                .Where(e => e.SITUACAO == "AB" && e.IDPRODUTO != null && !jaEmCompra.Contains(e.IDSOLICITAITEM)).ToList();
+            if (itens.Count == 0)
+                return ("Nenhum item da solicitação está em aberto para gerar a compra", null);
+
+            // A branch that authorises orders starts them pending ("P"), as the order screen does.
+            FILIAL filial = BusinessFin.FilialBo.getFilial(solicita.IDFILIAL.Value);
+            var compra = new EstCompra();
+            compra.IDEMPRESA = solicita.IDEMPRESA.Value;
+            compra.IDFILIAL = solicita.IDFILIAL.Value;
+            compra.IDCCUSTO = solicita.IDCCUSTO;
+            compra.IDFORN = EstEstoqueBo.GetByID(itens[0].IDPRODUTO.Value).IDFORN ?? 0;
+            compra.DTEMISSAO = DateTime.Today;
+            compra.DTCADASTRO = DateTime.Today;
+            compra.DTENTREGA = solicita.ENTDATA;
+            compra.LOCAL_ENTREGA = solicita.ENTLOCAL;
+            compra.CONTATO = solicita.ENTCONTATO;
+            compra.OBS = solicita.OBS;
+            compra.SITUACAO = filial.TIPO_AUTORIZA_OC == "S" ? "P" : "A";
+
+            var itensCompra = itens.Select(e => new EstCompraItem
+            {
+                IDPRODUTO = e.IDPRODUTO.Value,
+                QTDPEDIDO = e.QTDE,
+                VLRUNIT = e.PRCUNIT,
+                VALORLIQUIDO = Math.Round(e.QTDE * e.PRCUNIT, 2),
+                IDSOLICITAITEM = e.IDSOLICITAITEM
+            }).ToList();
+
+            EstCompraBo.Salvar_Transaction(compra, itensCompra);
+            return ("", compra);
+        }
         public static String MontaPesquisaCliente(int IdEmpresa, int IdFilial, DateTime DataIni, DateTime DataFim, String DtRef, int IdCliente, String Situacao, int CodSolicita, 
             ref List<Object> Valores)
         {

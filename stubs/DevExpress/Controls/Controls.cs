@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormShowMode FormShowMode { get; set; }
-        public DefaultBoolean AllowFormSkin { get; set; }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
     }
     public enum FormShowMode { Default, AfterInitialization }
@@ -48,7 +47,6 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton def) => MessageBox.Show(owner, text, caption, buttons, icon, def);
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
         public static bool AllowHtmlText { get; set; }
-        public static bool SmartTextWrap { get; set; }
     }
 
     public partial class LabelControl : Label
@@ -58,14 +56,10 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; }
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
         public ImageAlignToText ImageAlignToText { get; set; }
-        public bool AllowHtmlString { get; set; }
         public new BorderStyles BorderStyle { get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple; set => base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         public LineOrientation LineOrientation { get; set; }
-        public bool ShowLineShadow { get; set; }
         public LineLocation LineLocation { get; set; }
-        public bool LineVisible { get; set; }
         public Color LineColor { get; set; }
-        public event HyperlinkClickEventHandler HyperlinkClick;
         protected override void OnPaint(PaintEventArgs e)
         {
             ApplyAppearance();
@@ -82,7 +76,6 @@ namespace DevExpress.XtraEditors
     public enum LineOrientation { Default, Horizontal, Vertical }
     public enum LineLocation { Default, Left, Right, Top, Bottom, Center }
     public partial class LabelControlImageOptions { public Image Image { get; set; } public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; } public ImageAlignToText Alignment { get; set; } }
-    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
     public partial class SimpleButtonImageOptions
     {
@@ -91,17 +84,13 @@ namespace DevExpress.XtraEditors
         public Size SvgImageSize { get; set; }
         public ImageLocation Location { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
     }
 
     public partial class SimpleButton : Button
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -109,7 +98,6 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowGlyphSkinning { get; set; }
         public BorderStyles ButtonStyle { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
         protected override void OnCreateControl()
@@ -126,9 +114,7 @@ namespace DevExpress.XtraEditors
     {
         public object DropDownControl { get; set; }
         public object MenuManager { get; set; }
-        public bool ShowArrowButton { get; set; } = true;
         public bool ActAsDropDown { get; set; }
-        public event EventHandler ArrowButtonClick;
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
@@ -136,13 +122,13 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class PanelControl : Panel
+    public partial class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
-        public Image ContentImage { get; set; }
-        public ContentAlignment ContentImageAlignment { get; set; }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -156,8 +142,6 @@ namespace DevExpress.XtraEditors
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); ((Panel)this).BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get; set; } = true;
-        public Locations CaptionLocation { get; set; }
-        public GroupCaptionImageOptions CaptionImageOptions { get; } = new GroupCaptionImageOptions();
         public override string Text { get => base.Text; set { base.Text = value; Invalidate(); } }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -167,8 +151,6 @@ namespace DevExpress.XtraEditors
             TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.Font ?? Font, new Point(4, 2), SystemColors.ControlText);
         }
     }
-    public enum Locations { Default, Top, Bottom, Left, Right }
-    public partial class GroupCaptionImageOptions { public Image Image { get; set; } public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; } }
 
     public partial class SeparatorControl : Control, ISupportInitialize
     {
@@ -189,18 +171,16 @@ namespace DevExpress.XtraEditors
 
     public partial class XtraScrollableControl : ScrollableControl { public AppearanceObject Appearance { get; } = new AppearanceObject(); }
 
-    public partial class SplitContainerControl : SplitContainer { }
 
-    public partial class ListBoxControl : ListBox
+    public partial class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
-        public bool HotTrackItems { get; set; }
         public object MenuManager { get; set; }
         public new ListBoxItemCollection Items { get; }
         public ListBoxControl() { Items = new ListBoxItemCollection(base.Items); }
-        public object GetItemValue(int index) => base.Items[index] is ListBoxItem li ? li.Value : base.Items[index];
-        public string GetItemText(int index) => GetItemText(base.Items[index]);
     }
     public partial class ListBoxItemCollection : IEnumerable<object>
     {
@@ -220,8 +200,10 @@ namespace DevExpress.XtraEditors
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => inner.GetEnumerator();
     }
 
-    public partial class CheckedListBoxControl : CheckedListBox
+    public partial class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
@@ -237,9 +219,6 @@ namespace DevExpress.XtraEditors
             if (ice.Index < Items.Count) Items[ice.Index].CheckState = ice.NewValue;
             base.OnItemCheck(ice);
         }
-        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
-        public object GetItemValue(int index) => index < Items.Count ? Items[index].Value : null;
     }
 
     public partial class ProgressBarControl : BaseEdit
@@ -254,7 +233,6 @@ namespace DevExpress.XtraEditors
         public void PerformStep() { RefreshProperties(); Bar.PerformStep(); }
         public void Increment(int value) { Position += value; }
     }
-    public partial class MarqueeProgressBarControl : ProgressBarControl { }
 
     public partial class XtraOpenFileDialog : Component
     {
@@ -306,16 +284,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class XtraFolderBrowserDialog : Component
-    {
-        public string SelectedPath { get; set; } = "";
-        public string Description { get; set; }
-        public DialogResult ShowDialog()
-        {
-            using (var d = new FolderBrowserDialog { SelectedPath = SelectedPath, Description = Description })
-            { var r = d.ShowDialog(); if (r == DialogResult.OK) SelectedPath = d.SelectedPath; return r; }
-        }
-    }
 }
 
 namespace DevExpress.Utils

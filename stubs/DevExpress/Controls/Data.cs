@@ -36,29 +36,4 @@ namespace DevExpress.Data.Filtering
 namespace DevExpress.Utils.Menu
 {
     public interface IDXMenuManager { }
-    public partial class DXMenuItem
-    {
-        public DXMenuItem() { }
-        public DXMenuItem(string caption) { Caption = caption; }
-        public DXMenuItem(string caption, EventHandler click) : this(caption) { Click += click; }
-        public string Caption { get; set; }
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool BeginGroup { get; set; }
-        public Image Image { get; set; }
-        public object Tag { get; set; }
-        public event EventHandler Click;
-        internal void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
-    }
-    public partial class DXMenuCheckItem : DXMenuItem { public bool Checked { get; set; } }
-    public partial class DXSubMenuItem : DXMenuItem { public List<DXMenuItem> Items { get; } = new List<DXMenuItem>(); }
-    public partial class DXPopupMenu : DXSubMenuItem
-    {
-        public void ShowPopup(Control control, Point p)
-        {
-            var m = new ContextMenuStrip();
-            foreach (var i in Items) { var it = i; if (it.Visible) m.Items.Add(new ToolStripMenuItem(it.Caption, it.Image, (s, e) => it.PerformClick()) { Enabled = it.Enabled }); }
-            m.Show(control, p);
-        }
-    }
 }

@@ -61,7 +61,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event EventHandler Modified;
 
@@ -84,14 +83,10 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public bool IsModified { get; set; }
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
-        public virtual bool IsEditorActive => ContainsFocus;
         public BorderStyles BorderStyle { get => Properties.BorderStyle; set => Properties.BorderStyle = value; }
-        public virtual string EditText => Inner.Text;
         public virtual void SelectAll() => (Inner as TextBoxBase)?.SelectAll();
         public virtual void Reset() => EditValue = null;
-        public bool DoValidate() => RunValidation();
         bool RunValidation() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
-        public string ErrorText { get; set; }
         public object ToolTip { get; set; }
         public void BeginInit() { }
         public void EndInit() { RefreshProperties(); }
@@ -114,12 +109,8 @@ namespace DevExpress.XtraEditors
         protected void SetValueFromUser(object value)
         {
             if (updating > 0 || Equals(editValue, value)) return;
-            var ch = new ChangingEventArgs(editValue, value);
-            EditValueChanging?.Invoke(this, ch);
-            Properties.RaiseEditValueChanging(this, ch);
-            if (ch.Cancel) { updating++; try { ShowValue(); } finally { updating--; } return; }
             OldEditValue = editValue;
-            editValue = ch.NewValue;
+            editValue = value;
             IsModified = true;
             Modified?.Invoke(this, EventArgs.Empty);
             OnEditValueChanged();
@@ -202,7 +193,6 @@ namespace DevExpress.XtraEditors
         public void Select(int start, int length) => TextBox?.Select(start, length);
         public void ScrollToCaret() => TextBox?.ScrollToCaret();
         public void Clear() => EditValue = null;
-        public void Paste(string text) => SelectedText = text;
     }
 
     public partial class ButtonEdit : TextEdit
@@ -212,13 +202,11 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
         protected virtual bool OwnDropButton => false;
 
         public void PerformClick(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(this, e);
             ButtonClick?.Invoke(this, e);
             Properties.RaiseButtonClick(this, e);
             if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) ShowPopup();
@@ -247,11 +235,8 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
-        public bool IsPopupOpen => (Inner as ComboBox)?.DroppedDown ?? false;
-        public event EventHandler Popup;
-        public event EventHandler Closed;
-        public override void ShowPopup() { if (Inner is ComboBox cb) cb.DroppedDown = true; Popup?.Invoke(this, EventArgs.Empty); }
-        public override void ClosePopup() { if (Inner is ComboBox cb) cb.DroppedDown = false; Closed?.Invoke(this, EventArgs.Empty); }
+        public override void ShowPopup() { if (Inner is ComboBox cb) cb.DroppedDown = true; }
+        public override void ClosePopup() { if (Inner is ComboBox cb) cb.DroppedDown = false; }
     }
 
     public partial class ComboBoxEdit : PopupBaseEdit
@@ -268,7 +253,6 @@ namespace DevExpress.XtraEditors
         protected override bool OwnDropButton => true;
         ComboBox Combo => (ComboBox)Inner;
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
 
         protected virtual System.Collections.IList ItemList => Properties.Items;
         protected void LoadItems()
@@ -297,7 +281,6 @@ namespace DevExpress.XtraEditors
         {
             SetValueFromUser(ValueAt(Combo.SelectedIndex));
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
             (((BaseEdit)this).Properties as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(this);
         }
         protected override object ParseText(string text) => Combo.SelectedIndex >= 0 ? ValueAt(Combo.SelectedIndex) : text;
@@ -313,7 +296,6 @@ namespace DevExpress.XtraEditors
             get { LoadItems(); return Combo.SelectedIndex; }
             set { LoadItems(); EditValue = ValueAt(value); if (Combo.SelectedIndex != value && value < Combo.Items.Count) Combo.SelectedIndex = value; }
         }
-        public object SelectedItem { get => ValueAt(SelectedIndex); set => EditValue = value; }
         protected internal override void RefreshProperties()
         {
             base.RefreshProperties();
@@ -323,14 +305,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemImageComboBox();
-        public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
-        protected override System.Collections.IList ItemList => Properties.Items;
-        protected override int IndexOfValue(object value) => Properties.Items.FindIndex(i => RepositoryItemLookUpEditBase.SameValue(i.Value, value));
-        protected override object ValueAt(int index) => index >= 0 && index < Properties.Items.Count ? Properties.Items[index].Value : null;
-    }
 
     // LookUpEdit family: a combo listing DataSource rows by DisplayMember, valued by ValueMember.
     public partial class LookUpEditBase : ComboBoxEdit
@@ -372,10 +346,8 @@ namespace DevExpress.XtraEditors
             cb.SelectedIndex = IndexOfValue(editValue);
             if (cb.SelectedIndex < 0) cb.Text = "";
         }
-        public object GetSelectedDataRow() { int i = ((ComboBox)Inner).SelectedIndex; return i >= 0 && i < rows.Count ? Row(rows[i]) : null; }
         static object Row(object r) => r is System.Data.DataRowView rv ? rv : r;
         public event EventHandler<PopupSelectionChangedEventArgs> SelectionChanged;
-        public object GetColumnValue(string fieldName) { int i = ((ComboBox)Inner).SelectedIndex; return i >= 0 && i < rows.Count ? RepositoryItemLookUpEditBase.Field(rows[i], fieldName) : null; }
         public int ItemIndex { get => ((ComboBox)Inner).SelectedIndex; set => SelectedIndex = value; }
         public override string Text { get => base.Text; set { } }
     }
@@ -413,6 +385,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
         public override void ShowPopup()
         {
+            Properties.SyncItems();
             var list = new CheckedListBox { CheckOnClick = true, Width = Math.Max(Width, 150), Height = 150 };
             foreach (var i in Properties.Items) list.Items.Add(i, i.CheckState == CheckState.Checked);
             list.ItemCheck += (s, e) => BeginInvoke((Action)(() =>
@@ -424,7 +397,8 @@ namespace DevExpress.XtraEditors
             dd.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size });
             dd.Show(this, new Point(0, Height));
         }
-        string CheckedText() => string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value?.ToString()));
+        string CheckedText() => CheckedTextOf(Properties);
+        static string CheckedTextOf(RepositoryItemCheckedComboBoxEdit p) { p.SyncItems(); return string.Join(p.SeparatorChar + " ", p.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value?.ToString())); }
         public override object EditValue
         {
             get => CheckedText();
@@ -436,9 +410,6 @@ namespace DevExpress.XtraEditors
             }
         }
         protected override void ShowValue() => Inner.Text = string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.ToString()));
-        public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; base.EditValue = CheckedText(); }
-        public void SetEditValue(object value) => EditValue = value;
-        public void RefreshEditValue() => base.EditValue = CheckedText();
     }
 
     public partial class DateEdit : PopupBaseEdit
@@ -478,12 +449,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class TimeEdit : ButtonEdit
-    {
-        protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Time, ShowUpDown = true };
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
-        public DateTime Time { get => ((DateTimePicker)Inner).Value; set => ((DateTimePicker)Inner).Value = value; }
-    }
 
     public partial class BaseSpinEdit : TextEdit { }
     public partial class SpinEdit : BaseSpinEdit
@@ -523,7 +488,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public string[] Lines { get => ((TextBox)Inner).Lines; set => ((TextBox)Inner).Lines = value; }
     }
-    public partial class MemoExEdit : MemoEdit { }
 
     public partial class CheckEdit : BaseEdit
     {
@@ -563,11 +527,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
     }
 
-    public partial class ToggleSwitch : CheckEdit
-    {
-        public bool IsOn { get => Checked; set => Checked = value; }
-        public event EventHandler Toggled { add => CheckedChanged += value; remove => CheckedChanged -= value; }
-    }
 
     public partial class RadioGroup : BaseEdit
     {
@@ -626,11 +585,6 @@ namespace DevExpress.XtraEditors
         {
             ((PictureBox)Inner).SizeMode = Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage
                 : Properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom;
-        }
-        public void LoadImage()
-        {
-            using (var d = new OpenFileDialog { Filter = "Imagens|*.bmp;*.jpg;*.jpeg;*.png;*.gif|*.*|*.*" })
-                if (d.ShowDialog() == DialogResult.OK) SetValueFromUser(Image.FromFile(d.FileName));
         }
     }
 }

@@ -78,13 +78,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public partial class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
     public partial class CustomDisplayTextEventArgs : EventArgs
     {
@@ -203,10 +196,6 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool SaveLiteral { get; set; } = true;
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
         public bool BeepOnError { get; set; }
         public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
@@ -218,5 +207,4 @@ namespace DevExpress.Data.Mask
     public partial class NumericMaskManager { public enum ValueAfterDelete { None, Null, ZeroThenNull, MakeNull, MinValue, Empty } }
     public partial class DateTimeMaskManager { }
     public partial class SimpleMaskManager { }
-    public partial class RegularMaskManager { }
 }

@@ -44,7 +44,6 @@ namespace DevExpress.XtraEditors
     {
         public FormatCondition Condition { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public string Expression { get; set; }
         internal override bool IsFit(object value, object row)
         {

@@ -32,13 +32,11 @@ namespace DevExpress.XtraLayout
         public Size TextSize { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public void BeginInit() { }
         public void EndInit() { }
     }
     public partial class LayoutControlItem : BaseLayoutItem { public Control Control { get; set; } }
-    public partial class EmptySpaceItem : BaseLayoutItem { }
     public partial class LayoutControlGroup : BaseLayoutItem
     {
         public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();

@@ -1,4 +1,4 @@
-// Part of the DevExpress stand-in (stubs/DevExpress): DevExpress.LookAndFeel and DevExpress.Skins (skin names are kept, not painted).
+// Part of the DevExpress stand-in (stubs/DevExpress): DevExpress.LookAndFeel (skin names are kept, not painted).
 using System;
 using System.Drawing;
 
@@ -11,11 +11,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
-        public string ActiveSkinName => SkinName;
-        public void SetSkinStyle(string skinName) => SkinName = skinName;
-        public void SetSkinStyle(string skinName, string palette) => SkinName = skinName;
-        public event EventHandler StyleChanged;
     }
     public static partial class DXSkinColors
     {
@@ -23,11 +18,3 @@ namespace DevExpress.LookAndFeel
     }
 }
 
-namespace DevExpress.Skins
-{
-    public static partial class SkinManager
-    {
-        public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
-    }
-}

@@ -14,8 +14,10 @@ namespace DevExpress.Utils.VisualEffects
     {
         public BadgeProperties Properties { get; } = new BadgeProperties();
     }
-    public partial class AdornerUIManager : Component
+    public partial class AdornerUIManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AdornerUIManager() { }
         public AdornerUIManager(IContainer container) { container?.Add(this); }
         public Control Owner { get; set; }
@@ -26,8 +28,10 @@ namespace DevExpress.Utils.VisualEffects
 
 namespace DevExpress.Utils.Behaviors
 {
-    public partial class BehaviorManager : Component
+    public partial class BehaviorManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
     }

@@ -44,7 +44,6 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
@@ -56,14 +55,12 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public object Tag { get; set; }
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event EventHandler Click;
         public event KeyEventHandler KeyDown;
         public event KeyPressEventHandler KeyPress;
         public event EventHandler Leave;
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
-        internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) => EditValueChanging?.Invoke(sender, e);
         internal void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
         internal void RaiseKeyDown(object sender, KeyEventArgs e) => KeyDown?.Invoke(sender, e);
         internal void RaiseKeyPress(object sender, KeyPressEventArgs e) => KeyPress?.Invoke(sender, e);
@@ -91,8 +88,6 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean UseAdvancedMode { get; set; }
         public AdvancedModeOptions AdvancedModeOptions { get; } = new AdvancedModeOptions();
         public DefaultBoolean AllowNullInput { get; set; }
-        public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         internal bool IsNumeric => Mask.MaskType == MaskType.Numeric || MaskSettings.IsNumeric;
         internal string NumericFormat => MaskSettings.MaskExpression ?? (Mask.MaskType == MaskType.Numeric ? Mask.EditMask : null);
         public override string GetDisplayText(object value)
@@ -111,21 +106,14 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles ButtonsStyle { get; set; }
         public EditorButtonImageOptions ContextImageOptions { get; } = new EditorButtonImageOptions();
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); ButtonClick?.Invoke(sender, e); }
+        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
     }
 
     public partial class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public bool PopupSizeable { get; set; }
-        public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
-        public DefaultBoolean ShowPopupShadow { get; set; }
         public ResizeMode PopupResizeMode { get; set; }
-        public event EventHandler Popup;
-        public event EventHandler Closed;
-        public event EventHandler QueryPopUp;
     }
 
     public partial class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -139,7 +127,6 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
-        public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public bool HideSelection { get; set; }
         public override string GetDisplayText(object value) => Items.Find(i => Equals(i.Value, value))?.Description ?? base.GetDisplayText(value);
@@ -149,16 +136,14 @@ namespace DevExpress.XtraEditors.Repository
     {
         object dataSource;
         public object DataSource { get => dataSource; set { dataSource = value; OwnerEdit?.RefreshProperties(); } }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
+        string displayMember = "", valueMember = "";
+        public string DisplayMember { get => displayMember; set { displayMember = value; OwnerEdit?.RefreshProperties(); } }
+        public string ValueMember { get => valueMember; set { valueMember = value; OwnerEdit?.RefreshProperties(); } }
         public int DropDownRows { get; set; } = 7;
-        public TextEditStyles TextEditStyle { get; set; }
         public SearchMode SearchMode { get; set; }
         public BestFitMode BestFitMode { get; set; }
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
-        public event EventHandler ProcessNewValue;
         internal IList<object> Rows()
         {
             var list = new List<object>();
@@ -182,16 +167,12 @@ namespace DevExpress.XtraEditors.Repository
         public object GetRowByKeyValue(object key) => Rows().FirstOrDefault(r => SameValue(Field(r, ValueMember), key));
         public int GetIndexByKeyValue(object key) { var rows = Rows(); for (int i = 0; i < rows.Count; i++) if (SameValue(Field(rows[i], ValueMember), key)) return i; return -1; }
         public string GetDisplayTextByKeyValue(object key) => Field(GetRowByKeyValue(key), DisplayMember)?.ToString() ?? "";
-        public object GetKeyValue(int index) { var rows = Rows(); return index >= 0 && index < rows.Count ? Field(rows[index], ValueMember) : null; }
-        public object GetDataSourceValue(string fieldName, int index) { var rows = Rows(); return index >= 0 && index < rows.Count ? Field(rows[index], fieldName) : null; }
         public override string GetDisplayText(object value) => GetDisplayTextByKeyValue(value);
     }
 
     public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public HorzAlignment HeaderClickMode { get; set; }
-        public int AutoSearchColumnIndex { get; set; }
         public void PopulateColumns() { }
     }
 
@@ -199,7 +180,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
         public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get => View; set => View = value; }
-        public bool ImmediatePopup { get; set; }
     }
     public partial class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase { }
     public partial class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase { }
@@ -215,7 +195,20 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
+        // Items listed from the DataSource by DisplayMember/ValueMember, keeping their check state.
+        internal void SyncItems()
+        {
+            if (DataSource == null) return;
+            var rows = new RepositoryItemLookUpEdit { DataSource = DataSource }.Rows();
+            if (rows.Count == Items.Count) return;
+            var old = Items.GetCheckedValues();
+            Items.Clear();
+            foreach (var r in rows)
+            {
+                var v = RepositoryItemLookUpEditBase.Field(r, ValueMember);
+                Items.Add(new CheckedListBoxItem(v, Convert.ToString(RepositoryItemLookUpEditBase.Field(r, DisplayMember)), old.Contains(v) ? CheckState.Checked : CheckState.Unchecked));
+            }
+        }
         public EditValueTypeCollection EditValueType { get; set; }
         public int DropDownRows { get; set; } = 7;
     }
@@ -233,7 +226,6 @@ namespace DevExpress.XtraEditors.Repository
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public VistaCalendarInitialViewStyle VistaCalendarInitialViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean ShowToday { get; set; }
     }
     public partial class RepositoryItemTimeEdit : RepositoryItemButtonEdit { }
 
@@ -249,7 +241,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
-        public bool AcceptsTab { get; set; }
     }
 
     public partial class RepositoryItemCheckEdit : RepositoryItem
@@ -261,7 +252,6 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueGrayed { get; set; }
         public string DisplayValueChecked { get; set; }
         public string DisplayValueUnchecked { get; set; }
-        public CheckBoxStyle CheckStyle { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
         public bool AllowGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
@@ -278,7 +268,6 @@ namespace DevExpress.XtraEditors.Repository
         public RadioItemHorzAlignment ItemHorzAlignment { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
     }
@@ -290,8 +279,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; } = true;
         public DefaultBoolean AllowZoom { get; set; }
         public ZoomingOperationMode ZoomingOperationMode { get; set; }
-        public ContentAlignment PictureAlignment { get; set; }
-        public bool ShowZoomSubMenu { get; set; }
         public PictureEditCaption Caption { get; } = new PictureEditCaption();
     }
     public partial class PictureEditCaption { public string Text { get; set; } public AppearanceObject Appearance { get; } = new AppearanceObject(); }
@@ -305,11 +292,7 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public string Caption { get; set; }
-        public bool SingleClick { get; set; }
-        public event OpenLinkEventHandler OpenLink;
     }
-    public partial class OpenLinkEventArgs : EventArgs { public object EditValue { get; set; } public bool Handled { get; set; } }
-    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 
     public partial class RepositoryItemProgressBar : RepositoryItem
     {
@@ -317,7 +300,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public ProgressViewStyle ProgressViewStyle { get; set; }
     }
 

@@ -21,12 +21,8 @@ namespace DevExpress.XtraWaitForm
         public string Description { get => description; set { description = value; Invalidate(); } }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject AppearanceDescription { get; } = new DevExpress.Utils.AppearanceObject();
         public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
-        public int AnimationToTextDistance { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public int ImageHorzOffset { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {
             TextRenderer.DrawText(e.Graphics, caption, new Font(Font, FontStyle.Bold), new Point(10, 10), ForeColor);
@@ -37,7 +33,6 @@ namespace DevExpress.XtraWaitForm
 
 namespace DevExpress.XtraSplashScreen
 {
-    public enum ParentFormState { Locked, Unlocked }
     public enum SplashFormStartPosition { Default, Manual, CenterScreen }
 
     public interface IOverlaySplashScreenHandle : IDisposable
@@ -53,11 +48,9 @@ namespace DevExpress.XtraSplashScreen
         public SplashScreenManager() { }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { parent = parentForm; formType = splashFormType; }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
-        public static SplashScreenManager Default { get; private set; }
         public int ClosingDelay { get; set; }
         public bool IsSplashFormVisible => shown != null && shown.Visible;
         public SplashFormStartPosition SplashFormStartPosition { get; set; }
-        public Point SplashFormLocation { get; set; }
 
         public void ShowWaitForm()
         {
@@ -70,7 +63,6 @@ namespace DevExpress.XtraSplashScreen
             shown.TopMost = true;
             shown.Show(owner);
             shown.Refresh();
-            Default = this;
         }
         public void CloseWaitForm()
         {
@@ -78,16 +70,8 @@ namespace DevExpress.XtraSplashScreen
             shown.Close();
             shown.Dispose();
             shown = null;
-            if (Default == this) Default = null;
         }
-        public void SetWaitFormCaption(string caption) => (shown as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption);
-        public void SetWaitFormDescription(string description) => (shown as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description);
-        public void SendCommand(Enum cmd, object arg) => (shown as DevExpress.XtraWaitForm.WaitForm)?.ProcessCommand(cmd, arg);
 
-        public static void ShowForm(Type type) => ShowForm(null, type);
-        public static void ShowForm(Form parent, Type type, bool useFadeIn = false, bool useFadeOut = false) { var m = new SplashScreenManager(parent, type, useFadeIn, useFadeOut); m.ShowWaitForm(); }
-        public static void CloseForm() => CloseForm(false);
-        public static void CloseForm(bool throwExceptionIfAlreadyClosed) { if (Default != null) Default.CloseWaitForm(); else if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("No splash form is shown."); }
 
         // The overlay is a translucent layer with a caption over the control until its handle is closed.
         public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner) => new OverlayHandle(owner);

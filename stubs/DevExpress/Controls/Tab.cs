@@ -33,7 +33,6 @@ namespace DevExpress.XtraTab
             get => pageVisible;
             set { if (pageVisible == value) return; pageVisible = value; Owner?.UpdateVisibility(this); }
         }
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
         public XtraTabPageAppearance Appearance { get; } = new XtraTabPageAppearance();
         public System.Drawing.Image Image { get; set; }
         public string Tooltip { get; set; }
@@ -48,18 +47,20 @@ namespace DevExpress.XtraTab
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
         public int Count => All.Count;
         public XtraTabPage this[int i] => All[i];
-        public void Add(XtraTabPage p) { p.Owner = owner; if (!All.Contains(p)) All.Add(p); if (p.PageVisible && !owner.TabPages.Contains(p)) owner.TabPages.Add(p); }
+        public void Add(XtraTabPage p) { p.Owner = owner; if (!All.Contains(p)) All.Add(p); if (p.PageVisible && !owner.BaseTabPages.Contains(p)) owner.BaseTabPages.Add(p); }
         public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        public void Remove(XtraTabPage p) { All.Remove(p); owner.TabPages.Remove(p); }
+        public void Remove(XtraTabPage p) { All.Remove(p); owner.BaseTabPages.Remove(p); }
         public int IndexOf(XtraTabPage p) => All.IndexOf(p);
         public bool Contains(XtraTabPage p) => All.Contains(p);
-        public void Clear() { All.Clear(); owner.TabPages.Clear(); }
+        public void Clear() { All.Clear(); owner.BaseTabPages.Clear(); }
         public IEnumerator<XtraTabPage> GetEnumerator() => All.GetEnumerator();
     }
 
-    public partial class XtraTabControl : TabControl
+    public partial class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         XtraTabPage last;
         public XtraTabControl()
         {
@@ -81,10 +82,8 @@ namespace DevExpress.XtraTab
         public int SelectedTabPageIndex { get => XtraPages.IndexOf(SelectedTabPage); set { if (value >= 0 && value < XtraPages.Count) SelectedTab = XtraPages[value]; } }
         public DefaultBoolean ShowCloseButton { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
         internal void UpdateVisibility(XtraTabPage p)
         {
             if (!p.PageVisible) { base.TabPages.Remove(p); return; }

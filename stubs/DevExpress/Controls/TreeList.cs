@@ -67,7 +67,6 @@ namespace DevExpress.XtraTreeList
         public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; }
         public int TreeLevelWidth { get; set; }
         public int MinWidth { get; set; }
         public int HorzScrollStep { get; set; }
@@ -89,11 +88,8 @@ namespace DevExpress.XtraTreeList
         public void BeginInit() { }
         public void EndInit() { }
         public void ExpandAll() => view.ExpandAll();
-        public void CollapseAll() => view.CollapseAll();
         public void BestFitColumns() { }
-        public void CheckAll() { foreach (var n in AllNodes()) n.Checked = true; }
         public void UncheckAll() { foreach (var n in AllNodes()) n.Checked = false; }
-        public List<TreeListNode> GetAllCheckedNodes() => AllNodes().Where(n => n.Checked).ToList();
         IEnumerable<TreeListNode> AllNodes() { var st = new Stack<TreeListNode>(Nodes); while (st.Count > 0) { var n = st.Pop(); yield return n; foreach (var c in n.Nodes) st.Push(c); } }
         public void RefreshDataSource()
         {
@@ -141,7 +137,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; } = new TreeListNodes();
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        public bool HasChildren => Nodes.Count > 0;
         public bool Expanded { get => View?.IsExpanded ?? false; set { if (value) View?.Expand(); else View?.Collapse(); } }
         public bool Checked { get => check; set { check = value; if (View != null && View.Checked != value) View.Checked = value; } }
         public CheckState CheckState { get => check ? CheckState.Checked : CheckState.Unchecked; set => Checked = value == CheckState.Checked; }
@@ -189,7 +184,5 @@ namespace DevExpress.XtraTreeList.Columns
         internal TreeListColumnCollection(TreeList tree) { this.tree = tree; }
         public void AddRange(TreeListColumn[] cols) => base.AddRange(cols);
         public TreeListColumn this[string fieldName] => Find(c => c.FieldName == fieldName);
-        public TreeListColumn ColumnByFieldName(string fieldName) => this[fieldName];
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
     }
 }

@@ -8,7 +8,6 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum FormatType { None, Numeric, DateTime, Custom }
@@ -33,7 +32,6 @@ namespace DevExpress.Utils
     public partial class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
     }
@@ -45,7 +43,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public partial class AppearanceObject
@@ -56,7 +53,6 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public Font Font { get; set; }
         public FontStyle FontStyleDelta { get; set; }
-        public float FontSizeDelta { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
         public TextOptions TextOptions { get; } = new TextOptions();
@@ -64,7 +60,6 @@ namespace DevExpress.Utils
     }
 
     public partial class SerializableAppearanceObject : AppearanceObject { }
-    public partial class AppearanceDefault : AppearanceObject { }
 
     public partial class PointFloat
     {
@@ -89,8 +84,10 @@ namespace DevExpress.Utils
         public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
     }
 
-    public partial class ImageCollection : Component
+    public partial class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionStreamer ImageStream { get; set; }
@@ -104,7 +101,6 @@ namespace DevExpress.Utils.Svg
     public partial class SvgImage
     {
         static readonly Bitmap blank = new Bitmap(16, 16);
-        public Image Render(object palette = null, double scale = 1) => new Bitmap(blank);
         public static implicit operator Image(SvgImage svg) => svg == null ? null : new Bitmap(blank);
     }
 }

@@ -104,6 +104,7 @@ namespace Enterprise.Tests.BusinessFinTests
 
             Assert.Empty(valida("11222333000181"));
             Assert.Empty(valida("52998224725"));
+            Assert.Empty(valida("529.982.247-25"));
             Assert.Equal(new[] { "CNPJ Inválido" }, valida("11222333000182"));
             Assert.Equal(new[] { "CPF Inválido" }, valida("52998224715"));
             Assert.Equal(new[] { "CPF/CNPJ Inválido" }, valida("1234"));

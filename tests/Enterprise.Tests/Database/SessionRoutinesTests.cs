@@ -36,15 +36,25 @@ namespace Enterprise.Tests.Database
             TAREFASOP op;
             using (var ctx = new WeldaraEntities())
                 op = ctx.TAREFASOP.First(o => o.IDTAREFA == cheque.IDTAREFA && o.CODOPERACAO == "btnCompensar");
-            PerfilTafBo.Salvar(new PERFILTAF { IDPERFIL = perfil.IDPERFIL, IDTAREFA = cheque.IDTAREFA });
-            PerfilTafBo.Salvar(new PERFILTAF { IDPERFIL = perfil.IDPERFIL, IDTAREFA = cheque.IDTAREFA, IDTAREFASOP = op.IDTAREFASOP });
-
-            Assert.True(PerfilTafBo.VerAcesso(perfil.IDPERFIL, "frmCadCheque", "Cheques Emitidos", 2));
-            Assert.False(PerfilTafBo.VerAcesso(perfil.IDPERFIL, "frmCadFilial", "Filial", 2));
-            Assert.True(PerfilTafBo.VerAcesso(1, "frmCadFilial", "Filial", 2));
-            Assert.True(PerfilTafBo.VerAcessoOp(perfil.IDPERFIL, "frmCadCheque", "btnCompensar", "Compensar"));
-            Assert.False(PerfilTafBo.VerAcessoOp(perfil.IDPERFIL, "frmCadCheque", "btnCancelar", "Cancelar"));
-            Assert.True(PerfilTafBo.VerAcessoOp(1, "frmCadCheque", "btnCancelar", "Cancelar"));
+            var tarefa = new PERFILTAF { IDPERFIL = perfil.IDPERFIL, IDTAREFA = cheque.IDTAREFA };
+            var operacao = new PERFILTAF { IDPERFIL = perfil.IDPERFIL, IDTAREFA = cheque.IDTAREFA, IDTAREFASOP = op.IDTAREFASOP };
+            PerfilTafBo.Salvar(tarefa);
+            PerfilTafBo.Salvar(operacao);
+            try
+            {
+                Assert.True(PerfilTafBo.VerAcesso(perfil.IDPERFIL, "frmCadCheque", "Cheques Emitidos", 2));
+                Assert.False(PerfilTafBo.VerAcesso(perfil.IDPERFIL, "frmCadFilial", "Filial", 2));
+                Assert.True(PerfilTafBo.VerAcesso(1, "frmCadFilial", "Filial", 2));
+                Assert.True(PerfilTafBo.VerAcessoOp(perfil.IDPERFIL, "frmCadCheque", "btnCompensar", "Compensar"));
+                Assert.False(PerfilTafBo.VerAcessoOp(perfil.IDPERFIL, "frmCadCheque", "btnCancelar", "Cancelar"));
+                Assert.True(PerfilTafBo.VerAcessoOp(1, "frmCadCheque", "btnCancelar", "Cancelar"));
+            }
+            finally
+            {
+                PerfilTafBo.Excluir(operacao);
+                PerfilTafBo.Excluir(tarefa);
+                new ClasseBaseDao<PERFIL>().Excluir(perfil, "");
+            }
         }
 
         [Fact]

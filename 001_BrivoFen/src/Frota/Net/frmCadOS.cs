@@ -1,4 +1,3 @@
-using BusinessBD;
 using BusinessFin;
 using BusinessFrota;
 using BusinessFrota.Reports;
@@ -50,7 +49,7 @@ namespace BrivoFen.Frota.Net
                     }
                 }
             }
-            Frota.Net.FrmCadOS2 f = new Frota.Net.FrmCadOS2();
+            FrmCadOS2 f = new FrmCadOS2();
             f.CodOS = wCod;
             f.ShowDialog();
             f.Close();
@@ -106,7 +105,7 @@ namespace BrivoFen.Frota.Net
             // MontaPesquisa fills wArrPesq by ref with the parameter values that match the
             // placeholders in wSQL, so both must go to GetAllByQuery together. The two "T"
             // arguments and the trailing "F" are fixed filter values.
-            String wSQL = OSBo.MontaPesquisa(Convert.ToInt32(Sessao.getUsuario().IdEmpresa), ucPesFilial1.wIdFilial, ucPeriodo1.DataIni,
+            String wSQL = OSBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa), ucPesFilial1.wIdFilial, ucPeriodo1.DataIni,
                                      ucPeriodo1.DataFim, ucPesVeiculoFrota1.wIdVeiculo, rgStatus.EditValue.ToString(),
                                      "T", "T", Convert.ToInt32(txtNumOC.EditValue), ref wArrPesq, wTipoSel, "F");
 
@@ -217,7 +216,7 @@ namespace BrivoFen.Frota.Net
                 OSBo.Alterar(wos);
 
                 // atualiza dados do veículo
-                FrtVEICULO wEntVeiculo = VeiculoBo.getByID((int)wos.IDVEICULO);
+                FrtVEICULO wEntVeiculo = BusinessFrota.VeiculoBo.getByID((int)wos.IDVEICULO);
                 if (wEntVeiculo.STATUS != wf.Status)
                 {
                     // A dialog status of "N" puts the vehicle in operation (OP) dated today. Any
@@ -232,7 +231,7 @@ namespace BrivoFen.Frota.Net
                         wEntVeiculo.DTSTATUS = null;
                         wEntVeiculo.STATUS = "INOP";
                     }
-                    VeiculoBo.Alterar(wEntVeiculo);
+                    BusinessFrota.VeiculoBo.Alterar(wEntVeiculo);
                 }
 
                 InitGrid();
@@ -589,7 +588,7 @@ namespace BrivoFen.Frota.Net
                 MessageBox.Show("O.S. canceladas não podem ser duplicadas.");
                 return;
             }
-            var f = new Frota.Net.FrmCadOS2();
+            var f = new FrmCadOS2();
             // CodOS 0 with OsDup set makes FrmCadOS2 start a new order copied from wos instead of
             // editing it.
             f.CodOS = 0;

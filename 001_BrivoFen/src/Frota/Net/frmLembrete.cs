@@ -2,7 +2,6 @@ using DAO;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Views.Grid;
-using BrivoFen.Models;
 using BrivoFen.Utils;
 using System;
 using System.Collections.Generic;
@@ -190,7 +189,7 @@ namespace BrivoFen.Frota.Net
             if(result == DialogResult.Yes)
             {
                 FrmCadOS2 frmCadOS = new FrmCadOS2();
-                FrtVEICULO veiculos = VeiculoBo.getByID(idveiculo);
+                FrtVEICULO veiculos = BusinessFrota.VeiculoBo.getByID(idveiculo);
                 // The list is read again for this vehicle alone, so only its due services become
                 // items of the new order.
                 List<ManutencaoPreventivaBo> manutencoesProntas = ManutencaoPreventivaBo.GetManutencaoPreventivas(Usuario.IdEmpresa, idveiculo);
@@ -217,7 +216,7 @@ namespace BrivoFen.Frota.Net
                 }
 
                 // The mileage is taken as of today and preset on the new order.
-                int kmAtual = VeiculoBo.UltKm(veiculos.IDVEICULO, DateTime.Today, 0);
+                int kmAtual = BusinessFrota.VeiculoBo.UltKm(veiculos.IDVEICULO, DateTime.Today, 0);
 
                 frmCadOS.IdVeiculo = veiculos.IDVEICULO;
                 frmCadOS.KM = kmAtual;

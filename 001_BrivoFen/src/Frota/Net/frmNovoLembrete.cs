@@ -265,7 +265,7 @@ namespace BrivoFen.Frota.Net
             if (resp == DialogResult.Yes)
             {
                 FrmCadOS2 tela = new FrmCadOS2();
-                FrtVEICULO veic = VeiculoBo.getByID(idVeiculo);
+                FrtVEICULO veic = BusinessFrota.VeiculoBo.getByID(idVeiculo);
                 // chama metodo com lista de serviços permitido por Plano de manutenção CONJUNTO
                 List<ManutencaoPreventivaBo> mtvPreventivas = ManutencaoPreventivaBo.GetManutencaoPreventivas(Usuario.IdEmpresa, idVeiculo);
 
@@ -294,7 +294,7 @@ namespace BrivoFen.Frota.Net
                 }
 
                 // The odometer reading is taken as of today.
-                var km = VeiculoBo.UltKm(veic.IDVEICULO, DateTime.Today,0);
+                var km = BusinessFrota.VeiculoBo.UltKm(veic.IDVEICULO, DateTime.Today,0);
                 tela.IdVeiculo = veic.IDVEICULO;
                 tela.KM = km;
                 tela.TipoIE = "I";

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DAO;
 using BusinessFrota;
-using Utils;
 using System.Net.Http;
 using DevExpress.XtraReports;
 

@@ -13,7 +13,6 @@ namespace DevExpress.XtraBars
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
     public enum BarItemLinkAlignment { Default, Left, Right }
     public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu }
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
 
     public partial class ItemClickEventArgs : EventArgs
     {
@@ -31,7 +30,6 @@ namespace DevExpress.XtraBars
         public DevExpress.Utils.Svg.SvgImage DisabledSvgImage { get; set; }
         public Size SvgImageSize { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public bool AllowGlyphSkinning { get; set; }
@@ -40,9 +38,6 @@ namespace DevExpress.XtraBars
     public partial class BarItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
     public partial class BarItem : Component
@@ -63,19 +58,15 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; Sync(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public Image LargeGlyph { get => ImageOptions.LargeImage; set => ImageOptions.LargeImage = value; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public AppearanceObject Appearance => ItemAppearance.Normal;
         public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
-        public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
         public SuperToolTip SuperTip { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
         public BarManager Manager { get; set; }
         public DefaultBoolean AllowHtmlText { get; set; }
         public bool CausesValidation { get; set; }
-        public bool AllowRightClickInMenu { get; set; } = true;
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemPress;
         public event ItemClickEventHandler ItemDoubleClick;
@@ -87,7 +78,6 @@ namespace DevExpress.XtraBars
             var e = new ItemClickEventArgs(this, link);
             ItemPress?.Invoke(this, e);
             ItemClick?.Invoke(this, e);
-            Manager?.RaiseItemClick(e);
         }
         internal bool IsShown => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime || visibility == BarItemVisibility.OnlyInMenus;
         protected internal void Sync()
@@ -127,15 +117,12 @@ namespace DevExpress.XtraBars
         public PopupControl DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
         public bool Down { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
-        public bool AllowAllUp { get; set; }
         protected internal override void OnClick(BarItemLink link)
         {
             if (ActAsDropDown && DropDownControl != null) { DropDownControl.ShowPopup(Cursor.Position); return; }
             base.OnClick(link);
         }
     }
-    public partial class BarLargeButtonItem : BarButtonItem { }
 
     public partial class BarCheckItem : BarItem
     {
@@ -160,21 +147,7 @@ namespace DevExpress.XtraBars
         }
     }
     public enum BarStaticItemSize { None, Content, Spring }
-    public partial class BarHeaderItem : BarStaticItem { }
 
-    public partial class BarSubItem : BarItem
-    {
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public void AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        protected internal override ToolStripItem CreateView(BarItemLink link)
-        {
-            var d = new ToolStripDropDownButton(Caption, SmallImage) { Visible = IsShown, Enabled = Enabled };
-            foreach (var l in ItemLinks) d.DropDownItems.Add(l.Item.CreateMenuView(l));
-            Views.Add(d);
-            return d;
-        }
-    }
 
     public partial class BarEditItem : BarItem
     {
@@ -182,7 +155,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public object EditValue { get => editValue; set { editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public int EditWidth { get; set; }
-        public int EditHeight { get; set; }
         public event EventHandler EditValueChanged;
         protected internal override ToolStripItem CreateView(BarItemLink link)
         {
@@ -196,7 +168,6 @@ namespace DevExpress.XtraBars
     public partial class SkinDropDownButtonItem : BarItem { }
     public partial class SkinPaletteDropDownButtonItem : BarItem { }
     public partial class SkinRibbonGalleryBarItem : BarItem { public Guid CategoryGuid { get; set; } }
-    public partial class BarListItem : BarItem { public List<string> Strings { get; } = new List<string>(); }
 
     public partial class BarItemLink
     {
@@ -223,7 +194,6 @@ namespace DevExpress.XtraBars
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public new void Add(BarItem item) { if (Manager != null) item.Manager = item.Manager ?? Manager; base.Add(item); }
         public BarItem this[string name] => Find(i => i.Name == name);
-        public BarItem FindById(int id) => Find(i => i.Id == id);
     }
 
     public partial class PopupControl : Component
@@ -232,7 +202,7 @@ namespace DevExpress.XtraBars
         public virtual void HidePopup() { }
     }
 
-    public partial class PopupMenu : PopupControl
+    public partial class PopupMenu : PopupControl, ISupportInitialize
     {
         ContextMenuStrip strip;
         public PopupMenu() { }
@@ -243,16 +213,8 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Visible => strip?.Visible ?? false;
-        public event CancelEventHandler BeforePopup;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
-        public void AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
         public override void ShowPopup(Point screenPoint)
         {
-            var ce = new CancelEventArgs();
-            BeforePopup?.Invoke(this, ce);
-            if (ce.Cancel) return;
             strip?.Dispose();
             strip = new ContextMenuStrip();
             foreach (var l in ItemLinks)
@@ -260,8 +222,6 @@ namespace DevExpress.XtraBars
                 if (l.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
                 strip.Items.Add(l.Item.CreateMenuView(l));
             }
-            strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
-            Popup?.Invoke(this, EventArgs.Empty);
             strip.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) => ShowPopup(screenPoint);
@@ -270,70 +230,17 @@ namespace DevExpress.XtraBars
         public void EndInit() { }
     }
 
-    // A BarManager shows its bars as tool strips docked on the form.
     public partial class BarManager : Component, ISupportInitialize
     {
-        Control form;
         public BarManager() { Items = new BarItems { Manager = this }; }
         public BarManager(IContainer container) : this() { container?.Add(this); }
-        public Control Form { get => form; set { form = value; } }
+        public Control Form { get; set; }
         public BarItems Items { get; }
-        public List<Bar> Bars { get; } = new List<Bar>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public int MaxItemId { get; set; }
-        public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
-        public bool AllowCustomization { get; set; }
-        public bool AllowQuickCustomization { get; set; }
-        public bool AllowShowToolbarsPopup { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public event ItemClickEventHandler ItemClick;
-        internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
         public void BeginInit() { }
-        public void EndInit()
-        {
-            foreach (var bar in Bars)
-            {
-                var dock = DockControls.FirstOrDefault(d => d.Dock == (bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : DockStyle.Top));
-                (dock ?? form)?.Controls.Add(bar.CreateStrip());
-                if (dock != null) dock.AutoSize = true;
-            }
-        }
+        public void EndInit() { }
     }
-
-    public partial class Bar
-    {
-        public Bar() { }
-        public Bar(BarManager manager) { Manager = manager; }
-        public Bar(BarManager manager, string name) : this(manager) { BarName = name; }
-        public BarManager Manager { get; set; }
-        public string BarName { get; set; }
-        public string Text { get; set; }
-        public int DockCol { get; set; }
-        public int DockRow { get; set; }
-        public BarDockStyle DockStyle { get; set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public BarOptions OptionsBar { get; } = new BarOptions();
-        public bool Visible { get; set; } = true;
-        public void AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        internal ToolStrip CreateStrip()
-        {
-            var s = DockStyle == BarDockStyle.Bottom ? new StatusStrip() : (ToolStrip)new ToolStrip();
-            s.Dock = DockStyle == BarDockStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom : System.Windows.Forms.DockStyle.Top;
-            s.Visible = Visible;
-            foreach (var l in ItemLinks)
-            {
-                if (l.BeginGroup && s.Items.Count > 0) s.Items.Add(new ToolStripSeparator());
-                var v = l.Item.CreateView(l);
-                if (l.Item.Alignment == BarItemLinkAlignment.Right) v.Alignment = ToolStripItemAlignment.Right;
-                s.Items.Add(v);
-            }
-            return s;
-        }
-    }
-    public partial class BarOptions { public bool DrawDragBorder { get; set; } public bool UseWholeRow { get; set; } public bool MultiLine { get; set; } public bool AllowQuickCustomization { get; set; } }
 
     public partial class BarDockControl : Panel
     {
@@ -341,5 +248,4 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
     }
 
-    public partial class BarAndDockingController : Component { }
 }

@@ -54,7 +54,6 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
         public AccordionElementImageOptions ImageOptions { get; } = new AccordionElementImageOptions();
         public AccordionContentContainer ContentContainer { get; set; }
-        public bool HeaderVisible { get; set; } = true;
         public event EventHandler Click;
         internal void RaiseClick() => Click?.Invoke(this, EventArgs.Empty);
     }
@@ -80,12 +79,10 @@ namespace DevExpress.XtraBars.Navigation
         public ExpandElementMode ExpandElementMode { get; set; }
         public int DistanceBetweenRootGroups { get; set; }
         public AccordionOptionsMinimizing OptionsMinimizing { get; } = new AccordionOptionsMinimizing();
-        public AccordionControlElement SelectedElement { get => tree.SelectedNode?.Tag as AccordionControlElement; set { if (value?.Node != null) tree.SelectedNode = value.Node; } }
         public event ElementClickEventHandler ElementClick;
         public void BeginInit() { }
         public void EndInit() => Rebuild();
         public void ExpandAll() => tree.ExpandAll();
-        public void CollapseAll() => tree.CollapseAll();
 
         void Clicked(TreeNode node)
         {
@@ -135,7 +132,6 @@ namespace DevExpress.XtraBars.Navigation
         public object Properties { get; set; }
     }
     public partial class TabNavigationPage : NavigationPageBase { }
-    public partial class NavigationPage : NavigationPageBase { }
 
     public partial class NavigationPageCollection : List<NavigationPageBase>
     {
@@ -145,8 +141,10 @@ namespace DevExpress.XtraBars.Navigation
         public new void Add(NavigationPageBase p) { base.Add(p); if (!owner.TabPages.Contains(p)) owner.TabPages.Add(p); }
     }
 
-    public partial class TabPane : TabControl
+    public partial class TabPane : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         NavigationPageBase last;
         public TabPane()
         {
@@ -167,7 +165,6 @@ namespace DevExpress.XtraBars.Navigation
         public event EventHandler SelectedPageIndexChanged;
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public partial class NavigationFrame : TabPane { }
 
     public partial class NavElementEventArgs : EventArgs
     {
@@ -208,8 +205,10 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     // The tile nav pane is a strip of buttons raising ElementClick.
-    public partial class TileNavPane : ToolStrip
+    public partial class TileNavPane : ToolStrip, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public TileNavPane() { Buttons.Changed = Build; Dock = DockStyle.Top; }
         public NavButtonCollection Buttons { get; } = new NavButtonCollection();
         public TileNavCategory DefaultCategory { get; } = new TileNavCategory();

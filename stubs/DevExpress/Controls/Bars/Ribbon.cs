@@ -15,8 +15,6 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, Office2019, MacOffice, TabletOffice, OfficeUniversal }
     public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
     public enum RibbonPageGroupState { Auto, Expanded, Collapsed }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
 
     public partial class RibbonForm : XtraForm
     {
@@ -26,7 +24,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
         public RibbonVisibility RibbonVisibility { get => visibility; set { visibility = value; ApplyVisibility(); } }
-        public bool AllowMdiChildButtons { get; set; } = true;
         void ApplyVisibility() { if (ribbon != null) ribbon.Visible = visibility != RibbonVisibility.Hidden; }
     }
 
@@ -41,7 +38,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             Items = new BarItems();
             Dock = DockStyle.Top;
-            Height = 120;
+            Height = 110;
             Controls.Add(tabs);
             Pages.Changed = Rebuild;
             tabs.SelectedIndexChanged += (s, e) => { SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
@@ -69,9 +66,6 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AutoSizeItems { get; set; }
         public bool AutoHideEmptyItems { get; set; }
         public bool AllowTrimPageText { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public bool Minimized { get; set; }
         public event EventHandler SelectedPageChanged;
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
@@ -93,11 +87,11 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 page.Ribbon = this;
                 var tp = new TabPage(page.Text) { Tag = page };
-                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
                 foreach (var g in page.Groups.Where(g => g.Visible))
                 {
                     var box = new GroupBox { Text = g.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(2) };
-                    var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, CanOverflow = false, LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow };
+                    var strip = new ToolStrip { Dock = DockStyle.None, Location = new Point(3, 16), GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, CanOverflow = false, LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow, BackColor = SystemColors.Control };
                     foreach (var l in g.ItemLinks)
                     {
                         if (l.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
@@ -112,8 +106,6 @@ namespace DevExpress.XtraBars.Ribbon
                 tabs.TabPages.Add(tp);
             }
         }
-        public void ShowApplicationButtonContentControl() { }
-        public void HideApplicationButtonContentControl() { }
     }
     public enum DrawGroupsBorderMode { Default, True, False }
 
@@ -157,11 +149,9 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public bool ShowCaptionButton { get; set; }
         public DefaultBoolean CaptionButtonVisible { get; set; }
         public bool AllowTextClipping { get; set; }
         public RibbonPageGroupState State { get; set; }
-        public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
     }
@@ -208,7 +198,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
-        public bool ShowRightPane { get; set; }
     }
 }
 
@@ -229,7 +218,6 @@ namespace DevExpress.XtraBars.Docking2010
         public List<Views.BaseView> ViewCollection { get; } = new List<Views.BaseView>();
         public object MenuManager { get; set; }
         public Form MdiParent { get => mdiParent; set { mdiParent = value; Attach(); } }
-        public ContainerControl ContainerControl { get; set; }
         public void BeginInit() { }
         public void EndInit() => Attach();
         void Attach() { if (mdiParent != null && View is Views.Tabbed.TabbedView tv) tv.Attach(mdiParent); }

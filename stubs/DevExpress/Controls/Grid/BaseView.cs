@@ -22,13 +22,12 @@ namespace DevExpress.XtraGrid.Views.Base
     public partial class BaseView : Component, ISupportInitialize
     {
         GridControl gridControl;
-        public GridControl GridControl { get => gridControl; set { if (value != null) value.MainView = this; else gridControl = null; } }
+        public GridControl GridControl { get => gridControl; set { if (value != null && (value.MainView == null || value.MainView == this)) value.MainView = this; else gridControl = value; } }
         internal void Attach(GridControl gc) { gridControl = gc; Bind(); }
-        internal DataGridView Dgv => gridControl?.Grid;
+        internal DataGridView Dgv => gridControl?.MainView == this ? gridControl.Grid : null;
         public string Name { get; set; }
         public string ViewCaption { get; set; }
         public object Tag { get; set; }
-        public bool IsVisible => gridControl?.Visible ?? false;
         public void BeginInit() { }
         public void EndInit() => Bind();
         public virtual void BeginUpdate() { }
@@ -36,14 +35,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginDataUpdate() { }
         public void EndDataUpdate() => RefreshData();
         public void Invalidate() => Dgv?.Invalidate();
-        public void LayoutChanged() => Rebuild();
         public virtual void RefreshData() => Bind();
         internal virtual void Bind() { }
         internal virtual void Rebuild() { }
         public void SaveLayoutToXml(string path) { using (var s = File.Create(path)) SaveLayoutToStream(s); }
         public void RestoreLayoutFromXml(string path) { if (File.Exists(path)) using (var s = File.OpenRead(path)) RestoreLayoutFromStream(s); }
-        public void SaveLayoutToRegistry(string path) => SaveLayoutToXml(RegistryFile(path));
-        public void RestoreLayoutFromRegistry(string path) => RestoreLayoutFromXml(RegistryFile(path));
         static string RegistryFile(string path) => Path.Combine(Path.GetTempPath(), string.Join("_", path.Split(Path.GetInvalidFileNameChars())) + ".xml");
         public virtual void SaveLayoutToStream(Stream stream) { }
         public virtual void RestoreLayoutFromStream(Stream stream) { }
@@ -53,10 +49,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
-        public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
-        public event EventHandler GotFocus;
-        public event EventHandler LostFocus;
         protected void RaiseDataSourceChanged() => DataSourceChanged?.Invoke(this, EventArgs.Empty);
         protected void Wire(DataGridView d)
         {
@@ -65,10 +57,6 @@ namespace DevExpress.XtraGrid.Views.Base
             d.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             d.KeyUp += (s, e) => KeyUp?.Invoke(this, e);
             d.KeyPress += (s, e) => KeyPress?.Invoke(this, e);
-            d.MouseDown += (s, e) => MouseDown?.Invoke(this, e);
-            d.MouseUp += (s, e) => MouseUp?.Invoke(this, e);
-            d.GotFocus += (s, e) => GotFocus?.Invoke(this, e);
-            d.LostFocus += (s, e) => LostFocus?.Invoke(this, e);
         }
     }
 
@@ -80,9 +68,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
         public DefaultBoolean PopulateServiceColumns { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
     }
@@ -91,8 +76,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
     }
     public partial class ColumnViewOptionsFind
     {
@@ -104,29 +87,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowFindButton { get; set; } = true;
         public bool ShowClearButton { get; set; } = true;
         public bool ShowCloseButton { get; set; } = true;
-        public string FindFilterColumns { get; set; } = "*";
-        public bool HighlightFindResults { get; set; } = true;
     }
     public partial class ColumnViewOptionsView
     {
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public bool ShowViewCaption { get; set; }
     }
     public partial class ViewPrintOptionsBase
     {
         public bool AutoWidth { get; set; } = true;
         public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
         public bool PrintPreview { get; set; }
-        public bool PrintSelectedRowsOnly { get; set; }
-        public bool ExpandAllDetails { get; set; }
-        public bool PrintDetails { get; set; }
         public bool PrintGroupFooter { get; set; } = true;
         public string RtfReportHeader { get; set; }
-        public string RtfPageHeader { get; set; }
-        public string RtfReportFooter { get; set; }
     }
 
     public partial class FocusedRowChangedEventArgs : EventArgs
@@ -137,13 +109,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public partial class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
-        public GridColumn PrevFocusedColumn { get; }
-        public GridColumn FocusedColumn { get; }
-    }
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 
     public partial class CellValueChangedEventArgs : EventArgs
     {
@@ -166,15 +131,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
-    public partial class CustomColumnDisplayTextEventArgs : EventArgs
-    {
-        public GridColumn Column { get; internal set; }
-        public object Value { get; internal set; }
-        public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; internal set; }
-        public bool IsForGroupRow => false;
-    }
-    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
     public partial class RowCellCustomDrawEventArgs : EventArgs
     {
@@ -198,20 +154,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DrawImage(Image image, Rectangle r) => Graphics.DrawImage(image, r);
         public void DrawImage(Image image, int x, int y) => Graphics.DrawImage(image, x, y);
         public void DrawImage(Image image, Point p) => Graphics.DrawImage(image, p);
-        public void FillRectangle(Brush b, Rectangle r) => Graphics.FillRectangle(b, r);
-        public void FillRectangle(Color c, Rectangle r) { using (var b = new SolidBrush(c)) Graphics.FillRectangle(b, r); }
         public void DrawString(string s, Font f, Brush b, Rectangle r) => Graphics.DrawString(s, f, b, r);
     }
 
-    public partial class ValidateRowEventArgs : EventArgs
-    {
-        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
-        public int RowHandle { get; }
-        public object Row { get; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
-    }
-    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
-    public partial class InitNewRowEventArgs : EventArgs { public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; } public int RowHandle { get; } }
-    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 }

@@ -37,21 +37,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         public virtual GridColumn CreateColumn() => new GridColumn();
         public object DataSource { get => source.DataSource; set { if (GridControl != null) GridControl.DataSource = value; } }
-        public int DataRowCount => RowCount;
         public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event ValidateRowEventHandler ValidateRow;
-        public event InitNewRowEventHandler InitNewRow;
-        public event CancelEventHandler ShowingEditor;
-        public event EventHandler ColumnFilterChanged;
         public event EventHandler RowCountChanged;
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        public event DevExpress.Data.SelectionChangingEventHandler SelectionChanging;
 
         internal override void Bind()
         {
@@ -90,7 +83,7 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (var c in VisibleColumns)
             {
                 DataGridViewColumn dc;
-                if (c.ColumnEdit is RepositoryItemCheckEdit) dc = new DataGridViewCheckBoxColumn();
+                if (c.ColumnEdit is RepositoryItemCheckEdit ce) dc = c.IsUnbound ? new DataGridViewCheckBoxColumn() : new DataGridViewCheckBoxColumn { TrueValue = ce.ValueChecked, FalseValue = ce.ValueUnchecked };
                 else if (c.ColumnEdit is RepositoryItemLookUpEditBase lk)
                     dc = new DataGridViewComboBoxColumn { DataSource = lk.Rows(), DisplayMember = lk.DisplayMember, ValueMember = lk.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
                 else dc = new DataGridViewTextBoxColumn();
@@ -123,17 +116,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 int h = FocusedRowHandle;
                 if (h != lastFocused) { int prev = lastFocused; lastFocused = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
             };
-            d.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
-            d.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) { var c = ColumnOf(e.ColumnIndex); CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c))); UpdateFooter(); } };
-            d.CellBeginEdit += (s, e) => { var ce = new CancelEventArgs(); ShowingEditor?.Invoke(this, ce); e.Cancel = ce.Cancel; };
-            d.CellValuePushed += (s, e) => { };
-            d.RowValidating += (s, e) =>
+            d.SelectionChanged += (s, e) => { SelectionChanging?.Invoke(this, new DevExpress.Data.SelectionChangingEventArgs()); SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
+            d.CellValueChanged += (s, e) =>
             {
-                if (ValidateRow == null || e.RowIndex < 0 || e.RowIndex >= d.Rows.Count) return;
-                var ve = new ValidateRowEventArgs(e.RowIndex, GetRow(e.RowIndex));
-                ValidateRow(this, ve);
-                if (!ve.Valid) { e.Cancel = true; if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(ve.ErrorText); }
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                var c = ColumnOf(e.ColumnIndex);
+                if (c != null && c.IsUnbound) { SetRowCellValue(e.RowIndex, c, d.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); return; }
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
+                UpdateFooter();
             };
+            d.CurrentCellDirtyStateChanged += (s, e) => { if (d.CurrentCell is DataGridViewCheckBoxCell) d.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             d.CellFormatting += (s, e) => FormatCell(e);
             d.CellPainting += (s, e) => PaintCell(e);
             d.DataBindingComplete += (s, e) => { UpdateFooter(); RowCountChanged?.Invoke(this, EventArgs.Empty); };
@@ -147,16 +139,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = ColumnOf(e.ColumnIndex);
             if (c == null) return;
             object value = c.IsUnbound ? GetRowCellValue(e.RowIndex, c) : e.Value;
-            if (c.IsUnbound) { e.Value = value; e.FormattingApplied = false; }
+            if (c.IsUnbound) { e.Value = Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)(value is bool b && b) : value; e.FormattingApplied = false; }
             string text = null;
             if (c.DisplayFormat.FormatString.Contains("{") || c.ColumnEdit is RepositoryItemImageComboBox || c.ColumnEdit is RepositoryItemTextEdit te && te.IsNumeric)
                 text = c.ColumnEdit != null && string.IsNullOrEmpty(c.DisplayFormat.FormatString) ? c.ColumnEdit.GetDisplayText(value) : c.DisplayFormat.GetDisplayText(value);
-            if (CustomColumnDisplayText != null)
-            {
-                var de = new CustomColumnDisplayTextEventArgs { Column = c, Value = value, DisplayText = text ?? c.DisplayFormat.GetDisplayText(value), ListSourceRowIndex = GetDataSourceRowIndex(e.RowIndex) };
-                CustomColumnDisplayText(this, de);
-                text = de.DisplayText;
-            }
             if (text != null && !(Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) { e.Value = text; e.FormattingApplied = true; }
             var app = new AppearanceObject();
             StyleCell(e.RowIndex, c, app);
@@ -186,17 +172,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount => Dgv?.Rows.Count ?? 0;
         public bool IsValidRowHandle(int h) => h >= 0 && h < RowCount;
         public bool IsDataRow(int h) => IsValidRowHandle(h);
-        public bool IsNewItemRow(int h) => h == GridControl.NewItemRowHandle;
         public virtual bool IsGroupRow(int h) => false;
-        public int GetVisibleIndex(int h) => h;
-        public int GetVisibleRowHandle(int index) => index;
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            if (source.List == null || dataSourceIndex < 0 || dataSourceIndex >= ListCount) return GridControl.InvalidRowHandle;
-            var item = RawItem(dataSourceIndex);
-            for (int i = 0; i < RowCount; i++) if (ReferenceEquals(Item(i), item) || Equals(Item(i), item)) return i;
-            return GridControl.InvalidRowHandle;
-        }
         int ListCount => source.List is DataView dv ? dv.Table.Rows.Count : source.List.Count;
         object RawItem(int index) => source.List is DataView dv ? dv.Table.Rows[index] : source.List[index];
         object Item(int h) { var it = IsValidRowHandle(h) ? Dgv.Rows[h].DataBoundItem : null; return it is DataRowView rv ? rv.Row : it; }
@@ -241,7 +217,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column?.ColumnEdit != null && string.IsNullOrEmpty(column.DisplayFormat.FormatString)) return column.ColumnEdit.GetDisplayText(v);
             return column?.DisplayFormat.GetDisplayText(v) ?? Convert.ToString(v);
         }
-        public string GetFocusedDisplayText() => GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
 
@@ -250,7 +225,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var row = GetRow(h);
             if (row == null || column == null) return;
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(h, column, value));
             if (column.IsUnbound)
             {
                 unbound[(Item(h), column)] = value;
@@ -270,8 +244,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
-        public object FocusedValue => GetFocusedRowCellValue(FocusedColumn);
-        public object EditingValue { get => Dgv?.CurrentCell?.EditedFormattedValue; set { if (Dgv?.CurrentCell != null) Dgv.CurrentCell.Value = value; } }
 
         public int FocusedRowHandle
         {
@@ -292,15 +264,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (Dgv == null || value == null) return;
                 var dc = Dgv.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == value);
-                if (dc != null && Dgv.CurrentCell != null) { var prev = FocusedColumn; Dgv.CurrentCell = Dgv.Rows[Dgv.CurrentCell.RowIndex].Cells[dc.Index]; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value)); }
+                if (dc != null && Dgv.CurrentCell != null) Dgv.CurrentCell = Dgv.Rows[Dgv.CurrentCell.RowIndex].Cells[dc.Index];
             }
         }
 
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = RowCount - 1;
-        public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public void MovePrev() => FocusedRowHandle = FocusedRowHandle - 1;
-        public void MoveBy(int delta) => FocusedRowHandle = FocusedRowHandle + delta;
 
         public int LocateByValue(string fieldName, object value, params object[] args) => LocateByValue(0, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
         public int LocateByValue(int startRowHandle, GridColumn column, object value)
@@ -321,7 +288,6 @@ namespace DevExpress.XtraGrid.Views.Base
             int h = RowCount - 1;
             for (int i = 0; i < RowCount; i++) if (Equals(Dgv.Rows[i].DataBoundItem, item)) h = i;
             FocusedRowHandle = h;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
         }
         public virtual void DeleteRow(int h)
         {
@@ -348,7 +314,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int SelectedRowsCount => GetSelectedRows().Length;
         public void SelectRow(int h) { if (IsValidRowHandle(h)) Dgv.Rows[h].Selected = true; }
         public void UnselectRow(int h) { if (IsValidRowHandle(h)) Dgv.Rows[h].Selected = false; }
-        public void SelectRows(int from, int to) { for (int i = Math.Min(from, to); i <= Math.Max(from, to); i++) SelectRow(i); }
         public bool IsRowSelected(int h) => IsValidRowHandle(h) && Dgv.Rows[h].Selected;
         public void SelectAll() => Dgv?.SelectAll();
         public void ClearSelection() => Dgv?.ClearSelection();
@@ -357,24 +322,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public string ActiveFilterString { get => filter; set { filter = value ?? ""; ApplyFilter(); } }
         public bool ActiveFilterEnabled { get; set; } = true;
         public ViewFilter ActiveFilter => new ViewFilter(this);
-        public string FindFilterText { get; private set; } = "";
-        public void ApplyFindFilter(string text) { FindFilterText = text ?? ""; ApplyFilter(); }
-        public void ClearColumnsFilter() => ActiveFilterString = "";
-        public void ClearFindFilter() => ApplyFindFilter("");
         public void ShowFilterEditor(GridColumn column) { }
         void ApplyFilter()
         {
             if (!source.SupportsFiltering) return;
             var parts = new List<string>();
             if (ActiveFilterEnabled && !string.IsNullOrWhiteSpace(filter)) parts.Add("(" + filter + ")");
-            if (!string.IsNullOrWhiteSpace(FindFilterText) && source.List is DataView dv)
-            {
-                string t = FindFilterText.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
-                var ors = VisibleColumns.Where(c => !c.IsUnbound && dv.Table.Columns.Contains(c.FieldName)).Select(c => "CONVERT([" + c.FieldName + "], 'System.String') LIKE '%" + t + "%'").ToList();
-                if (ors.Count > 0) parts.Add("(" + string.Join(" OR ", ors) + ")");
-            }
             try { source.Filter = string.Join(" AND ", parts); } catch (Exception) { source.Filter = ""; }
-            ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
             UpdateFooter();
         }
         internal void RaiseFilterChanged() => ApplyFilter();
@@ -385,9 +339,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var parts = SortInfo.Where(s => s.Column != null && s.SortOrder != ColumnSortOrder.None).Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : "")).ToList();
             try { source.Sort = string.Join(", ", parts); } catch (Exception) { }
         }
-        public void ClearSorting() { SortInfo.Clear(); if (source.SupportsSorting) source.RemoveSort(); }
-        public void BeginSort() { }
-        public void EndSort() => ApplySort();
 
         // Summaries: computed over the visible rows and shown in the footer strip.
         protected virtual bool ShowFooter => false;
@@ -411,19 +362,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void BestFitColumns() => Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         public void BestFitColumns(bool fast) => BestFitColumns();
-        public void RefreshRow(int h) { if (IsValidRowHandle(h)) Dgv.InvalidateRow(h); }
         public override void RefreshData() { if (Dgv == null) return; source.ResetBindings(false); Dgv.Invalidate(); UpdateFooter(); }
-        public void ShowEditor() => Dgv?.BeginEdit(true);
-        public void HideEditor() => Dgv?.CancelEdit();
         public void CloseEditor() { if (Dgv != null && Dgv.IsCurrentCellInEditMode) Dgv.EndEdit(); }
-        public bool PostEditor() { CloseEditor(); return true; }
-        public bool UpdateCurrentRow() { CloseEditor(); source.EndEdit(); return true; }
-        public void CancelUpdateCurrentRow() => source.CancelEdit();
-        public bool IsEditing => Dgv?.IsCurrentCellInEditMode ?? false;
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public void Focus() => Dgv?.Focus();
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         // Layout save/restore: the columns' order, width and visibility.
         public override void SaveLayoutToStream(Stream stream)

@@ -20,19 +20,15 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFocus { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool AllowMove { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
         public DefaultBoolean AllowMerge { get; set; }
         public bool FixedWidth { get; set; }
         public DefaultBoolean Printable { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
     }
     public partial class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
         public FilterPopupMode FilterPopupMode { get; set; }
         public DefaultBoolean ShowBlanksFilterItems { get; set; }
         public AutoFilterCondition AutoFilterCondition { get; set; }
@@ -50,27 +46,20 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
-        public int MaxWidth { get; set; }
         public int VisibleIndex { get => visible ? visibleIndex : -1; set { visibleIndex = value; visible = value >= 0; View?.Rebuild(); } }
         public bool Visible { get => visible; set { visible = value; if (value && visibleIndex < 0) visibleIndex = int.MaxValue / 2; View?.Rebuild(); } }
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
         public ColumnView View { get; internal set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit => ColumnEdit;
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public GridColumnSummaryItemCollection Summary { get; }
-        public GridColumnSummaryItem SummaryItem => Summary.Count > 0 ? Summary[0] : Summary.AddNew();
         public UnboundColumnType UnboundType { get; set; }
         public Type UnboundDataType { get; set; }
-        public string UnboundExpression { get; set; }
         public bool ShowUnboundExpressionMenu { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public FixedStyle Fixed { get; set; }
         public object Tag { get; set; }
         public string ToolTip { get; set; }
@@ -78,7 +67,6 @@ namespace DevExpress.XtraGrid.Columns
         public object ImageOptions { get; set; }
         public Type ColumnType => UnboundDataType ?? typeof(object);
         public void BestFit() => View?.BestFitColumns();
-        public object FilterInfo { get; set; }
         public bool IsUnbound => UnboundType != UnboundColumnType.Bound;
     }
 
@@ -111,7 +99,6 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(GridColumnSortInfo[] items) { base.AddRange(items); Changed?.Invoke(); }
         public new void Add(GridColumnSortInfo item) { base.Add(item); Changed?.Invoke(); }
         public new void Clear() { base.Clear(); Changed?.Invoke(); }
-        public void ClearAndAddRange(GridColumnSortInfo[] items, int groupCount = 0) { base.Clear(); AddRange(items); }
     }
 }
 
@@ -179,7 +166,6 @@ namespace DevExpress.XtraGrid
         public bool ApplyToRow { get; set; }
         public bool Enabled { get; set; } = true;
         public string Description { get; set; }
-        public bool StopIfTrue { get; set; }
         public DevExpress.XtraEditors.FormatConditionRuleBase Rule { get; set; }
     }
     public partial class GridFormatRuleCollection : List<GridFormatRule> { }

@@ -13,7 +13,6 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Grid;
         internal readonly Label Footer;
@@ -28,6 +27,7 @@ namespace DevExpress.XtraGrid
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
                 BackgroundColor = SystemColors.Window, BorderStyle = System.Windows.Forms.BorderStyle.None,
             };
+            Grid.DataError += (s, e) => e.ThrowException = false;
             Footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(Grid);
             Controls.Add(Footer);
@@ -42,14 +42,11 @@ namespace DevExpress.XtraGrid
             set { mainView = value; if (value != null) { if (!ViewCollection.Contains(value)) ViewCollection.Add(value); value.Attach(this); } }
         }
         public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public object MenuManager { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public void BeginInit() { }
@@ -69,9 +66,6 @@ namespace DevExpress.XtraGrid
 
     public partial class GridLevelNode
     {
-        public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
         public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
     }
-    public partial class GridLevelTree : GridLevelNode { }
 }

@@ -23,18 +23,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
         public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowGroupedColumns { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
-        public bool RowAutoHeight { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public int BestFitMaxRowCount { get; set; } = -1;
         public GridBestFitMode BestFitMode { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
@@ -42,7 +37,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndentAsRowStyle { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public bool ShowPreview { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
     }
     public partial class GridOptionsSelection : ColumnViewOptionsSelection
     {
@@ -52,37 +46,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean ShowCheckBoxSelectorInPrintExport { get; set; }
         public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
         public DefaultBoolean EnableAppearanceHotTrackedRow { get; set; }
-        public int CheckBoxSelectorColumnWidth { get; set; }
     }
     public partial class GridOptionsBehavior : ColumnViewOptionsBehavior { public bool AllowIncrementalSearch { get; set; } public bool CopyToClipboardWithColumnHeaders { get; set; } = true; }
     public partial class GridOptionsEditForm { public int PopupEditFormWidth { get; set; } = 500; }
     public partial class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool ShowConditionalFormattingItem { get; set; } public bool EnableFooterMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; }
-    public partial class GridOptionsCustomization { public bool AllowFilter { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowGroup { get; set; } = true; public bool AllowColumnMoving { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; }
     public partial class GridOptionsPrint : ViewPrintOptionsBase { }
-    public partial class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; public bool ShowDetailTabs { get; set; } = true; }
-    public partial class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } public bool EnterMoveNextColumn { get; set; } }
-    public partial class GridOptionsClipboard { public DefaultBoolean AllowCopy { get; set; } public DefaultBoolean CopyColumnHeaders { get; set; } }
 
     public partial class GridViewAppearances
     {
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
         public AppearanceObject Preview { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
-        public AppearanceObject HorzLine { get; } = new AppearanceObject();
-        public AppearanceObject VertLine { get; } = new AppearanceObject();
     }
 
     public partial class GridView : ColumnView
@@ -95,28 +75,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public new GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
-        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
-        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
-        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
-        public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int DetailHeight { get; set; }
-        public int RowHeight { get; set; } = -1;
-        public int ColumnPanelRowHeight { get; set; } = -1;
-        public int FooterPanelHeight { get; set; } = -1;
-        public int GroupRowHeight { get; set; } = -1;
-        public int IndicatorWidth { get; set; } = -1;
         public string PreviewFieldName { get; set; }
         public int GroupCount { get; set; }
-        public string GroupPanelText { get; set; }
-        public string NewItemRowText { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
-        public int TopRowIndex { get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0; set { if (Dgv != null && IsValidRowHandle(value)) Dgv.FirstDisplayedScrollingRowIndex = value; } }
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -124,8 +91,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
-        public event PopupMenuShowingEventHandler PopupMenuShowing;
-        public event DevExpress.Data.SelectionChangingEventHandler SelectionChanging;
 
         internal override void Bind()
         {
@@ -142,12 +107,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     RowClick?.Invoke(this, new RowClickEventArgs(e, hi));
                     RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, e.RowIndex, hi.Column));
                 };
-                d.CellMouseClick += (s, e) =>
-                {
-                    if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
-                    PopupMenuShowing(this, new PopupMenuShowingEventArgs { HitInfo = CalcHitInfo(new Point(e.X, e.Y)), Point = d.PointToClient(Cursor.Position) });
-                };
-                d.CellDoubleClick += (s, e) => { };
             }
         }
         bool wiredGrid;
@@ -208,15 +167,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return hi;
         }
         public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
-        public void ExpandMasterRow(int h) { }
-        public void CollapseMasterRow(int h) { }
-        public void MakeRowVisible(int h) { if (IsValidRowHandle(h) && Dgv.Columns.Count > 0) TopRowIndex = h; }
-        public void CopyToClipboard() { if (Dgv?.GetClipboardContent() is DataObject o) Clipboard.SetDataObject(o); }
-        public void FocusInvalidRow() => FocusedRowHandle = GridControl.InvalidRowHandle;
-        public void ClearGrouping() { }
-        public void SelectCell(int h, GridColumn c) { }
     }
 
     public partial class RowStyleEventArgs : EventArgs
@@ -224,7 +174,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -267,14 +216,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
 
-    public partial class PopupMenuShowingEventArgs : EventArgs
-    {
-        public GridHitInfo HitInfo { get; internal set; }
-        public Point Point { get; internal set; }
-        public DevExpress.Utils.Menu.DXPopupMenu Menu { get; set; }
-        public bool Allow { get; set; } = true;
-    }
-    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -285,12 +226,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; set; }
         public GridHitTest HitTest { get; set; }
-        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator;
         public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column;
-        public bool InGroupRow => false;
-        public bool IsValid => HitTest != GridHitTest.None;
     }
 }
 
@@ -324,8 +260,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public GridBand OwnerBand { get; set; }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
-        public bool AutoFillDown { get; set; }
     }
     public partial class BandedGridView : GridView
     {

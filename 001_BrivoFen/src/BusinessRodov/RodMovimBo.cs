@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Linq;
+using DAO;
+
+namespace BusinessRodov
+{
+    /// <summary>
+    /// Passenger tickets (rodMOVIM): those of a sale and the seats taken on a departure.
+    /// Cancelled tickets (SITUACAO "CA") take no seat.
+    /// </summary>
+    public class RodMovimBo
+    {
+        public static List<ViewRodMovim> GetAllByVenda(int IdVenda)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.ViewRodMovim.Where(e => e.IDVENDA == IdVenda).OrderBy(e => e.IDMOVIM).ToList();
+            }
+        }
+
+        public static int CountByVenda(int IdVenda)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.rodMOVIM.Count(e => e.IDVENDA == IdVenda);
+            }
+        }
+
+        /// <summary>Tickets of the line's departure (horario) that are not cancelled.</summary>
+        public static int CountByHorario(int? IdLinha, int IdHorario)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.rodMOVIM.Count(e => e.IDLINHA == IdLinha && e.IDHORARIO == IdHorario && (e.SITUACAO == null || e.SITUACAO != "CA"));
+            }
+        }
+    }
+
+    /// <summary>The departures of a line (rodHORARIO).</summary>
+    public class RodHorariosBo
+    {
+        public static List<rodHORARIO> GetAllByLinha(int IdLinha)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.rodHORARIO.Where(e => e.IDLINHA == IdLinha).OrderBy(e => e.HORASAIDA).ToList();
+            }
+        }
+
+        public static void Excluir(rodHORARIO objHorario)
+        {
+            new ClasseBaseDao<rodHORARIO>().Excluir(objHorario);
+        }
+    }
+
+    /// <summary>The ticket products sold (rodPRODUTO).</summary>
+    public class RodProdutoBo
+    {
+        public static ViewRodProduto getByIDView(int IdProduto)
+        {
+            return new ClasseBaseDao<ViewRodProduto>().GetByID("IDPRODUTO", IdProduto);
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DAO;
+
+namespace BusinessTec
+{
+    /// <summary>
+    /// Technical-assistance contracts (TECCONTRATO): lookups, checks, numbering per company and
+    /// the search filter over ViewTecContrato.
+    /// </summary>
+    public class ContratoBo
+    {
+        public static List<string> Validar(TECCONTRATO objContrato)
+        {
+            List<string> Erros = new List<string>();
+            if (objContrato.IDCLIENTE <= 0)
+                Erros.Add("Cliente não informado");
+            return Erros;
+        }
+
+        public static TECCONTRATO GetByID(int IdContrato)
+        {
+            return new ClasseBaseDao<TECCONTRATO>().GetByID("IDCONTRATO", IdContrato);
+        }
+
+        public static List<ViewTecContrato> GetAllByQuery(string Filtros, List<object> Valores, string Ordem)
+        {
+            return new ClasseBaseDao<ViewTecContrato>().GetByQuery(Filtros, Valores, Ordem);
+        }
+
+        /// <summary>Assigns CODCONTRATO from the per-company counter, then inserts.</summary>
+        public static void Salvar(TECCONTRATO objContrato)
+        {
+            var iQuery = new Nullable<int>(0);
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                iQuery = db.GetId(objContrato.IDEMPRESA, "TECCONTRATO", 1).Max();
+            }
+            objContrato.CODCONTRATO = iQuery.Value;
+            new ClasseBaseDao<TECCONTRATO>().Inserir(objContrato);
+        }
+
+        public static void Alterar(TECCONTRATO objContrato)
+        {
+            new ClasseBaseDao<TECCONTRATO>().Atualizar(objContrato);
+        }
+
+        public static void Excluir(TECCONTRATO objContrato)
+        {
+            new ClasseBaseDao<TECCONTRATO>().Excluir(objContrato);
+        }
+
+        /// <summary>
+        /// The filter for the contract search: DtRef "0" issue date, "1" entry date; "T" situation
+        /// means all; Documento is a prefix of the contract number.
+        /// </summary>
+        public static string MontaPesquisa(int IdEmpresa, int IdFilial, DateTime DataIni, DateTime DataFim, String DtRef,
+                                      int IdCliente, int IdFonRec,int IdVendedor, int IdTipDoc, int IdPortador,
+                                      decimal ValorIni, decimal ValorFim, string Situacao, string TipoCred, string Documento, ref List<object> Valores,
+                                      string IdCidade, string IdUf, string ComConta, int IdCateg)
+        {
+            string Filtro = "";
+            int cont = 0;
+
+            switch (DtRef)
+            {
+                case "0":
+                    Filtro += string.Format("DTEMISSAO >= @{0} && DTEMISSAO <= @{1}", cont, cont + 1);
+                    break;
+                case "1":
+                    Filtro += string.Format("DTCADASTRO >= @{0} && DTCADASTRO <= @{1}", cont, cont + 1);
+                    break;
+            }
+            Valores.Add(DataIni);
+            Valores.Add(DataFim);
+            cont += 2;
+
+            if (IdFilial > 0)
+            {
+                Filtro += string.Format(" && IDFILIAL == @{0}", cont );
+                Valores.Add(IdFilial);
+                cont++;
+            }
+
+            if (IdCliente > 0)
+            {
+                Filtro += string.Format(" && IDCLIENTE == @{0}", cont);
+                Valores.Add(IdCliente);
+                cont++;
+            }
+
+            if (IdVendedor > 0)
+            {
+                Filtro += string.Format(" && IDVENDEDOR == @{0}", cont);
+                Valores.Add(IdVendedor);
+                cont++;
+            }
+
+            if (ValorIni > 0)
+            {
+                Filtro += string.Format(" && VALORMENSAL >=  @{0} && VALORMENSAL <= @{1}", cont, cont + 1);
+                Valores.Add(ValorIni);
+                Valores.Add(ValorFim);
+                cont += 2;
+            }
+
+            if (Situacao != "T")
+            {
+                Filtro += string.Format(" && SITUACAO == @{0}", cont);
+                Valores.Add(Situacao);
+                cont++;
+            }
+
+            if (Documento != "")
+            {
+                Filtro += string.Format(" && NUMCONTRATO.StartsWith(@{0}) ", cont);
+                Valores.Add(Documento);
+                cont++;
+            }
+
+            Filtro += string.Format(" && IDEMPRESA == @{0}", cont);
+            Valores.Add(IdEmpresa);
+            cont++;
+            return Filtro;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace BrivoFen
+{
+    /// <summary>
+    /// Interim: stands in for the handlers of FormInicial.Eventos2.cs (screens not in the build
+    /// yet) and for the elements whose job has no screen yet, so FormInicial builds meanwhile.
+    /// Each line goes when its screen lands and its handler joins FormInicial.Eventos.cs; then
+    /// this file is deleted.
+    /// </summary>
+    public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        private void btnAtivoOS_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnContratos2_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnContratos3_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnDashAlmox_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnDashCompras_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnDashEntradas_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnDashFrota_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnDashPagar_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnDashReceber_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnDesenhoPneu_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnEstadoConserv_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnJuncao_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnMapaCustoVeiculo_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnMapaFaturamento_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnMapaLote_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnMarcaPneu_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnMedidaPneu_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnPPEvento_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnQuatezoEvento2_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnQuatezoEvento_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnQuatezoGarantia_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnQuatezoMarca_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnQuatezoTipo_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnRelProdSemVenda_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnRelResumoCC_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnResumoCaixa_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnRodizio_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnRomaneio_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnTecAgenda_Click(object sender, EventArgs e) => ModuloPendente();
+        private void btnTecRota_Click(object sender, EventArgs e) => ModuloPendente();
+
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e) { }
+
+        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) => ModuloPendente();
+
+        private static void ModuloPendente()
+        {
+            Extensoes.MsgPadrao("Modulo Não Disponível", "Mensagem", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+}
