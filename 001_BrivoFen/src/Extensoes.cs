@@ -5,7 +5,9 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using ACBrLib.NFe;
 using BrivoFen.Utils;
+using BrivoFen.Utils.Enums;
 using BusinessFin;
 using DAO;
 
@@ -29,7 +31,7 @@ namespace BrivoFen
         /// Shows an error: its message, each inner exception's message and, for an entity
         /// validation error, every failing property. The full error goes to the log.
         /// </summary>
-        public static void TratarExcecao(this Exception ex, string titulo)
+        public static void TratarExcecao(this Exception ex, string titulo = "Aviso")
         {
             StringBuilder sb = new StringBuilder(ex.Message);
 
@@ -52,7 +54,7 @@ namespace BrivoFen
         /// Records an operation on a document (type TipoMov: PD, ORC, SP, ...) in its history,
         /// MOVHISTO, with the user, company and time.
         /// </summary>
-        public static void SaveMov(int IdMov, int Codigo, string TipoMov, string Operacao)
+        public static void SaveMov(int IdMov, int? Codigo, string TipoMov, string Operacao)
         {
             MOVHISTO mov = new MOVHISTO
             {
@@ -171,6 +173,28 @@ namespace BrivoFen
             }
         }
 
+        /// <summary>The ACBr ICMS CST for a two-digit code ("00", "10", ...).</summary>
+        public static CSTIcms CSTtoACBrCST(string cst)
+        {
+            return (CSTIcms)Enum.Parse(typeof(CSTIcms), "cst" + cst);
+        }
+
+        /// <summary>The ACBr CSOSN for a three-digit code ("101", "102", ...).</summary>
+        public static CSOSNIcms CsosnToACBrCsosn(string csosn)
+        {
+            return (CSOSNIcms)Enum.Parse(typeof(CSOSNIcms), "csosn" + csosn);
+        }
+
+        /// <summary>
+        /// The ACBr IBS/CBS CST for a three-digit code, as the program's CSTCBSIBS names it
+        /// ("000" is cst000).
+        /// </summary>
+        public static CSTIBSCBS ToCstCBSIBS(this string cst)
+        {
+            CSTCBSIBS codigo = (CSTCBSIBS)Enum.Parse(typeof(CSTCBSIBS), "cst" + cst);
+            return (CSTIBSCBS)Enum.Parse(typeof(CSTIBSCBS), codigo.ToString());
+        }
+
         /// <summary>
         /// True when the discount value keeps within the maximum percentage of the value; else
         /// the user is told and false comes back. A maximum of 0 means no limit.
@@ -262,6 +286,32 @@ namespace BrivoFen
         public static string ToStringSafe(this object valor)
         {
             return valor == null || valor == DBNull.Value ? "" : valor.ToString();
+        }
+
+        /// <summary>A flag column stored as a number: 1 (any non-zero value) is true, 0 or none false.</summary>
+        public static bool ToBoolean(this byte? valor)
+        {
+            return valor.GetValueOrDefault() != 0;
+        }
+
+        /// <summary>
+        /// Text made fit for a free-text XML field of a fiscal document: line breaks and tabs become
+        /// spaces, other control characters are dropped, runs of spaces become one.
+        /// </summary>
+        public static string LimparTextoParaXml(this string texto)
+        {
+            if (string.IsNullOrEmpty(texto))
+                return texto;
+
+            StringBuilder sb = new StringBuilder(texto.Length);
+            foreach (char c in texto)
+            {
+                if (c == '\r' || c == '\n' || c == '\t')
+                    sb.Append(' ');
+                else if (!char.IsControl(c))
+                    sb.Append(c);
+            }
+            return System.Text.RegularExpressions.Regex.Replace(sb.ToString(), " {2,}", " ").Trim();
         }
 
         /// <summary>Creates the folder if it is missing and returns it with a final separator.</summary>

@@ -8,7 +8,6 @@ using BrivoFen.Utils;
 using BrivoFen;
 using DAO;
 using BusinessEst;
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using BrivoFen.Controls;

@@ -1,5 +1,4 @@
 using DAO;
-using DevExpress.XtraDialogs;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

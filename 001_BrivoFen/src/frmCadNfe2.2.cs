@@ -11,7 +11,6 @@ using ACBrLib.NFe;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraTreeList;
 
 namespace BrivoFen

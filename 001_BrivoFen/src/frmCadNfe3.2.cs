@@ -1,17 +1,11 @@
 #region using
 
 using DAO;
-using DevExpress.Utils.Drawing.Helpers;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraSpreadsheet.Forms;
-using DevExpress.XtraTabbedMdi;
-using DevExpress.XtraTreeList.DragDrop;
 using Newtonsoft.Json;
 using BrivoFen.Properties;
 using System;

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using System.Net.Http;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BusinessEst;
@@ -100,11 +99,11 @@ namespace BrivoFen
                 var estado = BusinessFin.EstadoBo.GetEstado(oCliente.IDUF);
 
                 var difal = DifalCalculator.CalcularICMSUFDest(
-                                        vBCUFDest: Convert.ToDecimal(txtBaseCalculo.EditValue),
-                                        pICMSInter: Convert.ToDecimal(txtPICMSInter.EditValue),
-                                        pICMSInterPart: Convert.ToDecimal(txtPICMSUFDest.EditValue),
-                                        iduf: oCliente.IDUF,
-                                        pFCPUFDest: Convert.ToDecimal(txtPFCPUFDest.EditValue)
+                                        valorProduto: Convert.ToDecimal(txtBaseCalculo.EditValue),
+                                        aliqInter: Convert.ToDecimal(txtPICMSInter.EditValue),
+                                        aliqDestino: Convert.ToDecimal(txtPICMSUFDest.EditValue),
+                                        ufDestino: oCliente.IDUF,
+                                        aliqFCP: Convert.ToDecimal(txtPFCPUFDest.EditValue)
 
                                         );
 
@@ -135,11 +134,11 @@ namespace BrivoFen
                 var estado = BusinessFin.EstadoBo.GetEstado(oCliente.IDUF);
 
                 var difal = DifalCalculator.CalcularICMSUFDest(
-                                        vBCUFDest: Convert.ToDecimal(txtBaseCalculo.EditValue),
-                                        pICMSInter: Convert.ToDecimal(txtPICMSInter.EditValue),
-                                        pICMSInterPart: Convert.ToDecimal(txtPICMSUFDest.EditValue),
-                                        iduf: oCliente.IDUF,
-                                        pFCPUFDest: Convert.ToDecimal(txtPFCPUFDest.EditValue)
+                                        valorProduto: Convert.ToDecimal(txtBaseCalculo.EditValue),
+                                        aliqInter: Convert.ToDecimal(txtPICMSInter.EditValue),
+                                        aliqDestino: Convert.ToDecimal(txtPICMSUFDest.EditValue),
+                                        ufDestino: oCliente.IDUF,
+                                        aliqFCP: Convert.ToDecimal(txtPFCPUFDest.EditValue)
 
                                         );
 

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.InfoPanel;
 using FiscalBr.EFDFiscal;
 using FluentDateTime;
 using BrivoFen.Utils;

@@ -2,7 +2,6 @@ using BusinessEst;
 using DAO;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;
 using Newtonsoft.Json;

@@ -275,8 +275,8 @@ namespace BrivoFen
                         prioridade
                     );
 
-                    this.IdPagDupSol = criado.idPagDupSol;
-                    this.CodigoSol = criado.codigoSol;
+                    this.IdPagDupSol = criado.IdPagDupSol;
+                    this.CodigoSol = criado.CodigoSol;
                 }
                 else
                 {

@@ -1,6 +1,5 @@
 using BusinessEst;
 using DAO;
-using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking;
 
 namespace BrivoFen
 {

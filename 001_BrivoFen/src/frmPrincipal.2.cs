@@ -1,7 +1,6 @@
 using BusinessFin;
 using DAO;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraDialogs;
 using BrivoFen.Oficina;
 using BrivoFen.Relatorios;
 using BrivoFen.Utils;

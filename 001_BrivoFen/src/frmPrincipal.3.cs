@@ -3,7 +3,6 @@ using BusinessFin;
 using BusinessFrota;
 using BusinessRodov;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;

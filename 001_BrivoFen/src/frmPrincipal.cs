@@ -12,9 +12,7 @@ using DevExpress.XtraReports.UI;
 using BusinessFin;
 using BusinessEst;
 using BusinessFrota;
-using DevExpress.Utils.Extensions;
 using BusinessAtivo;
-using DevExpress.XtraTreeList.Data;
 
 namespace BrivoFen
 {

@@ -1,14 +1,12 @@
 using System;
 using System.Data;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Docking2010;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Entity.Core.Objects;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraGrid.Columns;
 using BusinessEst;
 using BusinessFin;

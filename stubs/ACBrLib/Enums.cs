@@ -80,7 +80,7 @@ namespace ACBrLib.Core.CTe
 namespace ACBrLib.CTe
 {
     public enum CRT { crtSimplesNacional = 1, crtSimplesExcessoReceita = 2, crtRegimeNormal = 3, crtMEI = 4 }
-    public enum CSTCTe { Cst00 = 0, Cst20 = 20, Cst40 = 40, Cst41 = 41, Cst45 = 45, Cst51 = 51, Cst60 = 60, Cst90 = 90, CstSN = 1000 }
+    public enum CSTCTe { Cst00 = 0, Cst20 = 20, Cst40 = 40, Cst41 = 41, Cst51 = 51, Cst60 = 60, Cst90 = 90 }
     public enum TipoPathCTe { CTe = 0, NFe = 0, Inutilizacao = 1, Evento = 2, Cancelada = 3 }
     public enum CodUniMedidaCTe { codUniMedidaCTe_MetroCubico = 0, codUniMedidaCTe_Quilograma = 1, codUniMedidaCTe_Tonelada = 2, codUniMedidaCTe_Unidade = 3, codUniMedidaCTe_Litros = 4, codUniMedidaCTe_MMBTU = 5 }
     public enum TipoDACTE { tiRetrato = 1, tiPaisagem = 2 }
@@ -103,8 +103,8 @@ namespace ACBrLib.Boleto
     public enum ACBrTipoCarteira { tctSimples = 0, tctRegistrada = 1, tctEletronica = 2, tcCobrancaSimples = 0 }
     public enum ACBrTipoDocumento { Tradicional = 1, Escritural = 2 }
     public enum ACBrResponEmissao { tbCliEmite = 0, tbBancoEmite = 1, tbBancoReemite = 2, tbBancoNaoReemite = 3 }
-    public enum ACBrTipoCobranca { cobNenhum = 0, cobBancoDoBrasil = 1, cobSantander = 2, cobCaixaEconomica = 3, cobBradesco = 5, cobItau = 6, cobSicred = 9, cobSicoob = 10, cobBanrisul = 11 }
-    public enum TipoBanco { enumBancoNenhum = 0, enumBancoSicred = 748 }
+    public enum ACBrTipoCobranca { cobNenhum = 0, cobBancoDoBrasil = 1, cobSantander = 2, cobCaixaEconomica = 3, cobBradesco = 4, cobItau = 5, cobSicred = 6, cobSicoob = 7, cobBanrisul = 8, cobBancoDoNordeste = 9, cobBanestes = 10, cobBRB = 11, cobBancoInter = 12, cobSafra = 13, cobUnicred = 14, cobCresol = 15, cobAilos = 16, cobBTG = 17 }
+    public enum TipoBanco { enumBancoNenhum = 0, enumBancoSicred = 6 }
     public enum TipoImpressao { Normal = 0, Carne = 1, Fatura = 2 }
     public enum ACBrBolLayOut { lPadrao = 0, lCarne = 1, lFatura = 2 }
     public enum CaracTitulo { TipoSimples = 0, TipoVinculada = 1, TipoCaucionada = 2, TipoDescontada = 3 }

@@ -15,7 +15,7 @@ using ACBrLib.Core;
 using ACBrLib.Core.DFe;
 using ACBrLib.Core.NFe;
 
-namespace ACBrLib.NFe
+namespace ACBrLib.Core.DFe
 {
     public class RetornoItemResposta
     {
@@ -28,6 +28,10 @@ namespace ACBrLib.NFe
     }
     public class EnvioResposta { public int CStat { get; set; } public string XMotivo { get; set; } public string nRec { get; set; } public DateTime DhRecbto { get; set; } public RetornoItemResposta ItemResposta { get; set; } }
     public class EnvioRetornoResposta { public EnvioResposta Envio { get; } = new EnvioResposta(); public RetornoResposta Retorno { get; set; } public string Resposta { get; set; } }
+}
+
+namespace ACBrLib.NFe
+{
     public class ConsultaNFeResposta { public int CStat { get; set; } public string XMotivo { get; set; } public string ChNFe { get; set; } public string NProt { get; set; } public DateTime DhRecbto { get; set; } public string Resposta { get; set; } }
     public class StatusServicoResposta { public int CStat { get; set; } public string XMotivo { get; set; } public DateTime DhRecbto { get; set; } public int TMed { get; set; } public string Resposta { get; set; } }
     public class ConsultaCadastroResposta { public int CStat { get; set; } public string XMotivo { get; set; } public string UF { get; set; } public string Documento { get; set; } public string Resposta { get; set; } }
@@ -129,7 +133,7 @@ namespace ACBrLib.NFe
             if (notas.Count == 0) throw new InvalidOperationException("Nenhuma NF-e carregada");
             var r = new EnvioRetornoResposta();
             string recibo = CUF.ToString("00") + "1" + DateTime.Now.ToString("yyMMddHHmmss") + (aLote % 100).ToString("00");
-            var itens = notas.Select((n, i) => Autorizar(i)).ToList();
+            var itens = Enumerable.Range(0, notas.Count).Select(Autorizar).ToList();
             r.Envio.DhRecbto = DateTime.Now;
             if (sincrono)
             {
@@ -348,7 +352,6 @@ namespace ACBrLib.NFe
                 File.WriteAllBytes(Path.Combine(PastaPdf(notas[i]), Chave(notas[i]) + "-nfe.pdf"), Danfe(notas[i]));
         }
 
-        public void ImprimirPDF() => Imprimir();
         public void ImprimirPDF(Stream aStream) { var b = Danfe(Nota(0)); aStream.Write(b, 0, b.Length); if (aStream.CanSeek) aStream.Position = 0; }
 
         public void ImprimirEvento(string eArquivoXmlNFe, string eArquivoXmlEvento)

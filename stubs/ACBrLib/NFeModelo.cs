@@ -22,7 +22,7 @@ namespace ACBrLib.NFe
     public class NFRef { public TipoRef Tipo { get; set; } public string refNFe { get; set; } }
     public class IdentificacaoNFe
     {
-        public int cUF { get; set; } public int cNF { get; set; } public string natOp { get; set; } public ModeloNFe modelo { get; set; } public int Serie { get; set; } public int nNF { get; set; }
+        public int cUF { get; set; } public int cNF { get; set; } public string natOp { get; set; } public ModeloNFe modelo { get; set; } public string Serie { get; set; } public int nNF { get; set; }
         public DateTime dhEmi { get; set; } public DateTime? dhSaiEnt { get; set; } public TipoNFe tpNF { get; set; } public DestinoOperacao idDest { get; set; } public int cMunFG { get; set; }
         public TipoDANFE tpImp { get; set; } public TipoEmissao tpEmis { get; set; } public TipoAmbiente tpAmb { get; set; } public FinalidadeNFe finNFe { get; set; } public ConsumidorFinal indFinal { get; set; }
         public PresencaComprador indPres { get; set; } public ProcessoEmissao procEmi { get; set; } public string verProc { get; set; } public List<NFRef> NFref { get; } = new List<NFRef>();
@@ -33,7 +33,7 @@ namespace ACBrLib.NFe
         public int cMun { get; set; } public string xMun { get; set; } public string UF { get; set; } public string CEP { get; set; } public string Fone { get; set; } public string Email { get; set; }
     }
     public class EmitenteNFe : EnderecoNFe { public string xFant { get; set; } public string IM { get; set; } public CRT CRT { get; set; } public int cPais { get; set; } = 1058; public string xPais { get; set; } public string cUF { get; set; } }
-    public class DestinatarioNFe : EnderecoNFe { public IndicadorIE indIEDest { get; set; } public int cPais { get; set; } = 1058; public string xPais { get; set; } }
+    public class DestinatarioNFe : EnderecoNFe { public IndicadorIE indIEDest { get; set; } public int? cPais { get; set; } = 1058; public string xPais { get; set; } }
     public class LocalNFe : EnderecoNFe { public int PaisCod { get; set; } = 1058; public string Pais { get; set; } }
     public class ICMSProduto
     {
@@ -79,7 +79,7 @@ namespace ACBrLib.NFe
     }
     public class TransportadorNFe { public ModalidadeFrete modFrete { get; set; } = ModalidadeFrete.mfSemFrete; public string CNPJCPF { get; set; } public string xNome { get; set; } public string IE { get; set; } public string xEnder { get; set; } public string xMun { get; set; } public string UF { get; set; } public string Placa { get; set; } }
     public class VolumeNFe { public int qVol { get; set; } public string esp { get; set; } public string Marca { get; set; } public string nVol { get; set; } public decimal pesoL { get; set; } public decimal pesoB { get; set; } }
-    public class FaturaNFe { public string nFat { get; set; } public decimal vOrig { get; set; } public decimal vDesc { get; set; } public decimal vLiq { get; set; } }
+    public class FaturaNFe { public string nFat { get; set; } public decimal? vOrig { get; set; } public decimal? vDesc { get; set; } public decimal? vLiq { get; set; } }
     public class DuplicataNFe { public string nDup { get; set; } public DateTime dVenc { get; set; } public decimal vDup { get; set; } }
     public class PagamentoNFe { public IndicadorPagamento indPag { get; set; } public FormaPagamento tPag { get; set; } public decimal vPag { get; set; } public TpIntegra tpIntegra { get; set; } public string CNPJ { get; set; } public BandeiraCartao tBand { get; set; } public string cAut { get; set; } }
     public class DadosAdicionaisNFe { public string infAdFisco { get; set; } public string infCpl { get; set; } }

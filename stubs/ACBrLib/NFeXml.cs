@@ -37,7 +37,7 @@ namespace ACBrLib.NFe
         public static string Chave(NotaFiscal nf)
         {
             var id = nf.Identificacao;
-            return Util.ChaveAcesso(id.cUF, id.dhEmi, nf.Emitente.CNPJCPF, Modelo(id.modelo), id.Serie, id.nNF, TpEmis(id.tpEmis), id.cNF);
+            return Util.ChaveAcesso(id.cUF, id.dhEmi, nf.Emitente.CNPJCPF, Modelo(id.modelo), int.TryParse(Util.Digitos(id.Serie), out var serie) ? serie : 0, id.nNF, TpEmis(id.tpEmis), id.cNF);
         }
 
         static XElement Doc(string cnpjcpf) { var d = Util.Digitos(cnpjcpf); return d.Length == 11 ? T("CPF", d) : T("CNPJ", d); }
@@ -47,7 +47,7 @@ namespace ACBrLib.NFe
             string chave = Chave(nf);
             nf.InfNFe.ID = "NFe" + chave;
             var id = nf.Identificacao;
-            var ide = E("ide", T("cUF", id.cUF), T("cNF", (id.cNF % 100000000).ToString("00000000")), T("natOp", id.natOp), T("mod", Modelo(id.modelo)), T("serie", id.Serie), T("nNF", id.nNF),
+            var ide = E("ide", T("cUF", id.cUF), T("cNF", (id.cNF % 100000000).ToString("00000000")), T("natOp", id.natOp), T("mod", Modelo(id.modelo)), T("serie", int.TryParse(Util.Digitos(id.Serie), out var sr) ? sr : 0), T("nNF", id.nNF),
                 T("dhEmi", Data(id.dhEmi)), id.dhSaiEnt.HasValue ? T("dhSaiEnt", Data(id.dhSaiEnt.Value)) : null, T("tpNF", Cod(id.tpNF)), T("idDest", Cod(id.idDest)), T("cMunFG", id.cMunFG),
                 T("tpImp", Cod(id.tpImp)), T("tpEmis", TpEmis(id.tpEmis)), T("cDV", chave.Substring(43)), T("tpAmb", TpAmb(id.tpAmb)), T("finNFe", Cod(id.finNFe)), T("indFinal", Cod(id.indFinal)),
                 T("indPres", Cod(id.indPres)), T("procEmi", Cod(id.procEmi)), T("verProc", id.verProc),
@@ -149,7 +149,7 @@ namespace ACBrLib.NFe
         {
             if (string.IsNullOrEmpty(nf.Fatura.nFat) && nf.Duplicatas.Count == 0) return null;
             var f = nf.Fatura;
-            return E("cobr", string.IsNullOrEmpty(f.nFat) ? null : E("fat", T("nFat", f.nFat), V("vOrig", f.vOrig), V("vDesc", f.vDesc), V("vLiq", f.vLiq)),
+            return E("cobr", string.IsNullOrEmpty(f.nFat) ? null : E("fat", T("nFat", f.nFat), V("vOrig", f.vOrig ?? 0), V("vDesc", f.vDesc ?? 0), V("vLiq", f.vLiq ?? 0)),
                 nf.Duplicatas.Select(d => E("dup", T("nDup", d.nDup), T("dVenc", d.dVenc.ToString("yyyy-MM-dd")), V("vDup", d.vDup))));
         }
 

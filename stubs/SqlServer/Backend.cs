@@ -72,6 +72,9 @@ class Backend : IDisposable
         _pg.Dispose();
     }
 
+    /// <summary>The PostgreSQL session is gone (server restarted, database recreated): the client must reconnect.</summary>
+    public bool Broken => _pg.FullState.HasFlag(System.Data.ConnectionState.Broken) || _pg.State == System.Data.ConnectionState.Closed;
+
     public void ResetConnection(bool rollback)
     {
         LoadTinyint();

@@ -95,6 +95,7 @@ class Connection
 
     void Handle(Mux m, byte type, byte status, byte[] msg)
     {
+        if (Program.Trace) Program.Log($"msg type {type} status {status} len {msg.Length} session {(m == null ? "-" : m.Sid.ToString())}");
         TdsWriter w;
         if (type == Tds.PktPrelogin) w = Prelogin(msg);
         else if (type == Tds.PktLogin7) w = Login(msg);
@@ -122,6 +123,7 @@ class Connection
             }
         }
         Send(m, w.ToArray());
+        if (Db != null && Db.Broken) throw new IOException("PostgreSQL session lost");
     }
 
     TdsWriter Prelogin(byte[] msg)

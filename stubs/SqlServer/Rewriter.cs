@@ -585,7 +585,7 @@ class Emitter
                     {
                         string name = t.Text.TrimStart('@').ToLowerInvariant();
                         if (_p != null && _p.TryGetValue(name, out var p)) Put(sb, Rewriter.Literal(p.Value, p.Type));
-                        else Put(sb, "NULL");
+                        else throw new TdsError(137, $"Must declare the scalar variable \"{t.Text}\".");
                         continue;
                     }
                 case K.SysVar:

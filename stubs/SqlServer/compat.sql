@@ -122,5 +122,5 @@ DO $$ BEGIN
   CREATE AGGREGATE public.avg(smallint) (SFUNC = int2_avg_accum, STYPE = bigint[], FINALFUNC = tsql_avg_int_final, INITCOND = '{0,0}');
   CREATE AGGREGATE public.avg(bigint) (SFUNC = tsql_avg_bigint_accum, STYPE = bigint[], FINALFUNC = tsql_avg_bigint_final, INITCOND = '{0,0}');
 EXCEPTION WHEN duplicate_function THEN NULL; END $$;
-CREATE OR REPLACE FUNCTION str(x double precision, len integer DEFAULT 10, dec integer DEFAULT 0) RETURNS text LANGUAGE sql IMMUTABLE AS $$
-  SELECT lpad(round(x::numeric, dec)::text, len) $$;
+CREATE OR REPLACE FUNCTION str(x double precision, len integer DEFAULT 10, decimals integer DEFAULT 0) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+  SELECT lpad(round(x::numeric, decimals)::text, len) $$;

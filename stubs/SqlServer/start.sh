@@ -51,7 +51,9 @@ if [ "${STANDIN_DB_RESET:-0}" = 1 ] || { [ -n "$exists" ] && [ "$current" != "sc
   admin -d postgres -c "DROP DATABASE IF EXISTS weldara WITH (FORCE)" || die "could not drop weldara"
   exists=""
 fi
+created=0
 if [ -z "$exists" ]; then
+  created=1
   admin -d postgres -c "CREATE DATABASE weldara OWNER sa TEMPLATE template0 ENCODING 'UTF8'" || die "could not create weldara"
   for f in "${files[@]}"; do
     if ! psql -X -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p $pgport -U sa -d weldara -f "$f" >/dev/null; then
@@ -63,6 +65,11 @@ if [ -z "$exists" ]; then
 fi
 
 # ---- 3. the TDS server ---------------------------------------------------------------------------------------------
+pidfile=${STANDIN_PIDFILE:-/tmp/weldara-sqlserver.pid}
+if [ "$created" = 1 ] && [ -f "$pidfile" ] && grep -q SqlServerStandIn "/proc/$(cat "$pidfile")/cmdline" 2>/dev/null; then
+  # the schema changed: restart the stand-in so that it reads the new names
+  kill "$(cat "$pidfile")"; for _ in $(seq 20); do listening "$port" || break; sleep 0.25; done
+fi
 if listening "$port"; then
   echo "start.sh: 127.0.0.1:$port already accepts connections"
   exit 0
@@ -70,6 +77,6 @@ fi
 dotnet build "$here/SqlServerStandIn.csproj" -c Release -nologo -v q >/dev/null || die "stand-in build failed"
 nohup dotnet "$here/bin/Release/net10.0/SqlServerStandIn.dll" --port "$port" --schema "$root/004_DAO/Database" \
   --pg "Host=127.0.0.1;Port=$pgport;Username=sa;Password=weldara" >>"$log" 2>&1 &
-echo $! > "${STANDIN_PIDFILE:-/tmp/weldara-sqlserver.pid}"
+echo $! > "$pidfile"
 for _ in $(seq 60); do listening "$port" && { echo "start.sh: SQL Server stand-in on 127.0.0.1:$port (log $log)"; exit 0; }; sleep 0.5; done
 die "stand-in did not open 127.0.0.1:$port; see $log"

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using BusinessFrota;

@@ -71,7 +71,7 @@ namespace BrivoFen.FrotaNet
 
         private void btnDesistir_Click(object sender, EventArgs e)
         {
-            DialogResult opcao = Utils.Extensoes.MsgPadrao("Deseja DESISTIR da Venda?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult opcao = Extensoes.MsgPadrao("Deseja DESISTIR da Venda?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (opcao == DialogResult.Yes)
             {
                 this.Close();

@@ -2,7 +2,6 @@ using DAO;
 using BusinessEst;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;

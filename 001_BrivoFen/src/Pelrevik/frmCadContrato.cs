@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Localization;
 using BusinessTec;
 using FiscalBr.EFDFiscal;
 using DevExpress.XtraRichEdit;

@@ -1,6 +1,5 @@
 using BusinessTec;
 using DAO;
-using DevExpress.Utils.Gesture;
 using DevExpress.XtraEditors;
 using System;
 using System.Data.Entity.Infrastructure;

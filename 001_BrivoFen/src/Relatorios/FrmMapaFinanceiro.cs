@@ -13,14 +13,11 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.Export;
 using DevExpress.XtraPrinting;
 using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Excel;
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DAO;
 
 

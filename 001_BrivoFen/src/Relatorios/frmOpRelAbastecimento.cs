@@ -5,7 +5,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Selection;
 using DevExpress.XtraReports.UI;
 using System;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 
 namespace BrivoFen.Relatorios

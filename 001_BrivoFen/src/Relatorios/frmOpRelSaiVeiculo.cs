@@ -2,14 +2,9 @@ using System;
 using BusinessEst.reports;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraRichEdit.Localization;
-using DevExpress.XtraPrinting.Localization;
 
 
 namespace BrivoFen.Relatorios

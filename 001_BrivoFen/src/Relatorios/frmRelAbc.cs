@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraPrinting;
 
 namespace BrivoFen.Relatorios

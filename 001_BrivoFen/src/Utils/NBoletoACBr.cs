@@ -5,7 +5,6 @@ using ACBrLib.Core.DFe;
 using BusinessFin;
 using DAO;
 using DevExpress.Pdf;
-using DevExpress.XtraPrinting.Preview;
 using BrivoFen.Properties;
 using System;
 using System.Collections.Generic;
@@ -13,7 +12,6 @@ using System.IO;
 using System.Windows.Forms;
 using BrivoFen.Zap;
 using System.Globalization;
-using DevExpress.Data.Formatting;
 
 namespace BrivoFen.Utils
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Native;
 using BrivoFen.Utils.Classes_DFe;
 
 namespace BrivoFen.Utils

@@ -74,7 +74,7 @@ namespace BrivoFen.Utils
             catch (Exception ex)
             {
                 Log.log(ex.ToString());
-                MsgPadrao(ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                Extensoes.MsgPadrao(ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
             }
         }

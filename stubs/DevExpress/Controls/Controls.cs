@@ -156,7 +156,7 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public new bool AutoSizeMode { get; set; }
+        public bool AutoSizeMode { get; set; }
         public SeparatorControl() { Size = new Size(100, 20); }
         public Color LineColor { get; set; } = SystemColors.ControlDark;
         public float LineThickness { get; set; } = 1;

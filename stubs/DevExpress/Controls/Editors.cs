@@ -348,6 +348,7 @@ namespace DevExpress.XtraEditors
         }
         static object Row(object r) => r is System.Data.DataRowView rv ? rv : r;
         public event EventHandler<PopupSelectionChangedEventArgs> SelectionChanged;
+        public LookUpEditBase() { ((ComboBox)Inner).SelectionChangeCommitted += (s, e) => SelectionChanged?.Invoke(this, new PopupSelectionChangedEventArgs()); }
         public int ItemIndex { get => ((ComboBox)Inner).SelectedIndex; set => SelectedIndex = value; }
         public override string Text { get => base.Text; set { } }
     }
@@ -435,6 +436,7 @@ namespace DevExpress.XtraEditors
             set => base.EditValue = value is string s ? (DateTime.TryParse(s, out var d) ? d : (object)null) : value is DBNull ? null : value;
         }
         protected override object ParseText(string text) => editValue;
+        public override string Text { get => editValue is DateTime ? Picker.Text : ""; set => EditValue = value; }
         protected override void ShowValue()
         {
             if (editValue is DateTime d && d >= Picker.MinDate && d <= Picker.MaxDate) { Picker.Value = d; Picker.Checked = true; }

@@ -48,7 +48,7 @@ namespace DevExpress.XtraTreeList
 
     public partial class TreeList : Control, ISupportInitialize
     {
-        readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true };
+        readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true, AllowDrop = true };
         object dataSource;
         TreeListNode last;
         public TreeList()
@@ -61,6 +61,9 @@ namespace DevExpress.XtraTreeList
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.Click += (s, e) => OnClick(e);
             view.KeyDown += (s, e) => OnKeyDown(e);
+            view.ItemDrag += (s, e) => { if (OptionsDragAndDrop.DragNodesMode != DragNodesMode.None) view.DoDragDrop(e.Item, DragDropEffects.Move); };
+            view.DragOver += (s, e) => e.Effect = e.Data.GetDataPresent(typeof(TreeNode)) ? DragDropEffects.Move : DragDropEffects.None;
+            view.DragDrop += (s, e) => DropNode((TreeNode)e.Data.GetData(typeof(TreeNode)), view.GetNodeAt(view.PointToClient(new Point(e.X, e.Y))));
         }
         public TreeListColumnCollection Columns { get; }
         public TreeListNodes Nodes { get; } = new TreeListNodes();
@@ -85,6 +88,20 @@ namespace DevExpress.XtraTreeList
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
         public event AfterDropNodeEventHandler AfterDropNode;
+        // A dragged node moves under the node it is dropped on, and its parent field takes that node's key.
+        void DropNode(TreeNode dragged, TreeNode target)
+        {
+            if (!(dragged?.Tag is TreeListNode node) || target == dragged || IsUnder(target, dragged)) return;
+            var dest = target?.Tag as TreeListNode;
+            (node.ParentNode?.Nodes ?? Nodes).Remove(node);
+            (dest?.Nodes ?? Nodes).Add(node);
+            node.ParentNode = dest;
+            node.SetValue(ParentFieldName, dest == null ? null : Field(dest.Row, KeyFieldName));
+            dragged.Remove();
+            (target?.Nodes ?? view.Nodes).Add(dragged);
+            AfterDropNode?.Invoke(this, new AfterDropNodeEventArgs(node, dest));
+        }
+        static bool IsUnder(TreeNode n, TreeNode ancestor) { for (; n != null; n = n.Parent) if (n == ancestor) return true; return false; }
         public void BeginInit() { }
         public void EndInit() { }
         public void ExpandAll() => view.ExpandAll();

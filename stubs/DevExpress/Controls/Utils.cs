@@ -90,8 +90,14 @@ namespace DevExpress.Utils
         public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public ImageCollectionStreamer ImageStream { get; set; }
-        public List<Image> Images { get; } = new List<Image>();
+        ImageCollectionStreamer stream;
+        public ImageCollectionStreamer ImageStream { get => stream; set { stream = value; Images.Clear(); if (value != null) Images.AddRange(value.Images); } }
+        public Images Images { get; } = new Images();
+    }
+    public partial class Images : List<Image>
+    {
+        public List<string> Keys { get; } = new List<string>();
+        public void SetKeyName(int index, string key) { while (Keys.Count <= index) Keys.Add(""); Keys[index] = key; }
     }
     public partial class ImageCollectionStreamer { }
 }

@@ -9,7 +9,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace BrivoFen.Pelrevik.Relatorios
 {

@@ -91,13 +91,19 @@ namespace DevExpress.XtraBars
         protected internal virtual ToolStripItem CreateView(BarItemLink link)
         {
             var b = new ToolStripButton(DisplayCaption, SmallImage, (s, e) => OnClick(link)) { Enabled = enabled, Visible = IsShown, ToolTipText = Hint, ImageScaling = ToolStripItemImageScaling.None };
-            Views.Add(b);
+            Track(b, link);
             return b;
+        }
+        protected void Track(ToolStripItem view, BarItemLink link)
+        {
+            Views.Add(view);
+            view.DoubleClickEnabled = true;
+            view.DoubleClick += (s, e) => ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this, link));
         }
         protected internal virtual ToolStripItem CreateMenuView(BarItemLink link)
         {
             var m = new ToolStripMenuItem(DisplayCaption, SmallImage, (s, e) => OnClick(link)) { Enabled = enabled, Visible = IsShown };
-            Views.Add(m);
+            Track(m, link);
             return m;
         }
     }
@@ -142,7 +148,7 @@ namespace DevExpress.XtraBars
         protected internal override ToolStripItem CreateView(BarItemLink link)
         {
             var l = new ToolStripLabel(Caption, SmallImage) { Visible = IsShown };
-            Views.Add(l);
+            Track(l, link);
             return l;
         }
     }
@@ -160,7 +166,7 @@ namespace DevExpress.XtraBars
         {
             var t = new ToolStripTextBox { Text = Convert.ToString(editValue), Width = EditWidth > 0 ? EditWidth : 100, Visible = IsShown };
             t.TextChanged += (s, e) => EditValue = t.Text;
-            Views.Add(t);
+            Track(t, link);
             return t;
         }
     }

@@ -26,7 +26,7 @@ namespace DevExpress.XtraBars.Navigation
     public delegate void ElementClickEventHandler(object sender, ElementClickEventArgs e);
 
     public partial class AccordionOptionsMinimizing { public AccordionControlState State { get; set; } }
-    public partial class AccordionElementImageOptions { public Image Image { get; set; } public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; } public Size SvgImageSize { get; set; } }
+    public partial class AccordionElementImageOptions { public Image Image { get; set; } public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; } public Size SvgImageSize { get; set; } public SvgImageColorizationMode SvgImageColorizationMode { get; set; } }
 
     public partial class AccordionControlElementCollection : List<AccordionControlElement>
     {
@@ -50,6 +50,7 @@ namespace DevExpress.XtraBars.Navigation
         public bool Visible { get => visible; set { visible = value; Owner?.Rebuild(); } }
         public bool Enabled { get => enabled; set { enabled = value; if (Node != null) Node.ForeColor = value ? SystemColors.ControlText : SystemColors.GrayText; } }
         public string Hint { get; set; }
+        public SuperToolTip SuperTip { get; set; }
         public object Tag { get; set; }
         public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
         public AccordionElementImageOptions ImageOptions { get; } = new AccordionElementImageOptions();
@@ -82,6 +83,7 @@ namespace DevExpress.XtraBars.Navigation
         public event ElementClickEventHandler ElementClick;
         public void BeginInit() { }
         public void EndInit() => Rebuild();
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
         public void ExpandAll() => tree.ExpandAll();
 
         void Clicked(TreeNode node)

@@ -62,7 +62,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public object ApplicationButtonDropDownControl { get; set; }
-        public DrawGroupsBorderMode DrawGroupsBorderMode { get; set; }
+        public DefaultBoolean DrawGroupsBorderMode { get; set; }
         public bool AutoSizeItems { get; set; }
         public bool AutoHideEmptyItems { get; set; }
         public bool AllowTrimPageText { get; set; }
@@ -107,7 +107,6 @@ namespace DevExpress.XtraBars.Ribbon
             }
         }
     }
-    public enum DrawGroupsBorderMode { Default, True, False }
 
     public partial class RibbonPageCollection : List<RibbonPage>
     {
@@ -173,7 +172,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar() { ItemLinks.Changed = Build; }
         public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null) value.StatusBar = this; } }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public new bool ShowSizeGrip { get => SizingGrip; set => SizingGrip = value; }
+        public bool ShowSizeGrip { get => SizingGrip; set => SizingGrip = value; }
         void Build()
         {
             Items.Clear();

@@ -100,6 +100,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 wiredGrid = true;
                 var d = Dgv;
+                d.CellBeginEdit += (s, e) =>
+                {
+                    var c = ColumnOf(e.ColumnIndex);
+                    CustomRowCellEdit?.Invoke(this, new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit) { CellValue = GetRowCellValue(e.RowIndex, c) });
+                };
                 d.CellMouseClick += (s, e) =>
                 {
                     if (e.RowIndex < 0) return;
