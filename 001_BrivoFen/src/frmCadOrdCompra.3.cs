@@ -53,14 +53,5 @@ namespace BrivoFen
             frm.TipoMov = "OC";
             frm.ShowDialog();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

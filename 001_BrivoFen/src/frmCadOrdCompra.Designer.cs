@@ -1223,7 +1223,7 @@ namespace BrivoFen
             // 
             // ucPesFornPesq1
             // 
-            this.ucPesFornPesq1.Codforn = ((long)(0));
+            this.ucPesFornPesq1.Codforn = 0;
             this.ucPesFornPesq1.Fornecedor = null;
             this.ucPesFornPesq1.Location = new System.Drawing.Point(29, 32);
             this.ucPesFornPesq1.Margin = new System.Windows.Forms.Padding(5);

@@ -292,7 +292,6 @@ namespace BrivoFen
         private DevExpress.XtraGrid.Columns.GridColumn colIDCCUSTO2;
         private DevExpress.XtraGrid.Columns.GridColumn colCODCCUSTO2;
         private DevExpress.XtraGrid.Columns.GridColumn colDescCCusto2;
-        private System.ComponentModel.IContainer components = null;
 
         public frmReceb()
         {

@@ -293,7 +293,7 @@ namespace BrivoFen
                             // Two lookups run for every record, one for the supplier and one for
                             // the expense, so the export makes about 2N extra queries for N
                             // payables.
-                            ViewFornec fornecedor = FornecedorBo.GetByIDView((decimal)itens.IDFORN);
+                            ViewFornec fornecedor = FornecedorBo.GetByIDView((int)itens.IDFORN);
                             DESPESAS despesa = DespesasBo.getDespesa((decimal)itens.IDDESPESA);
 
                             //grava em excel inicio

@@ -30,7 +30,6 @@ namespace FiscalBr.Common
 
     public static class MetodosAuxiliares
     {
-
         public static string DeletarCaracteres(string texto, string[] caracteres)
         {
             if (texto == null) return null;

@@ -203,7 +203,7 @@ class Connection
         Tds.EnvChange(w, 1, database, "master");
         Tds.Message(w, Tds.TokInfo, 5701, 2, 0, $"Changed database context to '{database}'.");
         Tds.EnvChangeBytes(w, 7, TypeInfo.DefaultCollation, Array.Empty<byte>());
-        Tds.EnvChange(w, 2, "us_english", "");
+        Tds.EnvChange(w, 2, "Português (Brasil)", "");
         // LOGINACK
         var la = new TdsWriter();
         la.Byte(1);

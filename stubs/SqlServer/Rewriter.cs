@@ -600,7 +600,7 @@ class Emitter
                             "@@TRANCOUNT" => "0",
                             "@@ERROR" => "0",
                             "@@SERVERNAME" => "'WELDARA'",
-                            "@@LANGUAGE" => "'us_english'",
+                            "@@LANGUAGE" => "'Português (Brasil)'",
                             "@@DATEFIRST" => "7",
                             _ => "NULL"
                         });

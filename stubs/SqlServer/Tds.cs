@@ -146,10 +146,9 @@ class TypeInfo
         }
         if (Type == TdsType.Text || Type == TdsType.NText || Type == TdsType.Image)
         {
-            int tpl = r.Byte();
-            if (tpl == 0) return DBNull.Value;
-            r.Bytes(tpl); r.Bytes(8);
+            // parameter form: LONGLEN length (-1 = NULL) and the bytes
             int len = r.Int();
+            if (len == -1) return DBNull.Value;
             byte[] b = r.Bytes(len);
             return Type == TdsType.Image ? b : Decode(b);
         }

@@ -86,8 +86,13 @@ CREATE OR REPLACE FUNCTION datepart(u text, d timestamp) RETURNS integer LANGUAG
     WHEN 'millisecond' THEN (extract(milliseconds FROM d)::integer % 1000)
     WHEN 'second' THEN floor(extract(second FROM d))::integer
     ELSE date_part(tsql_unit(u), d)::integer END $$;
+-- names in the login language that reads dd/MM/yyyy dates (Portuguese, Brazil)
 CREATE OR REPLACE FUNCTION datename(u text, d timestamp) RETURNS text LANGUAGE sql IMMUTABLE AS $$
-  SELECT CASE tsql_unit(u) WHEN 'month' THEN trim(to_char(d, 'FMMonth')) WHEN 'weekday' THEN trim(to_char(d, 'FMDay'))
+  SELECT CASE tsql_unit(u)
+    WHEN 'month' THEN (ARRAY['Janeiro','Fevereiro','Março','Abril','Maio','Junho','Julho','Agosto','Setembro','Outubro',
+                             'Novembro','Dezembro'])[extract(month FROM d)::integer]
+    WHEN 'weekday' THEN (ARRAY['domingo','segunda-feira','terça-feira','quarta-feira','quinta-feira','sexta-feira',
+                               'sábado'])[extract(dow FROM d)::integer + 1]
     ELSE datepart(u, d)::text END $$;
 
 -- catalog views that clients ask for on their own

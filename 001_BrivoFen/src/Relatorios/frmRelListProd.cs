@@ -395,7 +395,7 @@ namespace BrivoFen.Relatorios
             // 
             // ucPesFornPesq1
             // 
-            this.ucPesFornPesq1.Codforn = ((long)(0));
+            this.ucPesFornPesq1.Codforn = 0;
             this.ucPesFornPesq1.Fornecedor = null;
             this.ucPesFornPesq1.Location = new System.Drawing.Point(0, 82);
             this.ucPesFornPesq1.Name = "ucPesFornPesq1";
@@ -403,7 +403,7 @@ namespace BrivoFen.Relatorios
             this.ucPesFornPesq1.Situacao = null;
             this.ucPesFornPesq1.Size = new System.Drawing.Size(391, 23);
             this.ucPesFornPesq1.TabIndex = 22;
-            this.ucPesFornPesq1.wIdForn = ((long)(0));
+            this.ucPesFornPesq1.wIdForn = 0;
             // 
             // separatorControl1
             // 
