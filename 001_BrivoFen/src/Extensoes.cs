@@ -138,7 +138,7 @@ namespace BrivoFen
         /// <summary>
         /// The CSOSN a Simples Nacional branch writes for an ICMS CST: with the credit percentage
         /// (SimplesCred) and a contributor customer (INSCEST_IND "1") the 101/201 codes that allow
-        /// credit, else 102/202; 30 → 203, 40/41 → 103, 50 → 400, 60 (or CFOP x405) → 500, 90 → 900.
+        /// credit, else 102/202; 30 → 203, 40 → 103, 41/50 → 400, 60 (or CFOP x405) → 500, others 900.
         /// A return (finalidade 3) is always 900.
         /// </summary>
         public static string CSTtoCSOSN(string Cst, string InscEstInd, decimal SimplesCred, int Finalidade, string Cfop)
@@ -162,8 +162,8 @@ namespace BrivoFen
                 case "30":
                     return "203";
                 case "40":
-                case "41":
                     return "103";
+                case "41":
                 case "50":
                     return "400";
                 case "60":

@@ -1,9 +1,7 @@
 using BusinessFin;
 using DAO;
 using DevExpress.XtraBars.Navigation;
-using BrivoFen.Importar;
-using BrivoFen.Oficina;
-using BrivoFen.Relatorios;
+using BrivoFen.Utils;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -561,27 +559,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnAcompCliente_Click(object sender, EventArgs e)
+        private void btnAlterSenha_Click(object sender, EventArgs e)
         {
-            frmCadClienteAcompanha frm = new frmCadClienteAcompanha();
-            AbrirForm(frm);
-        }
-
-        private void btnApd_Click(object sender, EventArgs e)
-        {
-            frmAPD frm = new frmAPD();
+            frmCadSenha frm = new frmCadSenha();
             AbrirForm(frm);
         }
 
         private void btnArqRetorno_Click(object sender, EventArgs e)
         {
             frmCadArqRetorno frm = new frmCadArqRetorno();
-            AbrirForm(frm);
-        }
-
-        private void btnAtualizaPreco_Click(object sender, EventArgs e)
-        {
-            frmCadAtualizaPreco frm = new frmCadAtualizaPreco();
             AbrirForm(frm);
         }
 
@@ -597,9 +583,21 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnBordero_Click(object sender, EventArgs e)
+        private void btnBoleto_Click(object sender, EventArgs e)
         {
-            frmCadBordero frm = new frmCadBordero();
+            frmCadParBoleto frm = new frmCadParBoleto();
+            AbrirForm(frm);
+        }
+
+        private void btnCategVeiculos_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadCategoriaVeiculo frm = new Frota.Net.frmCadCategoriaVeiculo();
+            AbrirForm(frm);
+        }
+
+        private void btnCfop_Click(object sender, EventArgs e)
+        {
+            frmCadCFOP frm = new frmCadCFOP();
             AbrirForm(frm);
         }
 
@@ -609,117 +607,57 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnChqEmitido_Click(object sender, EventArgs e)
-        {
-            frmCadCheque frm = new frmCadCheque();
-            AbrirForm(frm);
-        }
-
         private void btnClienteFonte_Click(object sender, EventArgs e)
         {
             frmCadClienteFonte2 frm = new frmCadClienteFonte2();
             AbrirForm(frm);
         }
 
-        private void btnClientes_Click(object sender, EventArgs e)
+        private void btnCombustivel_Click(object sender, EventArgs e)
         {
-            frmCadCliente2 frm = new frmCadCliente2();
+            Frota.Net.frmCadCombustivel frm = new Frota.Net.frmCadCombustivel();
             AbrirForm(frm);
         }
 
-        private void btnCobranca_Click(object sender, EventArgs e)
+        private void btnContas_Click(object sender, EventArgs e)
         {
-            Cobranca.frmCobContrato frm = new Cobranca.frmCobContrato();
+            frmCadConta frm = new frmCadConta();
             AbrirForm(frm);
         }
 
-        private void btnComissaoLoc_Click(object sender, EventArgs e)
+        private void btnDespesa_Click(object sender, EventArgs e)
         {
-            Relatorios.frmOpRelComissaoloc frm = new Relatorios.frmOpRelComissaoloc();
+            frmCadDespesa frm = new frmCadDespesa();
             AbrirForm(frm);
         }
 
-        private void btnComissaoProduto_Click(object sender, EventArgs e)
+        private void btnDestino_Click(object sender, EventArgs e)
         {
-            Relatorios.frmRelComissaoProdutos frm = new Relatorios.frmRelComissaoProdutos();
+            Frota.Net.frmCadDestino frm = new Frota.Net.frmCadDestino();
             AbrirForm(frm);
         }
 
-        private void btnConciBancaria_Click(object sender, EventArgs e)
+        private void btnDfeMotorista_Click(object sender, EventArgs e)
         {
-            frmConciliacaoBanc frm = new frmConciliacaoBanc();
+            Frota.Net.frmCadFrtMotorista frm = new Frota.Net.frmCadFrtMotorista();
             AbrirForm(frm);
         }
 
-        private void btnConsultaProd_Click(object sender, EventArgs e)
+        private void btnDocumentos_Click(object sender, EventArgs e)
         {
-            frmConsultaProduto frm = new frmConsultaProduto();
+            FrotaNet.frmCadFrotaDocumentos frm = new FrotaNet.frmCadFrotaDocumentos();
             AbrirForm(frm);
         }
 
-        private void btnContaCorrente_Click(object sender, EventArgs e)
+        private void btnEventoAcerto_Click(object sender, EventArgs e)
         {
-            frmCadContaCorrente2 frm = new frmCadContaCorrente2();
+            frmAcertoEvento frm = new frmAcertoEvento();
             AbrirForm(frm);
         }
 
-        private void btnContratos_Click(object sender, EventArgs e)
+        private void btnEventoMotorista_Click(object sender, EventArgs e)
         {
-            Pelrevik.frmCadContrato frm = new Pelrevik.frmCadContrato();
-            AbrirForm(frm);
-        }
-
-        private void btnCreditos_Click(object sender, EventArgs e)
-        {
-            frmRelCred frm = new frmRelCred();
-            AbrirForm(frm);
-        }
-
-        private void btnCTe_Click(object sender, EventArgs e)
-        {
-            frmCadCTeACBr frm = new frmCadCTeACBr();
-            AbrirForm(frm);
-        }
-
-        private void btnDebitos_Click(object sender, EventArgs e)
-        {
-            frmRelDeb frm = new frmRelDeb();
-            AbrirForm(frm);
-        }
-
-        private void btnEntForn_Click(object sender, EventArgs e)
-        {
-            frmRelEntFornNF frm = new frmRelEntFornNF();
-            AbrirForm(frm);
-        }
-
-        private void btnEntNF_Click(object sender, EventArgs e)
-        {
-            frmReceb frm = new frmReceb();
-            AbrirForm(frm);
-        }
-
-        private void btnEquipe_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
-            AbrirForm(frm);
-        }
-
-        private void btnEstCred_Click(object sender, EventArgs e)
-        {
-            frmEstRecDup frm = new frmEstRecDup();
-            AbrirForm(frm);
-        }
-
-        private void btnEstDeb_Click(object sender, EventArgs e)
-        {
-            frmEstPagDup frm = new frmEstPagDup();
-            AbrirForm(frm);
-        }
-
-        private void btnEtiqCodBarra_Click(object sender, EventArgs e)
-        {
-            BrivoFen.Relatorios.frmRelListEtiqProd frm = new BrivoFen.Relatorios.frmRelListEtiqProd();
+            Frota.Net.frmCadEventos frm = new Frota.Net.frmCadEventos();
             AbrirForm(frm);
         }
 
@@ -729,45 +667,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnExtConta_Click(object sender, EventArgs e)
-        {
-            frmRelExtConta frm = new frmRelExtConta();
-            AbrirForm(frm);
-        }
-
-        private void btnFatAnalitico_Click(object sender, EventArgs e)
-        {
-            frmRelFatAnalitico frm = new frmRelFatAnalitico();
-            AbrirForm(frm);
-        }
-
         private void btnFilial_Click(object sender, EventArgs e)
         {
             frmCadFilial frm = new frmCadFilial();
             AbrirForm(frm);
         }
 
-        private void btnFornecedor_Click(object sender, EventArgs e)
+        private void btnFonteReceita_Click(object sender, EventArgs e)
         {
-            frmCadFornecedor2 frm = new frmCadFornecedor2();
+            frmCadFonRec frm = new frmCadFonRec();
             AbrirForm(frm);
         }
 
-        private void btnGerReserva_Click(object sender, EventArgs e)
+        private void btnFuncoes_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmGerenciamentoReserva frm = new Frota.Net.frmGerenciamentoReserva();
+            frmCadFuncao frm = new frmCadFuncao();
             AbrirForm(frm);
         }
 
-        private void btnGerVendas_Click(object sender, EventArgs e)
+        private void btnGerBoleto_Click(object sender, EventArgs e)
         {
-            FrotaNet.frmVendaAntecipada frm = new FrotaNet.frmVendaAntecipada();
-            AbrirForm(frm);
-        }
-
-        private void btnGnre_Click(object sender, EventArgs e)
-        {
-            frmCadGnre3 frm = new frmCadGnre3();
+            frmCadParBoleto frm = new frmCadParBoleto();
             AbrirForm(frm);
         }
 
@@ -777,15 +697,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnGrupoServico_Click(object sender, EventArgs e)
+        private void btnGrupoVeic_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmGrupoServicos frm = new Frota.Net.frmGrupoServicos();
+            Frota.Net.frmCadGrupoVeiculo frm = new Frota.Net.frmCadGrupoVeiculo();
+            AbrirForm(frm);
+        }
+
+        private void btnHistPadrao_Click(object sender, EventArgs e)
+        {
+            frmCadHistPadrao frm = new frmCadHistPadrao();
             AbrirForm(frm);
         }
 
         private void btnImportacao_Click(object sender, EventArgs e)
         {
-            frmImpVendasBilhete frm = new frmImpVendasBilhete();
+            Importar.frmImpVendasBilhete frm = new Importar.frmImpVendasBilhete();
+            AbrirForm(frm);
+        }
+
+        private void btnKardex_Click(object sender, EventArgs e)
+        {
+            frmKardex frm = new frmKardex();
             AbrirForm(frm);
         }
 
@@ -801,155 +733,21 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnLembrete2_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
-            AbrirForm(frm);
-        }
-
-        private void btnLembrete_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
-            AbrirForm(frm);
-        }
-
-        private void btnListInvent_Click(object sender, EventArgs e)
-        {
-            frmRelListInvent frm = new frmRelListInvent();
-            AbrirForm(frm);
-        }
-
-        private void btnListPedido_Click(object sender, EventArgs e)
-        {
-            frmRelListPedido frm = new frmRelListPedido();
-            AbrirForm(frm);
-        }
-
-        private void btnListProd_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelListProd frm = new Relatorios.frmRelListProd();
-            AbrirForm(frm);
-        }
-
-        private void btnManisfestoDFe_Click(object sender, EventArgs e)
-        {
-            frmDistDFe frm = new frmDistDFe();
-            AbrirForm(frm);
-        }
-
-        private void btnManutencao_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmCadOS frm = new Frota.Net.frmCadOS();
-            AbrirForm(frm);
-        }
-
-        private void btnManutLegal_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadOsLegal frm = new FrotaNet.frmCadOsLegal();
-            AbrirForm(frm);
-        }
-
-        private void btnMapaCompras_Click(object sender, EventArgs e)
-        {
-            FrotaNet.FrmMapaCompras frm = new FrotaNet.FrmMapaCompras();
-            AbrirForm(frm);
-        }
-
-        private void btnMapaFinaceiro_Click(object sender, EventArgs e)
-        {
-            Relatorios.FrmMapaFinanceiro frm = new Relatorios.FrmMapaFinanceiro();
-            AbrirForm(frm);
-        }
-
-        private void btnMapaManutencao_Click(object sender, EventArgs e)
-        {
-            FrotaNet.FrmMapaManutencaoDash2 frm = new FrotaNet.FrmMapaManutencaoDash2();
-            AbrirForm(frm);
-        }
-
         private void btnMapaPreventiva_Click(object sender, EventArgs e)
         {
             FrotaNet.FrmMapaPreventiva frm = new FrotaNet.FrmMapaPreventiva();
             AbrirForm(frm);
         }
 
-        private void btnMapaRetencao_Click(object sender, EventArgs e)
+        private void btnMotorista_Click(object sender, EventArgs e)
         {
-            Relatorios.FrmMapaRetencaoReceber frm = new Relatorios.FrmMapaRetencaoReceber();
+            Frota.Net.frmCadFrtMotorista frm = new Frota.Net.frmCadFrtMotorista();
             AbrirForm(frm);
         }
 
-        private void btnMecOs_Click(object sender, EventArgs e)
+        private void btnNcm_Click(object sender, EventArgs e)
         {
-            frmCadOSMec frm = new frmCadOSMec();
-            AbrirForm(frm);
-        }
-
-        private void btnMovSolict_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelSolicit frm = new Relatorios.frmOpRelSolicit();
-            AbrirForm(frm);
-        }
-
-        private void btnNFe_Click(object sender, EventArgs e)
-        {
-            frmCadNfeAcbr frm = new frmCadNfeAcbr();
-            AbrirForm(frm);
-        }
-
-        private void btnNFeEmit_Click(object sender, EventArgs e)
-        {
-            frmRelSaiCliNF frm = new frmRelSaiCliNF();
-            AbrirForm(frm);
-        }
-
-        private void btnNovoPedido_Click(object sender, EventArgs e)
-        {
-            frmCadPedido2 frm = new frmCadPedido2();
-            frm.CodPedido = 0;
-            AbrirForm(frm);
-        }
-
-        private void btnOrcamento_Click(object sender, EventArgs e)
-        {
-            frmCadOrcamento frm = new frmCadOrcamento();
-            frm.IdPedido = 0;
-            AbrirForm(frm);
-        }
-
-        private void btnOrcamentoLoc_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmOrcamento frm = new Frota.Net.frmOrcamento();
-            AbrirForm(frm);
-        }
-
-        private void btnOrdCompPer_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelMovOC frm = new Relatorios.frmRelMovOC();
-            AbrirForm(frm);
-        }
-
-        private void btnOrdCompra_Click(object sender, EventArgs e)
-        {
-            frmCadOrdCompra frm = new frmCadOrdCompra();
-            AbrirForm(frm);
-        }
-
-        private void btnOsEmitidas_Click(object sender, EventArgs e)
-        {
-            Pelrevik.Relatorios.frmRelMovTecOs frm = new Pelrevik.Relatorios.frmRelMovTecOs();
-            AbrirForm(frm);
-        }
-
-        private void btnPagEfet_Click(object sender, EventArgs e)
-        {
-            frmRelPagEfet frm = new frmRelPagEfet();
-            AbrirForm(frm);
-        }
-
-        private void btnPecas_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadPecas frm = new FrotaNet.frmCadPecas();
+            frmCadNCM frm = new frmCadNCM();
             AbrirForm(frm);
         }
 
@@ -959,219 +757,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnPneus_Click(object sender, EventArgs e)
+        private void btnPlanos_Click(object sender, EventArgs e)
         {
-            FrotaNet.frmCadPneus frm = new FrotaNet.frmCadPneus();
+            Frota.Net.frmCadPlano frm = new Frota.Net.frmCadPlano();
             AbrirForm(frm);
         }
 
-        private void btnPosicao_Click(object sender, EventArgs e)
+        private void btnPortador_Click(object sender, EventArgs e)
         {
-            FrotaNet.frmCadPosicao frm = new FrotaNet.frmCadPosicao();
+            frmCadPortador frm = new frmCadPortador();
             AbrirForm(frm);
         }
 
-        private void btnPrevPag_Click(object sender, EventArgs e)
+        private void btnServico_Click(object sender, EventArgs e)
         {
-            frmRelPrevPag frm = new frmRelPrevPag();
+            Frota.Net.frmServicos frm = new Frota.Net.frmServicos();
             AbrirForm(frm);
         }
 
-        private void btnPrevReceb_Click(object sender, EventArgs e)
+        private void btnTipDoc_Click(object sender, EventArgs e)
         {
-            frmRelPrevReceb frm = new frmRelPrevReceb();
-            AbrirForm(frm);
-        }
-
-        private void BtnProdutos_Click(object sender, EventArgs e)
-        {
-            frmCadProd frm = new frmCadProd();
-            AbrirForm(frm);
-        }
-
-        private void btnProdutosValidade_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelListaProdValid frm = new Relatorios.frmRelListaProdValid();
-            AbrirForm(frm);
-        }
-
-        private void btnProprietario_Click(object sender, EventArgs e)
-        {
-            Cobranca.frmCadAssociado frm = new Cobranca.frmCadAssociado();
-            AbrirForm(frm);
-        }
-
-        private void btnQuatezoAtivo_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoAtivo frm = new Quatezo.frmQuatezoAtivo();
-            AbrirForm(frm);
-        }
-
-        private void btnQuatezoEquipe_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
-            AbrirForm(frm);
-        }
-
-        private void btnQuatezoTransf_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoMov frm = new Quatezo.frmQuatezoMov();
-            AbrirForm(frm);
-        }
-
-        private void btnRecebData_Click(object sender, EventArgs e)
-        {
-            frmRelRecebPer frm = new frmRelRecebPer();
-            AbrirForm(frm);
-        }
-
-        private void btnRecebProd_Click(object sender, EventArgs e)
-        {
-            frmRelEntProd frm = new frmRelEntProd();
-            AbrirForm(frm);
-        }
-
-        private void btnRelAbastecimento_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelAbastecimento frm = new Relatorios.frmOpRelAbastecimento();
-            AbrirForm(frm);
-        }
-
-        private void btnRelAgendaLoc_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelAgendaLoc frm = new Relatorios.frmOpRelAgendaLoc();
-            AbrirForm(frm);
-        }
-
-        private void btnRelApd_Click(object sender, EventArgs e)
-        {
-            frmOpRelAPD frm = new frmOpRelAPD();
-            AbrirForm(frm);
-        }
-
-        private void btnRelCurvaABC_Click(object sender, EventArgs e)
-        {
-            frmRelAbc frm = new frmRelAbc();
-            AbrirForm(frm);
-        }
-
-        private void btnRelFatSint_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmOpRelLocFatSint frm = new FrotaNet.frmOpRelLocFatSint();
-            AbrirForm(frm);
-        }
-
-        private void btnRelGarantia_Click(object sender, EventArgs e)
-        {
-            Pelrevik.Relatorios.frmRelGarantia frm = new Pelrevik.Relatorios.frmRelGarantia();
-            AbrirForm(frm);
-        }
-
-        private void btnRelLocEfetuadas_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelLocEfetuada frm = new Relatorios.frmOpRelLocEfetuada();
-            AbrirForm(frm);
-        }
-
-        private void btnRelLocExecucao_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelEmExecucao frm = new Relatorios.frmOpRelEmExecucao();
-            AbrirForm(frm);
-        }
-
-        private void btnRelMovArma_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelSaiArma frm = new Relatorios.frmRelSaiArma();
-            AbrirForm(frm);
-        }
-
-        private void btnRelMovCc_Click(object sender, EventArgs e)
-        {
-            frmOpRelSaiCli frm = new frmOpRelSaiCli();
-            AbrirForm(frm);
-        }
-
-        private void btnRelMovCcustoGrupo_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelSaiCcustoGrupo frm = new Relatorios.frmRelSaiCcustoGrupo();
-            AbrirForm(frm);
-        }
-
-        private void btnRelMovcompra_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelMovCompras frm = new Relatorios.frmRelMovCompras();
-            AbrirForm(frm);
-        }
-
-        private void btnRelMovOsMec_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelMovOsMec frm = new Relatorios.frmRelMovOsMec();
-            AbrirForm(frm);
-        }
-
-        private void btnReqInt_Click(object sender, EventArgs e)
-        {
-            frmReqInterna frm = new frmReqInterna();
-            AbrirForm(frm);
-        }
-
-        private void btnResumoVendas_Click(object sender, EventArgs e)
-        {
-            frmRelResumoVendas frm = new frmRelResumoVendas();
-            AbrirForm(frm);
-        }
-
-        private void btnSaidaClientes_Click(object sender, EventArgs e)
-        {
-            frmRelSaiCli frm = new frmRelSaiCli();
-            AbrirForm(frm);
-        }
-
-        private void btnSaiOS_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelSaiOs frm = new Relatorios.frmOpRelSaiOs();
-            AbrirForm(frm);
-        }
-
-        private void btnSaiVeiculo_Click(object sender, EventArgs e)
-        {
-            frmOpRelSaiVeiculo frm = new frmOpRelSaiVeiculo();
-            AbrirForm(frm);
-        }
-
-        private void btnSetores_Click(object sender, EventArgs e)
-        {
-            frmCadSetor3 frm = new frmCadSetor3();
-            AbrirForm(frm);
-        }
-
-        private void btnSolicitacaoInt_Click(object sender, EventArgs e)
-        {
-            frmCadSolicita frm = new frmCadSolicita();
-            AbrirForm(frm);
-        }
-
-        private void btnSolicitaPag_Click(object sender, EventArgs e)
-        {
-            frmCadPagDupSol frm = new frmCadPagDupSol();
-            AbrirForm(frm);
-        }
-
-        private void btnSolictaPag2_Click(object sender, EventArgs e)
-        {
-            frmCadPagDupSol frm = new frmCadPagDupSol();
-            AbrirForm(frm);
-        }
-
-        private void btnSped_Click(object sender, EventArgs e)
-        {
-            frmCadSped frm = new frmCadSped();
-            AbrirForm(frm);
-        }
-
-        private void btnTecOs_Click(object sender, EventArgs e)
-        {
-            Pelrevik.frmCadTecOs frm = new Pelrevik.frmCadTecOs();
+            frmCadTipDoc frm = new frmCadTipDoc();
             AbrirForm(frm);
         }
 
@@ -1181,9 +787,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnVeiculosFrota_Click(object sender, EventArgs e)
+        private void btnUsuario_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmCadVeiculo frm = new Frota.Net.frmCadVeiculo();
+            frmCadFunc frm = new frmCadFunc();
             AbrirForm(frm);
         }
 
@@ -1191,6 +797,59 @@ namespace BrivoFen
         {
             frmCadVendedor frm = new frmCadVendedor();
             AbrirForm(frm);
+        }
+
+        private void txtUsuario_ItemDoubleClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            frmCadSenha frm = new frmCadSenha();
+            AbrirForm(frm);
+        }
+
+        /// <summary>
+        /// Decides whether an update should be installed. The answer goes into resposta, which the
+        /// completed handler reads afterwards. It is true only when a newer version exists and the
+        /// download dialog closes with DialogResult.Yes.
+        /// </summary>
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if (VersaoSistema.NovaVersao())
+            {
+                frmDownload frmDown = new frmDownload();
+                frmDown.Versao = VersaoSistema.Versao;
+                frmDown.ShowDialog();
+
+                if (frmDown.DialogResult == System.Windows.Forms.DialogResult.Yes)
+                {
+                    resposta = true;
+                }
+                else
+                {
+                    resposta = false;
+                }
+
+                frmDown.Dispose();
+            }
+            else
+            {
+                resposta = false;
+            }
+        }
+
+        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (resposta)
+            {
+                frmSystemUpdate frm = new frmSystemUpdate();
+                frm.Versao = VersaoSistema.Versao;
+                frm.ShowDialog();
+                frm.Dispose();
+            }
+            else
+            {
+                Extensoes.MsgPadrao("Nenhuma Atualização Disponível", "Aviso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+            }
+
+            backgroundWorker1.CancelAsync();
         }
     }
 }

@@ -1,6 +1,3 @@
-using BrivoFen.Importar;
-using BrivoFen.Oficina;
-using BrivoFen.Relatorios;
 using BrivoFen.Utils;
 using System;
 using System.ComponentModel;
@@ -26,9 +23,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnAlterSenha_Click(object sender, EventArgs e)
+        private void btnAcompCliente_Click(object sender, EventArgs e)
         {
-            frmCadSenha frm = new frmCadSenha();
+            frmCadClienteAcompanha frm = new frmCadClienteAcompanha();
+            AbrirForm(frm);
+        }
+
+        private void btnApd_Click(object sender, EventArgs e)
+        {
+            frmAPD frm = new frmAPD();
             AbrirForm(frm);
         }
 
@@ -50,6 +53,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnAtualizaPreco_Click(object sender, EventArgs e)
+        {
+            frmCadAtualizaPreco frm = new frmCadAtualizaPreco();
+            AbrirForm(frm);
+        }
+
         private void btnBalancete_Click(object sender, EventArgs e)
         {
             frmRelbanlancete frm = new frmRelbanlancete();
@@ -62,9 +71,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnBoleto_Click(object sender, EventArgs e)
+        private void btnBordero_Click(object sender, EventArgs e)
         {
-            frmCadParBoleto frm = new frmCadParBoleto();
+            frmCadBordero frm = new frmCadBordero();
             AbrirForm(frm);
         }
 
@@ -74,21 +83,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnCategVeiculos_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmCadCategoriaVeiculo frm = new Frota.Net.frmCadCategoriaVeiculo();
-            AbrirForm(frm);
-        }
-
         private void btnCentroCusto_Click(object sender, EventArgs e)
         {
             frmCadCCusto frm = new frmCadCCusto();
             AbrirForm(frm);
         }
 
-        private void btnCfop_Click(object sender, EventArgs e)
+        private void btnChqEmitido_Click(object sender, EventArgs e)
         {
-            frmCadCFOP frm = new frmCadCFOP();
+            frmCadCheque frm = new frmCadCheque();
             AbrirForm(frm);
         }
 
@@ -98,15 +101,39 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnCombustivel_Click(object sender, EventArgs e)
+        private void btnClientes_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmCadCombustivel frm = new Frota.Net.frmCadCombustivel();
+            frmCadCliente2 frm = new frmCadCliente2();
+            AbrirForm(frm);
+        }
+
+        private void btnCobranca_Click(object sender, EventArgs e)
+        {
+            Cobranca.frmCobContrato frm = new Cobranca.frmCobContrato();
+            AbrirForm(frm);
+        }
+
+        private void btnComissaoLoc_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelComissaoloc frm = new Relatorios.frmOpRelComissaoloc();
+            AbrirForm(frm);
+        }
+
+        private void btnComissaoProduto_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelComissaoProdutos frm = new Relatorios.frmRelComissaoProdutos();
             AbrirForm(frm);
         }
 
         private void btnComissaoVendedor_Click(object sender, EventArgs e)
         {
             frmRelComissaoVendas frm = new frmRelComissaoVendas();
+            AbrirForm(frm);
+        }
+
+        private void btnConciBancaria_Click(object sender, EventArgs e)
+        {
+            frmConciliacaoBanc frm = new frmConciliacaoBanc();
             AbrirForm(frm);
         }
 
@@ -122,9 +149,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnContas_Click(object sender, EventArgs e)
+        private void btnConsultaProd_Click(object sender, EventArgs e)
         {
-            frmCadConta frm = new frmCadConta();
+            frmConsultaProduto frm = new frmConsultaProduto();
+            AbrirForm(frm);
+        }
+
+        private void btnContaCorrente_Click(object sender, EventArgs e)
+        {
+            frmCadContaCorrente2 frm = new frmCadContaCorrente2();
             AbrirForm(frm);
         }
 
@@ -134,9 +167,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnContratos_Click(object sender, EventArgs e)
+        {
+            Pelrevik.frmCadContrato frm = new Pelrevik.frmCadContrato();
+            AbrirForm(frm);
+        }
+
         private void btnCotacao_Click(object sender, EventArgs e)
         {
             frmCadCotacao frm = new frmCadCotacao();
+            AbrirForm(frm);
+        }
+
+        private void btnCreditos_Click(object sender, EventArgs e)
+        {
+            frmRelCred frm = new frmRelCred();
+            AbrirForm(frm);
+        }
+
+        private void btnCTe_Click(object sender, EventArgs e)
+        {
+            frmCadCTeACBr frm = new frmCadCTeACBr();
             AbrirForm(frm);
         }
 
@@ -152,27 +203,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnDespesa_Click(object sender, EventArgs e)
+        private void btnDebitos_Click(object sender, EventArgs e)
         {
-            frmCadDespesa frm = new frmCadDespesa();
-            AbrirForm(frm);
-        }
-
-        private void btnDestino_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmCadDestino frm = new Frota.Net.frmCadDestino();
-            AbrirForm(frm);
-        }
-
-        private void btnDfeMotorista_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmCadFrtMotorista frm = new Frota.Net.frmCadFrtMotorista();
-            AbrirForm(frm);
-        }
-
-        private void btnDocumentos_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadFrotaDocumentos frm = new FrotaNet.frmCadFrotaDocumentos();
+            frmRelDeb frm = new frmRelDeb();
             AbrirForm(frm);
         }
 
@@ -194,21 +227,57 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnEventoAcerto_Click(object sender, EventArgs e)
+        private void btnEntForn_Click(object sender, EventArgs e)
         {
-            frmAcertoEvento frm = new frmAcertoEvento();
+            Relatorios.frmRelEntFornNF frm = new Relatorios.frmRelEntFornNF();
             AbrirForm(frm);
         }
 
-        private void btnEventoMotorista_Click(object sender, EventArgs e)
+        private void btnEntNF_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmCadEventos frm = new Frota.Net.frmCadEventos();
+            frmReceb frm = new frmReceb();
+            AbrirForm(frm);
+        }
+
+        private void btnEquipe_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
+            AbrirForm(frm);
+        }
+
+        private void btnEstCred_Click(object sender, EventArgs e)
+        {
+            frmEstRecDup frm = new frmEstRecDup();
+            AbrirForm(frm);
+        }
+
+        private void btnEstDeb_Click(object sender, EventArgs e)
+        {
+            frmEstPagDup frm = new frmEstPagDup();
+            AbrirForm(frm);
+        }
+
+        private void btnEtiqCodBarra_Click(object sender, EventArgs e)
+        {
+            BrivoFen.Relatorios.frmRelListEtiqProd frm = new BrivoFen.Relatorios.frmRelListEtiqProd();
             AbrirForm(frm);
         }
 
         private void btnEventos_Click(object sender, EventArgs e)
         {
             frmCadEventos frm = new frmCadEventos();
+            AbrirForm(frm);
+        }
+
+        private void btnExtConta_Click(object sender, EventArgs e)
+        {
+            frmRelExtConta frm = new frmRelExtConta();
+            AbrirForm(frm);
+        }
+
+        private void btnFatAnalitico_Click(object sender, EventArgs e)
+        {
+            frmRelFatAnalitico frm = new frmRelFatAnalitico();
             AbrirForm(frm);
         }
 
@@ -248,12 +317,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnFonteReceita_Click(object sender, EventArgs e)
-        {
-            frmCadFonRec frm = new frmCadFonRec();
-            AbrirForm(frm);
-        }
-
         private void btnFormaPgto_Click(object sender, EventArgs e)
         {
             frmCadTipPag frm = new frmCadTipPag();
@@ -266,15 +329,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnFuncoes_Click(object sender, EventArgs e)
+        private void btnFornecedor_Click(object sender, EventArgs e)
         {
-            frmCadFuncao frm = new frmCadFuncao();
-            AbrirForm(frm);
-        }
-
-        private void btnGerBoleto_Click(object sender, EventArgs e)
-        {
-            frmCadParBoleto frm = new frmCadParBoleto();
+            frmCadFornecedor2 frm = new frmCadFornecedor2();
             AbrirForm(frm);
         }
 
@@ -309,15 +366,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnGrupoVeic_Click(object sender, EventArgs e)
+        private void btnGerReserva_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmCadGrupoVeiculo frm = new Frota.Net.frmCadGrupoVeiculo();
+            Frota.Net.frmGerenciamentoReserva frm = new Frota.Net.frmGerenciamentoReserva();
             AbrirForm(frm);
         }
 
-        private void btnHistPadrao_Click(object sender, EventArgs e)
+        private void btnGerVendas_Click(object sender, EventArgs e)
         {
-            frmCadHistPadrao frm = new frmCadHistPadrao();
+            FrotaNet.frmVendaAntecipada frm = new FrotaNet.frmVendaAntecipada();
+            AbrirForm(frm);
+        }
+
+        private void btnGnre_Click(object sender, EventArgs e)
+        {
+            frmCadGnre3 frm = new frmCadGnre3();
+            AbrirForm(frm);
+        }
+
+        private void btnGrupoServico_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmGrupoServicos frm = new Frota.Net.frmGrupoServicos();
             AbrirForm(frm);
         }
 
@@ -339,9 +408,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnKardex_Click(object sender, EventArgs e)
+        private void btnLembrete2_Click(object sender, EventArgs e)
         {
-            frmKardex frm = new frmKardex();
+            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
+            AbrirForm(frm);
+        }
+
+        private void btnLembrete_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
             AbrirForm(frm);
         }
 
@@ -363,9 +438,69 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnListInvent_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListInvent frm = new Relatorios.frmRelListInvent();
+            AbrirForm(frm);
+        }
+
+        private void btnListPedido_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListPedido frm = new Relatorios.frmRelListPedido();
+            AbrirForm(frm);
+        }
+
+        private void btnListProd_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListProd frm = new Relatorios.frmRelListProd();
+            AbrirForm(frm);
+        }
+
+        private void btnManisfestoDFe_Click(object sender, EventArgs e)
+        {
+            frmDistDFe frm = new frmDistDFe();
+            AbrirForm(frm);
+        }
+
+        private void btnManutencao_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadOS frm = new Frota.Net.frmCadOS();
+            AbrirForm(frm);
+        }
+
+        private void btnManutLegal_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadOsLegal frm = new FrotaNet.frmCadOsLegal();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaCompras_Click(object sender, EventArgs e)
+        {
+            FrotaNet.FrmMapaCompras frm = new FrotaNet.FrmMapaCompras();
+            AbrirForm(frm);
+        }
+
         private void btnMapaEstoque_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelMapaEstoque frm = new Relatorios.frmRelMapaEstoque();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaFinaceiro_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmMapaFinanceiro frm = new Relatorios.FrmMapaFinanceiro();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaManutencao_Click(object sender, EventArgs e)
+        {
+            FrotaNet.FrmMapaManutencaoDash2 frm = new FrotaNet.FrmMapaManutencaoDash2();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaRetencao_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmMapaRetencaoReceber frm = new Relatorios.FrmMapaRetencaoReceber();
             AbrirForm(frm);
         }
 
@@ -381,15 +516,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnMktEventos_Click(object sender, EventArgs e)
+        private void btnMecOs_Click(object sender, EventArgs e)
         {
-            frmMktEventos frm = new frmMktEventos();
+            Oficina.frmCadOSMec frm = new Oficina.frmCadOSMec();
             AbrirForm(frm);
         }
 
-        private void btnMotorista_Click(object sender, EventArgs e)
+        private void btnMktEventos_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmCadFrtMotorista frm = new Frota.Net.frmCadFrtMotorista();
+            frmMktEventos frm = new frmMktEventos();
             AbrirForm(frm);
         }
 
@@ -399,9 +534,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnNcm_Click(object sender, EventArgs e)
+        private void btnMovSolict_Click(object sender, EventArgs e)
         {
-            frmCadNCM frm = new frmCadNCM();
+            Relatorios.frmOpRelSolicit frm = new Relatorios.frmOpRelSolicit();
+            AbrirForm(frm);
+        }
+
+        private void btnNFe_Click(object sender, EventArgs e)
+        {
+            frmCadNfeAcbr frm = new frmCadNfeAcbr();
             AbrirForm(frm);
         }
 
@@ -417,6 +558,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnNFeEmit_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelSaiCliNF frm = new Relatorios.frmRelSaiCliNF();
+            AbrirForm(frm);
+        }
+
         private void btnNFSe_Click(object sender, EventArgs e)
         {
             frmCadNFSeAcbr frm = new frmCadNFSeAcbr();
@@ -429,9 +576,53 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnNovoPedido_Click(object sender, EventArgs e)
+        {
+            frmCadPedido2 frm = new frmCadPedido2();
+            frm.CodPedido = 0;
+            AbrirForm(frm);
+        }
+
+        private void btnOrcamento_Click(object sender, EventArgs e)
+        {
+            frmCadOrcamento frm = new frmCadOrcamento();
+            frm.IdPedido = 0;
+            AbrirForm(frm);
+        }
+
+        private void btnOrcamentoLoc_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmOrcamento frm = new Frota.Net.frmOrcamento();
+            AbrirForm(frm);
+        }
+
+        private void btnOrdCompPer_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMovOC frm = new Relatorios.frmRelMovOC();
+            AbrirForm(frm);
+        }
+
+        private void btnOrdCompra_Click(object sender, EventArgs e)
+        {
+            frmCadOrdCompra frm = new frmCadOrdCompra();
+            AbrirForm(frm);
+        }
+
         private void btnOrdProducao_Click(object sender, EventArgs e)
         {
             frmCadOrdProducao frm = new frmCadOrdProducao();
+            AbrirForm(frm);
+        }
+
+        private void btnOsEmitidas_Click(object sender, EventArgs e)
+        {
+            Pelrevik.Relatorios.frmRelMovTecOs frm = new Pelrevik.Relatorios.frmRelMovTecOs();
+            AbrirForm(frm);
+        }
+
+        private void btnPagEfet_Click(object sender, EventArgs e)
+        {
+            frmRelPagEfet frm = new frmRelPagEfet();
             AbrirForm(frm);
         }
 
@@ -441,15 +632,33 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnPlanos_Click(object sender, EventArgs e)
+        private void btnPecas_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmCadPlano frm = new Frota.Net.frmCadPlano();
+            FrotaNet.frmCadPecas frm = new FrotaNet.frmCadPecas();
             AbrirForm(frm);
         }
 
-        private void btnPortador_Click(object sender, EventArgs e)
+        private void btnPneus_Click(object sender, EventArgs e)
         {
-            frmCadPortador frm = new frmCadPortador();
+            FrotaNet.frmCadPneus frm = new FrotaNet.frmCadPneus();
+            AbrirForm(frm);
+        }
+
+        private void btnPosicao_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadPosicao frm = new FrotaNet.frmCadPosicao();
+            AbrirForm(frm);
+        }
+
+        private void btnPrevPag_Click(object sender, EventArgs e)
+        {
+            frmRelPrevPag frm = new frmRelPrevPag();
+            AbrirForm(frm);
+        }
+
+        private void btnPrevReceb_Click(object sender, EventArgs e)
+        {
+            frmRelPrevReceb frm = new frmRelPrevReceb();
             AbrirForm(frm);
         }
 
@@ -459,15 +668,63 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void BtnProdutos_Click(object sender, EventArgs e)
+        {
+            frmCadProd frm = new frmCadProd();
+            AbrirForm(frm);
+        }
+
+        private void btnProdutosValidade_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListaProdValid frm = new Relatorios.frmRelListaProdValid();
+            AbrirForm(frm);
+        }
+
         private void btnPromocao_Click(object sender, EventArgs e)
         {
             frmCadPromocao frm = new frmCadPromocao();
             AbrirForm(frm);
         }
 
+        private void btnProprietario_Click(object sender, EventArgs e)
+        {
+            Cobranca.frmCadAssociado frm = new Cobranca.frmCadAssociado();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoAtivo_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoAtivo frm = new Quatezo.frmQuatezoAtivo();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoEquipe_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoTransf_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoMov frm = new Quatezo.frmQuatezoMov();
+            AbrirForm(frm);
+        }
+
+        private void btnRecebData_Click(object sender, EventArgs e)
+        {
+            frmRelRecebPer frm = new frmRelRecebPer();
+            AbrirForm(frm);
+        }
+
         private void btnRecebForn_Click(object sender, EventArgs e)
         {
             frmRelEntSint frm = new frmRelEntSint();
+            AbrirForm(frm);
+        }
+
+        private void btnRecebProd_Click(object sender, EventArgs e)
+        {
+            frmRelEntProd frm = new frmRelEntProd();
             AbrirForm(frm);
         }
 
@@ -483,9 +740,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRelAbastecimento_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelAbastecimento frm = new Relatorios.frmOpRelAbastecimento();
+            AbrirForm(frm);
+        }
+
         private void btnRelAcertos_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelMovAcerto frm = new Relatorios.frmRelMovAcerto();
+            AbrirForm(frm);
+        }
+
+        private void btnRelAgendaLoc_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelAgendaLoc frm = new Relatorios.frmOpRelAgendaLoc();
+            AbrirForm(frm);
+        }
+
+        private void btnRelApd_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelAPD frm = new Relatorios.frmOpRelAPD();
             AbrirForm(frm);
         }
 
@@ -519,9 +794,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRelCurvaABC_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelAbc frm = new Relatorios.frmRelAbc();
+            AbrirForm(frm);
+        }
+
         private void btnRelDebCB_Click(object sender, EventArgs e)
         {
             frmRelDebCB frm = new frmRelDebCB();
+            AbrirForm(frm);
+        }
+
+        private void btnRelFatSint_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmOpRelLocFatSint frm = new FrotaNet.frmOpRelLocFatSint();
+            AbrirForm(frm);
+        }
+
+        private void btnRelGarantia_Click(object sender, EventArgs e)
+        {
+            Pelrevik.Relatorios.frmRelGarantia frm = new Pelrevik.Relatorios.frmRelGarantia();
             AbrirForm(frm);
         }
 
@@ -531,9 +824,51 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRelLocEfetuadas_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelLocEfetuada frm = new Relatorios.frmOpRelLocEfetuada();
+            AbrirForm(frm);
+        }
+
+        private void btnRelLocExecucao_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelEmExecucao frm = new Relatorios.frmOpRelEmExecucao();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovArma_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelSaiArma frm = new Relatorios.frmRelSaiArma();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovCc_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelSaiCli frm = new Relatorios.frmOpRelSaiCli();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovCcustoGrupo_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelSaiCcustoGrupo frm = new Relatorios.frmRelSaiCcustoGrupo();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovcompra_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMovCompras frm = new Relatorios.frmRelMovCompras();
+            AbrirForm(frm);
+        }
+
         private void btnRelMovContratos_Click(object sender, EventArgs e)
         {
             Cobranca.Reports.frmRelMovContrato frm = new Cobranca.Reports.frmRelMovContrato();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovOsMec_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMovOsMec frm = new Relatorios.frmRelMovOsMec();
             AbrirForm(frm);
         }
 
@@ -555,6 +890,18 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnReqInt_Click(object sender, EventArgs e)
+        {
+            frmReqInterna frm = new frmReqInterna();
+            AbrirForm(frm);
+        }
+
+        private void btnResumoVendas_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelResumoVendas frm = new Relatorios.frmRelResumoVendas();
+            AbrirForm(frm);
+        }
+
         private void btnRetencao_Click(object sender, EventArgs e)
         {
             frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
@@ -567,15 +914,57 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnServico_Click(object sender, EventArgs e)
+        private void btnSaidaClientes_Click(object sender, EventArgs e)
         {
-            Frota.Net.frmServicos frm = new Frota.Net.frmServicos();
+            Relatorios.frmRelSaiCli frm = new Relatorios.frmRelSaiCli();
+            AbrirForm(frm);
+        }
+
+        private void btnSaiOS_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelSaiOs frm = new Relatorios.frmOpRelSaiOs();
+            AbrirForm(frm);
+        }
+
+        private void btnSaiVeiculo_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelSaiVeiculo frm = new Relatorios.frmOpRelSaiVeiculo();
+            AbrirForm(frm);
+        }
+
+        private void btnSetores_Click(object sender, EventArgs e)
+        {
+            frmCadSetor3 frm = new frmCadSetor3();
             AbrirForm(frm);
         }
 
         private void btnSolicitacao_Click(object sender, EventArgs e)
         {
             frmCadSolicitaCli frm = new frmCadSolicitaCli();
+            AbrirForm(frm);
+        }
+
+        private void btnSolicitacaoInt_Click(object sender, EventArgs e)
+        {
+            frmCadSolicita frm = new frmCadSolicita();
+            AbrirForm(frm);
+        }
+
+        private void btnSolicitaPag_Click(object sender, EventArgs e)
+        {
+            frmCadPagDupSol frm = new frmCadPagDupSol();
+            AbrirForm(frm);
+        }
+
+        private void btnSolictaPag2_Click(object sender, EventArgs e)
+        {
+            frmCadPagDupSol frm = new frmCadPagDupSol();
+            AbrirForm(frm);
+        }
+
+        private void btnSped_Click(object sender, EventArgs e)
+        {
+            frmCadSped frm = new frmCadSped();
             AbrirForm(frm);
         }
 
@@ -597,9 +986,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnTipDoc_Click(object sender, EventArgs e)
+        private void btnTecOs_Click(object sender, EventArgs e)
         {
-            frmCadTipDoc frm = new frmCadTipDoc();
+            Pelrevik.frmCadTecOs frm = new Pelrevik.frmCadTecOs();
             AbrirForm(frm);
         }
 
@@ -615,12 +1004,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnUsuario_Click(object sender, EventArgs e)
-        {
-            frmCadFunc frm = new frmCadFunc();
-            AbrirForm(frm);
-        }
-
         private void btnVarAtributo_Click(object sender, EventArgs e)
         {
             frmCadProdutoVarAtributo2 frm = new frmCadProdutoVarAtributo2();
@@ -633,57 +1016,10 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void txtUsuario_ItemDoubleClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnVeiculosFrota_Click(object sender, EventArgs e)
         {
-            frmCadSenha frm = new frmCadSenha();
+            Frota.Net.frmCadVeiculo frm = new Frota.Net.frmCadVeiculo();
             AbrirForm(frm);
-        }
-
-        /// <summary>
-        /// Decides whether an update should be installed. The answer goes into resposta, which the
-        /// completed handler reads afterwards. It is true only when a newer version exists and the
-        /// download dialog closes with DialogResult.Yes.
-        /// </summary>
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
-        {
-            if (VersaoSistema.NovaVersao())
-            {
-                frmDownload frmDown = new frmDownload();
-                frmDown.Versao = VersaoSistema.Versao;
-                frmDown.ShowDialog();
-
-                if (frmDown.DialogResult == System.Windows.Forms.DialogResult.Yes)
-                {
-                    resposta = true;
-                }
-                else
-                {
-                    resposta = false;
-                }
-
-                frmDown.Dispose();
-            }
-            else
-            {
-                resposta = false;
-            }
-        }
-
-        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            if (resposta)
-            {
-                frmSystemUpdate frm = new frmSystemUpdate();
-                frm.Versao = VersaoSistema.Versao;
-                frm.ShowDialog();
-                frm.Dispose();
-            }
-            else
-            {
-                Extensoes.MsgPadrao("Nenhuma Atualização Disponível", "Aviso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-            }
-
-            backgroundWorker1.CancelAsync();
         }
     }
 }

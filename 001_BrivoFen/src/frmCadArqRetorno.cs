@@ -7,7 +7,6 @@ using ACBrLib.Boleto;
 using ACBrLib.Core;
 using ACBrLib.Core.Boleto;
 using ACBrLib.Core.DFe;
-using ACBrLib.Core.Config;
 using BusinessFin;
 using DAO;
 using System.Drawing;

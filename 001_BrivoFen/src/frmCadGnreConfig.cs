@@ -1,8 +1,6 @@
 using ACBrLib.Core;
 using ACBrLib.Core.DFe;
-using ACBrLib.Core.GNRe;
 using ACBrLib.GNRe;
-using ACBrLib.NFSe;
 using BusinessFin;
 using DAO;
 using DevExpress.XtraBars.Ribbon;

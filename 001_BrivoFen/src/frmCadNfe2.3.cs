@@ -19,7 +19,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using ACBrLib.Core.GTIN;
 using System.Data.OleDb;
 using BusinessFrota;
 

@@ -13,7 +13,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ACBrLib.Core.Config;
 using DevExpress.XtraSplashScreen;
 
 namespace BrivoFen

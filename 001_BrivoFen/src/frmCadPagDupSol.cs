@@ -170,7 +170,7 @@ namespace BrivoFen
             // after the field is cleared. So an empty request-number field is passed as 0.
             string sql = BusinessFin.PagDupSolBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa), ucPeriodo1.DataIni, ucPeriodo1.DataFim,
                 rgStatus.EditValue.ToString(), ucPesFunc1.wIdFunc, ucPesFilial1.wIdFilial, ucPesCusto1.wIdCCusto, rgPrioridade.EditValue.ToString(),
-                Convert.ToInt32(txtNumOC.EditValue),  out  parameters);
+                Convert.ToInt32(txtNumOC.EditValue),  ref  parameters);
 
             List<ViewPagDupSol> lst = BusinessFin.PagDupSolBo.GetAllByQuery(sql, parameters, orderBy);
             // A new BindingSource replaces the one set in the designer on every search, so the

@@ -532,46 +532,6 @@ namespace BrivoFen
         }
 
         /// <summary>
-        /// Only a request whose status is "PD" can be cancelled; the cancel itself is done by the
-        /// request editor form, which is never shown.
-        /// </summary>
-        private void btnCancelar_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name,e.Item.Name,e.Item.Caption,true)) return;
-            var frm = new frmCadSolicita2();
-            frm.CodSolicita = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            var row = gridView1.GetFocusedDataRow();
-            if (row["SITUACAO"].ToString() == "PD")
-            {
-                frm.Cancelar();
-                InitGrid();
-            }
-            else
-            {
-                "Somente Solicitação Pendente de Aprovação pode ser cancelada".MsgPadrao("Aviso", MessageBoxButtons.OK);
-            }
-        }
-
-        /// <summary>
-        /// Opens the quotation screen for the focused request and refreshes afterwards, since the
-        /// quotation can change the request's status.
-        /// </summary>
-        private void btnCotacao_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption, true)) return;
-            var frm = new frmCotacao();
-            frm.IdSolicita = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            frm.ShowDialog();
-            frm.Dispose();
-            InitGrid();
-        }
-
-        private void btnPesquisar_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            InitGrid();
-        }
-
-        /// <summary>
         /// Every detail grid (items, invoices, requisitions, purchase orders, quotations) is
         /// reloaded for the newly focused request.
         /// </summary>
@@ -582,55 +542,6 @@ namespace BrivoFen
             InitGridRequisicao();
             InitGridOC();
             InitGridCotacao();
-        }
-
-        /// <summary>
-        /// Prints the focused request. The header is printed only when the branch code differs from
-        /// the branch's logo field.
-        /// </summary>
-        private void btnImprimir_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name,e.Item.Name,e.Item.Caption)) return;
-            var frm = new frmCadSolicita2();
-            frm.CodSolicita = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            var filial = new TGE_Filiais();
-            filial.wIdFilial = (int) gridView1.GetFocusedRowCellValue("IDFILIAL");
-            filial.getFilials();
-            if (filial.wCodFilial != filial.wLogotipo)
-            {
-                frm.ImpComCab = true;
-            }
-            else
-            {
-                frm.ImpComCab = false;
-            }
-
-            frm.Imprimir();
-            frm.Dispose();
-        }
-
-        private void btnSair_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            Close();
-        }
-
-        /// <summary>
-        /// Turns the focused request into a purchase order; a request that can no longer be loaded
-        /// stops here with a warning.
-        /// </summary>
-        private void btnGerarRequisicao_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption, true)) return;
-            int cod = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            EstSolicita solicita = EstSolicitaBo.GetSolicita(cod);
-            if (solicita == null)
-            {
-                "Selecione a Solicitação que Deseja Gerar Requisição/Compra/Contrato".MsgPadrao("Aviso");
-                return;
-            }
-
-            GeraCompra(solicita);
-            InitGrid();
         }
 
         /// <summary>
@@ -830,16 +741,6 @@ namespace BrivoFen
             InitGridCotacao();
         }
 
-        private void btnProdHist_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name,e.Item.Name,e.Item.Caption)) return;
-            var frm = new frmCadSolicita2ProdHistorico();
-            frm.IdSolicita = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            frm.strSolicitacao = gridView1.GetFocusedRowCellValue("DESCRICAO1").ToString();
-            frm.ShowDialog();
-            frm.Dispose();
-        }
-
         /// <summary>
         /// Builds and disposes an ExecCmd and then always shows the "file not found" message with
         /// the current working directory.
@@ -897,121 +798,6 @@ namespace BrivoFen
             }
         }
 
-        /// <summary>
-        /// A4 printing always leaves out the header. The branch is loaded but not used.
-        /// </summary>
-        private void btnImprimirA4_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            var frm = new frmCadSolicita2();
-            frm.CodSolicita = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            var filial = new TGE_Filiais();
-            filial.wIdFilial = (int) gridView1.GetFocusedRowCellValue("IDFILIAL");
-            filial.getFilials();
-            frm.ImpComCab = false;
-            frm.ImprimirA4();
-            frm.Dispose();
-        }
-
-        /// <summary>
-        /// Receipt printing takes its printer form, device code and receipt size from the invoice
-        /// printing settings.
-        /// </summary>
-        private void btnImprimirCupom_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            var frm = new frmCadSolicita2();
-            frm.CodSolicita = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            var filial = new TGE_Filiais();
-            filial.wIdFilial = (int) gridView1.GetFocusedRowCellValue("IDFILIAL");
-            filial.getFilials();
-            if (filial.wCodFilial != filial.wLogotipo)
-            {
-                frm.ImpComCab = true;
-            }
-            else
-            {
-                frm.ImpComCab = false;
-            }
-
-            frm.wNota_ECFModFEstadual = Nota.cBo.ECFModFEstadual(Nota.Ini.NFImp.FormaImp);
-            frm.wCODIGO_ECF = Nota.cBo.ECFModFEstadual(Nota.Ini.NFImp.CODIGO_ECF);
-            frm.wTAMANHOCUPOM = Nota.cBo.ECFModFEstadual(Nota.Ini.NFImp.TAMANHOCUPOM);
-            frm.ImprimirCupomRequisicao(1);
-            frm.Dispose();
-        }
-
-        private void btnImprimirGrid_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            gridView1.PrintPreview();
-        }
-
-        private void btnLiberar_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-                int cod = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-
-                var frm = new frmCadSolicita2();
-                frm.CodSolicita = cod;
-                frm.Liberar();
-
-                InitGrid();
-
-            }
-            catch (Exception ex)
-            {
-                ex.TratarExcecao("Aviso");
-            }
-        }
-
-        /// <summary>
-        /// Order matters: the request is released before it is signed.
-        /// </summary>
-        private void btnLiberarAssinar_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-                int cod = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-
-                var frm = new frmCadSolicita2();
-                frm.CodSolicita = cod;
-                frm.Liberar();
-                frm.Assinar();
-
-                InitGrid();
-
-            }
-            catch (Exception ex)
-            {
-                ex.TratarExcecao("Aviso");
-            }
-        }
-
-        private void btnAssinar_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-                int cod = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-
-                var frm = new frmCadSolicita2();
-                frm.CodSolicita = cod;
-
-                frm.Assinar();
-
-                InitGrid();
-
-            }
-            catch (Exception ex)
-            {
-                ex.TratarExcecao("Aviso");
-            }
-        }
-
         private void ucPesFunc1_ucPesFiltroSelected(object sender, EventArgs e)
         {
             InitGrid();
@@ -1027,28 +813,6 @@ namespace BrivoFen
             InitGrid();
         }
 
-        private void btnDesassinar_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-                int cod = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-
-                var frm = new frmCadSolicita2();
-                frm.CodSolicita = cod;
-
-                frm.Desassinar();
-
-                InitGrid();
-
-            }
-            catch (Exception ex)
-            {
-                ex.TratarExcecao("Aviso");
-            }
-        }
-
         private void ucPesSetor1_ucPesFiltroSelected(object sender, EventArgs e)
         {
             InitGrid();
@@ -1057,32 +821,6 @@ namespace BrivoFen
         private void rgPrioridade_EditValueChanged(object sender, EventArgs e)
         {
             InitGrid();
-        }
-
-        /// <summary>
-        /// The list is refreshed only when Reprovar reports that the rejection happened.
-        /// </summary>
-        private void btnReprovar_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-                int cod = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-
-                var frm = new frmCadSolicita2();
-                frm.CodSolicita = cod;
-
-                if (frm.Reprovar())
-                {
-                    InitGrid();
-                }
-
-            }
-            catch (Exception ex)
-            {
-                ex.TratarExcecao("Aviso");
-            }
         }
 
 
@@ -1278,118 +1016,5 @@ namespace BrivoFen
             }
         }
 
-        /// <summary>
-        /// Sends the focused request by e-mail through the request editor, then refreshes in case
-        /// the send changed its status.
-        /// </summary>
-        private void btnEmail_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-            int cod = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-
-            var frm = new frmCadSolicita2();
-            frm.CodSolicita = cod;
-
-            frm.EnviarEmail();
-
-            InitGrid();
-        }
-
-        /// <summary>
-        /// History is looked up under the table key "EstSolicita" and the request id.
-        /// </summary>
-        private void btnHistRegistro_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-            var frm = new frmHistRegistro();
-            frm.strTabela = "EstSolicita";
-            frm.TableIn = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            frm.ShowDialog();
-            frm.Dispose();
-        }
-
-        /// <summary>
-        /// Yes saves the current grid layout. Cancel deletes the saved file, so the default layout
-        /// returns on the next open. No does nothing.
-        /// </summary>
-        private void btnSalvarLay_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            DialogResult result = MessageBox.Show("Deseja alterar o layout?" + Environment.NewLine + "Cancel - Padrão DataGrid", "Pergunta", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            switch (result)
-            {
-                case DialogResult.Yes:
-                    // Creates the folder when missing; it is a no-op if the folder already exists.
-                    Directory.CreateDirectory(Application.StartupPath + @"\GridLayout\");
-                    gridControl1.MainView.SaveLayoutToXml(Application.StartupPath + @"\GridLayout\" + Name + ".xml");
-                    break;
-                case DialogResult.Cancel:
-                    if (File.Exists(Application.StartupPath + @"\GridLayout\" + Name + ".xml"))
-                    {
-                        File.Delete(Application.StartupPath + @"\GridLayout\" + Name + ".xml");
-                    }
-
-                    break;
-            }
-        }
-
-        /// <summary>
-        /// The layout is only read on Load, so after deleting the file the form closes to let the
-        /// default layout take effect on reopening.
-        /// </summary>
-        private void btnExcluirLay_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (MessageBox.Show("Deseja Recuperar Layout?", "Pergunta", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                if (File.Exists(Application.StartupPath + @"\GridLayout\" + Name + ".xml"))
-                {
-                    File.Delete(Application.StartupPath + @"\GridLayout\" + Name + ".xml");
-                }
-                Close();
-            }
-        }
-
-        /// <summary>
-        /// Attachments are stored against the table key "EST_SOLICITAITEM" with the request id, not
-        /// an item id.
-        /// </summary>
-        private void btnAnexo_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-            var frm = new frmEstAnexo();
-            frm.TableIn = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-            frm.strTabela = "EST_SOLICITAITEM";
-            frm.Pesquisar();
-            frm.ShowDialog();
-            frm.Dispose();
-        }
-
-        /// <summary>
-        /// Undoes the authorisation of the focused request through the request editor and refreshes
-        /// the list.
-        /// </summary>
-        private void btnCancelarAutorizacao_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption)) return;
-
-                int cod = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-
-                var frm = new frmCadSolicita2();
-                frm.CodSolicita = cod;
-
-                frm.CancelarAutorizacao();
-
-                InitGrid();
-
-            }
-            catch (Exception ex)
-            {
-                ex.TratarExcecao("Aviso");
-            }
-        }
     }
 }

@@ -88,7 +88,7 @@ namespace BrivoFen
 
         private void btnCentroCusto_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmCadCCusto frmCad = new frmCadCCusto();
+            frmCadCCusto2 frmCad = new frmCadCCusto2();
             frmCad.ShowDialog();
             frmCad.Dispose();
         }
@@ -581,14 +581,14 @@ namespace BrivoFen
 
         private void btnAcertoEnt_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmAcertoEnt frm = new frmAcertoEnt();
+            frmAcerto frm = new frmAcerto();
             frm.ShowDialog();
             frm.Dispose();
         }
 
         private void btnAcertoSai_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmAcertoSai frm = new frmAcertoSai();
+            frmAcerto frm = new frmAcerto();
             frm.ShowDialog();
             frm.Dispose();
         }

@@ -284,9 +284,7 @@ namespace BrivoFen
 
         private void Btnlote_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // frmCadLote3 is resolved through the using directives, because it is not qualified
-            // here.
-            frmCadLote3 f = new frmCadLote3();
+            frmCadLote f = new frmCadLote();
             f.ShowDialog();
             f.Dispose();
         }

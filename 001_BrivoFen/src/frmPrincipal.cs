@@ -527,7 +527,7 @@ namespace BrivoFen
 
         private void btnCtrlChq_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmCadChequeReceb obj = new frmCadChequeReceb();
+            frmCadChequeReceb2 obj = new frmCadChequeReceb2();
             obj.ShowDialog();
             obj.Dispose();
         }

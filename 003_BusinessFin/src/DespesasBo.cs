@@ -33,5 +33,28 @@ namespace BusinessFin
                 return Cont.DespesasByPai(wIdPai).ToList<DESPESAS>();
             }
         }
+
+        public static List<DESPESAS> GetAllByEmpresaAlfa(int wIdEmpresa)
+        {
+            using (WeldaraEntities Cont = new WeldaraEntities())
+            {
+                return Cont.DESPESAS.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO).ToList();
+            }
+        }
+
+        public static void Salvar(DESPESAS objDespesa)
+        {
+            new ClasseBaseDao<DESPESAS>().Inserir(objDespesa);
+        }
+
+        public static void Alterar(DESPESAS objDespesa)
+        {
+            new ClasseBaseDao<DESPESAS>().Atualizar(objDespesa);
+        }
+
+        public static void Excluir(DESPESAS objDespesa)
+        {
+            new ClasseBaseDao<DESPESAS>().Excluir(objDespesa);
+        }
     }
 }

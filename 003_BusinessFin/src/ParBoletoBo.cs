@@ -39,5 +39,20 @@ namespace BusinessFin
             ClasseBaseDao<PARBOLETO> objDao = new ClasseBaseDao<PARBOLETO>();
             objDao.Atualizar(objPARBOLETO, "");
         }
+
+        public static System.Collections.Generic.List<PARBOLETO> GetAllByEmpresa(int wIdEmpresa)
+        {
+            return new ClasseBaseDao<PARBOLETO>().GetAllByEmpresa(wIdEmpresa);
+        }
+
+        public static void Salvar(PARBOLETO objPARBOLETO)
+        {
+            new ClasseBaseDao<PARBOLETO>().Inserir(objPARBOLETO);
+        }
+
+        public static void Excluir(PARBOLETO objPARBOLETO)
+        {
+            new ClasseBaseDao<PARBOLETO>().Excluir(objPARBOLETO);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using DAO;
@@ -65,6 +66,70 @@ namespace BusinessEst
         public static void Excluir(EstRegInvent objEstRegInvent)
         {
             new ClasseBaseDao<EstRegInvent>().Excluir(objEstRegInvent, "");
+        }
+
+        public static void ExcluirItens(int IDRegInvent)
+        {
+            using (WeldaraEntities context = new WeldaraEntities())
+            {
+                context.EstRegInventItem.RemoveRange(context.EstRegInventItem.Where(i => i.IDREGINVENT == IDRegInvent));
+                context.SaveChanges();
+            }
+        }
+
+        /// <summary>
+        /// Items of one inventory register with the product's code, unit and description.
+        /// </summary>
+        public static List<ViewEstRegInventItem> GetItens(int IDRegInvent)
+        {
+            using (WeldaraEntities context = new WeldaraEntities())
+            {
+                return context.ViewEstRegInventItem.Where(i => i.IDREGINVENT == IDRegInvent).OrderBy(i => i.DESCRICAO).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Saves the register and one item per active product of the company, with the branch's
+        /// stock on the register's date (spSaldoRealByData) in ESTOQUE and ESTOQUEANT, and the
+        /// product's cost and sale price.
+        /// </summary>
+        public static void Gerar(EstRegInvent objEstRegInvent)
+        {
+            Salvar(objEstRegInvent);
+            DateTime data = objEstRegInvent.DATA ?? DateTime.Today;
+            var itens = new List<EstRegInventItem>();
+            foreach (ViewEstoque p in EstEstoqueBo.GetAllByEmpresaAlfa(Convert.ToInt32(objEstRegInvent.IDEMPRESA)))
+            {
+                decimal estoque = EstEstoqueBo.GetEstoqueByData(p.IDPRODUTO, objEstRegInvent.IDFILIAL, data);
+                itens.Add(new EstRegInventItem
+                {
+                    IDREGINVENT = objEstRegInvent.IDREGINVENT,
+                    IDPRODUTO = p.IDPRODUTO,
+                    ESTOQUE = estoque,
+                    ESTOQUEANT = estoque,
+                    PRCCUSTO = p.CUSTOUNIT ?? 0,
+                    CUSCONTAB = p.CUSTOUNIT ?? 0,
+                    PREVENDA = p.PREVENDA ?? 0
+                });
+            }
+            using (WeldaraEntities context = new WeldaraEntities())
+            {
+                context.EstRegInventItem.AddRange(itens);
+                context.SaveChanges();
+            }
+        }
+
+        /// <summary>
+        /// Stores the counted quantity of one item; ESTOQUEANT keeps the quantity generated.
+        /// </summary>
+        public static void AlterarContagem(int IDRegInventItem, decimal Estoque)
+        {
+            using (WeldaraEntities context = new WeldaraEntities())
+            {
+                EstRegInventItem item = context.EstRegInventItem.First(i => i.IDREGINVENTITEM == IDRegInventItem);
+                item.ESTOQUE = Estoque;
+                context.SaveChanges();
+            }
         }       
     }
 

@@ -59,5 +59,20 @@ namespace BusinessEst
         {
             new ClasseBaseDao<TABNCM>().Inserir(objNcm, context);
         }
+
+        public static void Salvar(TABNCM objNcm)
+        {
+            new ClasseBaseDao<TABNCM>().Inserir(objNcm, "");
+        }
+
+        public static void Alterar(TABNCM objNcm)
+        {
+            new ClasseBaseDao<TABNCM>().Atualizar(objNcm, "");
+        }
+
+        public static void Excluir(TABNCM objNcm)
+        {
+            new ClasseBaseDao<TABNCM>().Excluir(objNcm, "");
+        }
     }
 }

@@ -116,7 +116,7 @@ namespace BrivoFen.Relatorios
             this.ucPesFilial1.Name = "ucPesFilial1";
             this.ucPesFilial1.Size = new System.Drawing.Size(349, 25);
             this.ucPesFilial1.TabIndex = 32;
-            this.ucPesFilial1.wIdFilial = ((uint)(0u));
+            this.ucPesFilial1.wIdFilial = 0;
             // 
             // ucPesProdProd1
             // 
@@ -146,7 +146,7 @@ namespace BrivoFen.Relatorios
             this.ucPesGrupo1.Name = "ucPesGrupo1";
             this.ucPesGrupo1.Size = new System.Drawing.Size(209, 26);
             this.ucPesGrupo1.TabIndex = 37;
-            this.ucPesGrupo1.wIdGrupo = ((uint)(0u));
+            this.ucPesGrupo1.wIdGrupo = 0;
             // 
             // ucPesVeiculoFrota1
             // 
@@ -154,7 +154,7 @@ namespace BrivoFen.Relatorios
             this.ucPesVeiculoFrota1.Name = "ucPesVeiculoFrota1";
             this.ucPesVeiculoFrota1.Size = new System.Drawing.Size(372, 20);
             this.ucPesVeiculoFrota1.TabIndex = 39;
-            this.ucPesVeiculoFrota1.wIdVeiculo = ((uint)(0u));
+            this.ucPesVeiculoFrota1.wIdVeiculo = 0;
             // 
             // frmOpRelSaiOs
             // 

@@ -123,7 +123,7 @@ namespace BrivoFen.Relatorios
             this.ucPesCusto1.Name = "ucPesCusto1";
             this.ucPesCusto1.Size = new System.Drawing.Size(323, 22);
             this.ucPesCusto1.TabIndex = 28;
-            this.ucPesCusto1.wIdCCusto = ((uint)(0u));
+            this.ucPesCusto1.wIdCCusto = 0;
             // 
             // separatorControl1
             // 
@@ -136,7 +136,7 @@ namespace BrivoFen.Relatorios
             // 
             this.ucPesProdProd1.CodProduto = 0;
             this.ucPesProdProd1.DescProduto = "";
-            this.ucPesProdProd1.IdGrupo = ((uint)(0u));
+            this.ucPesProdProd1.IdGrupo = 0;
             this.ucPesProdProd1.Location = new System.Drawing.Point(53, 104);
             this.ucPesProdProd1.Name = "ucPesProdProd1";
             this.ucPesProdProd1.Situacao = null;
@@ -154,7 +154,7 @@ namespace BrivoFen.Relatorios
             this.ucPesFilial1.Name = "ucPesFilial1";
             this.ucPesFilial1.Size = new System.Drawing.Size(302, 23);
             this.ucPesFilial1.TabIndex = 34;
-            this.ucPesFilial1.wIdFilial = ((uint)(0u));
+            this.ucPesFilial1.wIdFilial = 0;
             // 
             // ucPesFunc1
             // 
@@ -162,7 +162,7 @@ namespace BrivoFen.Relatorios
             this.ucPesFunc1.Name = "ucPesFunc1";
             this.ucPesFunc1.Size = new System.Drawing.Size(345, 24);
             this.ucPesFunc1.TabIndex = 36;
-            this.ucPesFunc1.wIdFunc = ((uint)(0u));
+            this.ucPesFunc1.wIdFunc = 0;
             // 
             // labelControl2
             // 
@@ -220,7 +220,7 @@ namespace BrivoFen.Relatorios
             this.ucPesGrupo1.Name = "ucPesGrupo1";
             this.ucPesGrupo1.Size = new System.Drawing.Size(209, 26);
             this.ucPesGrupo1.TabIndex = 44;
-            this.ucPesGrupo1.wIdGrupo = ((uint)(0u));
+            this.ucPesGrupo1.wIdGrupo = 0;
             // 
             // chkObs
             // 

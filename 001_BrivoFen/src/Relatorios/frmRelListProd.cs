@@ -257,7 +257,7 @@ namespace BrivoFen.Relatorios
             this.ucPesGrupo1.Name = "ucPesGrupo1";
             this.ucPesGrupo1.Size = new System.Drawing.Size(209, 26);
             this.ucPesGrupo1.TabIndex = 2;
-            this.ucPesGrupo1.wIdGrupo = ((long)(0));
+            this.ucPesGrupo1.wIdGrupo = 0;
             // 
             // ucSituacaoProd1
             // 
@@ -381,17 +381,17 @@ namespace BrivoFen.Relatorios
             // 
             // ucPesProdProd1
             // 
-            this.ucPesProdProd1.CodProduto = ((long)(0));
+            this.ucPesProdProd1.CodProduto = 0;
             this.ucPesProdProd1.DescProduto = "";
-            this.ucPesProdProd1.IdGrupo = ((long)(0));
+            this.ucPesProdProd1.IdGrupo = 0;
             this.ucPesProdProd1.Location = new System.Drawing.Point(21, 58);
             this.ucPesProdProd1.Name = "ucPesProdProd1";
             this.ucPesProdProd1.Situacao = null;
             this.ucPesProdProd1.Size = new System.Drawing.Size(402, 23);
-            this.ucPesProdProd1.Tabela = ((long)(0));
+            this.ucPesProdProd1.Tabela = 0;
             this.ucPesProdProd1.TabIndex = 21;
             this.ucPesProdProd1.TipoProd = null;
-            this.ucPesProdProd1.wIdProd = ((long)(0));
+            this.ucPesProdProd1.wIdProd = 0;
             // 
             // ucPesFornPesq1
             // 

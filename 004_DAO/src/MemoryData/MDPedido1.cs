@@ -224,6 +224,17 @@ namespace DAO.MemoryData
             // No column sets AllowDBNull to false, so rows added elsewhere may leave any of these
             // as DBNull.
             ldt.Columns.Add(ldc);
+            // Tax, freight and lot columns that the item screens fill and the saves read
+            // (frmAcerto, TransacaoHelper).
+            // The order screens (frmCadPedido2 and its item pickers) fill the reform (CBS/IBS), FCP and
+            // PIS/COFINS/IPI base columns and the price table; an item that leaves one unset is read as 0.
+            foreach (string nome in new[] { "vFrete", "vBC", "vBCST", "vST", "pICMS", "vICMS", "pIPI", "vIPI", "vDesc", "vDescTot", "vOutro", "vSeguro", "vFCPST", "pPIS", "vPIS", "pCOFINS", "vCOFINS", "PreVendaOrig",
+                "Promocao", "pRedBC", "pFCP", "vFCP", "pFCPST", "vBCPIS", "vBCCOFINS", "vBCIPI", "pCBS", "BaseCBS", "vCBS", "pIBSUF", "vIBSUF", "pIBSMUN", "vIBSMUN" })
+                ldt.Columns.Add(nome, typeof(decimal)).DefaultValue = 0m;
+            foreach (string nome in new[] { "cEAN", "NCM", "CST", "Refforn", "infAdc", "CFOP" })
+                ldt.Columns.Add(nome, typeof(string));
+            foreach (string nome in new[] { "IdProdutoVar", "IDLote", "IdArma", "CodTabela", "IDSOLICITAITEM" })
+                ldt.Columns.Add(nome, typeof(int)).DefaultValue = 0;
 
             return ldt;
         }

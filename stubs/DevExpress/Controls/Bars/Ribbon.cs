@@ -23,6 +23,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get => ribbon; set { ribbon = value; ApplyVisibility(); } }
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
+        public bool AllowMdiBar { get; set; }
         public RibbonVisibility RibbonVisibility { get => visibility; set { visibility = value; ApplyVisibility(); } }
         void ApplyVisibility() { if (ribbon != null) ribbon.Visible = visibility != RibbonVisibility.Hidden; }
     }

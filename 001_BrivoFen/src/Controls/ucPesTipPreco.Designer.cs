@@ -1,0 +1,79 @@
+namespace BrivoFen.Controls
+{
+    partial class ucPesTipPreco
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.cbPesTipPreco = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tipo Preço", FieldName = "DESCRICAO", Name = "gridColumn1", Visible = true, VisibleIndex = 0 };
+            ((System.ComponentModel.ISupportInitialize)(this.cbPesTipPreco.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(3, 3);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(55, 13);
+            this.labelControl1.TabIndex = 0;
+            this.labelControl1.Text = "Tipo Preço";
+            // 
+            // cbPesTipPreco
+            // 
+            this.cbPesTipPreco.EditValue = 0;
+            this.cbPesTipPreco.EnterMoveNextControl = true;
+            this.cbPesTipPreco.Location = new System.Drawing.Point(63, 0);
+            this.cbPesTipPreco.Name = "cbPesTipPreco";
+            this.cbPesTipPreco.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) { Caption = "Delete" }});
+            this.cbPesTipPreco.Properties.DisplayMember = "DESCRICAO";
+            this.cbPesTipPreco.Properties.NullText = "";
+            this.cbPesTipPreco.Properties.PopupView = this.searchLookUpEdit1View;
+            this.cbPesTipPreco.Properties.ValueMember = "IDTIPPRECO";
+            this.cbPesTipPreco.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.cbPesTipPreco_Properties_ButtonClick);
+            this.cbPesTipPreco.Size = new System.Drawing.Size(250, 20);
+            this.cbPesTipPreco.TabIndex = 1;
+            // 
+            // searchLookUpEdit1View
+            // 
+            this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1 });
+            this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
+            this.searchLookUpEdit1View.OptionsView.ShowGroupPanel = false;
+            // 
+            // ucPesTipPreco
+            // 
+            this.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.Appearance.Options.UseBackColor = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.cbPesTipPreco);
+            this.Name = "ucPesTipPreco";
+            this.Size = new System.Drawing.Size(317, 21);
+            ((System.ComponentModel.ISupportInitialize)(this.cbPesTipPreco.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.SearchLookUpEdit cbPesTipPreco;
+        private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+    }
+}

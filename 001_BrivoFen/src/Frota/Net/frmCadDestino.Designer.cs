@@ -1,0 +1,180 @@
+namespace BrivoFen.Frota.Net
+{
+    partial class frmCadDestino
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panelTop = new DevExpress.XtraEditors.PanelControl();
+            this.panelEdit = new DevExpress.XtraEditors.PanelControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.btnNovo = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSalvar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExcluir = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFechar = new DevExpress.XtraEditors.SimpleButton();
+            this.colORIGEM_UF = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblORIGEM_UF = new DevExpress.XtraEditors.LabelControl();
+            this.txtORIGEM_UF = new DevExpress.XtraEditors.TextEdit();
+            this.colORIGEM_CIDADE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblORIGEM_CIDADE = new DevExpress.XtraEditors.LabelControl();
+            this.txtORIGEM_CIDADE = new DevExpress.XtraEditors.TextEdit();
+            this.colDESTINO_UF = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblDESTINO_UF = new DevExpress.XtraEditors.LabelControl();
+            this.txtDESTINO_UF = new DevExpress.XtraEditors.TextEdit();
+            this.colDESTINO_CIDADE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblDESTINO_CIDADE = new DevExpress.XtraEditors.LabelControl();
+            this.txtDESTINO_CIDADE = new DevExpress.XtraEditors.TextEdit();
+            this.colKM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblKM = new DevExpress.XtraEditors.LabelControl();
+            this.txtKM = new DevExpress.XtraEditors.TextEdit();
+            this.SuspendLayout();
+            this.btnNovo.Location = new System.Drawing.Point(8, 8);
+            this.btnNovo.Name = "btnNovo";
+            this.btnNovo.Size = new System.Drawing.Size(90, 26);
+            this.btnNovo.Text = "Novo";
+            this.btnNovo.Click += new System.EventHandler(this.btnNovo_Click);
+            this.btnSalvar.Location = new System.Drawing.Point(106, 8);
+            this.btnSalvar.Name = "btnSalvar";
+            this.btnSalvar.Size = new System.Drawing.Size(90, 26);
+            this.btnSalvar.Text = "Salvar";
+            this.btnSalvar.Click += new System.EventHandler(this.btnSalvar_Click);
+            this.btnExcluir.Location = new System.Drawing.Point(204, 8);
+            this.btnExcluir.Name = "btnExcluir";
+            this.btnExcluir.Size = new System.Drawing.Size(90, 26);
+            this.btnExcluir.Text = "Excluir";
+            this.btnExcluir.Click += new System.EventHandler(this.btnExcluir_Click);
+            this.btnFechar.Location = new System.Drawing.Point(302, 8);
+            this.btnFechar.Name = "btnFechar";
+            this.btnFechar.Size = new System.Drawing.Size(90, 26);
+            this.btnFechar.Text = "Fechar";
+            this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
+            this.panelTop.Controls.Add(this.btnNovo);
+            this.panelTop.Controls.Add(this.btnSalvar);
+            this.panelTop.Controls.Add(this.btnExcluir);
+            this.panelTop.Controls.Add(this.btnFechar);
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Name = "panelTop";
+            this.panelTop.Size = new System.Drawing.Size(760, 42);
+            this.lblORIGEM_UF.Location = new System.Drawing.Point(8, 13);
+            this.lblORIGEM_UF.Name = "lblORIGEM_UF";
+            this.lblORIGEM_UF.Text = "UF Origem";
+            this.txtORIGEM_UF.Location = new System.Drawing.Point(118, 10);
+            this.txtORIGEM_UF.Name = "txtORIGEM_UF";
+            this.txtORIGEM_UF.Size = new System.Drawing.Size(250, 20);
+            this.panelEdit.Controls.Add(this.lblORIGEM_UF);
+            this.panelEdit.Controls.Add(this.txtORIGEM_UF);
+            this.colORIGEM_UF.Caption = "UF Origem";
+            this.colORIGEM_UF.FieldName = "ORIGEM_UF";
+            this.colORIGEM_UF.Name = "colORIGEM_UF";
+            this.colORIGEM_UF.Visible = true;
+            this.colORIGEM_UF.VisibleIndex = 0;
+            this.lblORIGEM_CIDADE.Location = new System.Drawing.Point(384, 13);
+            this.lblORIGEM_CIDADE.Name = "lblORIGEM_CIDADE";
+            this.lblORIGEM_CIDADE.Text = "Cidade Origem";
+            this.txtORIGEM_CIDADE.Location = new System.Drawing.Point(494, 10);
+            this.txtORIGEM_CIDADE.Name = "txtORIGEM_CIDADE";
+            this.txtORIGEM_CIDADE.Size = new System.Drawing.Size(250, 20);
+            this.panelEdit.Controls.Add(this.lblORIGEM_CIDADE);
+            this.panelEdit.Controls.Add(this.txtORIGEM_CIDADE);
+            this.colORIGEM_CIDADE.Caption = "Cidade Origem";
+            this.colORIGEM_CIDADE.FieldName = "ORIGEM_CIDADE";
+            this.colORIGEM_CIDADE.Name = "colORIGEM_CIDADE";
+            this.colORIGEM_CIDADE.Visible = true;
+            this.colORIGEM_CIDADE.VisibleIndex = 1;
+            this.lblDESTINO_UF.Location = new System.Drawing.Point(8, 41);
+            this.lblDESTINO_UF.Name = "lblDESTINO_UF";
+            this.lblDESTINO_UF.Text = "UF Destino";
+            this.txtDESTINO_UF.Location = new System.Drawing.Point(118, 38);
+            this.txtDESTINO_UF.Name = "txtDESTINO_UF";
+            this.txtDESTINO_UF.Size = new System.Drawing.Size(250, 20);
+            this.panelEdit.Controls.Add(this.lblDESTINO_UF);
+            this.panelEdit.Controls.Add(this.txtDESTINO_UF);
+            this.colDESTINO_UF.Caption = "UF Destino";
+            this.colDESTINO_UF.FieldName = "DESTINO_UF";
+            this.colDESTINO_UF.Name = "colDESTINO_UF";
+            this.colDESTINO_UF.Visible = true;
+            this.colDESTINO_UF.VisibleIndex = 2;
+            this.lblDESTINO_CIDADE.Location = new System.Drawing.Point(384, 41);
+            this.lblDESTINO_CIDADE.Name = "lblDESTINO_CIDADE";
+            this.lblDESTINO_CIDADE.Text = "Cidade Destino";
+            this.txtDESTINO_CIDADE.Location = new System.Drawing.Point(494, 38);
+            this.txtDESTINO_CIDADE.Name = "txtDESTINO_CIDADE";
+            this.txtDESTINO_CIDADE.Size = new System.Drawing.Size(250, 20);
+            this.panelEdit.Controls.Add(this.lblDESTINO_CIDADE);
+            this.panelEdit.Controls.Add(this.txtDESTINO_CIDADE);
+            this.colDESTINO_CIDADE.Caption = "Cidade Destino";
+            this.colDESTINO_CIDADE.FieldName = "DESTINO_CIDADE";
+            this.colDESTINO_CIDADE.Name = "colDESTINO_CIDADE";
+            this.colDESTINO_CIDADE.Visible = true;
+            this.colDESTINO_CIDADE.VisibleIndex = 3;
+            this.lblKM.Location = new System.Drawing.Point(8, 69);
+            this.lblKM.Name = "lblKM";
+            this.lblKM.Text = "KM";
+            this.txtKM.Location = new System.Drawing.Point(118, 66);
+            this.txtKM.Name = "txtKM";
+            this.txtKM.Size = new System.Drawing.Size(250, 20);
+            this.panelEdit.Controls.Add(this.lblKM);
+            this.panelEdit.Controls.Add(this.txtKM);
+            this.colKM.Caption = "KM";
+            this.colKM.FieldName = "KM";
+            this.colKM.Name = "colKM";
+            this.colKM.Visible = true;
+            this.colKM.VisibleIndex = 4;
+            this.panelEdit.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelEdit.Name = "panelEdit";
+            this.panelEdit.Size = new System.Drawing.Size(760, 100);
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colORIGEM_UF, this.colORIGEM_CIDADE, this.colDESTINO_UF, this.colDESTINO_CIDADE, this.colKM});
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView1_FocusedRowChanged);
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            this.ClientSize = new System.Drawing.Size(760, 480);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.panelEdit);
+            this.Controls.Add(this.panelTop);
+            this.Name = "frmCadDestino";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Destinos";
+            this.Load += new System.EventHandler(this.frmCadDestino_Load);
+            this.ResumeLayout(false);
+        }
+
+        private DevExpress.XtraEditors.PanelControl panelTop;
+        private DevExpress.XtraEditors.PanelControl panelEdit;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraEditors.SimpleButton btnNovo;
+        private DevExpress.XtraEditors.SimpleButton btnSalvar;
+        private DevExpress.XtraEditors.SimpleButton btnExcluir;
+        private DevExpress.XtraEditors.SimpleButton btnFechar;
+        private DevExpress.XtraGrid.Columns.GridColumn colORIGEM_UF;
+        private DevExpress.XtraEditors.LabelControl lblORIGEM_UF;
+        private DevExpress.XtraEditors.TextEdit txtORIGEM_UF;
+        private DevExpress.XtraGrid.Columns.GridColumn colORIGEM_CIDADE;
+        private DevExpress.XtraEditors.LabelControl lblORIGEM_CIDADE;
+        private DevExpress.XtraEditors.TextEdit txtORIGEM_CIDADE;
+        private DevExpress.XtraGrid.Columns.GridColumn colDESTINO_UF;
+        private DevExpress.XtraEditors.LabelControl lblDESTINO_UF;
+        private DevExpress.XtraEditors.TextEdit txtDESTINO_UF;
+        private DevExpress.XtraGrid.Columns.GridColumn colDESTINO_CIDADE;
+        private DevExpress.XtraEditors.LabelControl lblDESTINO_CIDADE;
+        private DevExpress.XtraEditors.TextEdit txtDESTINO_CIDADE;
+        private DevExpress.XtraGrid.Columns.GridColumn colKM;
+        private DevExpress.XtraEditors.LabelControl lblKM;
+        private DevExpress.XtraEditors.TextEdit txtKM;
+    }
+}

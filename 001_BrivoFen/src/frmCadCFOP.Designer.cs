@@ -1,0 +1,265 @@
+namespace BrivoFen
+{
+    partial class frmCadCFOP
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.btnNovo = new DevExpress.XtraBars.BarButtonItem();
+            this.btnSalvar = new DevExpress.XtraBars.BarButtonItem();
+            this.btnExcluir = new DevExpress.XtraBars.BarButtonItem();
+            this.btnSair = new DevExpress.XtraBars.BarButtonItem();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.txtCodigo = new DevExpress.XtraEditors.TextEdit();
+            this.lblCodigo = new DevExpress.XtraEditors.LabelControl();
+            this.txtDescricao = new DevExpress.XtraEditors.TextEdit();
+            this.lblDescricao = new DevExpress.XtraEditors.LabelControl();
+            this.cbEntraSai = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblcbEntraSai = new DevExpress.XtraEditors.LabelControl();
+            this.cbSubTrib = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblcbSubTrib = new DevExpress.XtraEditors.LabelControl();
+            this.txtCst = new DevExpress.XtraEditors.TextEdit();
+            this.lblCst = new DevExpress.XtraEditors.LabelControl();
+            this.txtCsosn = new DevExpress.XtraEditors.TextEdit();
+            this.lblCsosn = new DevExpress.XtraEditors.LabelControl();
+            this.txtInverso = new DevExpress.XtraEditors.TextEdit();
+            this.lblInverso = new DevExpress.XtraEditors.LabelControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colCODCFOP = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDESCRICAO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colENTRASAI = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSUBTRIB = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCST = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCSOSN = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCODCFOPINVERT = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            this.SuspendLayout();
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.ribbon.ExpandCollapseItem, this.btnNovo, this.btnSalvar, this.btnExcluir, this.btnSair });
+            this.ribbon.Location = new System.Drawing.Point(0, 0);
+            this.ribbon.MaxItemId = 5;
+            this.ribbon.Name = "ribbon";
+            this.ribbon.Pages.Add(this.ribbonPage1);
+            this.ribbon.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
+            this.ribbon.Size = new System.Drawing.Size(900, 117);
+            this.ribbonPage1.Groups.Add(this.ribbonPageGroup1);
+            this.ribbonPage1.Name = "ribbonPage1";
+            this.ribbonPage1.Text = "CFOP";
+            this.ribbonPageGroup1.Name = "ribbonPageGroup1";
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnNovo);
+            this.btnNovo.Caption = "Novo";
+            this.btnNovo.Id = 1;
+            this.btnNovo.Name = "btnNovo";
+            this.btnNovo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnNovo_ItemClick);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnSalvar);
+            this.btnSalvar.Caption = "Salvar";
+            this.btnSalvar.Id = 2;
+            this.btnSalvar.Name = "btnSalvar";
+            this.btnSalvar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSalvar_ItemClick);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnExcluir);
+            this.btnExcluir.Caption = "Excluir";
+            this.btnExcluir.Id = 3;
+            this.btnExcluir.Name = "btnExcluir";
+            this.btnExcluir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnExcluir_ItemClick);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnSair);
+            this.btnSair.Caption = "Sair";
+            this.btnSair.Id = 4;
+            this.btnSair.Name = "btnSair";
+            this.btnSair.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSair_ItemClick);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Location = new System.Drawing.Point(0, 117);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(900, 124);
+            this.lblCodigo.Location = new System.Drawing.Point(10, 11);
+            this.lblCodigo.Name = "lblCodigo";
+            this.lblCodigo.Text = "CFOP";
+            this.panelControl1.Controls.Add(this.lblCodigo);
+            this.txtCodigo.EnterMoveNextControl = true;
+            this.txtCodigo.Location = new System.Drawing.Point(120, 8);
+            this.txtCodigo.Name = "txtCodigo";
+            this.txtCodigo.Size = new System.Drawing.Size(310, 20);
+            this.txtCodigo.TabIndex = 0;
+            this.panelControl1.Controls.Add(this.txtCodigo);
+            this.lblDescricao.Location = new System.Drawing.Point(460, 11);
+            this.lblDescricao.Name = "lblDescricao";
+            this.lblDescricao.Text = "Descrição";
+            this.panelControl1.Controls.Add(this.lblDescricao);
+            this.txtDescricao.EnterMoveNextControl = true;
+            this.txtDescricao.Location = new System.Drawing.Point(570, 8);
+            this.txtDescricao.Name = "txtDescricao";
+            this.txtDescricao.Size = new System.Drawing.Size(310, 20);
+            this.txtDescricao.TabIndex = 1;
+            this.panelControl1.Controls.Add(this.txtDescricao);
+            this.lblcbEntraSai.Location = new System.Drawing.Point(10, 39);
+            this.lblcbEntraSai.Name = "lblcbEntraSai";
+            this.lblcbEntraSai.Text = "Entrada/Saída";
+            this.panelControl1.Controls.Add(this.lblcbEntraSai);
+            this.cbEntraSai.EnterMoveNextControl = true;
+            this.cbEntraSai.Location = new System.Drawing.Point(120, 36);
+            this.cbEntraSai.Name = "cbEntraSai";
+            this.cbEntraSai.Size = new System.Drawing.Size(310, 20);
+            this.cbEntraSai.TabIndex = 2;
+            this.panelControl1.Controls.Add(this.cbEntraSai);
+            this.cbEntraSai.Properties.Items.AddRange(new object[] { "E - Entrada", "S - Saída" });
+            this.cbEntraSai.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.lblcbSubTrib.Location = new System.Drawing.Point(460, 39);
+            this.lblcbSubTrib.Name = "lblcbSubTrib";
+            this.lblcbSubTrib.Text = "Subst. Tributária";
+            this.panelControl1.Controls.Add(this.lblcbSubTrib);
+            this.cbSubTrib.EnterMoveNextControl = true;
+            this.cbSubTrib.Location = new System.Drawing.Point(570, 36);
+            this.cbSubTrib.Name = "cbSubTrib";
+            this.cbSubTrib.Size = new System.Drawing.Size(310, 20);
+            this.cbSubTrib.TabIndex = 3;
+            this.panelControl1.Controls.Add(this.cbSubTrib);
+            this.cbSubTrib.Properties.Items.AddRange(new object[] { "N - Não", "S - Sim" });
+            this.cbSubTrib.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.lblCst.Location = new System.Drawing.Point(10, 67);
+            this.lblCst.Name = "lblCst";
+            this.lblCst.Text = "CST";
+            this.panelControl1.Controls.Add(this.lblCst);
+            this.txtCst.EnterMoveNextControl = true;
+            this.txtCst.Location = new System.Drawing.Point(120, 64);
+            this.txtCst.Name = "txtCst";
+            this.txtCst.Size = new System.Drawing.Size(310, 20);
+            this.txtCst.TabIndex = 4;
+            this.panelControl1.Controls.Add(this.txtCst);
+            this.lblCsosn.Location = new System.Drawing.Point(460, 67);
+            this.lblCsosn.Name = "lblCsosn";
+            this.lblCsosn.Text = "CSOSN";
+            this.panelControl1.Controls.Add(this.lblCsosn);
+            this.txtCsosn.EnterMoveNextControl = true;
+            this.txtCsosn.Location = new System.Drawing.Point(570, 64);
+            this.txtCsosn.Name = "txtCsosn";
+            this.txtCsosn.Size = new System.Drawing.Size(310, 20);
+            this.txtCsosn.TabIndex = 5;
+            this.panelControl1.Controls.Add(this.txtCsosn);
+            this.lblInverso.Location = new System.Drawing.Point(10, 95);
+            this.lblInverso.Name = "lblInverso";
+            this.lblInverso.Text = "CFOP Inverso";
+            this.panelControl1.Controls.Add(this.lblInverso);
+            this.txtInverso.EnterMoveNextControl = true;
+            this.txtInverso.Location = new System.Drawing.Point(120, 92);
+            this.txtInverso.Name = "txtInverso";
+            this.txtInverso.Size = new System.Drawing.Size(310, 20);
+            this.txtInverso.TabIndex = 6;
+            this.panelControl1.Controls.Add(this.txtInverso);
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.MenuManager = this.ribbon;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(900, 300);
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colCODCFOP, this.colDESCRICAO, this.colENTRASAI, this.colSUBTRIB, this.colCST, this.colCSOSN, this.colCODCFOPINVERT });
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsFind.AlwaysVisible = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
+            this.colCODCFOP.Caption = "CFOP";
+            this.colCODCFOP.FieldName = "CODCFOP";
+            this.colCODCFOP.Name = "colCODCFOP";
+            this.colCODCFOP.Visible = true;
+            this.colCODCFOP.VisibleIndex = 0;
+            this.colDESCRICAO.Caption = "Descrição";
+            this.colDESCRICAO.FieldName = "DESCRICAO";
+            this.colDESCRICAO.Name = "colDESCRICAO";
+            this.colDESCRICAO.Visible = true;
+            this.colDESCRICAO.VisibleIndex = 1;
+            this.colENTRASAI.Caption = "E/S";
+            this.colENTRASAI.FieldName = "ENTRASAI";
+            this.colENTRASAI.Name = "colENTRASAI";
+            this.colENTRASAI.Visible = true;
+            this.colENTRASAI.VisibleIndex = 2;
+            this.colSUBTRIB.Caption = "ST";
+            this.colSUBTRIB.FieldName = "SUBTRIB";
+            this.colSUBTRIB.Name = "colSUBTRIB";
+            this.colSUBTRIB.Visible = true;
+            this.colSUBTRIB.VisibleIndex = 3;
+            this.colCST.Caption = "CST";
+            this.colCST.FieldName = "CST";
+            this.colCST.Name = "colCST";
+            this.colCST.Visible = true;
+            this.colCST.VisibleIndex = 4;
+            this.colCSOSN.Caption = "CSOSN";
+            this.colCSOSN.FieldName = "CSOSN";
+            this.colCSOSN.Name = "colCSOSN";
+            this.colCSOSN.Visible = true;
+            this.colCSOSN.VisibleIndex = 5;
+            this.colCODCFOPINVERT.Caption = "Inverso";
+            this.colCODCFOPINVERT.FieldName = "CODCFOPINVERT";
+            this.colCODCFOPINVERT.Name = "colCODCFOPINVERT";
+            this.colCODCFOPINVERT.Visible = true;
+            this.colCODCFOPINVERT.VisibleIndex = 6;
+            // 
+            // frmCadCFOP
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.ribbon);
+            this.Name = "frmCadCFOP";
+            this.Ribbon = this.ribbon;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Tabela de CFOP";
+            this.Load += new System.EventHandler(this.frmCadCFOP_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
+        private DevExpress.XtraBars.BarButtonItem btnNovo;
+        private DevExpress.XtraBars.BarButtonItem btnSalvar;
+        private DevExpress.XtraBars.BarButtonItem btnExcluir;
+        private DevExpress.XtraBars.BarButtonItem btnSair;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.TextEdit txtCodigo;
+        private DevExpress.XtraEditors.LabelControl lblCodigo;
+        private DevExpress.XtraEditors.TextEdit txtDescricao;
+        private DevExpress.XtraEditors.LabelControl lblDescricao;
+        private DevExpress.XtraEditors.ComboBoxEdit cbEntraSai;
+        private DevExpress.XtraEditors.LabelControl lblcbEntraSai;
+        private DevExpress.XtraEditors.ComboBoxEdit cbSubTrib;
+        private DevExpress.XtraEditors.LabelControl lblcbSubTrib;
+        private DevExpress.XtraEditors.TextEdit txtCst;
+        private DevExpress.XtraEditors.LabelControl lblCst;
+        private DevExpress.XtraEditors.TextEdit txtCsosn;
+        private DevExpress.XtraEditors.LabelControl lblCsosn;
+        private DevExpress.XtraEditors.TextEdit txtInverso;
+        private DevExpress.XtraEditors.LabelControl lblInverso;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colCODCFOP;
+        private DevExpress.XtraGrid.Columns.GridColumn colDESCRICAO;
+        private DevExpress.XtraGrid.Columns.GridColumn colENTRASAI;
+        private DevExpress.XtraGrid.Columns.GridColumn colSUBTRIB;
+        private DevExpress.XtraGrid.Columns.GridColumn colCST;
+        private DevExpress.XtraGrid.Columns.GridColumn colCSOSN;
+        private DevExpress.XtraGrid.Columns.GridColumn colCODCFOPINVERT;
+    }
+}

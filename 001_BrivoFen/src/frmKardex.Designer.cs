@@ -1,0 +1,261 @@
+namespace BrivoFen
+{
+    partial class frmKardex
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.btnPesquisar = new DevExpress.XtraBars.BarButtonItem();
+            this.btnImprimir = new DevExpress.XtraBars.BarButtonItem();
+            this.btnSair = new DevExpress.XtraBars.BarButtonItem();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.cbProduto = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.cbProdutoView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lblcbProduto = new DevExpress.XtraEditors.LabelControl();
+            this.ucPesFilial1 = new BrivoFen.Controls.ucPesFilial();
+            this.dtIni = new DevExpress.XtraEditors.DateEdit();
+            this.lbldtIni = new DevExpress.XtraEditors.LabelControl();
+            this.dtFim = new DevExpress.XtraEditors.DateEdit();
+            this.lbldtFim = new DevExpress.XtraEditors.LabelControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colDTEMISSAO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOPERACAO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTIPO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCODIGO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFILIAL = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDUNIDADE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colQTDE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFATOR = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colQTMOV = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVALORUNIT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVLRTOTAL = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSALDO = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            this.SuspendLayout();
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.ribbon.ExpandCollapseItem, this.btnPesquisar, this.btnImprimir, this.btnSair });
+            this.ribbon.Location = new System.Drawing.Point(0, 0);
+            this.ribbon.MaxItemId = 4;
+            this.ribbon.Name = "ribbon";
+            this.ribbon.Pages.Add(this.ribbonPage1);
+            this.ribbon.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
+            this.ribbon.Size = new System.Drawing.Size(1000, 117);
+            this.ribbonPage1.Groups.Add(this.ribbonPageGroup1);
+            this.ribbonPage1.Name = "ribbonPage1";
+            this.ribbonPage1.Text = "Kardex";
+            this.ribbonPageGroup1.Name = "ribbonPageGroup1";
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnPesquisar);
+            this.btnPesquisar.Caption = "Pesquisar";
+            this.btnPesquisar.Id = 1;
+            this.btnPesquisar.Name = "btnPesquisar";
+            this.btnPesquisar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnPesquisar_ItemClick);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnImprimir);
+            this.btnImprimir.Caption = "Imprimir";
+            this.btnImprimir.Id = 2;
+            this.btnImprimir.Name = "btnImprimir";
+            this.btnImprimir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnImprimir_ItemClick);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnSair);
+            this.btnSair.Caption = "Sair";
+            this.btnSair.Id = 3;
+            this.btnSair.Name = "btnSair";
+            this.btnSair.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSair_ItemClick);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Location = new System.Drawing.Point(0, 117);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(1000, 68);
+            this.cbProduto.Properties.PopupView = this.cbProdutoView;
+            this.cbProduto.Properties.ValueMember = "IDPRODUTO";
+            this.cbProduto.Properties.DisplayMember = "DESCRICAO";
+            this.cbProduto.Properties.NullText = "";
+            this.cbProdutoView.Name = "cbProdutoView";
+            this.cbProdutoView.OptionsView.ShowGroupPanel = false;
+            this.lblcbProduto.Location = new System.Drawing.Point(10, 11);
+            this.lblcbProduto.Name = "lblcbProduto";
+            this.lblcbProduto.Text = "Produto";
+            this.panelControl1.Controls.Add(this.lblcbProduto);
+            this.cbProduto.EnterMoveNextControl = true;
+            this.cbProduto.Location = new System.Drawing.Point(120, 8);
+            this.cbProduto.Name = "cbProduto";
+            this.cbProduto.Size = new System.Drawing.Size(360, 20);
+            this.cbProduto.TabIndex = 0;
+            this.panelControl1.Controls.Add(this.cbProduto);
+            this.ucPesFilial1.Location = new System.Drawing.Point(510, 8);
+            this.ucPesFilial1.Name = "ucPesFilial1";
+            this.ucPesFilial1.Size = new System.Drawing.Size(480, 21);
+            this.ucPesFilial1.TabIndex = 1;
+            this.panelControl1.Controls.Add(this.ucPesFilial1);
+            this.lbldtIni.Location = new System.Drawing.Point(10, 39);
+            this.lbldtIni.Name = "lbldtIni";
+            this.lbldtIni.Text = "Data Inicial";
+            this.panelControl1.Controls.Add(this.lbldtIni);
+            this.dtIni.EnterMoveNextControl = true;
+            this.dtIni.Location = new System.Drawing.Point(120, 36);
+            this.dtIni.Name = "dtIni";
+            this.dtIni.Size = new System.Drawing.Size(360, 20);
+            this.dtIni.TabIndex = 2;
+            this.panelControl1.Controls.Add(this.dtIni);
+            this.lbldtFim.Location = new System.Drawing.Point(510, 39);
+            this.lbldtFim.Name = "lbldtFim";
+            this.lbldtFim.Text = "Data Final";
+            this.panelControl1.Controls.Add(this.lbldtFim);
+            this.dtFim.EnterMoveNextControl = true;
+            this.dtFim.Location = new System.Drawing.Point(620, 36);
+            this.dtFim.Name = "dtFim";
+            this.dtFim.Size = new System.Drawing.Size(360, 20);
+            this.dtFim.TabIndex = 3;
+            this.panelControl1.Controls.Add(this.dtFim);
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.MenuManager = this.ribbon;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(1000, 300);
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colDTEMISSAO, this.colOPERACAO, this.colTIPO, this.colCODIGO, this.colFILIAL, this.colIDUNIDADE, this.colQTDE, this.colFATOR, this.colQTMOV, this.colVALORUNIT, this.colVLRTOTAL, this.colSALDO });
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsFind.AlwaysVisible = true;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.colDTEMISSAO.Caption = "Data";
+            this.colDTEMISSAO.FieldName = "DTEMISSAO";
+            this.colDTEMISSAO.Name = "colDTEMISSAO";
+            this.colDTEMISSAO.Visible = true;
+            this.colDTEMISSAO.VisibleIndex = 0;
+            this.colDTEMISSAO.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.colDTEMISSAO.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.colOPERACAO.Caption = "Operação";
+            this.colOPERACAO.FieldName = "OPERACAO";
+            this.colOPERACAO.Name = "colOPERACAO";
+            this.colOPERACAO.Visible = true;
+            this.colOPERACAO.VisibleIndex = 1;
+            this.colTIPO.Caption = "Tipo";
+            this.colTIPO.FieldName = "TIPO";
+            this.colTIPO.Name = "colTIPO";
+            this.colTIPO.Visible = true;
+            this.colTIPO.VisibleIndex = 2;
+            this.colCODIGO.Caption = "Documento";
+            this.colCODIGO.FieldName = "CODIGO";
+            this.colCODIGO.Name = "colCODIGO";
+            this.colCODIGO.Visible = true;
+            this.colCODIGO.VisibleIndex = 3;
+            this.colFILIAL.Caption = "Filial";
+            this.colFILIAL.FieldName = "FILIAL";
+            this.colFILIAL.Name = "colFILIAL";
+            this.colFILIAL.Visible = true;
+            this.colFILIAL.VisibleIndex = 4;
+            this.colIDUNIDADE.Caption = "Unid.";
+            this.colIDUNIDADE.FieldName = "IDUNIDADE";
+            this.colIDUNIDADE.Name = "colIDUNIDADE";
+            this.colIDUNIDADE.Visible = true;
+            this.colIDUNIDADE.VisibleIndex = 5;
+            this.colQTDE.Caption = "Qtde";
+            this.colQTDE.FieldName = "QTDE";
+            this.colQTDE.Name = "colQTDE";
+            this.colQTDE.Visible = true;
+            this.colQTDE.VisibleIndex = 6;
+            this.colQTDE.DisplayFormat.FormatString = "n3";
+            this.colQTDE.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colFATOR.Caption = "Fator";
+            this.colFATOR.FieldName = "FATOR";
+            this.colFATOR.Name = "colFATOR";
+            this.colFATOR.Visible = true;
+            this.colFATOR.VisibleIndex = 7;
+            this.colFATOR.DisplayFormat.FormatString = "n3";
+            this.colFATOR.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colQTMOV.Caption = "Qtde Mov.";
+            this.colQTMOV.FieldName = "QTMOV";
+            this.colQTMOV.Name = "colQTMOV";
+            this.colQTMOV.Visible = true;
+            this.colQTMOV.VisibleIndex = 8;
+            this.colQTMOV.DisplayFormat.FormatString = "n3";
+            this.colQTMOV.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colVALORUNIT.Caption = "Vlr Unit.";
+            this.colVALORUNIT.FieldName = "VALORUNIT";
+            this.colVALORUNIT.Name = "colVALORUNIT";
+            this.colVALORUNIT.Visible = true;
+            this.colVALORUNIT.VisibleIndex = 9;
+            this.colVALORUNIT.DisplayFormat.FormatString = "n2";
+            this.colVALORUNIT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colVLRTOTAL.Caption = "Vlr Total";
+            this.colVLRTOTAL.FieldName = "VLRTOTAL";
+            this.colVLRTOTAL.Name = "colVLRTOTAL";
+            this.colVLRTOTAL.Visible = true;
+            this.colVLRTOTAL.VisibleIndex = 10;
+            this.colVLRTOTAL.DisplayFormat.FormatString = "n2";
+            this.colVLRTOTAL.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colSALDO.Caption = "Saldo";
+            this.colSALDO.FieldName = "SALDO";
+            this.colSALDO.Name = "colSALDO";
+            this.colSALDO.Visible = true;
+            this.colSALDO.VisibleIndex = 11;
+            this.colSALDO.DisplayFormat.FormatString = "n3";
+            this.colSALDO.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            // 
+            // frmKardex
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.ribbon);
+            this.Name = "frmKardex";
+            this.Ribbon = this.ribbon;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Kardex - Ficha de Movimentação do Item";
+            this.Load += new System.EventHandler(this.frmKardex_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
+        private DevExpress.XtraBars.BarButtonItem btnPesquisar;
+        private DevExpress.XtraBars.BarButtonItem btnImprimir;
+        private DevExpress.XtraBars.BarButtonItem btnSair;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.SearchLookUpEdit cbProduto;
+        private DevExpress.XtraGrid.Views.Grid.GridView cbProdutoView;
+        private DevExpress.XtraEditors.LabelControl lblcbProduto;
+        private BrivoFen.Controls.ucPesFilial ucPesFilial1;
+        private DevExpress.XtraEditors.DateEdit dtIni;
+        private DevExpress.XtraEditors.LabelControl lbldtIni;
+        private DevExpress.XtraEditors.DateEdit dtFim;
+        private DevExpress.XtraEditors.LabelControl lbldtFim;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colDTEMISSAO;
+        private DevExpress.XtraGrid.Columns.GridColumn colOPERACAO;
+        private DevExpress.XtraGrid.Columns.GridColumn colTIPO;
+        private DevExpress.XtraGrid.Columns.GridColumn colCODIGO;
+        private DevExpress.XtraGrid.Columns.GridColumn colFILIAL;
+        private DevExpress.XtraGrid.Columns.GridColumn colIDUNIDADE;
+        private DevExpress.XtraGrid.Columns.GridColumn colQTDE;
+        private DevExpress.XtraGrid.Columns.GridColumn colFATOR;
+        private DevExpress.XtraGrid.Columns.GridColumn colQTMOV;
+        private DevExpress.XtraGrid.Columns.GridColumn colVALORUNIT;
+        private DevExpress.XtraGrid.Columns.GridColumn colVLRTOTAL;
+        private DevExpress.XtraGrid.Columns.GridColumn colSALDO;
+    }
+}

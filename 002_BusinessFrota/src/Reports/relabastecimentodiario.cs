@@ -1,0 +1,224 @@
+namespace BusinessFrota.Reports
+{
+    using DAO;
+    using DevExpress.XtraReports.UI;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Linq;
+
+    /// <summary>
+    /// Daily fuelling report: the same records and filters as relabastecimento, grouped by day, with litres and amounts per day and in all. Set the filters, then call ConfiguraReport.
+    /// </summary>
+    [DesignerCategory("Report")]
+    public class relabastecimentodiario : XtraReport
+    {
+        private IContainer components = null;
+        private TopMarginBand TopMargin;
+        private BottomMarginBand BottomMargin;
+        private PageHeaderBand PageHeader;
+        private DetailBand Detail;
+        private ReportFooterBand ReportFooter;
+        private XRLabel lblTitulo;
+        private XRTable tabCabecalho;
+        private XRTable tabDetalhe;
+        private XRTable tabTotal;
+        private GroupHeaderBand GroupHeader1;
+        private GroupFooterBand GroupFooter1;
+        private XRLabel lblGrupo;
+        private XRTable tabTotalGrupo;
+        private XRLabel lblPeriodo;
+
+        public virtual int IdEmpresa { get; set; }
+        /// <summary>0 or less: every branch; the same for IdVeiculo, IdForn and IdCombustivel.</summary>
+        public virtual int IdFilial { get; set; }
+        public virtual DateTime DataIni { get; set; }
+        /// <summary>Last day of the period, included whole.</summary>
+        public virtual DateTime DataFim { get; set; }
+        public virtual int IdVeiculo { get; set; }
+        public virtual int IdForn { get; set; }
+        public virtual int IdCombustivel { get; set; }
+        /// <summary>"I" own tank, "E" supplier, "T" or empty: both.</summary>
+        public virtual string TipoIE { get; set; }
+        /// <summary>False leaves out fuels whose description names ARLA.</summary>
+        public virtual bool IncluirArla { get; set; }
+        /// <summary>Kept for the caller; no fuelling column holds it, so it selects nothing.</summary>
+        public virtual string PrestaContas { get; set; }
+        /// <summary>Shows the notes column.</summary>
+        public virtual bool MostrarObs { get; set; }
+
+        public relabastecimentodiario()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>Selects the rows for the filters set on the properties; call it after setting them.</summary>
+        public void ConfiguraReport()
+        {
+            IEnumerable<object> dados;
+            using (var ctx = new WeldaraEntities())
+            {
+                DateTime ini = DataIni.Date, fim = DataFim.Date.AddDays(1).AddTicks(-1);
+                var q = ctx.ViewFrtAbastece.Where(a => a.IDEMPRESA == IdEmpresa && a.DATA >= ini && a.DATA <= fim);
+                if (IdFilial > 0) q = q.Where(a => a.IDFILIAL == IdFilial);
+                if (IdVeiculo > 0) q = q.Where(a => a.IDVEICULO == IdVeiculo);
+                if (IdForn > 0) q = q.Where(a => a.IDFORN == IdForn);
+                if (IdCombustivel > 0) q = q.Where(a => a.IDCOMBUSTIVEL == IdCombustivel);
+                if (TipoIE == "I" || TipoIE == "E") q = q.Where(a => a.TIPO == TipoIE);
+                if (!IncluirArla)
+                {
+                    var arla = ctx.FrtCOMBUSTIVEL.Where(c => c.DESCRICAO.Contains("ARLA")).Select(c => (int?)c.IDCOMBUSTIVEL).ToList();
+                    q = q.Where(a => !arla.Contains(a.IDCOMBUSTIVEL));
+                }
+                dados = q.OrderBy(a => a.DATA).ThenBy(a => a.CODABASTECE).ToList();
+            }
+            tabCabecalho.Rows[0].Cells[9].Visible = tabDetalhe.Rows[0].Cells[9].Visible = MostrarObs;
+            DataSource = dados.ToList();
+            lblPeriodo.Text = "Período: " + DataIni.ToString("dd/MM/yyyy") + " a " + DataFim.ToString("dd/MM/yyyy");
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            TopMargin = new TopMarginBand { HeightF = 40F };
+            BottomMargin = new BottomMarginBand { HeightF = 40F };
+            lblTitulo = new XRLabel { Name = "lblTitulo", Text = "Relatório Diário de Abastecimentos", Font = new DevExpress.Drawing.DXFont("Arial", 12F, DevExpress.Drawing.DXFontStyle.Bold), SizeF = new SizeF(750F, 24F) };
+            lblPeriodo = new XRLabel { Name = "lblPeriodo", LocationFloat = new DevExpress.Utils.PointFloat(0F, 26F), SizeF = new SizeF(750F, 18F) };
+            tabCabecalho = new XRTable { Name = "tabCabecalho", LocationFloat = new DevExpress.Utils.PointFloat(0F, 48F), SizeF = new SizeF(750F, 20F) };
+            var tabCabecalhoRow = new XRTableRow();
+            var colCab0 = new XRTableCell { Name = "colCab0", Text = "Veículo", Weight = 1.6 };
+            tabCabecalhoRow.Cells.Add(colCab0);
+            var colCab1 = new XRTableCell { Name = "colCab1", Text = "Código", Weight = 0.7 };
+            tabCabecalhoRow.Cells.Add(colCab1);
+            var colCab2 = new XRTableCell { Name = "colCab2", Text = "Tipo", Weight = 0.4 };
+            tabCabecalhoRow.Cells.Add(colCab2);
+            var colCab3 = new XRTableCell { Name = "colCab3", Text = "Frota", Weight = 0.7 };
+            tabCabecalhoRow.Cells.Add(colCab3);
+            var colCab4 = new XRTableCell { Name = "colCab4", Text = "KM", Weight = 0.8 };
+            tabCabecalhoRow.Cells.Add(colCab4);
+            var colCab5 = new XRTableCell { Name = "colCab5", Text = "Litros", Weight = 0.8 };
+            tabCabecalhoRow.Cells.Add(colCab5);
+            var colCab6 = new XRTableCell { Name = "colCab6", Text = "Vlr. Unit.", Weight = 0.8 };
+            tabCabecalhoRow.Cells.Add(colCab6);
+            var colCab7 = new XRTableCell { Name = "colCab7", Text = "Vlr. Total", Weight = 1.0 };
+            tabCabecalhoRow.Cells.Add(colCab7);
+            var colCab8 = new XRTableCell { Name = "colCab8", Text = "Fornecedor", Weight = 1.6 };
+            tabCabecalhoRow.Cells.Add(colCab8);
+            var colCab9 = new XRTableCell { Name = "colCab9", Text = "Obs.", Weight = 1.6 };
+            tabCabecalhoRow.Cells.Add(colCab9);
+            tabCabecalho.Rows.Add(tabCabecalhoRow);
+            PageHeader = new PageHeaderBand { HeightF = 72F };
+            PageHeader.Controls.Add(lblTitulo);
+            PageHeader.Controls.Add(lblPeriodo);
+            PageHeader.Controls.Add(tabCabecalho);
+            tabDetalhe = new XRTable { Name = "tabDetalhe", LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F), SizeF = new SizeF(750F, 20F) };
+            var tabDetalheRow = new XRTableRow();
+            var colDet0 = new XRTableCell { Name = "colDet0", Text = "", Weight = 1.6 };
+            colDet0.DataBindings.Add(new XRBinding("Text", null, "DescVeic"));
+            tabDetalheRow.Cells.Add(colDet0);
+            var colDet1 = new XRTableCell { Name = "colDet1", Text = "", Weight = 0.7 };
+            colDet1.DataBindings.Add(new XRBinding("Text", null, "CODABASTECE"));
+            tabDetalheRow.Cells.Add(colDet1);
+            var colDet2 = new XRTableCell { Name = "colDet2", Text = "", Weight = 0.4 };
+            colDet2.DataBindings.Add(new XRBinding("Text", null, "TIPO"));
+            tabDetalheRow.Cells.Add(colDet2);
+            var colDet3 = new XRTableCell { Name = "colDet3", Text = "", Weight = 0.7 };
+            colDet3.DataBindings.Add(new XRBinding("Text", null, "CODFROTA"));
+            tabDetalheRow.Cells.Add(colDet3);
+            var colDet4 = new XRTableCell { Name = "colDet4", Text = "", Weight = 0.8 };
+            colDet4.DataBindings.Add(new XRBinding("Text", null, "KM"));
+            tabDetalheRow.Cells.Add(colDet4);
+            var colDet5 = new XRTableCell { Name = "colDet5", Text = "", Weight = 0.8 };
+            colDet5.DataBindings.Add(new XRBinding("Text", null, "QTDE", "{0:n2}"));
+            tabDetalheRow.Cells.Add(colDet5);
+            var colDet6 = new XRTableCell { Name = "colDet6", Text = "", Weight = 0.8 };
+            colDet6.DataBindings.Add(new XRBinding("Text", null, "VLRUNIT", "{0:n3}"));
+            tabDetalheRow.Cells.Add(colDet6);
+            var colDet7 = new XRTableCell { Name = "colDet7", Text = "", Weight = 1.0 };
+            colDet7.DataBindings.Add(new XRBinding("Text", null, "VLRTOTAL", "{0:n2}"));
+            tabDetalheRow.Cells.Add(colDet7);
+            var colDet8 = new XRTableCell { Name = "colDet8", Text = "", Weight = 1.6 };
+            colDet8.DataBindings.Add(new XRBinding("Text", null, "NomeForn"));
+            tabDetalheRow.Cells.Add(colDet8);
+            var colDet9 = new XRTableCell { Name = "colDet9", Text = "", Weight = 1.6 };
+            colDet9.DataBindings.Add(new XRBinding("Text", null, "OBS"));
+            tabDetalheRow.Cells.Add(colDet9);
+            tabDetalhe.Rows.Add(tabDetalheRow);
+            Detail = new DetailBand { HeightF = 20F };
+            Detail.Controls.Add(tabDetalhe);
+            lblGrupo = new XRLabel { Name = "lblGrupo", Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold), SizeF = new SizeF(750F, 20F) };
+            lblGrupo.DataBindings.Add(new XRBinding("Text", null, "DATA", "{0:dd/MM/yyyy}"));
+            GroupHeader1 = new GroupHeaderBand { HeightF = 22F };
+            GroupHeader1.GroupFields.Add(new GroupField("DATA", XRColumnSortOrder.Ascending));
+            GroupHeader1.Controls.Add(lblGrupo);
+            tabTotalGrupo = new XRTable { Name = "tabTotalGrupo", LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F), SizeF = new SizeF(750F, 20F) };
+            var tabTotalGrupoRow = new XRTableRow();
+            var tabTotalGrupoCol0 = new XRTableCell { Name = "tabTotalGrupoCol0", Text = "Total", Weight = 1.6 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol0);
+            var tabTotalGrupoCol1 = new XRTableCell { Name = "tabTotalGrupoCol1", Text = "", Weight = 0.7 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol1);
+            var tabTotalGrupoCol2 = new XRTableCell { Name = "tabTotalGrupoCol2", Text = "", Weight = 0.4 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol2);
+            var tabTotalGrupoCol3 = new XRTableCell { Name = "tabTotalGrupoCol3", Text = "", Weight = 0.7 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol3);
+            var tabTotalGrupoCol4 = new XRTableCell { Name = "tabTotalGrupoCol4", Text = "", Weight = 0.8 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol4);
+            var tabTotalGrupoCol5 = new XRTableCell { Name = "tabTotalGrupoCol5", Text = "", Weight = 0.8 };
+            tabTotalGrupoCol5.DataBindings.Add(new XRBinding("Text", null, "QTDE"));
+            tabTotalGrupoCol5.Summary = new XRSummary(SummaryRunning.Group, SummaryFunc.Sum, "{0:n2}");
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol5);
+            var tabTotalGrupoCol6 = new XRTableCell { Name = "tabTotalGrupoCol6", Text = "", Weight = 0.8 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol6);
+            var tabTotalGrupoCol7 = new XRTableCell { Name = "tabTotalGrupoCol7", Text = "", Weight = 1.0 };
+            tabTotalGrupoCol7.DataBindings.Add(new XRBinding("Text", null, "VLRTOTAL"));
+            tabTotalGrupoCol7.Summary = new XRSummary(SummaryRunning.Group, SummaryFunc.Sum, "{0:n2}");
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol7);
+            var tabTotalGrupoCol8 = new XRTableCell { Name = "tabTotalGrupoCol8", Text = "", Weight = 1.6 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol8);
+            var tabTotalGrupoCol9 = new XRTableCell { Name = "tabTotalGrupoCol9", Text = "", Weight = 1.6 };
+            tabTotalGrupoRow.Cells.Add(tabTotalGrupoCol9);
+            tabTotalGrupo.Rows.Add(tabTotalGrupoRow);
+            GroupFooter1 = new GroupFooterBand { HeightF = 22F };
+            GroupFooter1.Controls.Add(tabTotalGrupo);
+            tabTotal = new XRTable { Name = "tabTotal", LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F), SizeF = new SizeF(750F, 20F) };
+            var tabTotalRow = new XRTableRow();
+            var tabTotalCol0 = new XRTableCell { Name = "tabTotalCol0", Text = "Total", Weight = 1.6 };
+            tabTotalRow.Cells.Add(tabTotalCol0);
+            var tabTotalCol1 = new XRTableCell { Name = "tabTotalCol1", Text = "", Weight = 0.7 };
+            tabTotalRow.Cells.Add(tabTotalCol1);
+            var tabTotalCol2 = new XRTableCell { Name = "tabTotalCol2", Text = "", Weight = 0.4 };
+            tabTotalRow.Cells.Add(tabTotalCol2);
+            var tabTotalCol3 = new XRTableCell { Name = "tabTotalCol3", Text = "", Weight = 0.7 };
+            tabTotalRow.Cells.Add(tabTotalCol3);
+            var tabTotalCol4 = new XRTableCell { Name = "tabTotalCol4", Text = "", Weight = 0.8 };
+            tabTotalRow.Cells.Add(tabTotalCol4);
+            var tabTotalCol5 = new XRTableCell { Name = "tabTotalCol5", Text = "", Weight = 0.8 };
+            tabTotalCol5.DataBindings.Add(new XRBinding("Text", null, "QTDE"));
+            tabTotalCol5.Summary = new XRSummary(SummaryRunning.Report, SummaryFunc.Sum, "{0:n2}");
+            tabTotalRow.Cells.Add(tabTotalCol5);
+            var tabTotalCol6 = new XRTableCell { Name = "tabTotalCol6", Text = "", Weight = 0.8 };
+            tabTotalRow.Cells.Add(tabTotalCol6);
+            var tabTotalCol7 = new XRTableCell { Name = "tabTotalCol7", Text = "", Weight = 1.0 };
+            tabTotalCol7.DataBindings.Add(new XRBinding("Text", null, "VLRTOTAL"));
+            tabTotalCol7.Summary = new XRSummary(SummaryRunning.Report, SummaryFunc.Sum, "{0:n2}");
+            tabTotalRow.Cells.Add(tabTotalCol7);
+            var tabTotalCol8 = new XRTableCell { Name = "tabTotalCol8", Text = "", Weight = 1.6 };
+            tabTotalRow.Cells.Add(tabTotalCol8);
+            var tabTotalCol9 = new XRTableCell { Name = "tabTotalCol9", Text = "", Weight = 1.6 };
+            tabTotalRow.Cells.Add(tabTotalCol9);
+            tabTotal.Rows.Add(tabTotalRow);
+            ReportFooter = new ReportFooterBand { HeightF = 24F };
+            ReportFooter.Controls.Add(tabTotal);
+            Bands.AddRange(new Band[] { TopMargin, PageHeader, GroupHeader1, Detail, GroupFooter1, ReportFooter, BottomMargin });
+            Margins = new DevExpress.Drawing.DXMargins(40, 40, 40, 40);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}

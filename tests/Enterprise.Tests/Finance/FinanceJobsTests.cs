@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BusinessFin;
+using BusinessFin.CPCR.reports;
+using DAO;
+using Xunit;
+
+namespace Enterprise.Tests.Finance
+{
+    /// <summary>
+    /// The receivables, payables and cash jobs on the database, through the Bo calls their screens make
+    /// (register screens' Save/Delete, the management screens' search, settlement and cancel).
+    /// </summary>
+    public class FinanceJobsTests
+    {
+        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
+
+        // The database keeps the rows of earlier runs: each test works in a company of its own.
+        static readonly Random Sorteio = new Random();
+        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+
+        [Fact]
+        public void FinancialTablesRevenueSourceDocTypeBearerAreSavedListedAndDeleted()
+        {
+            int empresa = NovaEmpresa();
+            // frmCadFonRec, frmCadTipDoc, frmCadPortador: Save adds a row of the session's company, the grid finds it again.
+            FonrecBo.Salvar(new FONREC { IDEMPRESA = empresa, CODFONREC = "1.01", DESCRICAO = "Vendas a prazo", SITUACAO = "AT" });
+            TipoDocBo.Salvar(new TIPDOC { IDEMPRESA = empresa, DESCRICAO = "Duplicata" });
+            PortadorBo.Salvar(new PORTADOR { IDEMPRESA = empresa, DESCRICAO = "Carteira" });
+            var fonte = FonrecBo.GetAllByEmpresaAlfa(empresa).Single();
+            var tipo = TipoDocBo.GetAllByEmpresaAlfa(empresa).Single();
+            var port = PortadorBo.GetAllByEmpresaAlfa(empresa).Single();
+            Assert.Equal("Vendas a prazo", fonte.DESCRICAO);
+            Assert.True(tipo.CODTIPDOC > 0);
+            Assert.True(port.CODPORT > 0);
+
+            // Edit starts from the stored row; Delete removes it.
+            var t = TipoDocBo.getTIPDOC(tipo.IDTIPDOC);
+            t.DESCRICAO = "Duplicata mercantil";
+            TipoDocBo.Alterar(t);
+            Assert.Equal("Duplicata mercantil", TipoDocBo.GetAllByEmpresaAlfa(empresa).Single().DESCRICAO);
+            PortadorBo.Excluir(PortadorBo.getPortador(port.IDPORT));
+            Assert.Empty(PortadorBo.GetAllByEmpresaAlfa(empresa));
+        }
+
+        [Fact]
+        public void RegisterScreensGetTheBosMessageForAnEmptyDescription()
+        {
+            Assert.Equal(new[] { "Descrição" }, TipoDocBo.Validar(new TIPDOC { DESCRICAO = "" }));
+            Assert.Equal(new[] { "Descrição" }, ContaBo.Validar(new CONTA { DESCRICAO = "" }));
+            Assert.Equal(new[] { "Descrição deve ser preenchida" }, PortadorBo.Validar(new PORTADOR { DESCRICAO = "" }));
+            Assert.Equal(new[] { "Descrição nao pode ser vazio" }, HistoricoBo.Validar(new HISTORICO { DESCRICAO = "" }));
+        }
+
+        [Fact]
+        public void ExpensesHistoriesAccountsAndBoletoSettingsAreSavedAndFoundAgain()
+        {
+            int empresa = NovaEmpresa();
+            DespesasBo.Salvar(new DESPESAS { IDEMPRESA = empresa, CODDESPESA = "3.1", DESCRICAO = "Aluguel" });
+            HistoricoBo.Salvar(new HISTORICO { IDEMPRESA = empresa, DESCRICAO = "Pagamento de aluguel" });
+            ContaBo.Salvar(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 5, DESCRICAO = "Banco teste", BANCO = "001" });
+            ParBoletoBo.Salvar(new PARBOLETO { IDEMPRESA = empresa, CODPARBOLETO = 1, DESCRICAO = "Boleto teste", CARTEIRA = "17" });
+
+            var desp = DespesasBo.GetAllByEmpresaAlfa(empresa).Single();
+            Assert.Equal("Aluguel", DespesasBo.getDespesa(desp.IDDESPESA).DESCRICAO);
+            Assert.True(HistoricoBo.GetAllByEmpresaAlfa(empresa).Single().CODHISTO > 0);
+            Assert.Equal("Banco teste", ContaBo.getContaPadrao(empresa).DESCRICAO);
+            var par = ParBoletoBo.GetAllByEmpresa(empresa).Single();
+            par.MSGLOCALPAG = "Pagável em qualquer banco";
+            ParBoletoBo.Alterar(par);
+            Assert.Equal("Pagável em qualquer banco", ParBoletoBo.getByID(par.IDPARBOLETO).MSGLOCALPAG);
+            DespesasBo.Excluir(desp);
+            Assert.Empty(DespesasBo.GetAllByEmpresaAlfa(empresa));
+        }
+
+        [Fact]
+        public void PayablesManagementFindsTheOpenTitleAndSettlesItFromTheAccount()
+        {
+            int empresa = NovaEmpresa();
+            var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Caixa geral" });
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor teste" });
+            var desp = Add(new DESPESAS { IDEMPRESA = empresa, CODDESPESA = "1", DESCRICAO = "Material" });
+            var pag = new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, IDDESPESA = desp.IDDESPESA, DUPLICATA = "NF77", PARCELA = "1",
+                VALOR = 250m, JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(5), TIPODEB = "A" };
+            PagDupBo.Salvar(pag);
+
+            // frmCadPagar's search: open titles due in the period.
+            Func<string, List<ViewPAGDUP>> busca = sit =>
+            {
+                var valores = new List<object>();
+                string f = PagDupBo.MontaPesquisa(empresa, 0, DateTime.Today, DateTime.Today.AddDays(30), "0", 0, 0, 0, 0, 0, 0, 0, sit, "", "", ref valores, "", "", "", 0);
+                return PagDupBo.GetAllByQuery(f, valores, "DTVCTO");
+            };
+            var aberto = busca("AB").Single();
+            Assert.Equal("Fornecedor teste", aberto.NomeForn);
+
+            // Its Baixar: a full settlement of the open value from the chosen account, then the title is closed.
+            PAGDUP p = PagDupBo.GetByID(aberto.IDPAGDUP);
+            var bx = new PAGDUPBX { IDPAGDUP = p.IDPAGDUP, VALORATUAL = Math.Round(p.ValorAberto, 2), VLRJUROS = 0, VLRDESC = 0, VLRMULTA = 0,
+                DTPAGTO = DateTime.Today, DTCADASTRO = DateTime.Today, TPBAIXA = "1", FRBAIXA = "1", IDCONTA = conta.IDCONTA };
+            bx.VALORPAGO = bx.VALORATUAL;
+            Assert.Empty(PagdupbxBo.Validar(bx));
+            PagdupbxBo.Salvar(bx, true);
+            p.SITUACAO = "FC";
+            PagDupBo.Alterar(p);
+
+            Assert.Empty(busca("AB"));
+            Assert.Equal(250m, busca("FC").Single().TotalPago);
+            Assert.Equal(250m, PagdupbxBo.GetAllByPagDup(p.IDPAGDUP).Single().VALORPAGO);
+        }
+
+        [Fact]
+        public void ReceivablesManagementFindsOpenTitlesByDocumentAndCancelsThem()
+        {
+            int empresa = NovaEmpresa();
+            var cliente = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Cliente teste" });
+            RecDupBo.Salvar(new RECDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cliente.IDCLIENTE, DOCUMENTO = "DP100", PARCELA = "1",
+                VALOR = 300m, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(10) });
+
+            Func<string, string, List<ViewRECDUP>> busca = (sit, doc) =>
+            {
+                var valores = new List<object>();
+                string f = RecDupBo.MontaPesquisa(empresa, 0, DateTime.Today, DateTime.Today.AddDays(30), "0", 0, 0, 0, 0, 0, 0, 0, sit, "", doc, ref valores, "", "", "", 0);
+                return RecDupBo.GetAllByQuery(f, valores, "DTVCTO");
+            };
+            var titulo = busca("AB", "DP").Single();
+            Assert.Equal("Cliente teste", titulo.NomeCliente);
+            Assert.Empty(busca("AB", "XX"));
+
+            // frmCadReceber's Cancelar: an open title without settlements becomes CA.
+            Assert.Empty(RecdupbxBo.GetAllByRecDup(titulo.IDRECDUP));
+            RECDUP r = RecDupBo.GetByID(titulo.IDRECDUP);
+            r.SITUACAO = "CA";
+            r.DTCANCELA = DateTime.Today;
+            RecDupBo.Alterar(r);
+            Assert.Empty(busca("AB", ""));
+            Assert.Single(busca("CA", ""));
+        }
+
+        [Fact]
+        public void PaymentForecastReportListsTheOpenTitlesByDueDateWithTotals()
+        {
+            int empresa = NovaEmpresa();
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor previsto" });
+            foreach (var v in new[] { 100m, 40.5m })
+                PagDupBo.Salvar(new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, DUPLICATA = "P" + v, PARCELA = "1", VALOR = v,
+                    JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(3), TIPODEB = "A" });
+
+            var rel = new relprevisaopag { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today.AddDays(10) };
+            var csv = new System.IO.MemoryStream();
+            rel.ExportToCsv(csv);
+            string texto = System.Text.Encoding.UTF8.GetString(csv.ToArray());
+            Assert.Contains("Fornecedor previsto", texto);
+            Assert.Contains("140,50", texto.Replace("140.50", "140,50"));
+        }
+    }
+}
