@@ -74,8 +74,8 @@ namespace BrivoFen
             Campo("Admissão", this.dtAdmissao, "dtAdmissao", 320, 170, 110);
             Campo("Situação", this.rgSituacao, "rgSituacao", 440, 170, 120);
             this.rgSituacao.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("AT", "Ativo"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("IN", "Inativo")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("A", "Ativo"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("I", "Inativo")});
             this.rgSituacao.Size = new System.Drawing.Size(120, 24);
             Campo("Comissão %", this.txtComissao, "txtComissao", 12, 210, 90);
             this.txtComissao.Properties.Mask.EditMask = "n2";

@@ -23,7 +23,7 @@ namespace BrivoFen
         {
             using (var ctx = new WeldaraEntities())
                 cbUF.Properties.DataSource = ctx.UF.OrderBy(u => u.IDUF).ToList();
-            rgSituacao.EditValue = "AT";
+            rgSituacao.EditValue = "A";
             cbTipo.SelectedIndex = 0;
             if (CodVendedor > 0)
             {
@@ -45,7 +45,7 @@ namespace BrivoFen
                 txtComissaoRec.EditValue = v.COMISSAOREC;
                 txtComissaoFat.EditValue = v.COMISSAOFAT;
                 dtAdmissao.EditValue = v.DTADMISSAO;
-                rgSituacao.EditValue = v.SITUACAO ?? "AT";
+                rgSituacao.EditValue = v.SITUACAO ?? "A";
             }
         }
 

@@ -914,8 +914,8 @@ LANGUAGE plpgsql AS $$
 BEGIN OPEN rs1 FOR SELECT * FROM ViewEstoqueCC v WHERE v.IDEMPRESA = wIdEmpresa AND (coalesce(wIdFilial, 0) = 0 OR v.IDLOCAL = wIdFilial); END $$;
 
 -- ===================== Romaneios (loads of orders) =====================
-CREATE OR REPLACE PROCEDURE INS_PEDIDO_SQL_ROMANEIO(IdEmpresa integer, IdFilial integer, IdTransportador integer, OpCad integer,
-  DtCadastro timestamp, DtCarga timestamp, Situacao citext, OBS citext, MDRomaneioLista MDRomaneioLista[] DEFAULT NULL,
+CREATE OR REPLACE PROCEDURE INS_PEDIDO_SQL_ROMANEIO(IdEmpresa integer DEFAULT NULL, IdFilial integer DEFAULT NULL, IdTransportador integer DEFAULT NULL, OpCad integer DEFAULT NULL,
+  DtCadastro timestamp DEFAULT NULL, DtCarga timestamp DEFAULT NULL, Situacao citext DEFAULT NULL, OBS citext DEFAULT NULL, MDRomaneioLista MDRomaneioLista[] DEFAULT NULL,
   INOUT IdRomaneio integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 DECLARE vId integer;
@@ -929,8 +929,8 @@ BEGIN
   UPDATE EstPedido p SET IDROMANEIO = vId FROM unnest(INS_PEDIDO_SQL_ROMANEIO.MDRomaneioLista) l WHERE p.IDPEDIDO = l.IdPedido;
   IdRomaneio := vId;
 END $$;
-CREATE OR REPLACE PROCEDURE INS_PEDIDO_SQL_ROMANEIO_ALT(IdRomaneio integer, CodRomaneio integer, IdEmpresa integer, IdFilial integer,
-  IdTransportador integer, OpCad integer, DtCadastro timestamp, DtCarga timestamp, Situacao citext, OBS citext,
+CREATE OR REPLACE PROCEDURE INS_PEDIDO_SQL_ROMANEIO_ALT(IdRomaneio integer DEFAULT NULL, CodRomaneio integer DEFAULT NULL, IdEmpresa integer DEFAULT NULL, IdFilial integer DEFAULT NULL,
+  IdTransportador integer DEFAULT NULL, OpCad integer DEFAULT NULL, DtCadastro timestamp DEFAULT NULL, DtCarga timestamp DEFAULT NULL, Situacao citext DEFAULT NULL, OBS citext DEFAULT NULL,
   MDRomaneioLista MDRomaneioLista[] DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 DECLARE vId integer := INS_PEDIDO_SQL_ROMANEIO_ALT.IdRomaneio;
@@ -952,8 +952,8 @@ END $$;
 -- ===================== Bordero and juncao =====================
 -- A bordero pays the listed payables (MDBorderoLista) through the bank: header BORDERO, a settlement (PAGDUPBX) of each
 -- one's open value on DtEnvio, and the payable closed ('FC').
-CREATE OR REPLACE PROCEDURE INS_PAGDUPBX_SQL_BORDERO(IdEmpresa integer, Descricao citext, IdConta integer, OpCad integer,
-  DtEnvio timestamp, QtdeDoc integer, ValorTotal numeric, Situacao citext, MDBorderoLista MDBorderoLista[] DEFAULT NULL,
+CREATE OR REPLACE PROCEDURE INS_PAGDUPBX_SQL_BORDERO(IdEmpresa integer DEFAULT NULL, Descricao citext DEFAULT NULL, IdConta integer DEFAULT NULL, OpCad integer DEFAULT NULL,
+  DtEnvio timestamp DEFAULT NULL, QtdeDoc integer DEFAULT NULL, ValorTotal numeric DEFAULT NULL, Situacao citext DEFAULT NULL, MDBorderoLista MDBorderoLista[] DEFAULT NULL,
   INOUT IdBordero integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 DECLARE vId integer;

@@ -40,6 +40,7 @@ namespace BrivoFen.Frota
             if (obj == null)
                 return;
             obj.SITUACAO = "BX";
+            obj.DTBAIXA = DateTime.Today;
             obj.MOTIVOBAIXA = txtMotivo.Text.Trim();
             obj.OPBAIXA = Usuario.IdFunc;
             obj.IDEVENTO_BAIXA = ucPesPPEvento1.wIdEvento == 0 ? (int?)null : ucPesPPEvento1.wIdEvento;

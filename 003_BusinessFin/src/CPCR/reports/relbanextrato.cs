@@ -24,6 +24,7 @@ namespace BusinessFin.CPCR.reports
         public string TipoConta { get; set; }
 
         private XRLabel lblFiltro;
+        private DetailBand detalhe;
 
         public relbanextrato()
         {
@@ -56,7 +57,7 @@ namespace BusinessFin.CPCR.reports
         {
             var cabecalho = new ReportHeaderBand { HeightF = 60F };
             var titulos = new PageHeaderBand { HeightF = 20F };
-            var detalhe = new DetailBand { HeightF = 18F };
+            detalhe = new DetailBand { HeightF = 18F };
             var rodape = new ReportFooterBand { HeightF = 24F };
             Rotulo(cabecalho, "Extrato de Conta", 0F, 700F, negrito: true);
             lblFiltro = Rotulo(cabecalho, "", 0F, 700F);

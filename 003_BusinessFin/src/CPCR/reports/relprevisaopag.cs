@@ -25,6 +25,7 @@ namespace BusinessFin.CPCR.reports
         public decimal ValorFim { get; set; }
 
         private XRLabel lblFiltro;
+        private DetailBand detalhe;
 
         public relprevisaopag()
         {
@@ -59,7 +60,7 @@ namespace BusinessFin.CPCR.reports
         {
             var cabecalho = new ReportHeaderBand { HeightF = 60F };
             var titulos = new PageHeaderBand { HeightF = 20F };
-            var detalhe = new DetailBand { HeightF = 18F };
+            detalhe = new DetailBand { HeightF = 18F };
             var rodape = new ReportFooterBand { HeightF = 24F };
             Rotulo(cabecalho, "Previsão de Pagamentos", 0F, 700F, negrito: true);
             lblFiltro = Rotulo(cabecalho, "", 0F, 700F);

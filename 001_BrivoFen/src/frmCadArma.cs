@@ -48,7 +48,7 @@ namespace BrivoFen
             if (!(gridView1.GetFocusedRow() is DAO.ArmaARMA r)) return;
             IdArma = r.IDARMA;
             txtSerial.Text = r.SERIAL;
-            cbSituacao.SelectedIndex = r.SITUACAO == "VE" ? 1 : 0;
+            cbSituacao.SelectedIndex = r.SITUACAO == "BX" ? 1 : 0;
             txtTipoRegistro.Text = r.TIPOREGISTRO;
             txtRegistro.Text = r.REGISTRO;
             dtValidade.EditValue = r.DTVALIDADE;
@@ -60,7 +60,7 @@ namespace BrivoFen
             if (string.IsNullOrWhiteSpace(txtSerial.Text)) return;
             DAO.ArmaARMA r = IdArma > 0 ? ArmaArmaBo.getByID(IdArma) : new DAO.ArmaARMA { IDESTOQUEARMA = IdEstArma };
             r.SERIAL = txtSerial.Text;
-            r.SITUACAO = cbSituacao.SelectedIndex == 1 ? "VE" : "AT";
+            r.SITUACAO = cbSituacao.SelectedIndex == 1 ? "BX" : "AT";
             r.TIPOREGISTRO = txtTipoRegistro.Text;
             r.REGISTRO = txtRegistro.Text;
             r.DTVALIDADE = dtValidade.EditValue == null ? (DateTime?)null : dtValidade.DateTime.Date;

@@ -104,7 +104,7 @@ namespace BrivoFen
             this.cbSituacao.Size = new System.Drawing.Size(290, 20);
             this.cbSituacao.TabIndex = 1;
             this.panelControl1.Controls.Add(this.cbSituacao);
-            this.cbSituacao.Properties.Items.AddRange(new object[] { "AT - Em Estoque", "VE - Vendida" });
+            this.cbSituacao.Properties.Items.AddRange(new object[] { "AT - Disponível", "BX - Baixada" });
             this.cbSituacao.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.lblTipoRegistro.Location = new System.Drawing.Point(10, 39);
             this.lblTipoRegistro.Name = "lblTipoRegistro";

@@ -1,0 +1,136 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using BusinessEst;
+using BusinessFin;
+using DAO;
+using DAO.MemoryData;
+using Xunit;
+
+namespace Enterprise.Tests.Sales
+{
+    /// <summary>
+    /// The sales jobs on the database, through the Bo calls their screens make: the customer and seller
+    /// dialogs' Save (frmCadCliente, frmCadVendedor2), the price registers (frmCadTipPreco,
+    /// frmCadClientePreço), an order saved with its payment (frmCadPedido2 with frmCadPedido4) and printed (relpedido).
+    /// </summary>
+    public class SalesJobsTests
+    {
+        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
+
+        // The database keeps the rows of earlier runs: each test works in a company of its own.
+        static readonly Random Sorteio = new Random();
+        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+
+        [Fact]
+        public void CustomerSavedIsNumberedAndFoundAgainByTheSearch()
+        {
+            int empresa = NovaEmpresa();
+            var c = new CLIENTE { IDEMPRESA = empresa, NOME = "Mercado Bom Preço", CGC = "11.222.333/0001-81", IDUF = "SP", CODCIDADE = "3550308",
+                SITUACAO = "AT", DTCADASTRO = DateTime.Now };
+            Assert.Empty(ClienteBo.Validar(c));
+            ClienteBo.Salvar(c, false);
+
+            Assert.True(c.CODCLI > 0);
+            DataTable achados = ClienteBo.GetAllByEmpresaAlfa_DT(empresa, "Mercado", "Mercado", "AT", 0);
+            Assert.Equal(c.IDCLIENTE, Convert.ToInt32(achados.Rows.Cast<DataRow>().Single()["IDCLIENTE"]));
+            Assert.Equal("Mercado Bom Preço", ClienteBo.GetByCodCliente(empresa, c.CODCLI).NOME);
+            Assert.Equal(0, ClienteBo.GetAllByEmpresaAlfa_DT(empresa, "Mercado", "Mercado", "IN", 0).Rows.Count);
+        }
+
+        [Fact]
+        public void CustomerWithoutNameStateOrCityOrWithABadTaxIdGetsTheMessages()
+        {
+            Assert.Equal(new[] { "Informe Nome do Cliente", "Informe Estado", "Informe Cidade" }, ClienteBo.Validar(new CLIENTE { NOME = "" }));
+            var c = new CLIENTE { NOME = "Ana", IDUF = "SP", CODCIDADE = "3550308" };
+            c.CGC = "123.456.789-00";
+            Assert.Equal(new[] { "CPF Inválido" }, ClienteBo.Validar(c));
+            c.CGC = "529.982.247-25";
+            Assert.Empty(ClienteBo.Validar(c));
+            c.CGC = "123";
+            Assert.Equal(new[] { "CPF/CNPJ Inválido" }, ClienteBo.Validar(c));
+        }
+
+        [Fact]
+        public void SellerSavedIsNumberedListedAndChecked()
+        {
+            int empresa = NovaEmpresa();
+            var v = new VENDEDOR { IDEMPRESA = empresa, NOME = "Carlos Vendas", TIPO = "I", EMAIL = "carlos@loja", IDUF = "PR", CODCIDADE = "4106902",
+                SITUACAO = "A", COMISSAO = 2.5m };
+            Assert.Empty(VendedorBo.Validar(v));
+            VendedorBo.Salvar(v);
+
+            var lista = VendedorBo.GetAllByEmpresaAtivos(empresa);
+            Assert.Equal(v.IDVENDEDOR, lista.Single().IDVENDEDOR);
+            Assert.True(VendedorBo.GetByID(v.IDVENDEDOR).CODVENDEDOR > 0);
+            // The dialog hands empty text, not null, for the fields left blank.
+            Assert.Equal(new[] { "Nome não pode ser vazio", "E-mail não pode ser vazio", "Estado não pode ser vazio", "Cidade não pode ser vazio" },
+                VendedorBo.Validar(new VENDEDOR { NOME = "", TIPO = "I", EMAIL = "" }));
+        }
+
+        [Fact]
+        public void PriceTypeAndCustomerPriceAreSavedAndFoundAgain()
+        {
+            int empresa = NovaEmpresa();
+            Assert.Equal(new[] { "Descrição nao pode ser vazio" }, EstTipPrecoBo.Validar(new EstTipPreco { DESCRICAO = "Ata" }));
+            EstTipPrecoBo.Salvar(new EstTipPreco { IDEMPRESA = empresa, CODTIPPRECO = 1, DESCRICAO = "Atacado", DESCONTO = 5m });
+            Assert.Equal(5m, EstTipPrecoBo.GetAllByEmpresa(empresa).Single().DESCONTO);
+
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 10, DESCRICAO = "Arroz 5kg" });
+            var cli = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Cliente do preço" });
+            CliProdBo.Salvar(new CLIPROD { IDCLIENTE = cli.IDCLIENTE, IDPRODUTO = prod.IDPRODUTO, PREVENDA_1 = 19.9m, PREVENDA_2 = 18m });
+            Assert.Equal(19.9m, CliProdBo.getByProduto(cli.IDCLIENTE, prod.IDPRODUTO).PREVENDA_1);
+            Assert.Equal("Arroz 5kg", CliProdBo.GetAllViewByCliente(cli.IDCLIENTE).Single().DESCRICAO);
+        }
+
+        [Fact]
+        public void OrderPaidInTwoInstalmentsWritesItsItemsAndReceivablesAndPrints()
+        {
+            int empresa = NovaEmpresa();
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 7, DESCRICAO = "Cadeira de escritório" });
+            var cli = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Escritório Central" });
+            var tp = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Boleto 30/60", TIPO = "BB", BAIXAR = "N", QTPARC = 2, PERIODO = 30 });
+
+            var itens = MDPedidoItem.CriaDataTable();
+            var r = itens.NewRow();
+            r["IDPEDIDO"] = 0; r["IDPRODUTO"] = prod.IDPRODUTO; r["QTDE"] = 2m; r["PREVENDA"] = 150m; r["VLRDESCONTO"] = 0m;
+            r["VLRUNIT"] = 150m; r["VLRVENDATOT"] = 300m; r["PRCCUSTO"] = 0m; r["FATORSAI"] = 1m; r["SEQITEM"] = 1;
+            itens.Rows.Add(r);
+            // The payment screen's rows: one payment and its instalments, 30 and 60 days after the order.
+            var receb = MDMovReceb.CriaDataTable();
+            var pg = receb.NewRow();
+            pg["Id"] = Guid.NewGuid().ToString(); pg["IdTipPag"] = tp.IDTIPPAG; pg["Valor"] = 300m; pg["Troco"] = 0m; pg["Descricao"] = tp.DESCRICAO; pg["QtParc"] = 2;
+            receb.Rows.Add(pg);
+            var parc = MDMovRecebParc.CriaDataTable();
+            MDMovRecebParc.incluirNoDataTable(tp.IDTIPPAG, 1, 150m, DateTime.Today.AddDays(30), (string)pg["Id"], parc);
+            MDMovRecebParc.incluirNoDataTable(tp.IDTIPPAG, 2, 150m, DateTime.Today.AddDays(60), (string)pg["Id"], parc);
+
+            var pedido = new EstPedido { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = DateTime.Today, OPCAD = 1, TIPO = "PD",
+                SITUACAO = "AT", TPREVENDA = "VE", IDTIPPAG = tp.IDTIPPAG };
+            Assert.Empty(EstPedidoBo.Validar(pedido));
+            EstPedidoBo.Transacao.SalvarSQL(pedido, itens, receb, parc, "N");
+            int id = EstPedidoBo.Transacao.IdPedido;
+
+            using (var ctx = new WeldaraEntities())
+            {
+                Assert.Equal(300m, ctx.EstPedidoItem.Where(i => i.IDPEDIDO == id).Sum(i => i.VLRVENDATOT));
+                var dups = ctx.RECDUP.Where(d => d.IDPEDIDO == id).OrderBy(d => d.DTVCTO).ToList();
+                Assert.Equal(new[] { 150m, 150m }, dups.Select(d => d.VALOR ?? 0m));
+                Assert.Equal(DateTime.Today.AddDays(60), dups[1].DTVCTO);
+                Assert.Equal(cli.IDCLIENTE, dups[0].IDCLIENTE);
+            }
+
+            var rel = new BusinessEst.Reports.relpedido { codpedido = id };
+            using (var ms = new MemoryStream())
+            {
+                rel.ExportToCsv(ms);
+                string csv = Encoding.UTF8.GetString(ms.ToArray());
+                Assert.Contains("Cadeira de escritório", csv);
+                Assert.Contains("Escritório Central", csv);
+                Assert.Contains("300", csv);
+            }
+        }
+    }
+}
