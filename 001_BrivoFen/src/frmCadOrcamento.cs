@@ -35,7 +35,7 @@ namespace BrivoFen
 
         private void btnIncluir_Click(object sender, EventArgs e)
         {
-            frmCadOrcamento2 frm = new frmCadOrcamento2();
+            frmCadPedido3 frm = new frmCadPedido3();
             DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             // The price-table combo is zero-based, while table codes start at 1.
             frm.Tabela = cbTabelaPreco.SelectedIndex +1;
@@ -169,7 +169,7 @@ namespace BrivoFen
         {
             if (gridView1.FocusedRowHandle < 0)
                 return;
-            frmCadOrcamento2 frm = new frmCadOrcamento2();
+            frmCadPedido3 frm = new frmCadPedido3();
             
             frm.Tabela = cbTabelaPreco.SelectedIndex +1;
             frm.Pedido2 = MDPed2;

@@ -9,7 +9,8 @@ LANGUAGE sql AS $$
   ON CONFLICT (IDEMPRESA, TABELA) DO UPDATE SET ULTIMO = n.ULTIMO + 1 RETURNING n.ULTIMO $$;
 
 -- Moves pQtde (positive in, negative out) of a product in a branch: EstEstoqueCC, the product's total in
--- EstEstoque and one EstKardex row (IDMOV = the order or receipt item). Returns the branch's new stock.
+-- EstEstoque and one EstKardex row (IDMOV: the receipt item of an entry, the order item of an exit, none for a reversal).
+-- Returns the branch's new stock.
 CREATE OR REPLACE FUNCTION fnEstMovimenta(pIdProduto integer, pIdFilial integer, pQtde numeric, pIdFunc integer,
   pIdMov integer, pFator numeric, pObs text) RETURNS numeric
 LANGUAGE plpgsql AS $$
@@ -862,10 +863,9 @@ BEGIN OPEN rs1 FOR WITH RECURSIVE t AS (SELECT x.* FROM ATPEQUIPE x WHERE x.IDEQ
   SELECT t.IDEMPRESA, t.IDEQUIPE, t.CODEQUIPE, t.DESCRICAO, t.SITUACAO, t.IDFILIAL, t.IDPAI FROM t; END $$;
 
 -- ===================== Totals used in raw SQL =====================
+-- Total of an order: its items' totals (as ViewPedido.TOTALPEDIDO).
 CREATE OR REPLACE FUNCTION fnTotalPedido(IdPedido integer) RETURNS numeric LANGUAGE sql STABLE AS $$
-  SELECT (coalesce((SELECT sum(coalesce(i.VLRVENDATOT, i.QTDE * i.VLRUNIT)) FROM EstPedidoItem i WHERE i.IDPEDIDO = $1), 0)
-          - coalesce((SELECT p.VLRDESCONTOPE FROM EstPedido p WHERE p.IDPEDIDO = $1), 0)
-          + coalesce((SELECT p.VLRFRETE FROM EstPedido p WHERE p.IDPEDIDO = $1), 0))::numeric(18,4) $$;
+  SELECT coalesce(sum(coalesce(i.VLRVENDATOT, i.QTDE * i.VLRUNIT)), 0)::numeric(18,4) FROM EstPedidoItem i WHERE i.IDPEDIDO = $1 $$;
 CREATE OR REPLACE FUNCTION fnTotalPagoPD(IdPagDup integer) RETURNS numeric LANGUAGE sql STABLE AS $$
   SELECT coalesce(sum(b.VALORPAGO), 0)::numeric(18,4) FROM PAGDUPBX b WHERE b.IDPAGDUP = $1 $$;
 CREATE OR REPLACE FUNCTION fnTotalRetencaoPD(IdPagDup integer) RETURNS numeric LANGUAGE sql STABLE AS $$

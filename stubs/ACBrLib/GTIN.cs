@@ -10,6 +10,9 @@ using ACBrLib.Core.DFe;
 
 namespace ACBrLib.GTIN
 {
+    /// <summary>Holder of the GTIN wrapper's own enums, which the program imports (using static) but does not use.</summary>
+    public static class Enums { }
+
     public class GTINConfig : DFeConfigBase { public EmissorConfig Emissor { get; } = new EmissorConfig(); public DownloadConfig Download { get; } = new DownloadConfig(); }
 
     public class ACBrGTIN : ACBrLibBase

@@ -520,15 +520,18 @@ class Backend : IDisposable
 
     class ProcInfo { public char Kind; public string[] Names; public string[] Modes; public string[] Types; public int Defaults; public int NArgs; }
 
-    ProcInfo LookupProc(string name)
+    /// <summary>Of several overloads, the one whose parameter count fits the arguments given.</summary>
+    ProcInfo LookupProc(string name, int given)
     {
         const string q = @"SELECT p.prokind::text, p.proargnames, p.proargmodes::text[],
                  array(SELECT format_type(x, NULL) FROM unnest(coalesce(p.proallargtypes, p.proargtypes::oid[])) WITH ORDINALITY u(x, i) ORDER BY i),
                  p.pronargdefaults, p.pronargs
                FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
-               WHERE p.proname = @n AND n.nspname NOT IN ('pg_catalog', 'information_schema') ORDER BY p.pronargs DESC LIMIT 1";
+               WHERE p.proname = @n AND n.nspname NOT IN ('pg_catalog', 'information_schema') ORDER BY (p.pronargs >= @c AND p.pronargs - p.pronargdefaults <= @c) DESC,
+                 CASE WHEN p.pronargs >= @c AND p.pronargs - p.pronargdefaults <= @c THEN p.pronargs ELSE -p.pronargs END LIMIT 1";
         using var cmd = new NpgsqlCommand(q, _pg, _tx);
         cmd.Parameters.AddWithValue("n", name);
+        cmd.Parameters.AddWithValue("c", given);
         using var rd = cmd.ExecuteReader();
         if (!rd.Read()) return null;
         var pi = new ProcInfo
@@ -555,7 +558,7 @@ class Backend : IDisposable
         outs = new Dictionary<int, object>();
         ret = 0;
         string name = CleanName(tname);
-        var pi = LookupProc(name.ToLowerInvariant())
+        var pi = LookupProc(name.ToLowerInvariant(), args.Count(a => a.Name != "return_value"))
                  ?? throw new TdsError(2812, $"Could not find stored procedure '{name}'.");
         int n = pi.Types.Length;
         var given = new string[n];

@@ -50,6 +50,21 @@ namespace BusinessAtivo
             new ClasseBaseDao<ATPATIVO>().Excluir(objAtivo);
         }
 
+        public static void Alterar(ATPATIVO objAtivo)
+        {
+            new ClasseBaseDao<ATPATIVO>().Atualizar(objAtivo);
+        }
+
+        public static List<string> Validar(ATPATIVO objAtivo)
+        {
+            List<string> Erros = new List<string>();
+            if (string.IsNullOrWhiteSpace(objAtivo.DESCRICAO))
+                Erros.Add("Descrição não informada");
+            if (!(objAtivo.IDEQUIPE > 0))
+                Erros.Add("Local não informado");
+            return Erros;
+        }
+
         /// <summary>
         /// The filter for the asset search. A positive CodAtivo looks the asset up by its number
         /// alone; a description matches as a part; zero ids and "T" situation mean no filter.

@@ -1,3 +1,4 @@
+using System.Data.Entity;
 using System.Collections.Generic;
 using System.Linq;
 using DAO;
@@ -27,6 +28,24 @@ namespace BusinessAtivo
         {
             new ClasseBaseDao<ATPEQUIPE>().Excluir(objEquipe);
         }
+
+        public static List<string> Validar(ATPEQUIPE objEquipe)
+        {
+            List<string> Erros = new List<string>();
+            if (string.IsNullOrWhiteSpace(objEquipe.DESCRICAO))
+                Erros.Add("Descrição não informada");
+            return Erros;
+        }
+
+        public static void Salvar(ATPEQUIPE objEquipe)
+        {
+            new ClasseBaseDao<ATPEQUIPE>().Inserir(objEquipe);
+        }
+
+        public static void Alterar(ATPEQUIPE objEquipe)
+        {
+            new ClasseBaseDao<ATPEQUIPE>().Atualizar(objEquipe);
+        }
     }
 
     public class QuatezoEquipeFuncFuncBo
@@ -35,8 +54,25 @@ namespace BusinessAtivo
         {
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                return db.viewQuatezoEquipeFunc.Where(e => e.IDEQUIPE == IdEquipe).OrderBy(e => e.NomeFunc).ToList();
+                // No tracking: the view's entity key is IDEQUIPE, so tracked rows of one team
+                // would all resolve to the first member.
+                return db.viewQuatezoEquipeFunc.AsNoTracking().Where(e => e.IDEQUIPE == IdEquipe).OrderBy(e => e.NomeFunc).ToList();
             }
+        }
+
+        public static ATPEQUIPEFUNC GetByID(int IdEquipeFunc)
+        {
+            return new ClasseBaseDao<ATPEQUIPEFUNC>().GetByID("IDEQUIPEFUNC", IdEquipeFunc);
+        }
+
+        public static void Salvar(ATPEQUIPEFUNC objMembro)
+        {
+            new ClasseBaseDao<ATPEQUIPEFUNC>().Inserir(objMembro);
+        }
+
+        public static void Excluir(ATPEQUIPEFUNC objMembro)
+        {
+            new ClasseBaseDao<ATPEQUIPEFUNC>().Excluir(objMembro);
         }
     }
 

@@ -25,12 +25,16 @@ namespace BrivoFen.FrotaNet
             ucIDFILIAL.getFilial(false);
             ucIDMOTORISTA.getMotorista();
             if (CodOS <= 0)
+                txtDTABERTURA.EditValue = DateTime.Today;
+            if (CodOS <= 0)
                 return;
             FrtOSLEGAL r = OSLegalBo.GetByID(CodOS);
             if (r == null)
                 return;
             txtCODOSLEGAL.Text = Convert.ToString(r.CODOSLEGAL);
             txtSITUACAO.Text = Convert.ToString(r.SITUACAO);
+            txtDTABERTURA.EditValue = r.DTABERTURA;
+            txtDTVENCIMENTO.EditValue = r.DTVENCIMENTO;
             txtANO.Text = Convert.ToString(r.ANO);
             txtMES.Text = Convert.ToString(r.MES);
             txtKMCHAMADO.Text = Convert.ToString(r.KMCHAMADO);
@@ -52,7 +56,9 @@ namespace BrivoFen.FrotaNet
                 return;
             }
             // An edit starts from the stored row so columns not on this screen keep their values.
-            FrtOSLEGAL obj = CodOS > 0 ? OSLegalBo.GetByID(CodOS) : new FrtOSLEGAL { IDEMPRESA = Usuario.IdEmpresa, SITUACAO = "AB", OPCAD = Usuario.IdFunc };
+            FrtOSLEGAL obj = !(CodOS <= 0) ? OSLegalBo.GetByID(CodOS) : new FrtOSLEGAL { IDEMPRESA = Usuario.IdEmpresa, SITUACAO = "AB", OPCAD = Usuario.IdFunc };
+            obj.DTABERTURA = txtDTABERTURA.EditValue == null ? (DateTime?)null : Convert.ToDateTime(txtDTABERTURA.EditValue);
+            obj.DTVENCIMENTO = txtDTVENCIMENTO.EditValue == null ? (DateTime?)null : Convert.ToDateTime(txtDTVENCIMENTO.EditValue);
             obj.ANO = txtANO.Text == "" ? (int?)null : Convert.ToInt32(txtANO.Text);
             obj.MES = txtMES.Text == "" ? (int?)null : Convert.ToInt32(txtMES.Text);
             obj.KMCHAMADO = txtKMCHAMADO.Text == "" ? (int?)null : Convert.ToInt32(txtKMCHAMADO.Text);
@@ -64,7 +70,7 @@ namespace BrivoFen.FrotaNet
             obj.IDVEICULO = ucIDVEICULO.wIdVeiculo;
             obj.IDFILIAL = ucIDFILIAL.wIdFilial == 0 ? (int?)null : ucIDFILIAL.wIdFilial;
             obj.IDMOTORISTA = ucIDMOTORISTA.wIdMotorista == 0 ? (int?)null : ucIDMOTORISTA.wIdMotorista;
-            if (CodOS > 0)
+            if (!(CodOS <= 0))
                 OSLegalBo.Alterar(obj);
             else
                 OSLegalBo.Salvar(obj);

@@ -158,7 +158,7 @@ namespace BrivoFen.Quatezo
         private void InitializeComponent()
         {
             components = new Container();
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmCadOS3));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmQuatezoOS3));
             groupBox1 = new GroupBox();
             panel3 = new Panel();
             gridControl1 = new DevExpress.XtraGrid.GridControl();

@@ -45,7 +45,7 @@ namespace BusinessFrota.Reports
             var os = OSBo.GetViewByID(codos);
             dados = OSItemBo.GetAllViewByOS(codos);
             DataSource = dados.ToList();
-            lblOS.Text = os == null ? "" : "OS: " + os.CODOS + "   Tipo: " + os.TIPOOS + "   Situação: " + os.SITUACAO;
+            lblOS.Text = os == null ? "" : "OS: " + os.CODOS + "   Tipo: " + os.TIPOOS + "   Situação: " + os.SITUACAO + "   Abertura: " + (os.DTABERTURA == null ? "" : os.DTABERTURA.Value.ToString("dd/MM/yyyy"));
             lblVeiculo.Text = os == null ? "" : "Veículo: " + os.CODFROTA + " " + os.PLACA + " " + os.DescVeiculo + "   KM: " + os.KMCHAMADO;
             lblResponsavel.Text = os == null ? "" : "Responsável: " + os.NomeResponsavel + "   Aberta por: " + os.NomeOpCad + "   Hora: " + os.HORAABERTURA;
             lblObs.Text = os == null ? "" : "Obs.: " + os.OBS;

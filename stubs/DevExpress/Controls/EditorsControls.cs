@@ -159,6 +159,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public partial class ComboBoxItemCollection : List<object>
     {
+        public void AddRange(Array items) { foreach (var i in items) Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }

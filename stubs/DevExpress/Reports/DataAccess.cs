@@ -80,7 +80,15 @@ namespace DevExpress.DataAccess.Sql
     public class SqlQueryCollection : Collection<SqlQuery>
     {
         public void AddRange(params SqlQuery[] items) { foreach (var i in items) Add(i); }
-        public SqlQuery this[string name] => this.FirstOrDefault(q => q.Name == name);
+        public SqlQuery this[string name]
+        {
+            get => this.FirstOrDefault(q => q.Name == name);
+            set
+            {
+                int i = IndexOf(this[name]);
+                if (i < 0) Add(value); else this[i] = value;
+            }
+        }
     }
 
     public class SqlDataConnection

@@ -157,13 +157,15 @@ namespace Enterprise.Tests.Fleet
             OsGrupoBo.Salvar(new FrtOSGRUPO { IDEMPRESA = empresa, DESCRICAO = "Freios" });
             OsServicoBo.Salvar(new FrtOSSERVICO { IDEMPRESA = empresa, DESCRICAO = "Troca de pastilhas", IDOSGRUPO = OsGrupoBo.GetAllByEmpresa(empresa).Single().IDOSGRUPO });
             var servico = OsServicoBo.GetAllByEmpresaAlfa(empresa).Single();
-            var os = new FrtOS { IDEMPRESA = empresa, IDFILIAL = 1, IDVEICULO = v.IDVEICULO, SITUACAO = "AB", TIPOOS = "C" };
+            var os = new FrtOS { IDEMPRESA = empresa, IDFILIAL = 1, IDVEICULO = v.IDVEICULO, SITUACAO = "AB", TIPOOS = "C", DTABERTURA = new DateTime(2024, 6, 3) };
             OSBo.Salvar(os);
             int idos = OSBo.GetAllByVeiculo(v.IDVEICULO).Single().IDOS;
             OSItemBo.Salvar(new FrtOSITEM { IDOS = idos, IDOSSERVICO = servico.IDOSSERVICO, VLRSERV = 250m, STATUS = "FC", OBS = "pastilhas dianteiras" });
             OSItemBo.Salvar(new FrtOSITEM { IDOS = idos, IDOSSERVICO = servico.IDOSSERVICO, VLRSERV = 100m, STATUS = "FC" });
 
-            Assert.Contains("pastilhas dianteiras", Csv(new relos { codos = idos }));
+            string ordem = Csv(new relos { codos = idos });
+            Assert.Contains("pastilhas dianteiras", ordem);
+            Assert.Contains("03/06/2024", ordem);
             Assert.Contains("350", Csv(new relosfinal { codos = idos }));
         }
     }

@@ -132,5 +132,62 @@ namespace Enterprise.Tests.Sales
                 Assert.Contains("300", csv);
             }
         }
+    
+        static int Pedido(int empresa, int cliente, int vendedor, params (EstEstoque prod, decimal qtde, decimal preco)[] itens)
+        {
+            var p = Add(new EstPedido { IDEMPRESA = empresa, CODPEDIDO = 1, IDFILIAL = 1, IDCLIENTE = cliente, IDVENDEDOR = vendedor, DTEMISSAO = DateTime.Today,
+                OPCAD = 1, TIPO = "PD", SITUACAO = "AT", TPREVENDA = "VE" });
+            foreach (var (prod, qtde, preco) in itens)
+                Add(new EstPedidoItem { IDPEDIDO = p.IDPEDIDO, IDPRODUTO = prod.IDPRODUTO, QTDE = qtde, PREVENDA = preco, VLRUNIT = preco, VLRVENDATOT = qtde * preco });
+            return p.IDPEDIDO;
+        }
+
+        static string Csv(DevExpress.XtraReports.UI.XtraReport rel)
+        {
+            using (var ms = new MemoryStream())
+            {
+                rel.ExportToCsv(ms);
+                return Encoding.UTF8.GetString(ms.ToArray());
+            }
+        }
+
+        [Fact]
+        public void SalesReportsGroupTheOrdersByCustomerSellerAndRankTheProducts()
+        {
+            int empresa = NovaEmpresa();
+            var mesa = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Mesa", COMISSAO = 10m });
+            var lapis = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Lápis", COMISSAO = 10m });
+            var ana = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Ana Souza" });
+            var bruno = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 2, NOME = "Bruno Lima" });
+            var vend = Add(new VENDEDOR { IDEMPRESA = empresa, CODVENDEDOR = 1, NOME = "Vera" });
+            Pedido(empresa, ana.IDCLIENTE, vend.IDVENDEDOR, (mesa, 1m, 900m), (lapis, 10m, 2m));
+            Pedido(empresa, bruno.IDCLIENTE, vend.IDVENDEDOR, (lapis, 5m, 2m));
+
+            var saidas = new BusinessEst.reports.relmovsaicli { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoPed = "T", Status = "T" };
+            saidas.ConfiguraReport();
+            Assert.Equal(3, saidas.Dados.Rows.Count);
+            string csv = Csv(saidas);
+            Assert.Contains("Ana Souza", csv);
+            Assert.Contains("930", csv);
+
+            // Only Bruno's order when the customer is chosen.
+            var doBruno = new BusinessEst.reports.relmovsaicli { IdEmpresa = empresa, IdCliente = bruno.IDCLIENTE, DataIni = DateTime.Today, DataFim = DateTime.Today };
+            doBruno.ConfiguraReport();
+            Assert.Equal(10m, doBruno.Dados.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["VLRVENDATOT"])));
+
+            var comissao = new BusinessEst.reports.relmovsaiproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
+            comissao.ConfiguraReport();
+            Assert.Equal(93m, comissao.Dados.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["VLRCOMISSAO"])));
+
+            var abc = new BusinessEst.reports.relcurvaabcproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoABC = "V", TipoPDouRI = "PD" };
+            abc.ConfiguraReport();
+            var linhas = abc.Dados.Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "Mesa", "Lápis" }, linhas.Select(r => (string)r["DESCRICAO"]));
+            Assert.Equal("A", linhas[0]["CLASSE"]);
+            // By quantity the pencils (15) come first.
+            abc.TipoABC = "Q";
+            abc.ConfiguraReport();
+            Assert.Equal("Lápis", abc.Dados.Rows[0]["DESCRICAO"]);
+        }
     }
 }
