@@ -559,15 +559,45 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnAcompCliente_Click(object sender, EventArgs e)
+        {
+            frmCadClienteAcompanha frm = new frmCadClienteAcompanha();
+            AbrirForm(frm);
+        }
+
         private void btnAlterSenha_Click(object sender, EventArgs e)
         {
             frmCadSenha frm = new frmCadSenha();
             AbrirForm(frm);
         }
 
+        private void btnArea_Click(object sender, EventArgs e)
+        {
+            frmCadArea frm = new frmCadArea();
+            AbrirForm(frm);
+        }
+
         private void btnArqRetorno_Click(object sender, EventArgs e)
         {
             frmCadArqRetorno frm = new frmCadArqRetorno();
+            AbrirForm(frm);
+        }
+
+        private void btnAtacado_Click(object sender, EventArgs e)
+        {
+            frmCadPreco frm = new frmCadPreco();
+            AbrirForm(frm);
+        }
+
+        private void btnAtualizaPreco_Click(object sender, EventArgs e)
+        {
+            frmCadAtualizaPreco frm = new frmCadAtualizaPreco();
+            AbrirForm(frm);
+        }
+
+        private void btnBalancete_Click(object sender, EventArgs e)
+        {
+            frmRelbanlancete frm = new frmRelbanlancete();
             AbrirForm(frm);
         }
 
@@ -589,6 +619,18 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnBordero_Click(object sender, EventArgs e)
+        {
+            frmCadBordero frm = new frmCadBordero();
+            AbrirForm(frm);
+        }
+
+        private void btnCategoria_Click(object sender, EventArgs e)
+        {
+            frmCadCateg frm = new frmCadCateg();
+            AbrirForm(frm);
+        }
+
         private void btnCategVeiculos_Click(object sender, EventArgs e)
         {
             Frota.Net.frmCadCategoriaVeiculo frm = new Frota.Net.frmCadCategoriaVeiculo();
@@ -607,9 +649,33 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnChqEmitido_Click(object sender, EventArgs e)
+        {
+            frmCadCheque frm = new frmCadCheque();
+            AbrirForm(frm);
+        }
+
+        private void btnClasse_Click(object sender, EventArgs e)
+        {
+            frmCadClasse frm = new frmCadClasse();
+            AbrirForm(frm);
+        }
+
         private void btnClienteFonte_Click(object sender, EventArgs e)
         {
             frmCadClienteFonte2 frm = new frmCadClienteFonte2();
+            AbrirForm(frm);
+        }
+
+        private void btnClientes_Click(object sender, EventArgs e)
+        {
+            frmCadCliente2 frm = new frmCadCliente2();
+            AbrirForm(frm);
+        }
+
+        private void btnCobranca_Click(object sender, EventArgs e)
+        {
+            Cobranca.frmCobContrato frm = new Cobranca.frmCobContrato();
             AbrirForm(frm);
         }
 
@@ -619,9 +685,51 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnConciBancaria_Click(object sender, EventArgs e)
+        {
+            frmConciliacaoBanc frm = new frmConciliacaoBanc();
+            AbrirForm(frm);
+        }
+
+        private void btnCondPagOC_Click(object sender, EventArgs e)
+        {
+            frmCadCondPag frm = new frmCadCondPag();
+            AbrirForm(frm);
+        }
+
+        private void btnConsulta_Click(object sender, EventArgs e)
+        {
+            frmConsultaSaldo frm = new frmConsultaSaldo();
+            AbrirForm(frm);
+        }
+
+        private void btnContaCorrente_Click(object sender, EventArgs e)
+        {
+            frmCadContaCorrente2 frm = new frmCadContaCorrente2();
+            AbrirForm(frm);
+        }
+
         private void btnContas_Click(object sender, EventArgs e)
         {
             frmCadConta frm = new frmCadConta();
+            AbrirForm(frm);
+        }
+
+        private void btnContratos_Click(object sender, EventArgs e)
+        {
+            Pelrevik.frmCadContrato frm = new Pelrevik.frmCadContrato();
+            AbrirForm(frm);
+        }
+
+        private void btnCreditos_Click(object sender, EventArgs e)
+        {
+            frmRelCred frm = new frmRelCred();
+            AbrirForm(frm);
+        }
+
+        private void btnDebitos_Click(object sender, EventArgs e)
+        {
+            frmRelDeb frm = new frmRelDeb();
             AbrirForm(frm);
         }
 
@@ -649,6 +757,36 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnDuplicataForn_Click(object sender, EventArgs e)
+        {
+            frmDuplicataPag frm = new frmDuplicataPag();
+            AbrirForm(frm);
+        }
+
+        private void btnDuplicatas_Click(object sender, EventArgs e)
+        {
+            frmDuplicata frm = new frmDuplicata();
+            AbrirForm(frm);
+        }
+
+        private void btnEquipe_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
+            AbrirForm(frm);
+        }
+
+        private void btnEstCred_Click(object sender, EventArgs e)
+        {
+            frmEstRecDup frm = new frmEstRecDup();
+            AbrirForm(frm);
+        }
+
+        private void btnEstDeb_Click(object sender, EventArgs e)
+        {
+            frmEstPagDup frm = new frmEstPagDup();
+            AbrirForm(frm);
+        }
+
         private void btnEventoAcerto_Click(object sender, EventArgs e)
         {
             frmAcertoEvento frm = new frmAcertoEvento();
@@ -667,6 +805,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnExtConta_Click(object sender, EventArgs e)
+        {
+            frmRelExtConta frm = new frmRelExtConta();
+            AbrirForm(frm);
+        }
+
         private void btnFilial_Click(object sender, EventArgs e)
         {
             frmCadFilial frm = new frmCadFilial();
@@ -676,6 +820,24 @@ namespace BrivoFen
         private void btnFonteReceita_Click(object sender, EventArgs e)
         {
             frmCadFonRec frm = new frmCadFonRec();
+            AbrirForm(frm);
+        }
+
+        private void btnFormaPgto_Click(object sender, EventArgs e)
+        {
+            frmCadTipPag frm = new frmCadTipPag();
+            AbrirForm(frm);
+        }
+
+        private void btnFormaPreco_Click(object sender, EventArgs e)
+        {
+            frmCadTipPreco frm = new frmCadTipPreco();
+            AbrirForm(frm);
+        }
+
+        private void btnFornecedor_Click(object sender, EventArgs e)
+        {
+            frmCadFornecedor2 frm = new frmCadFornecedor2();
             AbrirForm(frm);
         }
 
@@ -691,9 +853,33 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnGerCred_Click(object sender, EventArgs e)
+        {
+            frmCadReceber frm = new frmCadReceber();
+            AbrirForm(frm);
+        }
+
+        private void btnGerDeb_Click(object sender, EventArgs e)
+        {
+            frmCadPagar frm = new frmCadPagar();
+            AbrirForm(frm);
+        }
+
+        private void btnGerInventario_Click(object sender, EventArgs e)
+        {
+            frmCadRegInvent frm = new frmCadRegInvent();
+            AbrirForm(frm);
+        }
+
         private void btnGrupos_Click(object sender, EventArgs e)
         {
             frmCadGrupo frm = new frmCadGrupo();
+            AbrirForm(frm);
+        }
+
+        private void btnGrupoServico_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmGrupoServicos frm = new Frota.Net.frmGrupoServicos();
             AbrirForm(frm);
         }
 
@@ -715,6 +901,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnInventario_Click(object sender, EventArgs e)
+        {
+            frmCadInventario frm = new frmCadInventario();
+            AbrirForm(frm);
+        }
+
         private void btnKardex_Click(object sender, EventArgs e)
         {
             frmKardex frm = new frmKardex();
@@ -733,9 +925,45 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnLembrete2_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
+            AbrirForm(frm);
+        }
+
+        private void btnLembrete_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
+            AbrirForm(frm);
+        }
+
+        private void btnManutLegal_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadOsLegal frm = new FrotaNet.frmCadOsLegal();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaEstoque_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMapaEstoque frm = new Relatorios.frmRelMapaEstoque();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaFinaceiro_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmMapaFinanceiro frm = new Relatorios.FrmMapaFinanceiro();
+            AbrirForm(frm);
+        }
+
         private void btnMapaPreventiva_Click(object sender, EventArgs e)
         {
             FrotaNet.FrmMapaPreventiva frm = new FrotaNet.FrmMapaPreventiva();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaRetencao_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmMapaRetencaoReceber frm = new Relatorios.FrmMapaRetencaoReceber();
             AbrirForm(frm);
         }
 
@@ -748,6 +976,18 @@ namespace BrivoFen
         private void btnNcm_Click(object sender, EventArgs e)
         {
             frmCadNCM frm = new frmCadNCM();
+            AbrirForm(frm);
+        }
+
+        private void btnPagEfet_Click(object sender, EventArgs e)
+        {
+            frmRelPagEfet frm = new frmRelPagEfet();
+            AbrirForm(frm);
+        }
+
+        private void btnPecas_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadPecas frm = new FrotaNet.frmCadPecas();
             AbrirForm(frm);
         }
 
@@ -769,15 +1009,135 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnPosicao_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadPosicao frm = new FrotaNet.frmCadPosicao();
+            AbrirForm(frm);
+        }
+
+        private void btnPrevPag_Click(object sender, EventArgs e)
+        {
+            frmRelPrevPag frm = new frmRelPrevPag();
+            AbrirForm(frm);
+        }
+
+        private void btnPrevReceb_Click(object sender, EventArgs e)
+        {
+            frmRelPrevReceb frm = new frmRelPrevReceb();
+            AbrirForm(frm);
+        }
+
+        private void btnPromocao_Click(object sender, EventArgs e)
+        {
+            frmCadPromocao frm = new frmCadPromocao();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoEquipe_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
+            AbrirForm(frm);
+        }
+
+        private void btnRecebData_Click(object sender, EventArgs e)
+        {
+            frmRelRecebPer frm = new frmRelRecebPer();
+            AbrirForm(frm);
+        }
+
+        private void btnRelAbastecimento_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelAbastecimento frm = new Relatorios.frmOpRelAbastecimento();
+            AbrirForm(frm);
+        }
+
+        private void btnRelAcertos_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMovAcerto frm = new Relatorios.frmRelMovAcerto();
+            AbrirForm(frm);
+        }
+
+        private void btnRelCheque_Click(object sender, EventArgs e)
+        {
+            frmRelCheque frm = new frmRelCheque();
+            AbrirForm(frm);
+        }
+
+        private void btnRelCredCB_Click(object sender, EventArgs e)
+        {
+            frmRelCredCB frm = new frmRelCredCB();
+            AbrirForm(frm);
+        }
+
+        private void btnRelDebCB_Click(object sender, EventArgs e)
+        {
+            frmRelDebCB frm = new frmRelDebCB();
+            AbrirForm(frm);
+        }
+
+        private void btnRelOsEmit_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelMovOs frm = new Relatorios.frmOpRelMovOs();
+            AbrirForm(frm);
+        }
+
+        private void btnRelResumoOS_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelResumo frm = new Relatorios.frmOpRelResumo();
+            AbrirForm(frm);
+        }
+
+        private void btnRelRetencao_Click(object sender, EventArgs e)
+        {
+            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
+            AbrirForm(frm);
+        }
+
+        private void btnResumoVendas_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelResumoVendas frm = new Relatorios.frmRelResumoVendas();
+            AbrirForm(frm);
+        }
+
+        private void btnRetencao_Click(object sender, EventArgs e)
+        {
+            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
+            AbrirForm(frm);
+        }
+
         private void btnServico_Click(object sender, EventArgs e)
         {
             Frota.Net.frmServicos frm = new Frota.Net.frmServicos();
             AbrirForm(frm);
         }
 
+        private void btnSetores_Click(object sender, EventArgs e)
+        {
+            frmCadSetor3 frm = new frmCadSetor3();
+            AbrirForm(frm);
+        }
+
+        private void btnSugestCompra_Click(object sender, EventArgs e)
+        {
+            frmCadSugestao frm = new frmCadSugestao();
+            AbrirForm(frm);
+        }
+
+        private void btnTaxa_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadTaxa frm = new Frota.Net.frmCadTaxa();
+            AbrirForm(frm);
+        }
+
         private void btnTipDoc_Click(object sender, EventArgs e)
         {
             frmCadTipDoc frm = new frmCadTipDoc();
+            AbrirForm(frm);
+        }
+
+        private void btnTransContas_Click(object sender, EventArgs e)
+        {
+            frmCadTranfConta frm = new frmCadTranfConta();
             AbrirForm(frm);
         }
 
@@ -790,6 +1150,12 @@ namespace BrivoFen
         private void btnUsuario_Click(object sender, EventArgs e)
         {
             frmCadFunc frm = new frmCadFunc();
+            AbrirForm(frm);
+        }
+
+        private void btnVarAtributo_Click(object sender, EventArgs e)
+        {
+            frmCadProdutoVarAtributo2 frm = new frmCadProdutoVarAtributo2();
             AbrirForm(frm);
         }
 

@@ -23,21 +23,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnAcompCliente_Click(object sender, EventArgs e)
-        {
-            frmCadClienteAcompanha frm = new frmCadClienteAcompanha();
-            AbrirForm(frm);
-        }
-
         private void btnApd_Click(object sender, EventArgs e)
         {
             frmAPD frm = new frmAPD();
-            AbrirForm(frm);
-        }
-
-        private void btnArea_Click(object sender, EventArgs e)
-        {
-            frmCadArea frm = new frmCadArea();
             AbrirForm(frm);
         }
 
@@ -47,69 +35,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnAtacado_Click(object sender, EventArgs e)
-        {
-            frmCadPreco frm = new frmCadPreco();
-            AbrirForm(frm);
-        }
-
-        private void btnAtualizaPreco_Click(object sender, EventArgs e)
-        {
-            frmCadAtualizaPreco frm = new frmCadAtualizaPreco();
-            AbrirForm(frm);
-        }
-
-        private void btnBalancete_Click(object sender, EventArgs e)
-        {
-            frmRelbanlancete frm = new frmRelbanlancete();
-            AbrirForm(frm);
-        }
-
         private void btnBanda_Click(object sender, EventArgs e)
         {
             frmCadBanda frm = new frmCadBanda();
             AbrirForm(frm);
         }
 
-        private void btnBordero_Click(object sender, EventArgs e)
-        {
-            frmCadBordero frm = new frmCadBordero();
-            AbrirForm(frm);
-        }
-
-        private void btnCategoria_Click(object sender, EventArgs e)
-        {
-            frmCadCateg frm = new frmCadCateg();
-            AbrirForm(frm);
-        }
-
         private void btnCentroCusto_Click(object sender, EventArgs e)
         {
             frmCadCCusto frm = new frmCadCCusto();
-            AbrirForm(frm);
-        }
-
-        private void btnChqEmitido_Click(object sender, EventArgs e)
-        {
-            frmCadCheque frm = new frmCadCheque();
-            AbrirForm(frm);
-        }
-
-        private void btnClasse_Click(object sender, EventArgs e)
-        {
-            frmCadClasse frm = new frmCadClasse();
-            AbrirForm(frm);
-        }
-
-        private void btnClientes_Click(object sender, EventArgs e)
-        {
-            frmCadCliente2 frm = new frmCadCliente2();
-            AbrirForm(frm);
-        }
-
-        private void btnCobranca_Click(object sender, EventArgs e)
-        {
-            Cobranca.frmCobContrato frm = new Cobranca.frmCobContrato();
             AbrirForm(frm);
         }
 
@@ -131,33 +65,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnConciBancaria_Click(object sender, EventArgs e)
-        {
-            frmConciliacaoBanc frm = new frmConciliacaoBanc();
-            AbrirForm(frm);
-        }
-
-        private void btnCondPagOC_Click(object sender, EventArgs e)
-        {
-            frmCadCondPag frm = new frmCadCondPag();
-            AbrirForm(frm);
-        }
-
-        private void btnConsulta_Click(object sender, EventArgs e)
-        {
-            frmConsultaSaldo frm = new frmConsultaSaldo();
-            AbrirForm(frm);
-        }
-
         private void btnConsultaProd_Click(object sender, EventArgs e)
         {
             frmConsultaProduto frm = new frmConsultaProduto();
-            AbrirForm(frm);
-        }
-
-        private void btnContaCorrente_Click(object sender, EventArgs e)
-        {
-            frmCadContaCorrente2 frm = new frmCadContaCorrente2();
             AbrirForm(frm);
         }
 
@@ -167,21 +77,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnContratos_Click(object sender, EventArgs e)
-        {
-            Pelrevik.frmCadContrato frm = new Pelrevik.frmCadContrato();
-            AbrirForm(frm);
-        }
-
         private void btnCotacao_Click(object sender, EventArgs e)
         {
             frmCadCotacao frm = new frmCadCotacao();
-            AbrirForm(frm);
-        }
-
-        private void btnCreditos_Click(object sender, EventArgs e)
-        {
-            frmRelCred frm = new frmRelCred();
             AbrirForm(frm);
         }
 
@@ -203,24 +101,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnDebitos_Click(object sender, EventArgs e)
-        {
-            frmRelDeb frm = new frmRelDeb();
-            AbrirForm(frm);
-        }
-
-        private void btnDuplicataForn_Click(object sender, EventArgs e)
-        {
-            frmDuplicataPag frm = new frmDuplicataPag();
-            AbrirForm(frm);
-        }
-
-        private void btnDuplicatas_Click(object sender, EventArgs e)
-        {
-            frmDuplicata frm = new frmDuplicata();
-            AbrirForm(frm);
-        }
-
         private void btnEmpenho_Click(object sender, EventArgs e)
         {
             frmCadLicEmpenho frm = new frmCadLicEmpenho();
@@ -239,24 +119,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnEquipe_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
-            AbrirForm(frm);
-        }
-
-        private void btnEstCred_Click(object sender, EventArgs e)
-        {
-            frmEstRecDup frm = new frmEstRecDup();
-            AbrirForm(frm);
-        }
-
-        private void btnEstDeb_Click(object sender, EventArgs e)
-        {
-            frmEstPagDup frm = new frmEstPagDup();
-            AbrirForm(frm);
-        }
-
         private void btnEtiqCodBarra_Click(object sender, EventArgs e)
         {
             BrivoFen.Relatorios.frmRelListEtiqProd frm = new BrivoFen.Relatorios.frmRelListEtiqProd();
@@ -266,12 +128,6 @@ namespace BrivoFen
         private void btnEventos_Click(object sender, EventArgs e)
         {
             frmCadEventos frm = new frmCadEventos();
-            AbrirForm(frm);
-        }
-
-        private void btnExtConta_Click(object sender, EventArgs e)
-        {
-            frmRelExtConta frm = new frmRelExtConta();
             AbrirForm(frm);
         }
 
@@ -317,42 +173,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnFormaPgto_Click(object sender, EventArgs e)
-        {
-            frmCadTipPag frm = new frmCadTipPag();
-            AbrirForm(frm);
-        }
-
-        private void btnFormaPreco_Click(object sender, EventArgs e)
-        {
-            frmCadTipPreco frm = new frmCadTipPreco();
-            AbrirForm(frm);
-        }
-
-        private void btnFornecedor_Click(object sender, EventArgs e)
-        {
-            frmCadFornecedor2 frm = new frmCadFornecedor2();
-            AbrirForm(frm);
-        }
-
-        private void btnGerCred_Click(object sender, EventArgs e)
-        {
-            frmCadReceber frm = new frmCadReceber();
-            AbrirForm(frm);
-        }
-
-        private void btnGerDeb_Click(object sender, EventArgs e)
-        {
-            frmCadPagar frm = new frmCadPagar();
-            AbrirForm(frm);
-        }
-
-        private void btnGerInventario_Click(object sender, EventArgs e)
-        {
-            frmCadRegInvent frm = new frmCadRegInvent();
-            AbrirForm(frm);
-        }
-
         private void btnGerLigacao_Click(object sender, EventArgs e)
         {
             frmMktLigacoes frm = new frmMktLigacoes();
@@ -384,12 +204,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnGrupoServico_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmGrupoServicos frm = new Frota.Net.frmGrupoServicos();
-            AbrirForm(frm);
-        }
-
         private void btnHonorario_Click(object sender, EventArgs e)
         {
             Cobranca.frmCadHonorario frm = new Cobranca.frmCadHonorario();
@@ -399,24 +213,6 @@ namespace BrivoFen
         private void btnImportarCta_Click(object sender, EventArgs e)
         {
             Frota.Net.frmProcessaCTA frm = new Frota.Net.frmProcessaCTA();
-            AbrirForm(frm);
-        }
-
-        private void btnInventario_Click(object sender, EventArgs e)
-        {
-            frmCadInventario frm = new frmCadInventario();
-            AbrirForm(frm);
-        }
-
-        private void btnLembrete2_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
-            AbrirForm(frm);
-        }
-
-        private void btnLembrete_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
             AbrirForm(frm);
         }
 
@@ -468,39 +264,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnManutLegal_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadOsLegal frm = new FrotaNet.frmCadOsLegal();
-            AbrirForm(frm);
-        }
-
         private void btnMapaCompras_Click(object sender, EventArgs e)
         {
             FrotaNet.FrmMapaCompras frm = new FrotaNet.FrmMapaCompras();
             AbrirForm(frm);
         }
 
-        private void btnMapaEstoque_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelMapaEstoque frm = new Relatorios.frmRelMapaEstoque();
-            AbrirForm(frm);
-        }
-
-        private void btnMapaFinaceiro_Click(object sender, EventArgs e)
-        {
-            Relatorios.FrmMapaFinanceiro frm = new Relatorios.FrmMapaFinanceiro();
-            AbrirForm(frm);
-        }
-
         private void btnMapaManutencao_Click(object sender, EventArgs e)
         {
             FrotaNet.FrmMapaManutencaoDash2 frm = new FrotaNet.FrmMapaManutencaoDash2();
-            AbrirForm(frm);
-        }
-
-        private void btnMapaRetencao_Click(object sender, EventArgs e)
-        {
-            Relatorios.FrmMapaRetencaoReceber frm = new Relatorios.FrmMapaRetencaoReceber();
             AbrirForm(frm);
         }
 
@@ -620,45 +392,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnPagEfet_Click(object sender, EventArgs e)
-        {
-            frmRelPagEfet frm = new frmRelPagEfet();
-            AbrirForm(frm);
-        }
-
         private void btnPasseios_Click(object sender, EventArgs e)
         {
             FrotaNet.frmCadProduto frm = new FrotaNet.frmCadProduto();
             AbrirForm(frm);
         }
 
-        private void btnPecas_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadPecas frm = new FrotaNet.frmCadPecas();
-            AbrirForm(frm);
-        }
-
         private void btnPneus_Click(object sender, EventArgs e)
         {
             FrotaNet.frmCadPneus frm = new FrotaNet.frmCadPneus();
-            AbrirForm(frm);
-        }
-
-        private void btnPosicao_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadPosicao frm = new FrotaNet.frmCadPosicao();
-            AbrirForm(frm);
-        }
-
-        private void btnPrevPag_Click(object sender, EventArgs e)
-        {
-            frmRelPrevPag frm = new frmRelPrevPag();
-            AbrirForm(frm);
-        }
-
-        private void btnPrevReceb_Click(object sender, EventArgs e)
-        {
-            frmRelPrevReceb frm = new frmRelPrevReceb();
             AbrirForm(frm);
         }
 
@@ -680,12 +422,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnPromocao_Click(object sender, EventArgs e)
-        {
-            frmCadPromocao frm = new frmCadPromocao();
-            AbrirForm(frm);
-        }
-
         private void btnProprietario_Click(object sender, EventArgs e)
         {
             Cobranca.frmCadAssociado frm = new Cobranca.frmCadAssociado();
@@ -698,21 +434,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnQuatezoEquipe_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
-            AbrirForm(frm);
-        }
-
         private void btnQuatezoTransf_Click(object sender, EventArgs e)
         {
             Quatezo.frmQuatezoMov frm = new Quatezo.frmQuatezoMov();
-            AbrirForm(frm);
-        }
-
-        private void btnRecebData_Click(object sender, EventArgs e)
-        {
-            frmRelRecebPer frm = new frmRelRecebPer();
             AbrirForm(frm);
         }
 
@@ -740,18 +464,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnRelAbastecimento_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelAbastecimento frm = new Relatorios.frmOpRelAbastecimento();
-            AbrirForm(frm);
-        }
-
-        private void btnRelAcertos_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelMovAcerto frm = new Relatorios.frmRelMovAcerto();
-            AbrirForm(frm);
-        }
-
         private void btnRelAgendaLoc_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelAgendaLoc frm = new Relatorios.frmOpRelAgendaLoc();
@@ -761,12 +473,6 @@ namespace BrivoFen
         private void btnRelApd_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelAPD frm = new Relatorios.frmOpRelAPD();
-            AbrirForm(frm);
-        }
-
-        private void btnRelCheque_Click(object sender, EventArgs e)
-        {
-            frmRelCheque frm = new frmRelCheque();
             AbrirForm(frm);
         }
 
@@ -788,21 +494,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnRelCredCB_Click(object sender, EventArgs e)
-        {
-            frmRelCredCB frm = new frmRelCredCB();
-            AbrirForm(frm);
-        }
-
         private void btnRelCurvaABC_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelAbc frm = new Relatorios.frmRelAbc();
-            AbrirForm(frm);
-        }
-
-        private void btnRelDebCB_Click(object sender, EventArgs e)
-        {
-            frmRelDebCB frm = new frmRelDebCB();
             AbrirForm(frm);
         }
 
@@ -872,39 +566,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnRelOsEmit_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelMovOs frm = new Relatorios.frmOpRelMovOs();
-            AbrirForm(frm);
-        }
-
-        private void btnRelResumoOS_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelResumo frm = new Relatorios.frmOpRelResumo();
-            AbrirForm(frm);
-        }
-
-        private void btnRelRetencao_Click(object sender, EventArgs e)
-        {
-            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
-            AbrirForm(frm);
-        }
-
         private void btnReqInt_Click(object sender, EventArgs e)
         {
             frmReqInterna frm = new frmReqInterna();
-            AbrirForm(frm);
-        }
-
-        private void btnResumoVendas_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelResumoVendas frm = new Relatorios.frmRelResumoVendas();
-            AbrirForm(frm);
-        }
-
-        private void btnRetencao_Click(object sender, EventArgs e)
-        {
-            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
             AbrirForm(frm);
         }
 
@@ -929,12 +593,6 @@ namespace BrivoFen
         private void btnSaiVeiculo_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelSaiVeiculo frm = new Relatorios.frmOpRelSaiVeiculo();
-            AbrirForm(frm);
-        }
-
-        private void btnSetores_Click(object sender, EventArgs e)
-        {
-            frmCadSetor3 frm = new frmCadSetor3();
             AbrirForm(frm);
         }
 
@@ -968,18 +626,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnSugestCompra_Click(object sender, EventArgs e)
-        {
-            frmCadSugestao frm = new frmCadSugestao();
-            AbrirForm(frm);
-        }
-
-        private void btnTaxa_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmCadTaxa frm = new Frota.Net.frmCadTaxa();
-            AbrirForm(frm);
-        }
-
         private void btnTecEvento_Click(object sender, EventArgs e)
         {
             Pelrevik.frmCadTecEvento frm = new Pelrevik.frmCadTecEvento();
@@ -992,21 +638,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnTransContas_Click(object sender, EventArgs e)
-        {
-            frmCadTranfConta frm = new frmCadTranfConta();
-            AbrirForm(frm);
-        }
-
         private void btnTransportadora_Click(object sender, EventArgs e)
         {
             frmCadTransportadora frm = new frmCadTransportadora();
-            AbrirForm(frm);
-        }
-
-        private void btnVarAtributo_Click(object sender, EventArgs e)
-        {
-            frmCadProdutoVarAtributo2 frm = new frmCadProdutoVarAtributo2();
             AbrirForm(frm);
         }
 

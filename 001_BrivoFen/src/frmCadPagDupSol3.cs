@@ -25,6 +25,8 @@ namespace BrivoFen
             ucPesTipDoc1.getTipDoc();
             ucPesPortador1.getPortador();
             deDtVcto.EditValue = DateTime.Today;
+            if (MDPagDupSolItem == null)
+                MDPagDupSolItem = Utils.MDPagDupSolItem.CriaDataTable();
             if (Index < 0 || Index >= MDPagDupSolItem.Rows.Count)
                 return;
             DataRow r = MDPagDupSolItem.Rows[Index];

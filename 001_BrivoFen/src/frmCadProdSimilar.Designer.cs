@@ -23,6 +23,7 @@ namespace BrivoFen
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.btnAdicionar = new DevExpress.XtraBars.BarButtonItem();
             this.btnExcluir = new DevExpress.XtraBars.BarButtonItem();
+            this.btnSelecionar = new DevExpress.XtraBars.BarButtonItem();
             this.btnSair = new DevExpress.XtraBars.BarButtonItem();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.cbSimilar = new DevExpress.XtraEditors.SearchLookUpEdit();
@@ -39,9 +40,9 @@ namespace BrivoFen
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             this.SuspendLayout();
             this.ribbon.ExpandCollapseItem.Id = 0;
-            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.ribbon.ExpandCollapseItem, this.btnAdicionar, this.btnExcluir, this.btnSair });
+            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.ribbon.ExpandCollapseItem, this.btnAdicionar, this.btnExcluir, this.btnSelecionar, this.btnSair });
             this.ribbon.Location = new System.Drawing.Point(0, 0);
-            this.ribbon.MaxItemId = 4;
+            this.ribbon.MaxItemId = 5;
             this.ribbon.Name = "ribbon";
             this.ribbon.Pages.Add(this.ribbonPage1);
             this.ribbon.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
@@ -60,9 +61,14 @@ namespace BrivoFen
             this.btnExcluir.Id = 2;
             this.btnExcluir.Name = "btnExcluir";
             this.btnExcluir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnExcluir_ItemClick);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnSelecionar);
+            this.btnSelecionar.Caption = "Selecionar";
+            this.btnSelecionar.Id = 3;
+            this.btnSelecionar.Name = "btnSelecionar";
+            this.btnSelecionar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSelecionar_ItemClick);
             this.ribbonPageGroup1.ItemLinks.Add(this.btnSair);
             this.btnSair.Caption = "Sair";
-            this.btnSair.Id = 3;
+            this.btnSair.Id = 4;
             this.btnSair.Name = "btnSair";
             this.btnSair.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSair_ItemClick);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -98,6 +104,7 @@ namespace BrivoFen
             this.gridView1.OptionsFind.AlwaysVisible = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.OptionsSelection.MultiSelect = true;
+            this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
             this.colCodProdutoSimilar.Caption = "Código";
             this.colCodProdutoSimilar.FieldName = "CodProdutoSimilar";
             this.colCodProdutoSimilar.Name = "colCodProdutoSimilar";
@@ -158,6 +165,7 @@ namespace BrivoFen
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
         private DevExpress.XtraBars.BarButtonItem btnAdicionar;
         private DevExpress.XtraBars.BarButtonItem btnExcluir;
+        private DevExpress.XtraBars.BarButtonItem btnSelecionar;
         private DevExpress.XtraBars.BarButtonItem btnSair;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.SearchLookUpEdit cbSimilar;

@@ -6,11 +6,14 @@ namespace BrivoFen
 {
     /// <summary>
     /// Equivalent references of product idProduto (EstEstoqueSimilar): Add links the product
-    /// chosen, Delete removes the selected links.
+    /// chosen, Delete removes the selected links. Opened from an order (form "pedido"), Select
+    /// or a double click returns the focused equivalent in IdProdSimilar and closes with OK.
     /// </summary>
     public partial class frmCadProdSimilar : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         public int idProduto { get; set; }
+        public string form { get; set; }
+        public int IdProdSimilar { get; set; }
 
         public frmCadProdSimilar()
         {
@@ -25,6 +28,7 @@ namespace BrivoFen
         private void frmCadProdSimilar_Load(object sender, EventArgs e)
         {
             cbSimilar.Properties.DataSource = EstEstoqueBo.GetAllByEmpresaAlfa(Usuario.IdEmpresa);
+            btnSelecionar.Visibility = form == "pedido" ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             InitGrid();
         }
 
@@ -46,6 +50,24 @@ namespace BrivoFen
                     EstoqueSimilarBo.Excluir(EstoqueSimilarBo.GetByID(r.IDSIMILAR));
             }
             InitGrid();
+        }
+
+        private void Selecionar()
+        {
+            if (form != "pedido" || !(gridView1.GetFocusedRow() is DAO.ViewEstEstoqueSimilar r)) return;
+            IdProdSimilar = r.IDPRODUTOSIMILAR ?? 0;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void btnSelecionar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Selecionar();
+        }
+
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            Selecionar();
         }
 
         private void btnSair_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

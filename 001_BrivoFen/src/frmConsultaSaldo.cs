@@ -30,7 +30,8 @@ namespace BrivoFen
             List<SaldoBanco_Result> lista = ChqSaldoBancoBo.GetAllByEmpresa(Usuario.IdEmpresa, Convert.ToDateTime(deIni.EditValue).Date,
                 Convert.ToDateTime(deFim.EditValue).Date, ucPesConta1.wIdConta, chkComMov.Checked ? "S" : "N");
             gridControl1.DataSource = lista;
-            lblTotal.Text = "Saldo total: " + lista.Sum(s => s.SaldoAtual).ToString("N2");
+            // One row per account and day: the total is the balance of each account on its last day.
+            lblTotal.Text = "Saldo total: " + lista.GroupBy(s => s.IDCONTA).Sum(g => g.OrderBy(s => s.DATA).Last().SaldoAtual).ToString("N2");
         }
 
         private void btnPesquisar_Click(object sender, EventArgs e)

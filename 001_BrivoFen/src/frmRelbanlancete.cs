@@ -36,7 +36,8 @@ namespace BrivoFen
         {
             List<SaldoBanco_Result> lista = Dados();
             gridControl1.DataSource = lista;
-            lblTotal.Text = "Total: " + lista.Sum(r => r.SaldoAtual).ToString("N2");
+            // One row per account and day: the total is the balance of each account on its last day.
+            lblTotal.Text = "Total: " + lista.GroupBy(r => r.IDCONTA).Sum(g => g.OrderBy(r => r.DATA).Last().SaldoAtual).ToString("N2");
         }
 
         private void btnPesquisar_Click(object sender, EventArgs e)

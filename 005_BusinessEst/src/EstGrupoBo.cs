@@ -112,7 +112,7 @@ namespace BusinessEst
                 // value is used. FirstOrDefault gives 0 when the table has no rows.
                 var result = (from o in context.EstGrupo
                               let num = context.EstGrupo.Where(i => i.IDEMPRESA == wIdEmpresa && (i.IDPAI == null || i.IDPAI == wIdPai))
-                                                        .Select(i => i.CODGRUPO).Cast<int>().Max()
+                                                        .Select(i => i.CODGRUPO).Cast<int?>().Max()
                               select num).FirstOrDefault();
 
                 return Convert.ToInt32(result);

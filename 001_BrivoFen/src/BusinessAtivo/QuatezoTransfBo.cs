@@ -20,6 +20,28 @@ namespace BusinessAtivo
             return new ClasseBaseDao<ViewQuatezoTransf>().GetByQuery(Filtros, Valores, Ordem);
         }
 
+        /// <summary>Assigns CODTRANSF from the per-company counter, then inserts.</summary>
+        public static void Salvar(ATPTRANSF objTransf)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                objTransf.CODTRANSF = db.GetId(objTransf.IDEMPRESA, "ATPTRANSF", 1).Max();
+            }
+            new ClasseBaseDao<ATPTRANSF>().Inserir(objTransf);
+        }
+
+        public static List<string> Validar(ATPTRANSF objTransf)
+        {
+            List<string> Erros = new List<string>();
+            if (!(objTransf.IDLOCALORI > 0))
+                Erros.Add("Local de origem não informado");
+            if (!(objTransf.IDLOCALDEST > 0))
+                Erros.Add("Local de destino não informado");
+            else if (objTransf.IDLOCALDEST == objTransf.IDLOCALORI)
+                Erros.Add("Local de destino igual ao de origem");
+            return Erros;
+        }
+
         public static void Alterar(ATPTRANSF objTransf)
         {
             new ClasseBaseDao<ATPTRANSF>().Atualizar(objTransf);
@@ -39,6 +61,24 @@ namespace BusinessAtivo
             {
                 return db.ViewQuatezoTransfItem.Where(e => e.IDTRANSF == IdTransf).OrderBy(e => e.IDTRANSFITEM).ToList();
             }
+        }
+
+        public static List<ATPTRANSFITEM> GetAllByTRANSF(int IdTransf)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.ATPTRANSFITEM.Where(e => e.IDTRANSF == IdTransf).OrderBy(e => e.IDTRANSFITEM).ToList();
+            }
+        }
+
+        public static void Salvar(ATPTRANSFITEM objItem)
+        {
+            new ClasseBaseDao<ATPTRANSFITEM>().Inserir(objItem);
+        }
+
+        public static void Alterar(ATPTRANSFITEM objItem)
+        {
+            new ClasseBaseDao<ATPTRANSFITEM>().Atualizar(objItem);
         }
 
         public static void ExcluirAllByTRANSF(int IdTransf)

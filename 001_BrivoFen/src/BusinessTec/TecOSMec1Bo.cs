@@ -45,6 +45,11 @@ namespace BusinessTec
             Historico(objItem, IdFunc, "ALTERAÇÃO ITEM");
         }
 
+        public static void Excluir(tecOSMEC1 objItem)
+        {
+            new ClasseBaseDao<tecOSMEC1>().Excluir(objItem);
+        }
+
         private static void Historico(tecOSMEC1 objItem, int IdFunc, string Operacao)
         {
             tecOSMEC os = tecOSMecBo.GetByID(objItem.IDOS);

@@ -13,6 +13,9 @@ namespace BrivoFen.FrotaNet
         /// <summary>0 opens an empty record; a positive value loads that FrtPECAS.IDPECA for editing.</summary>
         public int IdPeca { get; set; }
 
+        /// <summary>With IdPeca 0, the vehicle the new part starts fitted to (0: none).</summary>
+        public int IdVeiculo { get; set; }
+
         /// <summary>With IdPeca 0, a row whose values start the new record (a copy); null starts it empty.</summary>
         public ViewFrtPecas Pecas { get; set; }
 
@@ -26,6 +29,8 @@ namespace BrivoFen.FrotaNet
             ucIDGRUPO.getGrupo();
             ucIDFILIAL.getFilial(false);
             ucIDVEICULO.getVeiculo();
+            if (IdPeca <= 0 && IdVeiculo > 0)
+                ucIDVEICULO.wIdVeiculo = IdVeiculo;
             if (IdPeca <= 0 && Pecas != null)
             {
                 var t = Pecas;

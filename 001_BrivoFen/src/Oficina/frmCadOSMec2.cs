@@ -158,7 +158,7 @@ namespace BrivoFen.Oficina {
         }
 
         private void btnVeiculo_Click(object sender, EventArgs e) {
-            Frota.Net.frmCadVeiculo frm = new Frota.Net.frmCadVeiculo();
+            frmCadVeiculo2 frm = new frmCadVeiculo2();
             frm.ShowDialog();
 
             if (frm.DialogResult == DialogResult.OK) {

@@ -52,7 +52,7 @@ namespace BrivoFen.Quatezo
         {
 
             // The asset grid is filled from the row focused in the transfers grid.
-            int _IdTransf = Convert.ToInt32(gridView1.GetFocusedRowCellValue("IDMOV"));
+            int _IdTransf = Convert.ToInt32(gridView1.GetFocusedRowCellValue("IDTRANSF"));
 
             BindingSource wBindingSource = new BindingSource();
             List<DAO.ViewQuatezoTransfItem> wLista = BusinessAtivo.QuatezoTransfItemBo.GetAllViewByTRANSF(_IdTransf);
@@ -94,7 +94,7 @@ namespace BrivoFen.Quatezo
             var view = ((DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView);
             // The editor is given the focused row's id. The grid is reloaded afterwards to show
             // the saved changes.
-            wfrm.IdTransf = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDMOV");
+            wfrm.IdTransf = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDTRANSF");
             wfrm.ShowDialog();
             wfrm.Dispose();
             InitGrid();
@@ -162,7 +162,7 @@ namespace BrivoFen.Quatezo
             if (gridView1.FocusedRowHandle < 0) return;
 
             var view = ((DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView);
-            DAO.ATPTRANSF wTransf = BusinessAtivo.QuatezoTransfBo.GetByID((int)view.GetRowCellValue(view.FocusedRowHandle, "IDMOV"));
+            DAO.ATPTRANSF wTransf = BusinessAtivo.QuatezoTransfBo.GetByID((int)view.GetRowCellValue(view.FocusedRowHandle, "IDTRANSF"));
 
             // Only a pending transfer ("PD") is released. It is stamped with the current user as
             // authoriser. Any other status is left untouched, with no message.

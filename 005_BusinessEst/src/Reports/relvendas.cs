@@ -29,7 +29,7 @@ namespace BusinessEst.reports
         protected const string Itens = "select P.IDPEDIDO, P.CODPEDIDO, P.DTEMISSAO, P.TPREVENDA, P.SITUACAO, P.ORIGEM, C.NOME as NOMECLIENTE, C.IDCATEG, C.IDCLASSE, " +
             "coalesce(CT.DESCRICAO, 'Sem categoria') as CATEGORIA, coalesce(V.NOME, 'Sem vendedor') as NOMEVEND, E.CODPRODUTO, E.DESCRICAO, E.IDUNIDADE, " +
             "coalesce(G.DESCRICAO, 'Sem grupo') as GRUPO, coalesce(F.NOME, 'Sem fornecedor') as FORNECEDOR, I.QTDE, I.VLRUNIT, I.VLRVENDATOT, I.ARMAREGISTRO, " +
-            "coalesce(E.COMISSAO, 0) as COMISSAO, round(coalesce(I.VLRVENDATOT, 0) * coalesce(E.COMISSAO, 0) / 100, 2) as VLRCOMISSAO " +
+            "coalesce(E.COMISSAO, 0) as COMISSAO, coalesce(V.COMISSAO, 0) as COMISSAOVEND, round(coalesce(I.VLRVENDATOT, 0) * coalesce(E.COMISSAO, 0) / 100, 2) as VLRCOMISSAO " +
             "from EstPedido P join EstPedidoItem I on I.IDPEDIDO = P.IDPEDIDO left join EstEstoque E on E.IDPRODUTO = I.IDPRODUTO " +
             "left join CLIENTE C on C.IDCLIENTE = P.IDCLIENTE left join CATEGORIA CT on CT.IDCATEG = C.IDCATEG left join VENDEDOR V on V.IDVENDEDOR = P.IDVENDEDOR " +
             "left join EstGrupo G on G.IDGRUPO = E.IDGRUPO left join FORNECEDOR F on F.IDFORN = E.IDFORN";
@@ -470,5 +470,23 @@ namespace BusinessEst.reports
         protected override bool PorQuantidade => true;
         protected override string Chave => "DESCRICAO";
         protected override string Titulo => "Curva ABC por Produto (Quantidade)";
+    }
+
+    /// <summary>Seller commission: each seller's sales in the period and the commission at the seller's rate.</summary>
+    public class relcomissaovendas : relvendasbase
+    {
+        protected override DataTable Prepara(DataTable lidas)
+        {
+            var dt = Agrupa(lidas, "NOMEVEND", "COMISSAOVEND");
+            dt.Columns.Add("VLRCOMISSAO", typeof(decimal));
+            foreach (DataRow r in dt.Rows)
+                r["VLRCOMISSAO"] = Math.Round(Num(r["VLRVENDATOT"]) * Num(Convert.ToDecimal(r["COMISSAOVEND"])) / 100, 2);
+            return dt;
+        }
+
+        protected override string Titulo => "Comissão de Vendedores";
+        protected override string[] Somas => new[] { "VLRVENDATOT", "VLRCOMISSAO" };
+        protected override (string, string, float, string)[] Colunas => new[] { ("NOMEVEND", "Vendedor", 0.5F, ""), ("VLRVENDATOT", "Vendido", 0.2F, "{0:n2}"),
+            ("COMISSAOVEND", "%", 0.1F, ""), ("VLRCOMISSAO", "Comissão", 0.2F, "{0:n2}") };
     }
 }

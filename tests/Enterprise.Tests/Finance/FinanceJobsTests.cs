@@ -154,5 +154,82 @@ namespace Enterprise.Tests.Finance
             Assert.Contains("Fornecedor previsto", texto);
             Assert.Contains("140,50", texto.Replace("140.50", "140,50"));
         }
+
+        static PAGDUP Titulo(int empresa, int forn, string doc, decimal valor)
+        {
+            var p = new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn, DUPLICATA = doc, PARCELA = "1", VALOR = valor,
+                JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(3), TIPODEB = "A" };
+            PagDupBo.Salvar(p);
+            return p;
+        }
+
+        static string Texto(DevExpress.XtraReports.UI.XtraReport rel)
+        {
+            var csv = new System.IO.MemoryStream();
+            rel.ExportToCsv(csv);
+            return System.Text.Encoding.UTF8.GetString(csv.ToArray()).Replace("\"", "");
+        }
+
+        [Fact]
+        public void BorderoTakesTheChosenPayablesIntoOneBatchOfTheAccount()
+        {
+            int empresa = NovaEmpresa();
+            var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Banco do borderô" });
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor do borderô" });
+            var a = Titulo(empresa, forn.IDFORN, "B1", 10m);
+            var b = Titulo(empresa, forn.IDFORN, "B2", 15m);
+
+            // frmCadBordero2's Gravar: a batch of the checked titles, checked first by BorderoBo.Validar.
+            var bordero = new BORDERO { IDEMPRESA = empresa, OPCAD = 1, SITUACAO = "AB", DESCRICAO = "Lote", IDCONTA = conta.IDCONTA,
+                DTENVIO = DateTime.Today, QTDEDOC = 2, VALORTOTAL = 25m };
+            Assert.Equal(new[] { "Borderô com valor 0.00" }, BorderoBo.Validar(new BORDERO { DESCRICAO = "Lote", IDCONTA = conta.IDCONTA, DTENVIO = DateTime.Today }));
+            Assert.Empty(BorderoBo.Validar(bordero));
+            BorderoBo.GravarBordero(bordero, new List<int> { a.IDPAGDUP, b.IDPAGDUP });
+
+            var lote = BorderoBo.GetAllByEmpresa(empresa).Single();
+            Assert.Equal(25m, lote.VALORTOTAL);
+            Assert.Equal(new[] { "B1", "B2" }, PagdupbxBo.GetAllViewByBordero(lote.IDBORDERO).Select(x => PagDupBo.GetByID(x.IDPAGDUP.Value).DUPLICATA).OrderBy(x => x));
+        }
+
+        [Fact]
+        public void DebitsReportGroupsBySupplierWithSubtotalsAndTheSummaryPrintsOnlyTotals()
+        {
+            int empresa = NovaEmpresa();
+            var f1 = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Alfa Ltda" });
+            var f2 = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 2, NOME = "Beta Ltda" });
+            Titulo(empresa, f1.IDFORN, "A1", 10m);
+            Titulo(empresa, f1.IDFORN, "A2", 5.25m);
+            Titulo(empresa, f2.IDFORN, "B1", 7m);
+
+            var rel = new reldebforn { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today.AddDays(10), Situacao = "T", TipoAS = "A" };
+            string analitico = Texto(rel);
+            Assert.Contains("A2", analitico);
+            Assert.Contains("15,25", analitico.Replace("15.25", "15,25"));
+            Assert.Contains("22,25", analitico.Replace("22.25", "22,25"));
+
+            rel = new reldebforn { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today.AddDays(10), Situacao = "T", TipoAS = "S" };
+            string sintetico = Texto(rel);
+            Assert.DoesNotContain("A2", sintetico);
+            Assert.Contains("Beta Ltda", sintetico);
+        }
+
+        [Fact]
+        public void TransferPostsDebitAndCreditAndTheBalanceInquirySeesBoth()
+        {
+            int empresa = NovaEmpresa();
+            var a = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Conta A" });
+            var b = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 2, DESCRICAO = "Conta B" });
+            // frmCadTranfConta's Gravar: a "TR" debit on the origin and a "TR" credit on the destination.
+            var db = new CHQLANCADB { IDEMPRESA = empresa, IDFILIAL = 1, IDCONTA = a.IDCONTA, IDDESPESA = 1, DTEMISSAO = DateTime.Today, VALOR = 80m, SITUACAO = "A", TIPO = "TR", ESPECIE = "DI" };
+            var cd = new CHQLANCACD { IDEMPRESA = empresa, IDFILIAL = 1, IDCONTA = b.IDCONTA, IDFONREC = 1, DTEMISSAO = DateTime.Today, VALOR = 80m, SITUACAO = "A", TIPO = "TR", ESPECIE = "DI" };
+            Assert.Empty(ChqLancaDbBo.Validar(db).Concat(ChqLancaCdBo.Validar(cd)));
+            ChqLancaDbBo.Salvar(db);
+            ChqLancaCdBo.Salvar(cd);
+
+            // frmConsultaSaldo: the balance of each account in the period.
+            var saldos = ChqSaldoBancoBo.GetAllByEmpresa(empresa, DateTime.Today, DateTime.Today, 0, "N");
+            Assert.Equal(-80m, saldos.Single(s => s.IDCONTA == a.IDCONTA).SaldoAtual);
+            Assert.Equal(80m, saldos.Single(s => s.IDCONTA == b.IDCONTA).SaldoAtual);
+        }
     }
 }

@@ -168,5 +168,28 @@ namespace Enterprise.Tests.Fleet
             Assert.Contains("03/06/2024", ordem);
             Assert.Contains("350", Csv(new relosfinal { codos = idos }));
         }
+
+        // frmOpRelComissaoloc (rellocomissao) and frmOpRelLocFatSint (rellocfatsint*): closed rentals, their fees' total and commission
+        [Fact]
+        public void RentalCommissionAndBillingReportsTotalTheClosedRentals()
+        {
+            int empresa = NovaEmpresa();
+            var v = NovoVeiculo(empresa, "R" + empresa);
+            var dia = new DateTime(2024, 7, 15);
+            var loc = new FrtLocacao { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, IDVEICULO = v.IDVEICULO, CODLOCACAO = 1, SITUACAO = "FC",
+                DTEVENTO = dia, DTFECHAMENTO = dia, COMISSIONAR = "S", PERCENTUAL_COMISSAO = 10m };
+            new ClasseBaseDao<FrtLocacao>().Inserir(loc, "");
+            new ClasseBaseDao<FrtLocTaxa>().Inserir(new FrtLocTaxa { IDLOCACAO = loc.IDLOCACAO, IDTAXA = 1, QTD = 1, VLRUNIT = 1200m, VLRVENDATOT = 1200m }, "");
+
+            var comissao = new rellocomissao { IdEmpresa = empresa, DataIni = dia, DataFim = dia, Situacao = "T" };
+            comissao.ConfiguraReport();
+            Assert.Contains("120", Csv(comissao));
+
+            var porVeiculo = new rellocfatsintveiculo { IdEmpresa = empresa, DataIni = dia, DataFim = dia };
+            porVeiculo.ConfiguraReport();
+            string texto = Csv(porVeiculo);
+            Assert.Contains("R" + empresa, texto);
+            Assert.Contains("200", texto);
+        }
     }
 }

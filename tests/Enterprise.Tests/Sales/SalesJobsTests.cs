@@ -159,7 +159,7 @@ namespace Enterprise.Tests.Sales
             var lapis = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Lápis", COMISSAO = 10m });
             var ana = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Ana Souza" });
             var bruno = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 2, NOME = "Bruno Lima" });
-            var vend = Add(new VENDEDOR { IDEMPRESA = empresa, CODVENDEDOR = 1, NOME = "Vera" });
+            var vend = Add(new VENDEDOR { IDEMPRESA = empresa, CODVENDEDOR = 1, NOME = "Vera", COMISSAO = 5m });
             Pedido(empresa, ana.IDCLIENTE, vend.IDVENDEDOR, (mesa, 1m, 900m), (lapis, 10m, 2m));
             Pedido(empresa, bruno.IDCLIENTE, vend.IDVENDEDOR, (lapis, 5m, 2m));
 
@@ -178,6 +178,10 @@ namespace Enterprise.Tests.Sales
             var comissao = new BusinessEst.reports.relmovsaiproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
             comissao.ConfiguraReport();
             Assert.Equal(93m, comissao.Dados.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["VLRCOMISSAO"])));
+            // The seller's own rate: 5% of 930.
+            var vendedores = new BusinessEst.reports.relcomissaovendas { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
+            vendedores.ConfiguraReport();
+            Assert.Equal(46.5m, vendedores.Dados.Rows.Cast<DataRow>().Single()["VLRCOMISSAO"]);
 
             var abc = new BusinessEst.reports.relcurvaabcproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoABC = "V", TipoPDouRI = "PD" };
             abc.ConfiguraReport();

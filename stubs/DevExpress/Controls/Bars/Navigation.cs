@@ -83,7 +83,13 @@ namespace DevExpress.XtraBars.Navigation
         public event ElementClickEventHandler ElementClick;
         public void BeginInit() { }
         public void EndInit() => Rebuild();
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            // A hamburger menu's designer width is its collapsed strip; the stand-in has no button to expand it, so it shows it open.
+            if (ViewType == AccordionControlViewType.HamburgerMenu && Width < 200) Width = 200;
+            Rebuild();
+        }
         public void ExpandAll() => tree.ExpandAll();
 
         void Clicked(TreeNode node)

@@ -1,0 +1,79 @@
+namespace BrivoFen.Controls
+{
+    partial class ucPesFornPes
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.cbPesFornPes = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Fornecedor", FieldName = "NOME", Name = "gridColumn1", Visible = true, VisibleIndex = 0 };
+            ((System.ComponentModel.ISupportInitialize)(this.cbPesFornPes.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(3, 3);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(55, 13);
+            this.labelControl1.TabIndex = 0;
+            this.labelControl1.Text = "Fornecedor";
+            // 
+            // cbPesFornPes
+            // 
+            this.cbPesFornPes.EditValue = 0;
+            this.cbPesFornPes.EnterMoveNextControl = true;
+            this.cbPesFornPes.Location = new System.Drawing.Point(63, 0);
+            this.cbPesFornPes.Name = "cbPesFornPes";
+            this.cbPesFornPes.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) { Caption = "Delete" }});
+            this.cbPesFornPes.Properties.DisplayMember = "NOME";
+            this.cbPesFornPes.Properties.NullText = "";
+            this.cbPesFornPes.Properties.PopupView = this.searchLookUpEdit1View;
+            this.cbPesFornPes.Properties.ValueMember = "IDFORN";
+            this.cbPesFornPes.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.cbPesFornPes_Properties_ButtonClick);
+            this.cbPesFornPes.Size = new System.Drawing.Size(250, 20);
+            this.cbPesFornPes.TabIndex = 1;
+            // 
+            // searchLookUpEdit1View
+            // 
+            this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1 });
+            this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
+            this.searchLookUpEdit1View.OptionsView.ShowGroupPanel = false;
+            // 
+            // ucPesFornPes
+            // 
+            this.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.Appearance.Options.UseBackColor = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.cbPesFornPes);
+            this.Name = "ucPesFornPes";
+            this.Size = new System.Drawing.Size(317, 21);
+            ((System.ComponentModel.ISupportInitialize)(this.cbPesFornPes.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.SearchLookUpEdit cbPesFornPes;
+        private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+    }
+}
