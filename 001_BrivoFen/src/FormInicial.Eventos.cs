@@ -553,6 +553,12 @@ namespace BrivoFen
 
         }
 
+        private void btnAbastecimento_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadAbastecimento frm = new Frota.Net.frmCadAbastecimento();
+            AbrirForm(frm);
+        }
+
         private void btnAcerto_Click(object sender, EventArgs e)
         {
             frmAcerto frm = new frmAcerto();
@@ -598,6 +604,12 @@ namespace BrivoFen
         private void btnBalancete_Click(object sender, EventArgs e)
         {
             frmRelbanlancete frm = new frmRelbanlancete();
+            AbrirForm(frm);
+        }
+
+        private void btnBanda_Click(object sender, EventArgs e)
+        {
+            frmCadBanda frm = new frmCadBanda();
             AbrirForm(frm);
         }
 
@@ -685,6 +697,18 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnComissaoLoc_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelComissaoloc frm = new Relatorios.frmOpRelComissaoloc();
+            AbrirForm(frm);
+        }
+
+        private void btnComissaoVendedor_Click(object sender, EventArgs e)
+        {
+            frmRelComissaoVendas frm = new frmRelComissaoVendas();
+            AbrirForm(frm);
+        }
+
         private void btnConciBancaria_Click(object sender, EventArgs e)
         {
             frmConciliacaoBanc frm = new frmConciliacaoBanc();
@@ -700,6 +724,12 @@ namespace BrivoFen
         private void btnConsulta_Click(object sender, EventArgs e)
         {
             frmConsultaSaldo frm = new frmConsultaSaldo();
+            AbrirForm(frm);
+        }
+
+        private void btnConsultaProd_Click(object sender, EventArgs e)
+        {
+            frmConsultaProduto frm = new frmConsultaProduto();
             AbrirForm(frm);
         }
 
@@ -802,6 +832,12 @@ namespace BrivoFen
         private void btnEventoRota_Click(object sender, EventArgs e)
         {
             frmCadTecEventoRota2 frm = new frmCadTecEventoRota2();
+            AbrirForm(frm);
+        }
+
+        private void btnEventos_Click(object sender, EventArgs e)
+        {
+            frmCadEventos frm = new frmCadEventos();
             AbrirForm(frm);
         }
 
@@ -955,6 +991,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnMapaManutencao_Click(object sender, EventArgs e)
+        {
+            FrotaNet.FrmMapaManutencaoDash2 frm = new FrotaNet.FrmMapaManutencaoDash2();
+            AbrirForm(frm);
+        }
+
         private void btnMapaPreventiva_Click(object sender, EventArgs e)
         {
             FrotaNet.FrmMapaPreventiva frm = new FrotaNet.FrmMapaPreventiva();
@@ -976,6 +1018,12 @@ namespace BrivoFen
         private void btnNcm_Click(object sender, EventArgs e)
         {
             frmCadNCM frm = new frmCadNCM();
+            AbrirForm(frm);
+        }
+
+        private void btnOsEmitidas_Click(object sender, EventArgs e)
+        {
+            Pelrevik.Relatorios.frmRelMovTecOs frm = new Pelrevik.Relatorios.frmRelMovTecOs();
             AbrirForm(frm);
         }
 
@@ -1033,9 +1081,27 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnProprietario_Click(object sender, EventArgs e)
+        {
+            Cobranca.frmCadAssociado frm = new Cobranca.frmCadAssociado();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoAtivo_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoAtivo frm = new Quatezo.frmQuatezoAtivo();
+            AbrirForm(frm);
+        }
+
         private void btnQuatezoEquipe_Click(object sender, EventArgs e)
         {
             Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoTransf_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoMov frm = new Quatezo.frmQuatezoMov();
             AbrirForm(frm);
         }
 
@@ -1057,6 +1123,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRelAgendaLoc_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelAgendaLoc frm = new Relatorios.frmOpRelAgendaLoc();
+            AbrirForm(frm);
+        }
+
         private void btnRelCheque_Click(object sender, EventArgs e)
         {
             frmRelCheque frm = new frmRelCheque();
@@ -1069,9 +1141,39 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRelCurvaABC_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelAbc frm = new Relatorios.frmRelAbc();
+            AbrirForm(frm);
+        }
+
         private void btnRelDebCB_Click(object sender, EventArgs e)
         {
             frmRelDebCB frm = new frmRelDebCB();
+            AbrirForm(frm);
+        }
+
+        private void btnRelFatSint_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmOpRelLocFatSint frm = new FrotaNet.frmOpRelLocFatSint();
+            AbrirForm(frm);
+        }
+
+        private void btnRelLocEfetuadas_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelLocEfetuada frm = new Relatorios.frmOpRelLocEfetuada();
+            AbrirForm(frm);
+        }
+
+        private void btnRelLocExecucao_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelEmExecucao frm = new Relatorios.frmOpRelEmExecucao();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovOsMec_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMovOsMec frm = new Relatorios.frmRelMovOsMec();
             AbrirForm(frm);
         }
 
@@ -1105,6 +1207,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnSaiCcusto_Click(object sender, EventArgs e)
+        {
+            frmRelSaiCcusto frm = new frmRelSaiCcusto();
+            AbrirForm(frm);
+        }
+
         private void btnServico_Click(object sender, EventArgs e)
         {
             Frota.Net.frmServicos frm = new Frota.Net.frmServicos();
@@ -1114,6 +1222,18 @@ namespace BrivoFen
         private void btnSetores_Click(object sender, EventArgs e)
         {
             frmCadSetor3 frm = new frmCadSetor3();
+            AbrirForm(frm);
+        }
+
+        private void btnSolicitaPag_Click(object sender, EventArgs e)
+        {
+            frmCadPagDupSol frm = new frmCadPagDupSol();
+            AbrirForm(frm);
+        }
+
+        private void btnSolictaPag2_Click(object sender, EventArgs e)
+        {
+            frmCadPagDupSol frm = new frmCadPagDupSol();
             AbrirForm(frm);
         }
 
@@ -1156,6 +1276,12 @@ namespace BrivoFen
         private void btnVarAtributo_Click(object sender, EventArgs e)
         {
             frmCadProdutoVarAtributo2 frm = new frmCadProdutoVarAtributo2();
+            AbrirForm(frm);
+        }
+
+        private void btnVeiculos_Click(object sender, EventArgs e)
+        {
+            frmCadVeiculo2 frm = new frmCadVeiculo2();
             AbrirForm(frm);
         }
 

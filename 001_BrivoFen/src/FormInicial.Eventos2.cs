@@ -11,12 +11,6 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnAbastecimento_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmCadAbastecimento frm = new Frota.Net.frmCadAbastecimento();
-            AbrirForm(frm);
-        }
-
         private void btnAbcServico_Click(object sender, EventArgs e)
         {
             frmRelAbcServiço frm = new frmRelAbcServiço();
@@ -35,39 +29,15 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnBanda_Click(object sender, EventArgs e)
-        {
-            frmCadBanda frm = new frmCadBanda();
-            AbrirForm(frm);
-        }
-
         private void btnCentroCusto_Click(object sender, EventArgs e)
         {
             frmCadCCusto frm = new frmCadCCusto();
             AbrirForm(frm);
         }
 
-        private void btnComissaoLoc_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelComissaoloc frm = new Relatorios.frmOpRelComissaoloc();
-            AbrirForm(frm);
-        }
-
         private void btnComissaoProduto_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelComissaoProdutos frm = new Relatorios.frmRelComissaoProdutos();
-            AbrirForm(frm);
-        }
-
-        private void btnComissaoVendedor_Click(object sender, EventArgs e)
-        {
-            frmRelComissaoVendas frm = new frmRelComissaoVendas();
-            AbrirForm(frm);
-        }
-
-        private void btnConsultaProd_Click(object sender, EventArgs e)
-        {
-            frmConsultaProduto frm = new frmConsultaProduto();
             AbrirForm(frm);
         }
 
@@ -122,12 +92,6 @@ namespace BrivoFen
         private void btnEtiqCodBarra_Click(object sender, EventArgs e)
         {
             BrivoFen.Relatorios.frmRelListEtiqProd frm = new BrivoFen.Relatorios.frmRelListEtiqProd();
-            AbrirForm(frm);
-        }
-
-        private void btnEventos_Click(object sender, EventArgs e)
-        {
-            frmCadEventos frm = new frmCadEventos();
             AbrirForm(frm);
         }
 
@@ -270,12 +234,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnMapaManutencao_Click(object sender, EventArgs e)
-        {
-            FrotaNet.FrmMapaManutencaoDash2 frm = new FrotaNet.FrmMapaManutencaoDash2();
-            AbrirForm(frm);
-        }
-
         private void btnMarca_Click(object sender, EventArgs e)
         {
             Pelrevik.frmCadMarca frm = new Pelrevik.frmCadMarca();
@@ -386,12 +344,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnOsEmitidas_Click(object sender, EventArgs e)
-        {
-            Pelrevik.Relatorios.frmRelMovTecOs frm = new Pelrevik.Relatorios.frmRelMovTecOs();
-            AbrirForm(frm);
-        }
-
         private void btnPasseios_Click(object sender, EventArgs e)
         {
             FrotaNet.frmCadProduto frm = new FrotaNet.frmCadProduto();
@@ -422,24 +374,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnProprietario_Click(object sender, EventArgs e)
-        {
-            Cobranca.frmCadAssociado frm = new Cobranca.frmCadAssociado();
-            AbrirForm(frm);
-        }
-
-        private void btnQuatezoAtivo_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoAtivo frm = new Quatezo.frmQuatezoAtivo();
-            AbrirForm(frm);
-        }
-
-        private void btnQuatezoTransf_Click(object sender, EventArgs e)
-        {
-            Quatezo.frmQuatezoMov frm = new Quatezo.frmQuatezoMov();
-            AbrirForm(frm);
-        }
-
         private void btnRecebForn_Click(object sender, EventArgs e)
         {
             frmRelEntSint frm = new frmRelEntSint();
@@ -461,12 +395,6 @@ namespace BrivoFen
         private void btnReciboDeb_Click(object sender, EventArgs e)
         {
             BrivoFen.Relatorios.frmReciboFornecedor frm = new BrivoFen.Relatorios.frmReciboFornecedor();
-            AbrirForm(frm);
-        }
-
-        private void btnRelAgendaLoc_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelAgendaLoc frm = new Relatorios.frmOpRelAgendaLoc();
             AbrirForm(frm);
         }
 
@@ -494,18 +422,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnRelCurvaABC_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelAbc frm = new Relatorios.frmRelAbc();
-            AbrirForm(frm);
-        }
-
-        private void btnRelFatSint_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmOpRelLocFatSint frm = new FrotaNet.frmOpRelLocFatSint();
-            AbrirForm(frm);
-        }
-
         private void btnRelGarantia_Click(object sender, EventArgs e)
         {
             Pelrevik.Relatorios.frmRelGarantia frm = new Pelrevik.Relatorios.frmRelGarantia();
@@ -515,18 +431,6 @@ namespace BrivoFen
         private void btnRelHonorario_Click(object sender, EventArgs e)
         {
             Cobranca.Reports.frmRelMovHonararios frm = new Cobranca.Reports.frmRelMovHonararios();
-            AbrirForm(frm);
-        }
-
-        private void btnRelLocEfetuadas_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelLocEfetuada frm = new Relatorios.frmOpRelLocEfetuada();
-            AbrirForm(frm);
-        }
-
-        private void btnRelLocExecucao_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelEmExecucao frm = new Relatorios.frmOpRelEmExecucao();
             AbrirForm(frm);
         }
 
@@ -560,21 +464,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnRelMovOsMec_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelMovOsMec frm = new Relatorios.frmRelMovOsMec();
-            AbrirForm(frm);
-        }
-
         private void btnReqInt_Click(object sender, EventArgs e)
         {
             frmReqInterna frm = new frmReqInterna();
-            AbrirForm(frm);
-        }
-
-        private void btnSaiCcusto_Click(object sender, EventArgs e)
-        {
-            frmRelSaiCcusto frm = new frmRelSaiCcusto();
             AbrirForm(frm);
         }
 
@@ -608,18 +500,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnSolicitaPag_Click(object sender, EventArgs e)
-        {
-            frmCadPagDupSol frm = new frmCadPagDupSol();
-            AbrirForm(frm);
-        }
-
-        private void btnSolictaPag2_Click(object sender, EventArgs e)
-        {
-            frmCadPagDupSol frm = new frmCadPagDupSol();
-            AbrirForm(frm);
-        }
-
         private void btnSped_Click(object sender, EventArgs e)
         {
             frmCadSped frm = new frmCadSped();
@@ -641,12 +521,6 @@ namespace BrivoFen
         private void btnTransportadora_Click(object sender, EventArgs e)
         {
             frmCadTransportadora frm = new frmCadTransportadora();
-            AbrirForm(frm);
-        }
-
-        private void btnVeiculos_Click(object sender, EventArgs e)
-        {
-            frmCadVeiculo2 frm = new frmCadVeiculo2();
             AbrirForm(frm);
         }
 

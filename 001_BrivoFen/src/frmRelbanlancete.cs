@@ -29,15 +29,23 @@ namespace BrivoFen
         {
             DateTime ini = Convert.ToDateTime(deIni.EditValue).Date;
             DateTime fim = Convert.ToDateTime(deFim.EditValue).Date;
-            return ChqSaldoBancoBo.GetAllByEmpresa(Usuario.IdEmpresa, ini, fim, ucPesConta1.wIdConta, "N");
+            // SaldoBanco gives one row per account and day; the trial balance keeps one per account: the balance
+            // before the period, the period's credits and debits, and so the balance at its end.
+            return ChqSaldoBancoBo.GetAllByEmpresa(Usuario.IdEmpresa, ini, fim, ucPesConta1.wIdConta, "N")
+                .GroupBy(r => r.IDCONTA).Select(g => new SaldoBanco_Result
+                {
+                    IDCONTA = g.Key, DESCRICAO = g.First().DESCRICAO, IDGRUPOBANCO = g.First().IDGRUPOBANCO, DATA = fim,
+                    SALDOANT = g.OrderBy(r => r.DATA).First().SALDOANT,
+                    VLRCREDITOS = g.Sum(r => r.VLRCREDITOS ?? 0), VLRDEBITOS = g.Sum(r => r.VLRDEBITOS ?? 0),
+                    VLRCHEQUE = g.Sum(r => r.VLRCHEQUE ?? 0), VLRCHEQUENC = g.Sum(r => r.VLRCHEQUENC ?? 0)
+                }).ToList();
         }
 
         void InitGrid()
         {
             List<SaldoBanco_Result> lista = Dados();
             gridControl1.DataSource = lista;
-            // One row per account and day: the total is the balance of each account on its last day.
-            lblTotal.Text = "Total: " + lista.GroupBy(r => r.IDCONTA).Sum(g => g.OrderBy(r => r.DATA).Last().SaldoAtual).ToString("N2");
+            lblTotal.Text = "Total: " + lista.Sum(r => r.SaldoAtual).ToString("N2");
         }
 
         private void btnPesquisar_Click(object sender, EventArgs e)

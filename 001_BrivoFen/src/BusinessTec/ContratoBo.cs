@@ -52,6 +52,56 @@ namespace BusinessTec
         }
 
         /// <summary>
+        /// Generates the contract's monthly receivables (RECDUP): one per month from wMesIni for
+        /// wQtd months, due on the contract's DIAVCTO (the month's last day when shorter), for its
+        /// VALORMENSAL, with PARCELA "MM/yyyy". Only an active contract ("AT") is charged; a month
+        /// the contract already holds an uncancelled receivable for is skipped, and none is made
+        /// after its end date. Returns how many were made.
+        /// </summary>
+        public static int GeraParcelas(TECCONTRATO wContrato, DateTime wMesIni, int wQtd, int OpCad)
+        {
+            if (wContrato == null || wContrato.SITUACAO != "AT")
+                return 0;
+            var wExistentes = BusinessFin.RecDupBo.GetAllByContrato(wContrato.IDCONTRATO)
+                .Where(r => r.SITUACAO != "CA").Select(r => r.PARCELA).ToList();
+            int wGeradas = 0;
+            for (int i = 0; i < wQtd; i++)
+            {
+                var wMes = new DateTime(wMesIni.Year, wMesIni.Month, 1).AddMonths(i);
+                string wParcela = wMes.ToString("MM/yyyy");
+                if (wExistentes.Contains(wParcela))
+                    continue;
+                if (wContrato.DTFIM != null && wMes > wContrato.DTFIM.Value)
+                    break;
+                int wDia = Math.Min(Math.Max(Convert.ToInt32(wContrato.DIAVCTO), 1), DateTime.DaysInMonth(wMes.Year, wMes.Month));
+                var wRecDup = new RECDUP
+                {
+                    IDEMPRESA = wContrato.IDEMPRESA,
+                    IDFILIAL = wContrato.IDFILIAL,
+                    IDCLIENTE = wContrato.IDCLIENTE,
+                    IDFONREC = wContrato.IDFONREC,
+                    IDTIPDOC = wContrato.IDTIPDOC,
+                    IDPORT = wContrato.IDPORT,
+                    IDVENDEDOR = wContrato.IDVENDEDOR,
+                    IdContrato = wContrato.IDCONTRATO,
+                    DOCUMENTO = string.IsNullOrEmpty(wContrato.NUMCONTRATO) ? Convert.ToString(wContrato.CODCONTRATO) : wContrato.NUMCONTRATO,
+                    PARCELA = wParcela,
+                    DTEMISSAO = DateTime.Today,
+                    DTVCTO = new DateTime(wMes.Year, wMes.Month, wDia),
+                    DTCADASTRO = DateTime.Now,
+                    VALOR = wContrato.VALORMENSAL,
+                    HISTORICO = string.Format("Contrato {0} - {1}", wContrato.NUMCONTRATO, wParcela),
+                    TIPOCRED = "A",
+                    SITUACAO = "AB",
+                    OPCAD = OpCad
+                };
+                BusinessFin.RecDupBo.Salvar(wRecDup);
+                wGeradas++;
+            }
+            return wGeradas;
+        }
+
+        /// <summary>
         /// The filter for the contract search: DtRef "0" issue date, "1" entry date; "T" situation
         /// means all; Documento is a prefix of the contract number.
         /// </summary>

@@ -281,9 +281,18 @@ namespace BusinessEst.reports
         public List<int> LstProdutos { get; set; } = new List<int>();
         public string TipoQtde { get; set; } = "1";
         public int Qtde { get; set; } = 1;
+        /// <summary>A goods receipt: only its products, one label per unit received.</summary>
+        public int IdReceb { get; set; }
 
         public void ConfiguraReport()
         {
+            var recebidos = new Dictionary<int, decimal>();
+            if (IdReceb > 0)
+            {
+                IdFornecedor = 0;
+                foreach (DAO.EstRecebItem i in EstRecebItemBo.GetAllByReceb(IdReceb))
+                    recebidos[i.IDPRODUTO] = (recebidos.TryGetValue(i.IDPRODUTO, out var q) ? q : 0) + i.QTRECEB * (i.FATORENT > 0 ? i.FATORENT.Value : 1);
+            }
             Colunas("Etiquetas de Produtos", ("DESCRICAO", "Descrição", 0.50F, "", false), ("CODPRODUTO", "Código", 0.12F, "", false),
                 ("CODBARRA", "Cód. Barras", 0.23F, "", false), ("PREVENDA", "Preço", 0.15F, "{0:n2}", false));
             DataTable dt = Produtos();
@@ -292,7 +301,9 @@ namespace BusinessEst.reports
             foreach (DataRow r in dt.Rows)
             {
                 if (escolhidos.Count > 0 && !escolhidos.Contains(Convert.ToInt32(r["IDPRODUTO"]))) continue;
-                int n = TipoQtde == "0" ? (int)Math.Max(0, Math.Floor(r["ESTOQUE"] == DBNull.Value ? 0 : Convert.ToDecimal(r["ESTOQUE"]))) : Qtde;
+                if (IdReceb > 0 && !recebidos.ContainsKey(Convert.ToInt32(r["IDPRODUTO"]))) continue;
+                int n = IdReceb > 0 ? (int)Math.Ceiling(recebidos[Convert.ToInt32(r["IDPRODUTO"])])
+                    : TipoQtde == "0" ? (int)Math.Max(0, Math.Floor(r["ESTOQUE"] == DBNull.Value ? 0 : Convert.ToDecimal(r["ESTOQUE"]))) : Qtde;
                 for (int i = 0; i < n; i++) etiquetas.ImportRow(r);
             }
             DataSource = etiquetas;

@@ -17,6 +17,12 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormShowMode FormShowMode { get; set; }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            // Mono does not lay out the docked children of a form whose AutoSize is set; they are laid out here.
+            if (AutoSize) LayoutEngine.Layout(this, e);
+        }
     }
     public enum FormShowMode { Default, AfterInitialization }
     public partial class FormIconOptions

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BusinessFin;
+using BusinessFin.Cobranca;
 using BusinessFin.CPCR.reports;
 using DAO;
 using Xunit;
@@ -230,6 +231,27 @@ namespace Enterprise.Tests.Finance
             var saldos = ChqSaldoBancoBo.GetAllByEmpresa(empresa, DateTime.Today, DateTime.Today, 0, "N");
             Assert.Equal(-80m, saldos.Single(s => s.IDCONTA == a.IDCONTA).SaldoAtual);
             Assert.Equal(80m, saldos.Single(s => s.IDCONTA == b.IDCONTA).SaldoAtual);
+        }
+
+        [Fact]
+        public void CollectionContractIsCheckedSavedAndFoundByTheContractsScreenSearch()
+        {
+            int empresa = NovaEmpresa();
+            var dono = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Proprietário da unidade" });
+            var contrato = new CONDCONTRATO { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = dono.IDCLIENTE, NUMCONTRATO = "1/2026", DTEMISSAO = DateTime.Today,
+                SITUACAO = "AT", IDFONREC = 1, IDPORT = 1, IDTIPDOC = 1, VALORMENSAL = 350m };
+            // frmCobContrato2's Gravar: the Bo's list of what is missing comes first.
+            Assert.Equal(new[] { "Informe Dia de Vencimento Preferencial" }, ContratoBo.Validar(contrato));
+            contrato.DIAVCTO = 10;
+            Assert.Empty(ContratoBo.Validar(contrato));
+            ContratoBo.Salvar(contrato);
+
+            // frmCobContrato's search: the owner's active contracts of the period.
+            var valores = new List<object>();
+            string filtros = ContratoBo.MontaPesquisa(empresa, 1, DateTime.Today.AddDays(-1), DateTime.Today, "0", dono.IDCLIENTE, 0, 0, 0, 0, 0, 0, "AT", "", "", ref valores, "", "", "", 0);
+            var achado = ContratoBo.GetAllByQuery(filtros, valores, "DTEMISSAO").Single();
+            Assert.Equal("1/2026", achado.NUMCONTRATO);
+            Assert.Equal("Proprietário da unidade", achado.NomeCliente);
         }
     }
 }

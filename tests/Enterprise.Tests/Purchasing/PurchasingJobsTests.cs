@@ -131,5 +131,53 @@ namespace Enterprise.Tests.Purchasing
             Assert.Empty(EstProducaoBo.GetAllViewByEmpresa(empresa));
             Assert.Empty(EstProducaoItemBo.GetAllByProducao(op.IDPRODUCAO));
         }
+
+        [Fact]
+        public void SuggestionListsProductsBelowMinimumAndBecomesAnOrderThatTakesAnAdvance()
+        {
+            int empresa = NovaEmpresa();
+            var baixo = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Luva", TIPOPROD = "P", SITUACAO = "AT",
+                ESTMINIMO = 10m, ESTMAXIMO = 50m, CUSTOMEDIO = 2m });
+            var cheio = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Bota", TIPOPROD = "P", SITUACAO = "AT",
+                ESTMINIMO = 10m, ESTMAXIMO = 50m, CUSTOMEDIO = 9m });
+            Add(new EstEstoqueCC { IDPRODUTO = baixo.IDPRODUTO, IDLOCAL = 1, ESTOQUE = 4m });
+            Add(new EstEstoqueCC { IDPRODUTO = cheio.IDPRODUTO, IDLOCAL = 1, ESTOQUE = 30m });
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "EPI LTDA" });
+
+            // frmCadSugestao: the rows below the minimum, each topped up to the maximum, become one order.
+            var sugestao = EstEstoqueBo.GetAllByMinimo(empresa, 1, 0).Rows.Cast<DataRow>()
+                .Where(r => (int)r["IDPRODUTO"] == baixo.IDPRODUTO || (int)r["IDPRODUTO"] == cheio.IDPRODUTO).ToList();
+            DataRow linha = sugestao.Single();
+            decimal qtde = Convert.ToDecimal(linha["ESTMAXIMO"]) - Convert.ToDecimal(linha["Estoque"]);
+            var compra = new EstCompra { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, DTEMISSAO = DateTime.Today, SITUACAO = "A" };
+            Assert.Empty(EstCompraBo.Validar(compra));
+            EstCompraBo.Salvar_Transaction(compra, new[] { new EstCompraItem { IDPRODUTO = baixo.IDPRODUTO, QTDPEDIDO = qtde, VLRUNIT = 2m,
+                VALORLIQUIDO = qtde * 2m } }.ToList());
+
+            Assert.True(compra.CODCOMPRA > 0);
+            Assert.Equal(46m, EstCompraItemBo.GetAllByCompra(compra.IDCOMPRA).Single().QTDPEDIDO);
+            Assert.Equal(92m, EstCompraBo.GetByIDView(compra.IDCOMPRA).Total);
+
+            // frmCadOrdCompra5: the advance becomes a payable of the order's supplier, linked to the order.
+            PagDupBo.GeraAPagar(empresa, 1, forn.IDFORN, 30m, compra.CODCOMPRA.ToString(), 1, 1, 1, 1, DateTime.Today, "1/1", "OC", compra.IDCOMPRA);
+            var adiant = PagDupBo.GetAllByTipoMov("OC", compra.IDCOMPRA).Single();
+            Assert.Equal((30m, forn.IDFORN, "AB"), (adiant.VALOR ?? 0, adiant.IDFORN ?? 0, adiant.SITUACAO));
+        }
+
+        [Fact]
+        public void OrderPaymentConditionIsRegisteredAndShownOnTheOrder()
+        {
+            int empresa = NovaEmpresa();
+            Assert.Equal(new[] { "Descrição nao pode ser vazio" }, EstCompraTipPagBo.Validar(new EstCompraTipPag { DESCRICAO = "30" }));
+            var cond = new EstCompraTipPag { IDEMPRESA = empresa, CODCOMPRATIPPAG = 1, DESCRICAO = "30/60 DIAS" };
+            EstCompraTipPagBo.Salvar(cond);
+            Assert.Equal("30/60 DIAS", EstCompraTipPagBo.GetAllByEmpresa(empresa).Single().DESCRICAO);
+
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "PAPELARIA" });
+            var compra = new EstCompra { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, DTEMISSAO = DateTime.Today, SITUACAO = "A",
+                IDCOMPRATIPPAG = cond.IDCOMPRATIPPAG };
+            EstCompraBo.Salvar_Transaction(compra, new System.Collections.Generic.List<EstCompraItem>());
+            Assert.Equal("30/60 DIAS", EstCompraBo.GetByIDView(compra.IDCOMPRA).DescTipPag);
+        }
     }
 }

@@ -43,6 +43,8 @@ namespace BrivoFen.Frota.Net
             txtRG.Text = r == null ? "" : r.RG;
             txtHAB_NUMERO.Text = r == null ? "" : r.HAB_NUMERO;
             txtHAB_CATEG.Text = r == null ? "" : r.HAB_CATEG;
+            txtHAB_VALIDADE.EditValue = r == null ? null : r.HAB_VALIDADE;
+            txtDTNASC.EditValue = r == null ? null : r.DTNASC;
             txtFONE1.Text = r == null ? "" : r.FONE1;
             txtEMAIL.Text = r == null ? "" : r.EMAIL;
             txtENDERECO.Text = r == null ? "" : r.ENDERECO;
@@ -72,6 +74,8 @@ namespace BrivoFen.Frota.Net
             obj.RG = txtRG.Text.Trim();
             obj.HAB_NUMERO = txtHAB_NUMERO.Text.Trim();
             obj.HAB_CATEG = txtHAB_CATEG.Text.Trim();
+            obj.HAB_VALIDADE = txtHAB_VALIDADE.EditValue == null ? (DateTime?)null : Convert.ToDateTime(txtHAB_VALIDADE.EditValue);
+            obj.DTNASC = txtDTNASC.EditValue == null ? (DateTime?)null : Convert.ToDateTime(txtDTNASC.EditValue);
             obj.FONE1 = txtFONE1.Text.Trim();
             obj.EMAIL = txtEMAIL.Text.Trim();
             obj.ENDERECO = txtENDERECO.Text.Trim();

@@ -1,0 +1,137 @@
+using System;
+using System.Linq;
+using BusinessAtivo;
+using BusinessTec;
+using DAO;
+using Xunit;
+
+namespace Enterprise.Tests.Workshop
+{
+    /// <summary>
+    /// Workshop, technical-assistance and asset jobs on the database, through the Bo calls their
+    /// screens make (frmCadContrato/2 + frmGeraParcela, frmCadOSMec/2/3 + relmovOsMec,
+    /// frmCadVeiculo2, frmQuatezoAtivo/2/Baixa, frmQuatezoLocal/2 + frmQuatezoEquipeMembro,
+    /// frmQuatezoMov + frmQuatezoTransf2).
+    /// </summary>
+    public class WorkshopJobsTests
+    {
+        // The database keeps the rows of earlier runs: each test works in a company of its own.
+        static readonly Random Sorteio = new Random();
+        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+
+        [Fact]
+        public void ContractSavedIsFoundAndChargesEachMonthOnce()
+        {
+            int empresa = NovaEmpresa();
+            Assert.Equal(new[] { "Cliente não informado" }, ContratoBo.Validar(new TECCONTRATO()));
+
+            // frmCadContrato2's Save, then frmCadContrato's search.
+            var contrato = new TECCONTRATO { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, SITUACAO = "AT", NUMCONTRATO = "C-" + empresa,
+                DTEMISSAO = new DateTime(2026, 1, 5), DTINI = new DateTime(2026, 1, 1), DTFIM = new DateTime(2026, 12, 31), VALORMENSAL = 150m, DIAVCTO = 31 };
+            ContratoBo.Salvar(contrato);
+            var valores = new System.Collections.Generic.List<object>();
+            string filtro = ContratoBo.MontaPesquisa(empresa, 1, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "0", 0, 0, 0, 0, 0, 0, 0, "T", "", "C-", ref valores, "", "", "", 0);
+            ViewTecContrato lido = ContratoBo.GetAllByQuery(filtro, valores, "DTEMISSAO").Single();
+            Assert.True(lido.CODCONTRATO > 0);
+
+            // frmGeraParcela: three months from February, due on the 31st or the month's last day.
+            Assert.Equal(3, ContratoBo.GeraParcelas(ContratoBo.GetByID(lido.IDCONTRATO), new DateTime(2026, 2, 1), 3, 1));
+            var parcelas = BusinessFin.RecDupBo.GetAllByContrato(lido.IDCONTRATO);
+            Assert.Equal(new[] { new DateTime(2026, 2, 28), new DateTime(2026, 3, 31), new DateTime(2026, 4, 30) }, parcelas.Select(p => p.DTVCTO.Value).ToArray());
+            Assert.Equal(450m, parcelas.Sum(p => p.VALOR ?? 0));
+            // A second run over the same months adds none; a suspended contract is not charged.
+            Assert.Equal(1, ContratoBo.GeraParcelas(ContratoBo.GetByID(lido.IDCONTRATO), new DateTime(2026, 3, 1), 3, 1));
+            var suspenso = ContratoBo.GetByID(lido.IDCONTRATO);
+            suspenso.SITUACAO = "SU";
+            ContratoBo.Alterar(suspenso);
+            Assert.Equal(0, ContratoBo.GeraParcelas(ContratoBo.GetByID(lido.IDCONTRATO), new DateTime(2026, 6, 1), 1, 1));
+            Assert.Equal(4, BusinessFin.RecDupBo.GetAllByContrato(lido.IDCONTRATO).Count);
+        }
+
+        [Fact]
+        public void WorkshopOrderItemsAndClosingShowInItsReport()
+        {
+            int empresa = NovaEmpresa();
+            Assert.Equal(new[] { "Placa não informada", "Descrição não informada" }, TecVeiculoBo.Validar(new tecVEICULO()));
+            var veiculo = new tecVEICULO { IDEMPRESA = empresa, PLACA = "ABC1D23", NOME = "Carro do cliente" };
+            TecVeiculoBo.Salvar(veiculo);
+            Assert.Equal("ABC1D23", TecVeiculoBo.GetAllByEmpresa(empresa).Single().PLACA);
+
+            // frmCadOSMec2's Save, two items (frmCadOSMec4), closing in frmCadOSMec3.
+            var os = new tecOSMEC { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, IDVEICULO = veiculo.IDVEICULO, DTEMISSAO = new DateTime(2026, 3, 10), SITUACAO = "AB", TIPO = "OS" };
+            tecOSMecBo.Salvar(os);
+            TecOSMec1Bo.Salvar(new tecOSMEC1 { IDOS = os.IDOS, IDPRODUTO = 1, QUANT = 2, VLRUNIT = 50m, VLRDESCONTO = 10m, SITUACAO = "AB" }, 1);
+            TecOSMec1Bo.Salvar(new tecOSMEC1 { IDOS = os.IDOS, IDPRODUTO = 1, QUANT = 1, VLRUNIT = 80m, SITUACAO = "AB" }, 1);
+            var fechada = tecOSMecBo.GetByID(os.IDOS);
+            fechada.SITUACAO = "FC";
+            fechada.DTFECHA = new DateTime(2026, 3, 11);
+            tecOSMecBo.Alterar(fechada);
+
+            var rel = new BusinessTec.reports.relmovOsMec { IdEmpresa = empresa, DataIni = new DateTime(2026, 3, 1), DataFim = new DateTime(2026, 3, 31), TipoOS = "OS", SitFinalizada = "S" };
+            var linha = rel.Dados().Cast<ViewTecOsMec>().Single();
+            Assert.Equal(170m, linha.ValorTotal);
+            rel.SitFinalizada = null;
+            rel.SitAberta = "S";
+            Assert.Empty(rel.Dados());
+        }
+
+        [Fact]
+        public void AssetNeedsPlaceAndIsWrittenOff()
+        {
+            int empresa = NovaEmpresa();
+            Assert.Equal(new[] { "Descrição não informada", "Local não informado" }, QuatezoAtivoBo.Validar(new ATPATIVO()));
+            var local = new ATPEQUIPE { IDEMPRESA = empresa, IDFILIAL = 1, CODEQUIPE = "01", DESCRICAO = "Almoxarifado", SITUACAO = "AT" };
+            QuatezoEquipeBo.Salvar(local);
+            var ativo = new ATPATIVO { IDEMPRESA = empresa, IDFILIAL = 1, DESCRICAO = "Notebook", IDEQUIPE = local.IDEQUIPE, SITUACAO = "AT" };
+            QuatezoAtivoBo.Salvar(ativo);
+            Assert.Equal("Notebook", QuatezoAtivoBo.GetAllViewByEmpresaAlfa(empresa, local.IDEQUIPE).Single().DESCRICAO);
+
+            // frmQuatezoAtivoBaixa.
+            var baixa = QuatezoAtivoBo.getByID(ativo.IDATIVO);
+            baixa.SITUACAO = "BX";
+            baixa.MOTIVOBAIXA = "Quebrado";
+            QuatezoAtivoBo.Alterar(baixa);
+            Assert.Equal("BX", QuatezoAtivoBo.getByID(ativo.IDATIVO).SITUACAO);
+        }
+
+        [Fact]
+        public void TeamListsEachOfItsMembers()
+        {
+            int empresa = NovaEmpresa();
+            var equipe = new ATPEQUIPE { IDEMPRESA = empresa, IDFILIAL = 1, CODEQUIPE = "E1", DESCRICAO = "Equipe Norte", SITUACAO = "AT" };
+            Assert.Equal(new[] { "Descrição não informada" }, QuatezoEquipeBo.Validar(new ATPEQUIPE()));
+            QuatezoEquipeBo.Salvar(equipe);
+            var f1 = new FUNC { IDEMPRESA = empresa, NOME = "Ana", SITUACAO = "A" };
+            var f2 = new FUNC { IDEMPRESA = empresa, NOME = "Bruno", SITUACAO = "A" };
+            BusinessFin.FuncBo.Salvar(f1);
+            BusinessFin.FuncBo.Salvar(f2);
+            foreach (var f in BusinessFin.FuncBo.GetAllByEmpresaAlfa(empresa))
+                QuatezoEquipeFuncFuncBo.Salvar(new ATPEQUIPEFUNC { IDEQUIPE = equipe.IDEQUIPE, IDFUNC = f.IDFUNC, LIDER = f.NOME == "Ana" });
+            // frmQuatezoEquipeMembro's grid: one row per member, though the view's key is the team.
+            Assert.Equal(new[] { "Ana", "Bruno" }, QuatezoEquipeFuncFuncBo.GetAllViewByEquipe(equipe.IDEQUIPE).Select(m => m.NomeFunc).ToArray());
+        }
+
+        [Fact]
+        public void TransferBetweenTwoPlacesKeepsItsAssets()
+        {
+            int empresa = NovaEmpresa();
+            var origem = new ATPEQUIPE { IDEMPRESA = empresa, IDFILIAL = 1, DESCRICAO = "Sede" };
+            var destino = new ATPEQUIPE { IDEMPRESA = empresa, IDFILIAL = 1, DESCRICAO = "Filial" };
+            QuatezoEquipeBo.Salvar(origem);
+            QuatezoEquipeBo.Salvar(destino);
+            var ativo = new ATPATIVO { IDEMPRESA = empresa, IDFILIAL = 1, DESCRICAO = "Impressora", IDEQUIPE = origem.IDEQUIPE, SITUACAO = "AT" };
+            QuatezoAtivoBo.Salvar(ativo);
+
+            Assert.Equal(new[] { "Local de destino igual ao de origem" }, QuatezoTransfBo.Validar(new ATPTRANSF { IDLOCALORI = origem.IDEQUIPE, IDLOCALDEST = origem.IDEQUIPE }));
+            // frmQuatezoTransf2's Save; frmQuatezoMov lists it and its assets.
+            var transf = new ATPTRANSF { IDEMPRESA = empresa, IDFILIAL = 1, DTEMISSAO = new DateTime(2026, 4, 1), IDLOCALORI = origem.IDEQUIPE, IDLOCALDEST = destino.IDEQUIPE, SITUACAO = "PD" };
+            QuatezoTransfBo.Salvar(transf);
+            QuatezoTransfItemBo.Salvar(new ATPTRANSFITEM { IDTRANSF = transf.IDTRANSF, IDATIVO = ativo.IDATIVO, SITUACAO = "PD" });
+            var valores = new System.Collections.Generic.List<object>();
+            string filtro = QuatezoMovBo.MontaPesquisa(empresa, 1, new DateTime(2026, 4, 1), new DateTime(2026, 4, 1).AddHours(23.99), 0, "", 0, "", 0, 0, ref valores);
+            ViewQuatezoTransf lida = QuatezoTransfBo.GetAllByQuery(filtro, valores, "DTEMISSAO").Single();
+            Assert.True(lida.CODTRANSF > 0);
+            Assert.Equal("Impressora", QuatezoTransfItemBo.GetAllViewByTRANSF(lida.IDTRANSF).Single().DescAtivo);
+        }
+    }
+}
