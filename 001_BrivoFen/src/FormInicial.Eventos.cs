@@ -583,6 +583,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnArqRemessa_Click(object sender, EventArgs e)
+        {
+            frmCadArqRemessa frm = new frmCadArqRemessa();
+            AbrirForm(frm);
+        }
+
         private void btnArqRetorno_Click(object sender, EventArgs e)
         {
             frmCadArqRetorno frm = new frmCadArqRetorno();
@@ -970,6 +976,12 @@ namespace BrivoFen
         private void btnLembrete_Click(object sender, EventArgs e)
         {
             Frota.Net.frmLembrete frm = new Frota.Net.frmLembrete();
+            AbrirForm(frm);
+        }
+
+        private void btnManisfestoDFe_Click(object sender, EventArgs e)
+        {
+            frmDistDFe frm = new frmDistDFe();
             AbrirForm(frm);
         }
 

@@ -23,12 +23,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnArqRemessa_Click(object sender, EventArgs e)
-        {
-            frmCadArqRemessa frm = new frmCadArqRemessa();
-            AbrirForm(frm);
-        }
-
         private void btnCentroCusto_Click(object sender, EventArgs e)
         {
             frmCadCCusto frm = new frmCadCCusto();
@@ -213,12 +207,6 @@ namespace BrivoFen
         private void btnListProd_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelListProd frm = new Relatorios.frmRelListProd();
-            AbrirForm(frm);
-        }
-
-        private void btnManisfestoDFe_Click(object sender, EventArgs e)
-        {
-            frmDistDFe frm = new frmDistDFe();
             AbrirForm(frm);
         }
 

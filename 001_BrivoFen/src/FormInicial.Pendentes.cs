@@ -14,7 +14,6 @@ namespace BrivoFen
     {
         private void btnAbcServico_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnApd_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnArqRemessa_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnAtivoOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCentroCusto_Click(object sender, EventArgs e) => ModuloPendente();
@@ -60,7 +59,6 @@ namespace BrivoFen
         private void btnListInvent_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnListPedido_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnListProd_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnManisfestoDFe_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnManutencao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMapaCompras_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMapaCustoVeiculo_Click(object sender, EventArgs e) => ModuloPendente();

@@ -24,6 +24,15 @@ namespace BusinessTec
             return new ClasseBaseDao<TECCONTRATO>().GetByID("IDCONTRATO", IdContrato);
         }
 
+        /// <summary>The client's active contracts ("AT"), by number.</summary>
+        public static List<TECCONTRATO> GetAllByCliente(int IdCliente)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.TECCONTRATO.Where(e => e.IDCLIENTE == IdCliente && e.SITUACAO == "AT").OrderBy(e => e.NUMCONTRATO).ToList();
+            }
+        }
+
         public static List<ViewTecContrato> GetAllByQuery(string Filtros, List<object> Valores, string Ordem)
         {
             return new ClasseBaseDao<ViewTecContrato>().GetByQuery(Filtros, Valores, Ordem);

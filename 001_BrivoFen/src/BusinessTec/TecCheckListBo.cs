@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using DAO;
 
@@ -12,6 +13,15 @@ namespace BusinessTec
         /// The company's default checklist for a new order: its first active one (SITUACAO "AT"),
         /// by code, or null when it has none.
         /// </summary>
+        /// <summary>The company's active checklists (situation other than "IN"), by description.</summary>
+        public static List<tecCheckList> GetAllByEmpresa(int IdEmpresa)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.tecCheckList.Where(e => e.IDEMPRESA == IdEmpresa && e.SITUACAO != "IN").OrderBy(e => e.DESCRICAO).ToList();
+            }
+        }
+
         public static tecCheckList getTecCheckListPadrao(int IdEmpresa)
         {
             using (WeldaraEntities db = new WeldaraEntities())

@@ -114,6 +114,14 @@ namespace DevExpress.XtraEditors
             if (Appearance.Options.UseForeColor && !Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (ImageOptions.Image != null && Image == null) { Image = ImageOptions.Image; TextImageRelation = TextImageRelation.ImageBeforeText; }
         }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Mono draws no caption taller than the button's inner area (a 20-pixel button with a 10-point font): drawn here, centred.
+            if (Image == null && !string.IsNullOrEmpty(Text) && ClientSize.Height < Font.Height + 9)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPadding);
+        }
     }
 
     public partial class DropDownButton : SimpleButton
@@ -213,6 +221,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
+        public new SelectionMode SelectionMode { get; set; }
         public int CheckedItemsCount => Items.Count(i => i.CheckState == CheckState.Checked);
         protected override void OnCreateControl() { base.OnCreateControl(); Sync(); }
         void Sync()

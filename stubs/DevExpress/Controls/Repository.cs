@@ -178,7 +178,13 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
-        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
+        DevExpress.XtraGrid.Views.Grid.GridView view;
+        // The popup view lists its rows in a grid of its own, as the code reaches it through View.GridControl.
+        public DevExpress.XtraGrid.Views.Grid.GridView View
+        {
+            get { if (view == null) View = new DevExpress.XtraGrid.Views.Grid.GridView(); return view; }
+            set { view = value; if (value != null && value.GridControl == null) value.GridControl = new DevExpress.XtraGrid.GridControl(); }
+        }
         public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get => View; set => View = value; }
     }
     public partial class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase { }

@@ -13,7 +13,7 @@ namespace Enterprise.Tests.Purchasing
     /// <summary>
     /// The purchasing and production jobs on the database, through the Bo calls their screens make: the supplier
     /// dialog's Save listed by the register (frmCadFornecedor, frmCadFornecedor2), a receipt's payment condition
-    /// (frmCadCondPag) saved as payables, a quotation ranked (frmCadCotacao2, frmCadCotacaoRank) and a production order
+    /// (frmCadCondPag) saved as payables, a suggestion turned into an order with an advance and listed by the period report, a quotation ranked (frmCadCotacao2, frmCadCotacaoRank) and a production order
     /// with its item (frmCadOrdProducao).
     /// </summary>
     public class PurchasingJobsTests
@@ -157,6 +157,10 @@ namespace Enterprise.Tests.Purchasing
             Assert.True(compra.CODCOMPRA > 0);
             Assert.Equal(46m, EstCompraItemBo.GetAllByCompra(compra.IDCOMPRA).Single().QTDPEDIDO);
             Assert.Equal(92m, EstCompraBo.GetByIDView(compra.IDCOMPRA).Total);
+            // frmRelMovOC: the order's item is listed as still pending.
+            var rel = new BusinessEst.Reports.relmovordemcompra { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, ApenasPendentes = true };
+            rel.ConfiguraReport();
+            Assert.Equal(92m, ((System.Collections.Generic.List<BusinessEst.Reports.relmovordemcompra.Linha>)rel.DataSource).Single().VlrPendente);
 
             // frmCadOrdCompra5: the advance becomes a payable of the order's supplier, linked to the order.
             PagDupBo.GeraAPagar(empresa, 1, forn.IDFORN, 30m, compra.CODCOMPRA.ToString(), 1, 1, 1, 1, DateTime.Today, "1/1", "OC", compra.IDCOMPRA);

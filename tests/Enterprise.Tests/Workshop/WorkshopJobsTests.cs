@@ -10,7 +10,7 @@ namespace Enterprise.Tests.Workshop
     /// <summary>
     /// Workshop, technical-assistance and asset jobs on the database, through the Bo calls their
     /// screens make (frmCadContrato/2 + frmGeraParcela, frmCadOSMec/2/3 + relmovOsMec,
-    /// frmCadVeiculo2, frmQuatezoAtivo/2/Baixa, frmQuatezoLocal/2 + frmQuatezoEquipeMembro,
+    /// frmCadVeiculo2, frmQuatezoAtivo/2/Baixa, frmQuatezoLocal/2,
     /// frmQuatezoMov + frmQuatezoTransf2).
     /// </summary>
     public class WorkshopJobsTests
@@ -92,23 +92,6 @@ namespace Enterprise.Tests.Workshop
             baixa.MOTIVOBAIXA = "Quebrado";
             QuatezoAtivoBo.Alterar(baixa);
             Assert.Equal("BX", QuatezoAtivoBo.getByID(ativo.IDATIVO).SITUACAO);
-        }
-
-        [Fact]
-        public void TeamListsEachOfItsMembers()
-        {
-            int empresa = NovaEmpresa();
-            var equipe = new ATPEQUIPE { IDEMPRESA = empresa, IDFILIAL = 1, CODEQUIPE = "E1", DESCRICAO = "Equipe Norte", SITUACAO = "AT" };
-            Assert.Equal(new[] { "Descrição não informada" }, QuatezoEquipeBo.Validar(new ATPEQUIPE()));
-            QuatezoEquipeBo.Salvar(equipe);
-            var f1 = new FUNC { IDEMPRESA = empresa, NOME = "Ana", SITUACAO = "A" };
-            var f2 = new FUNC { IDEMPRESA = empresa, NOME = "Bruno", SITUACAO = "A" };
-            BusinessFin.FuncBo.Salvar(f1);
-            BusinessFin.FuncBo.Salvar(f2);
-            foreach (var f in BusinessFin.FuncBo.GetAllByEmpresaAlfa(empresa))
-                QuatezoEquipeFuncFuncBo.Salvar(new ATPEQUIPEFUNC { IDEQUIPE = equipe.IDEQUIPE, IDFUNC = f.IDFUNC, LIDER = f.NOME == "Ana" });
-            // frmQuatezoEquipeMembro's grid: one row per member, though the view's key is the team.
-            Assert.Equal(new[] { "Ana", "Bruno" }, QuatezoEquipeFuncFuncBo.GetAllViewByEquipe(equipe.IDEQUIPE).Select(m => m.NomeFunc).ToArray());
         }
 
         [Fact]

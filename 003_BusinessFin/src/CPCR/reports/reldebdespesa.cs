@@ -35,6 +35,7 @@ namespace BusinessFin.CPCR.reports
 
         private XRLabel lblFiltro;
         private DetailBand detalhe;
+        private XRLabel lblHistorico;
 
         public reldebdespesa()
         {
@@ -55,6 +56,8 @@ namespace BusinessFin.CPCR.reports
             DataSource = Dados();
             // A summary report ("S") prints only the group and report totals.
             detalhe.Visible = TipoAS != "S";
+            // The complement (history) of each title prints only when asked for.
+            lblHistorico.Visible = MostrarHistorico;
             lblFiltro.Text = string.Format("Período: {0:dd/MM/yyyy} a {1:dd/MM/yyyy}", DataIni, DataFim);
         }
 
@@ -94,7 +97,7 @@ namespace BusinessFin.CPCR.reports
             Rotulo(titulos, "Pago", 680F, 90F, negrito: true);
             Rotulo(detalhe, null, 680F, 90F, "TotalPago", "{0:n2}");
             Rotulo(titulos, "Histórico", 770F, 160F, negrito: true);
-            Rotulo(detalhe, null, 770F, 160F, "HISTORICO", null);
+            lblHistorico = Rotulo(detalhe, null, 770F, 160F, "HISTORICO", null);
             var grupo = new GroupHeaderBand { HeightF = 20F };
             grupo.GroupFields.Add(new GroupField("DescDespesa"));
             Rotulo(grupo, null, 0F, 400F, "DescDespesa", "Despesa: {0}", negrito: true);
