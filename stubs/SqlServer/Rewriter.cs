@@ -573,7 +573,8 @@ class Emitter
                             continue;
                         }
                         if (u == "CROSS" && (Next()?.Is("APPLY") ?? false)) { Put(sb, "CROSS JOIN LATERAL"); k++; continue; }
-                        Put(sb, t.Text);
+                        // a name such as Row# is no PostgreSQL identifier unless quoted
+                        Put(sb, t.Text.IndexOf('#') > 0 ? Rewriter.Ident(t.Text) : t.Text);
                         continue;
                     }
                 case K.QIdent:

@@ -39,5 +39,10 @@ namespace BusinessTec
         {
             new ClasseBaseDao<tecOSITEM>().Atualizar(objItem);
         }
+
+        public static void Excluir(tecOSITEM objItem)
+        {
+            new ClasseBaseDao<tecOSITEM>().Excluir(objItem);
+        }
     }
 }

@@ -377,7 +377,7 @@ namespace BrivoFen.Frota.Net
             }
             else
             {
-                frmCadLocDiario Frm = new frmCadLocDiario();
+                FrmCadLocDiario2 Frm = new FrmCadLocDiario2();
                 Frm.IdLocacao = CodLocacao;
                 Frm.ShowDialog();
             }
