@@ -1033,6 +1033,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnNovaReserva_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadReserva frm = new Frota.Net.frmCadReserva();
+            AbrirForm(frm);
+        }
+
         private void btnOsEmitidas_Click(object sender, EventArgs e)
         {
             Pelrevik.Relatorios.frmRelMovTecOs frm = new Pelrevik.Relatorios.frmRelMovTecOs();

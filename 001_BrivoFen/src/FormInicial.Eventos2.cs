@@ -288,12 +288,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnNovaReserva_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmCadReserva frm = new Frota.Net.frmCadReserva();
-            AbrirForm(frm);
-        }
-
         private void btnNovoPedido_Click(object sender, EventArgs e)
         {
             frmCadPedido2 frm = new frmCadPedido2();

@@ -77,7 +77,6 @@ namespace BrivoFen
         private void btnNFeCliente_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNFeEmit_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNFSe_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnNovaReserva_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNovoPedido_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrcamento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrcamentoLoc_Click(object sender, EventArgs e) => ModuloPendente();

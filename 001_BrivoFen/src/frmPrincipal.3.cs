@@ -331,7 +331,7 @@ namespace BrivoFen
             // FrotaNet refers to BrivoFen.FrotaNet, which is not the same namespace as
             // Frota.Net. Mixing up the two prefixes would point to a different form or fail to
             // compile.
-            FrotaNet.frmCadLocFatura f = new FrotaNet.frmCadLocFatura();
+            FrotaNet.frmCadLocFatura3 f = new FrotaNet.frmCadLocFatura3();
             f.ShowDialog();
             f.Dispose();
         }

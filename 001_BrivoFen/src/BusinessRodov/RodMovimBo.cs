@@ -26,6 +26,11 @@ namespace BusinessRodov
             }
         }
 
+        public static void Salvar(rodMOVIM objMovim)
+        {
+            new ClasseBaseDao<rodMOVIM>().Inserir(objMovim, "");
+        }
+
         /// <summary>Tickets of the line's departure (horario) that are not cancelled.</summary>
         public static int CountByHorario(int? IdLinha, int IdHorario)
         {
@@ -47,6 +52,21 @@ namespace BusinessRodov
             }
         }
 
+        public static rodHORARIO GetByID(int IdHorario)
+        {
+            return new ClasseBaseDao<rodHORARIO>().GetByID("IDHORARIO", IdHorario);
+        }
+
+        public static void Salvar(rodHORARIO objHorario)
+        {
+            new ClasseBaseDao<rodHORARIO>().Inserir(objHorario, "");
+        }
+
+        public static void Alterar(rodHORARIO objHorario)
+        {
+            new ClasseBaseDao<rodHORARIO>().Atualizar(objHorario, "");
+        }
+
         public static void Excluir(rodHORARIO objHorario)
         {
             new ClasseBaseDao<rodHORARIO>().Excluir(objHorario);
@@ -59,6 +79,39 @@ namespace BusinessRodov
         public static ViewRodProduto getByIDView(int IdProduto)
         {
             return new ClasseBaseDao<ViewRodProduto>().GetByID("IDPRODUTO", IdProduto);
+        }
+
+        public static rodPRODUTO getByID(int IdProduto)
+        {
+            return new ClasseBaseDao<rodPRODUTO>().GetByID("IDPRODUTO", IdProduto);
+        }
+
+        /// <summary>Inserts the product with the company's next product code (CODPRODUTO).</summary>
+        public static void Salvar(rodPRODUTO objProduto)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                objProduto.CODPRODUTO = db.GetId(objProduto.IDEMPRESA, "rodPRODUTO", 1).Max();
+            }
+            new ClasseBaseDao<rodPRODUTO>().Inserir(objProduto, "");
+        }
+
+        public static void Alterar(rodPRODUTO objProduto)
+        {
+            new ClasseBaseDao<rodPRODUTO>().Atualizar(objProduto, "");
+        }
+
+        public static void Excluir(rodPRODUTO objProduto)
+        {
+            new ClasseBaseDao<rodPRODUTO>().Excluir(objProduto);
+        }
+
+        public static List<ViewRodProduto> GetAllByEmpresa(int IdEmpresa)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.ViewRodProduto.Where(e => e.IDEMPRESA == IdEmpresa).OrderBy(e => e.DESCRICAO).ToList();
+            }
         }
     }
 }

@@ -26,6 +26,21 @@ namespace BusinessRodov
             return new ClasseBaseDao<ViewRodVenda>().GetByQuery(Filtros, Valores, Ordem);
         }
 
+        /// <summary>Inserts the sale with the company's next sale number (CODVENDA).</summary>
+        public static void Salvar(rodVENDA objVenda)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                objVenda.CODVENDA = db.GetId(objVenda.IDEMPRESA, "rodVENDA", 1).Max();
+            }
+            new ClasseBaseDao<rodVENDA>().Inserir(objVenda, "");
+        }
+
+        public static void Alterar(rodVENDA objVenda)
+        {
+            new ClasseBaseDao<rodVENDA>().Atualizar(objVenda, "");
+        }
+
         public static void Excluir(rodVENDA objVenda)
         {
             new ClasseBaseDao<rodVENDA>().Excluir(objVenda);

@@ -59,26 +59,6 @@ namespace BusinessTec
             return new ClasseBaseDao<tecOSCheckList>().GetByID("IDOSCHECKLIST", IdOSCheckList);
         }
 
-        /// <summary>
-        /// Adds to the order, as pending ("PD"), each item of the order's checklist that it does not
-        /// hold yet; returns how many were added.
-        /// </summary>
-        public static int GeraItens(int IdOS)
-        {
-            using (WeldaraEntities db = new WeldaraEntities())
-            {
-                var os = db.tecOS.Where(e => e.IDOS == IdOS).FirstOrDefault();
-                if (os == null || !(os.IDCHECKLIST > 0)) return 0;
-                var existentes = db.tecOSCheckList.Where(e => e.IDOS == IdOS).Select(e => e.IDCHECKLISTITEM).ToList();
-                var novos = db.tecCheckListItem.Where(e => e.IDCHECKLIST == os.IDCHECKLIST).ToList()
-                    .Where(i => !existentes.Contains(i.IDCHECKLISTITEM)).ToList();
-                foreach (var item in novos)
-                    db.tecOSCheckList.Add(new tecOSCheckList { IDOS = IdOS, IDCHECKLISTITEM = item.IDCHECKLISTITEM, SITUACAO = "PD" });
-                db.SaveChanges();
-                return novos.Count;
-            }
-        }
-
         public static void Alterar(tecOSCheckList objItem)
         {
             new ClasseBaseDao<tecOSCheckList>().Atualizar(objItem);

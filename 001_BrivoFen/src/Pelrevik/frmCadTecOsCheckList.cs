@@ -6,9 +6,8 @@ using DAO;
 namespace BrivoFen.Pelrevik
 {
     /// <summary>
-    /// Checklist of one technical-assistance order (IdOS): the items of the order's checklist are
-    /// added as pending on opening; the checked rows are marked done ("OK") or pending ("PD"), with
-    /// the note typed.
+    /// Checklist of one technical-assistance order (IdOS, the items TecOSBo copied from the order's
+    /// checklist): the checked rows are marked done ("OK") or pending ("PD"), with the note typed.
     /// </summary>
     public partial class frmCadTecOsCheckList : DevExpress.XtraEditors.XtraForm
     {
@@ -21,7 +20,6 @@ namespace BrivoFen.Pelrevik
 
         private void frmCadTecOsCheckList_Load(object sender, EventArgs e)
         {
-            BusinessTec.TecOSCheckListBo.GeraItens(IdOS);
             Text = string.Format("Check List - OS Nº {0:000000}", BusinessTec.TecOSBo.GetByID(IdOS)?.CODOS);
             InitGrid();
         }

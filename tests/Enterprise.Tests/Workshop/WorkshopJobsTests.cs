@@ -73,6 +73,12 @@ namespace Enterprise.Tests.Workshop
             rel.SitFinalizada = null;
             rel.SitAberta = "S";
             Assert.Empty(rel.Dados());
+
+            // frmRelAbcServiço: the closed order's items summed by product, all in class A.
+            var abc = new BusinessTec.reports.relmovOsMecItens { IdEmpresa = empresa, DataIni = new DateTime(2026, 3, 1), DataFim = new DateTime(2026, 3, 31), Agrupamento = "P" };
+            object produto = abc.Dados().Cast<object>().Single();
+            Assert.Equal(170m, produto.GetType().GetProperty("Valor").GetValue(produto));
+            Assert.Equal("A", produto.GetType().GetProperty("Classe").GetValue(produto));
         }
 
         [Fact]
@@ -115,6 +121,41 @@ namespace Enterprise.Tests.Workshop
             ViewQuatezoTransf lida = QuatezoTransfBo.GetAllByQuery(filtro, valores, "DTEMISSAO").Single();
             Assert.True(lida.CODTRANSF > 0);
             Assert.Equal("Impressora", QuatezoTransfItemBo.GetAllViewByTRANSF(lida.IDTRANSF).Single().DescAtivo);
+        }
+        [Fact]
+        public void TechnicalOrderVisitsChecklistAndWarrantyReport()
+        {
+            int empresa = NovaEmpresa();
+            // frmCadTecEvento: closing-only events ("F") are not offered when an order is opened.
+            TecEventoBo.Salvar(new tecEVENTO { IDEMPRESA = empresa, DESCRICAO = "Visita", TIPO = "A" });
+            TecEventoBo.Salvar(new tecEVENTO { IDEMPRESA = empresa, DESCRICAO = "Encerramento", TIPO = "F" });
+            Assert.Equal(new[] { "Visita" }, TecEventoBo.GetAllAbertura(empresa).Select(e => e.DESCRICAO).ToArray());
+
+            var lista = new tecCheckList { IDEMPRESA = empresa, DESCRICAO = "Padrão", SITUACAO = "AT" };
+            using (var db = new WeldaraEntities()) { db.tecCheckList.Add(lista); db.SaveChanges(); }
+            TecCheckListItemBo.Salvar(new tecCheckListItem { IDCHECKLIST = lista.IDCHECKLIST, DESCRICAO = "Limpeza" });
+            var os = new tecOS { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, DTEMISSAO = new DateTime(2026, 5, 4), DTFECHA = new DateTime(2026, 5, 6), SITUACAO = "FC", TIPOOS = "NM", IDCHECKLIST = lista.IDCHECKLIST };
+            TecOSBo.Salvar(os);
+            TecOSItemBo.Salvar(new tecOSITEM { IDOS = os.IDOS, IDPRODUTO = 1, QUANT = 1, VLRUNIT = 200m, GARANTIA = 90 });
+
+            // frmCadTecOsCheckList marks the copied item done.
+            var item = TecOSCheckListBo.GetAllViewByOS(os.IDOS).Single();
+            var marcado = TecOSCheckListBo.GetByID(item.IDOSCHECKLIST);
+            marcado.SITUACAO = "OK";
+            TecOSCheckListBo.Alterar(marcado);
+            Assert.Equal("OK", TecOSCheckListBo.GetAllViewByOS(os.IDOS).Single().SITUACAO);
+
+            // frmCadTecOsAtd: a visit needs a technician and a final km not below the first.
+            Assert.Equal(new[] { "Técnico não informado", "KM final menor que o inicial" },
+                TecOSAtdBo.Validar(new tecOSATD { DATA = DateTime.Today, KMINI = 100, KMFIM = 90 }));
+            TecOSAtdBo.Salvar(new tecOSATD { IDOS = os.IDOS, DATA = new DateTime(2026, 5, 5), IDFUNC = 1, HRINI = "08:00" });
+            Assert.Single(TecOSAtdBo.GetAllViewByOS(os.IDOS));
+
+            // frmRelGarantia: the 90-day warranty runs from the closing date.
+            var rel = new BusinessTec.Reports.relgarantia { IdEmpresa = empresa, DataIni = new DateTime(2026, 5, 1), DataFim = new DateTime(2026, 5, 31) };
+            object linha = rel.Dados().Cast<object>().Single();
+            Assert.Equal(new DateTime(2026, 8, 4), linha.GetType().GetProperty("Validade").GetValue(linha));
+            Assert.Equal(200m, linha.GetType().GetProperty("VlrTotal").GetValue(linha));
         }
     }
 }

@@ -274,7 +274,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
                     Documents.Add(d);
                     var tp = new TabPage(f.Text) { Tag = d };
                     strip.TabPages.Add(tp);
-                    f.WindowState = FormWindowState.Maximized;
+                    // Mono ignores a maximize while the child is being activated: it is maximized once the activation is over.
+                    parent.BeginInvoke((Action)(() => { if (!f.IsDisposed) f.WindowState = FormWindowState.Maximized; }));
                     f.TextChanged += (s, e) => tp.Text = f.Text;
                     f.FormClosed += (s, e) => { Documents.Remove(d); strip.TabPages.Remove(tp); };
                 }
