@@ -559,6 +559,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnAbcServico_Click(object sender, EventArgs e)
+        {
+            frmRelAbcServiço frm = new frmRelAbcServiço();
+            AbrirForm(frm);
+        }
+
         private void btnAcerto_Click(object sender, EventArgs e)
         {
             frmAcerto frm = new frmAcerto();
@@ -763,6 +769,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnCTe_Click(object sender, EventArgs e)
+        {
+            frmCadCTeACBr frm = new frmCadCTeACBr();
+            AbrirForm(frm);
+        }
+
         private void btnDebitos_Click(object sender, EventArgs e)
         {
             frmRelDeb frm = new frmRelDeb();
@@ -853,6 +865,36 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnFatAnual_Click(object sender, EventArgs e)
+        {
+            FrotaNet.graficos.frmGraficoFatAnual frm = new FrotaNet.graficos.frmGraficoFatAnual();
+            AbrirForm(frm);
+        }
+
+        private void btnFatCategoria_Click(object sender, EventArgs e)
+        {
+            FrotaNet.graficos.frmGraficoFatCategoria frm = new FrotaNet.graficos.frmGraficoFatCategoria();
+            AbrirForm(frm);
+        }
+
+        private void btnFatCliente_Click(object sender, EventArgs e)
+        {
+            FrotaNet.graficos.frmGraficoFatCliente frm = new FrotaNet.graficos.frmGraficoFatCliente();
+            AbrirForm(frm);
+        }
+
+        private void btnFatMensal_Click(object sender, EventArgs e)
+        {
+            FrotaNet.graficos.frmGraficoFatMensal frm = new FrotaNet.graficos.frmGraficoFatMensal();
+            AbrirForm(frm);
+        }
+
+        private void btnFatVeiculo_Click(object sender, EventArgs e)
+        {
+            FrotaNet.graficos.frmGraficoFatVeic frm = new FrotaNet.graficos.frmGraficoFatVeic();
+            AbrirForm(frm);
+        }
+
         private void btnFilial_Click(object sender, EventArgs e)
         {
             frmCadFilial frm = new frmCadFilial();
@@ -910,6 +952,18 @@ namespace BrivoFen
         private void btnGerInventario_Click(object sender, EventArgs e)
         {
             frmCadRegInvent frm = new frmCadRegInvent();
+            AbrirForm(frm);
+        }
+
+        private void btnGerReserva_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmGerenciamentoReserva frm = new Frota.Net.frmGerenciamentoReserva();
+            AbrirForm(frm);
+        }
+
+        private void btnGerVendas_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmVendaAntecipada frm = new FrotaNet.frmVendaAntecipada();
             AbrirForm(frm);
         }
 
@@ -979,6 +1033,18 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnLFE_Click(object sender, EventArgs e)
+        {
+            frmRelLFE frm = new frmRelLFE();
+            AbrirForm(frm);
+        }
+
+        private void btnLFS_Click(object sender, EventArgs e)
+        {
+            frmRelLFS frm = new frmRelLFS();
+            AbrirForm(frm);
+        }
+
         private void btnManisfestoDFe_Click(object sender, EventArgs e)
         {
             frmDistDFe frm = new frmDistDFe();
@@ -1021,9 +1087,21 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnMarca_Click(object sender, EventArgs e)
+        {
+            Pelrevik.frmCadMarca frm = new Pelrevik.frmCadMarca();
+            AbrirForm(frm);
+        }
+
         private void btnMotorista_Click(object sender, EventArgs e)
         {
             Frota.Net.frmCadFrtMotorista frm = new Frota.Net.frmCadFrtMotorista();
+            AbrirForm(frm);
+        }
+
+        private void btnMovDiario_Click(object sender, EventArgs e)
+        {
+            frmRelMovDiario frm = new frmRelMovDiario();
             AbrirForm(frm);
         }
 
@@ -1039,6 +1117,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnOrcamentoLoc_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmOrcamento frm = new Frota.Net.frmOrcamento();
+            AbrirForm(frm);
+        }
+
         private void btnOsEmitidas_Click(object sender, EventArgs e)
         {
             Pelrevik.Relatorios.frmRelMovTecOs frm = new Pelrevik.Relatorios.frmRelMovTecOs();
@@ -1048,6 +1132,12 @@ namespace BrivoFen
         private void btnPagEfet_Click(object sender, EventArgs e)
         {
             frmRelPagEfet frm = new frmRelPagEfet();
+            AbrirForm(frm);
+        }
+
+        private void btnPasseios_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadProduto frm = new FrotaNet.frmCadProduto();
             AbrirForm(frm);
         }
 
@@ -1153,6 +1243,18 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRelComissao_Click(object sender, EventArgs e)
+        {
+            frmRelComissao frm = new frmRelComissao();
+            AbrirForm(frm);
+        }
+
+        private void btnRelComissãoOS_Click(object sender, EventArgs e)
+        {
+            Pelrevik.Relatorios.frmRelComissaoOS frm = new Pelrevik.Relatorios.frmRelComissaoOS();
+            AbrirForm(frm);
+        }
+
         private void btnRelCredCB_Click(object sender, EventArgs e)
         {
             frmRelCredCB frm = new frmRelCredCB();
@@ -1255,6 +1357,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnSped_Click(object sender, EventArgs e)
+        {
+            frmCadSped frm = new frmCadSped();
+            AbrirForm(frm);
+        }
+
         private void btnSugestCompra_Click(object sender, EventArgs e)
         {
             frmCadSugestao frm = new frmCadSugestao();
@@ -1264,6 +1372,12 @@ namespace BrivoFen
         private void btnTaxa_Click(object sender, EventArgs e)
         {
             Frota.Net.frmCadTaxa frm = new Frota.Net.frmCadTaxa();
+            AbrirForm(frm);
+        }
+
+        private void btnTecEvento_Click(object sender, EventArgs e)
+        {
+            Pelrevik.frmCadTecEvento frm = new Pelrevik.frmCadTecEvento();
             AbrirForm(frm);
         }
 

@@ -11,12 +11,6 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnAbcServico_Click(object sender, EventArgs e)
-        {
-            frmRelAbcServiço frm = new frmRelAbcServiço();
-            AbrirForm(frm);
-        }
-
         private void btnApd_Click(object sender, EventArgs e)
         {
             frmAPD frm = new frmAPD();
@@ -44,12 +38,6 @@ namespace BrivoFen
         private void btnCotacao_Click(object sender, EventArgs e)
         {
             frmCadCotacao frm = new frmCadCotacao();
-            AbrirForm(frm);
-        }
-
-        private void btnCTe_Click(object sender, EventArgs e)
-        {
-            frmCadCTeACBr frm = new frmCadCTeACBr();
             AbrirForm(frm);
         }
 
@@ -95,39 +83,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnFatAnual_Click(object sender, EventArgs e)
-        {
-            FrotaNet.graficos.frmGraficoFatAnual frm = new FrotaNet.graficos.frmGraficoFatAnual();
-            AbrirForm(frm);
-        }
-
-        private void btnFatCategoria_Click(object sender, EventArgs e)
-        {
-            FrotaNet.graficos.frmGraficoFatCategoria frm = new FrotaNet.graficos.frmGraficoFatCategoria();
-            AbrirForm(frm);
-        }
-
-        private void btnFatCliente_Click(object sender, EventArgs e)
-        {
-            FrotaNet.graficos.frmGraficoFatCliente frm = new FrotaNet.graficos.frmGraficoFatCliente();
-            AbrirForm(frm);
-        }
-
-        private void btnFatMensal_Click(object sender, EventArgs e)
-        {
-            FrotaNet.graficos.frmGraficoFatMensal frm = new FrotaNet.graficos.frmGraficoFatMensal();
-            AbrirForm(frm);
-        }
-
         private void btnFatPeriodo_Click(object sender, EventArgs e)
         {
             FrotaNet.frmCadLocFatura frm = new FrotaNet.frmCadLocFatura();
-            AbrirForm(frm);
-        }
-
-        private void btnFatVeiculo_Click(object sender, EventArgs e)
-        {
-            FrotaNet.graficos.frmGraficoFatVeic frm = new FrotaNet.graficos.frmGraficoFatVeic();
             AbrirForm(frm);
         }
 
@@ -141,18 +99,6 @@ namespace BrivoFen
         private void btnGerPed_Click(object sender, EventArgs e)
         {
             frmCadPedido frm = new frmCadPedido();
-            AbrirForm(frm);
-        }
-
-        private void btnGerReserva_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmGerenciamentoReserva frm = new Frota.Net.frmGerenciamentoReserva();
-            AbrirForm(frm);
-        }
-
-        private void btnGerVendas_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmVendaAntecipada frm = new FrotaNet.frmVendaAntecipada();
             AbrirForm(frm);
         }
 
@@ -171,18 +117,6 @@ namespace BrivoFen
         private void btnImportarCta_Click(object sender, EventArgs e)
         {
             Frota.Net.frmProcessaCTA frm = new Frota.Net.frmProcessaCTA();
-            AbrirForm(frm);
-        }
-
-        private void btnLFE_Click(object sender, EventArgs e)
-        {
-            frmRelLFE frm = new frmRelLFE();
-            AbrirForm(frm);
-        }
-
-        private void btnLFS_Click(object sender, EventArgs e)
-        {
-            frmRelLFS frm = new frmRelLFS();
             AbrirForm(frm);
         }
 
@@ -222,12 +156,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnMarca_Click(object sender, EventArgs e)
-        {
-            Pelrevik.frmCadMarca frm = new Pelrevik.frmCadMarca();
-            AbrirForm(frm);
-        }
-
         private void btnMdfe_Click(object sender, EventArgs e)
         {
             frmCadMdfeACBr frm = new frmCadMdfeACBr();
@@ -243,12 +171,6 @@ namespace BrivoFen
         private void btnMktEventos_Click(object sender, EventArgs e)
         {
             frmMktEventos frm = new frmMktEventos();
-            AbrirForm(frm);
-        }
-
-        private void btnMovDiario_Click(object sender, EventArgs e)
-        {
-            frmRelMovDiario frm = new frmRelMovDiario();
             AbrirForm(frm);
         }
 
@@ -302,12 +224,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnOrcamentoLoc_Click(object sender, EventArgs e)
-        {
-            Frota.Net.frmOrcamento frm = new Frota.Net.frmOrcamento();
-            AbrirForm(frm);
-        }
-
         private void btnOrdCompPer_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelMovOC frm = new Relatorios.frmRelMovOC();
@@ -323,12 +239,6 @@ namespace BrivoFen
         private void btnOrdProducao_Click(object sender, EventArgs e)
         {
             frmCadOrdProducao frm = new frmCadOrdProducao();
-            AbrirForm(frm);
-        }
-
-        private void btnPasseios_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadProduto frm = new FrotaNet.frmCadProduto();
             AbrirForm(frm);
         }
 
@@ -383,18 +293,6 @@ namespace BrivoFen
         private void btnRelApd_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelAPD frm = new Relatorios.frmOpRelAPD();
-            AbrirForm(frm);
-        }
-
-        private void btnRelComissao_Click(object sender, EventArgs e)
-        {
-            frmRelComissao frm = new frmRelComissao();
-            AbrirForm(frm);
-        }
-
-        private void btnRelComissãoOS_Click(object sender, EventArgs e)
-        {
-            Pelrevik.Relatorios.frmRelComissaoOS frm = new Pelrevik.Relatorios.frmRelComissaoOS();
             AbrirForm(frm);
         }
 
@@ -479,18 +377,6 @@ namespace BrivoFen
         private void btnSolicitacaoInt_Click(object sender, EventArgs e)
         {
             frmCadSolicita frm = new frmCadSolicita();
-            AbrirForm(frm);
-        }
-
-        private void btnSped_Click(object sender, EventArgs e)
-        {
-            frmCadSped frm = new frmCadSped();
-            AbrirForm(frm);
-        }
-
-        private void btnTecEvento_Click(object sender, EventArgs e)
-        {
-            Pelrevik.frmCadTecEvento frm = new Pelrevik.frmCadTecEvento();
             AbrirForm(frm);
         }
 

@@ -12,7 +12,6 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnAbcServico_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnApd_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnAtivoOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
@@ -22,7 +21,6 @@ namespace BrivoFen
         private void btnContratos2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos3_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCotacao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnCTe_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCtrlChq_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCurvaAbcAlmox_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashAlmox_Click(object sender, EventArgs e) => ModuloPendente();
@@ -38,23 +36,14 @@ namespace BrivoFen
         private void btnEstadoConserv_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnEtiqCodBarra_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnFatAnalitico_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnFatAnual_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnFatCategoria_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnFatCliente_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnFatMensal_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnFatPeriodo_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnFatVeiculo_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnGerLigacao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnGerPed_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnGerReserva_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnGerVendas_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnGnre_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnHonorario_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnImportarCta_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnLFE_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnLFS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnLinhas_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnListInvent_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnListPedido_Click(object sender, EventArgs e) => ModuloPendente();
@@ -64,13 +53,11 @@ namespace BrivoFen
         private void btnMapaCustoVeiculo_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMapaFaturamento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMapaLote_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnMarca_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMarcaPneu_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMdfe_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMecOs_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMedidaPneu_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMktEventos_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnMovDiario_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMovSolict_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNFe_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNFeClasse_Click(object sender, EventArgs e) => ModuloPendente();
@@ -79,11 +66,9 @@ namespace BrivoFen
         private void btnNFSe_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNovoPedido_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrcamento_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnOrcamentoLoc_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrdCompPer_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrdCompra_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrdProducao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnPasseios_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnPneus_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnPPEvento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnProcessos_Click(object sender, EventArgs e) => ModuloPendente();
@@ -99,8 +84,6 @@ namespace BrivoFen
         private void btnReciboCred_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnReciboDeb_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelApd_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRelComissao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRelComissãoOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelContratos_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelGarantia_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelHonorario_Click(object sender, EventArgs e) => ModuloPendente();
@@ -120,9 +103,7 @@ namespace BrivoFen
         private void btnSaiVeiculo_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnSolicitacao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnSolicitacaoInt_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnSped_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTecAgenda_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnTecEvento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTecOs_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTecRota_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTransportadora_Click(object sender, EventArgs e) => ModuloPendente();

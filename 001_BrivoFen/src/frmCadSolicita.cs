@@ -558,8 +558,8 @@ namespace BrivoFen
             else
             {
                 MessageBox.Show("Solicitação Gerada com Sucesso, Ajuste o Fornecedor e o Preço!", "Aviso");
-                var frm = new frmCompra();
-                frm.idCompra = result.registro.IDCOMPRA;
+                var frm = new frmCadOrdCompra2();
+                frm.CodCompra = result.registro.IDCOMPRA;
                 frm.ShowDialog();
                 frm.Dispose();
             }

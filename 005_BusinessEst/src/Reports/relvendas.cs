@@ -420,7 +420,7 @@ namespace BusinessEst.reports
         public virtual string TipoABC { get; set; }
         public virtual string TipoProd { get; set; }
         public virtual int IdCCusto { get; set; }
-        /// <summary>The order type read: "PD" sales orders, "RI" internal requisitions.</summary>
+        /// <summary>The order type read: "PD" sales orders, "RI" internal requisitions (orders of TIPO "RQ").</summary>
         public virtual string TipoPDouRI { get; set; }
 
         protected override void MontaFiltros()
@@ -430,7 +430,7 @@ namespace BusinessEst.reports
             Filtro("P.IDCCUSTO = @IdCCusto", "@IdCCusto", IdCCusto);
         }
 
-        protected override string TipoDoc => TipoPDouRI == "RI" ? "RI" : "PD";
+        protected override string TipoDoc => TipoPDouRI == "RI" ? "RQ" : "PD";
         protected override bool PorQuantidade => TipoABC == "Q";
         protected override string Chave => "DESCRICAO";
         protected override string Titulo => "Curva ABC por Produto";

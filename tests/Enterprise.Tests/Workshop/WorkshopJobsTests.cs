@@ -157,5 +157,20 @@ namespace Enterprise.Tests.Workshop
             Assert.Equal(new DateTime(2026, 8, 4), linha.GetType().GetProperty("Validade").GetValue(linha));
             Assert.Equal(200m, linha.GetType().GetProperty("VlrTotal").GetValue(linha));
         }
+        [Fact]
+        public void TenderContractItemsShowTheirTotalAndBalance()
+        {
+            int empresa = NovaEmpresa();
+            // frmCadLicContrato's Save needs a branch and a client, then its items.
+            Assert.Equal(new[] { "Informe Filial", "Informe Cliente" }, BusinessEst.Licitacao.LicContratoBo.Validar(new LicContrato { DTEMISSAO = DateTime.Today, IDFILIAL = 0 }));
+            var contrato = new LicContrato { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, DTEMISSAO = DateTime.Today, NUMCONTRATO = "L-1", SITUACAO = "AB" };
+            BusinessEst.Licitacao.LicContratoBo.Salvar(contrato);
+            Assert.Equal(new[] { "Informe a quantidade" }, BusinessEst.Licitacao.LicContratoItemBo.Validar(new LicContratoItem { ITEMLOTE = 1 }));
+            BusinessEst.Licitacao.LicContratoItemBo.Salvar(new LicContratoItem { IDCONTRATO = contrato.IDCONTRATO, ITEMLOTE = 1, ITEM = "Papel A4", QTDE = 10, PRCUNIT = 25m });
+            ViewLicContrato lido = BusinessEst.Licitacao.LicContratoBo.GetAllViewByEmpresa(empresa).Single();
+            Assert.Equal("L-1", lido.NUMCONTRATO);
+            Assert.Equal(250m, BusinessEst.Licitacao.LicContratoBo.ValorTotal(lido.IDCONTRATO));
+            Assert.Equal(10m, BusinessEst.Licitacao.LicContratoItemBo.GetAllViewByContrato(contrato.IDCONTRATO).Single().SaldoAtual);
+        }
     }
 }

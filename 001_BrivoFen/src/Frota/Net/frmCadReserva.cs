@@ -101,7 +101,7 @@ namespace BrivoFen.Frota.Net
                 // The quote's fees become the rental's fees.
                 if (IdOrcamento > 0)
                     foreach (var t in OrcTaxaBo.GetAllViewByOrcamento(IdOrcamento))
-                        LocTaxaBo.Salvar(new FrtLocTaxa { IDLOCACAO = loc.IDLOCACAO, IDTAXA = t.IDTAXA, QTD = t.QTD, VLRUNIT = t.VLRUNIT, PERCENTUAL = t.PERCENTUAL });
+                        LocTaxaBo.Salvar(new FrtLocTaxa { IDLOCACAO = loc.IDLOCACAO, IDTAXA = t.IDTAXA, QTD = t.QTD, VLRUNIT = t.VLRUNIT, PERCENTUAL = t.PERCENTUAL, VLRVENDATOT = t.QTD * t.VLRUNIT });
             }
             DialogResult = DialogResult.OK;
             Close();

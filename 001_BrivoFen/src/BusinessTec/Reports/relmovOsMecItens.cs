@@ -1,0 +1,105 @@
+namespace BusinessTec.reports
+{
+    using DAO;
+    using DevExpress.XtraReports.UI;
+    using System;
+    using System.Collections;
+    using System.Drawing;
+    using System.Linq;
+
+    /// <summary>
+    /// Items (ViewTecOsMec1) of the workshop orders closed ("FC") in the period, summed: Agrupamento
+    /// "F" by mechanic (the basis of the mechanics' commission), "D" by day of closing (the daily
+    /// movement), "P" by product / service in descending value with its share and the running
+    /// share (ABC curve: A up to 80%, B up to 95%, C the rest).
+    /// </summary>
+    public class relmovOsMecItens : XtraReport
+    {
+        public int IdEmpresa { get; set; }
+        public int IdFilial { get; set; }
+        public DateTime DataIni { get; set; }
+        public DateTime DataFim { get; set; }
+        public string Agrupamento { get; set; } = "F";
+
+        private XRLabel lblTitulo;
+        private XRLabel lblFiltro;
+
+        public relmovOsMecItens()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>One row per mechanic or product: Codigo, Descricao, Quantidade, Valor, Perc, PercAcum, Classe.</summary>
+        public IList Dados()
+        {
+            DateTime fim = DataFim.Date.AddDays(1);
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                var os = db.tecOSMEC.Where(o => o.IDEMPRESA == IdEmpresa && o.SITUACAO == "FC" && o.DTFECHA >= DataIni.Date && o.DTFECHA < fim);
+                if (IdFilial > 0) os = os.Where(o => o.IDFILIAL == IdFilial);
+                var itens = (from i in db.ViewTecOsMec1 join o in os on i.IDOS equals o.IDOS select new { i, o.DTFECHA }).ToList();
+                var grupos = Agrupamento == "P"
+                    ? itens.GroupBy(x => new { Codigo = (int?)x.i.CODPRODUTO, Descricao = x.i.DescProd })
+                    : Agrupamento == "D"
+                    ? itens.GroupBy(x => new { Codigo = (int?)null, Descricao = string.Format("{0:dd/MM/yyyy}", x.DTFECHA) })
+                    : itens.GroupBy(x => new { Codigo = (int?)x.i.CODFUNC, Descricao = x.i.NomeFunc ?? "(sem mecânico)" });
+                var linhas = grupos.Select(g => new { g.Key.Codigo, g.Key.Descricao, Quantidade = g.Sum(x => x.i.QUANT ?? 0), Valor = g.Sum(x => x.i.VlrTotal ?? 0), Data = g.Min(x => x.DTFECHA) })
+                    .OrderBy(l => Agrupamento == "D" ? l.Data : null).ThenByDescending(l => l.Valor).ToList();
+                decimal total = linhas.Sum(l => l.Valor);
+                decimal acumulado = 0;
+                return linhas.Select(l =>
+                {
+                    decimal perc = total == 0 ? 0 : l.Valor * 100 / total;
+                    acumulado += perc;
+                    return new { l.Codigo, l.Descricao, l.Quantidade, l.Valor, Perc = perc, PercAcum = acumulado, Classe = acumulado - perc < 80 ? "A" : acumulado - perc < 95 ? "B" : "C" };
+                }).ToList();
+            }
+        }
+
+        /// <summary>Binds the rows of the current filters and writes them in the header.</summary>
+        public void ConfiguraReport()
+        {
+            DataSource = Dados();
+            lblTitulo.Text = Agrupamento == "P" ? "Curva ABC de Serviços - Oficina" : Agrupamento == "D" ? "Movimento Diário - Oficina" : "Comissão por Mecânico - Oficina";
+            lblFiltro.Text = string.Format("OS fechadas de {0:dd/MM/yyyy} a {1:dd/MM/yyyy}", DataIni, DataFim);
+        }
+
+        static XRLabel Rotulo(Band banda, string texto, float x, float w, string campo = null, string formato = null, bool soma = false)
+        {
+            var l = new XRLabel { Text = texto ?? "", LocationFloat = new DevExpress.Utils.PointFloat(x, 0F), SizeF = new SizeF(w, 18F) };
+            if (campo == null) l.Font = new DevExpress.Drawing.DXFont("Arial", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            if (campo != null) l.DataBindings.Add("Text", null, campo, formato);
+            if (soma) l.Summary = new XRSummary(SummaryRunning.Report, SummaryFunc.Sum, formato);
+            banda.Controls.Add(l);
+            return l;
+        }
+
+        private void InitializeComponent()
+        {
+            var cabecalho = new ReportHeaderBand { HeightF = 48F };
+            var titulos = new PageHeaderBand { HeightF = 20F };
+            var detalhe = new DetailBand { HeightF = 18F };
+            var rodape = new ReportFooterBand { HeightF = 24F };
+            lblTitulo = Rotulo(cabecalho, "", 0F, 650F);
+            lblFiltro = new XRLabel { LocationFloat = new DevExpress.Utils.PointFloat(0F, 24F), SizeF = new SizeF(650F, 18F) };
+            cabecalho.Controls.Add(lblFiltro);
+            Rotulo(titulos, "Código", 0F, 70F);
+            Rotulo(detalhe, null, 0F, 70F, "Codigo");
+            Rotulo(titulos, "Descrição", 70F, 260F);
+            Rotulo(detalhe, null, 70F, 260F, "Descricao");
+            Rotulo(titulos, "Qtde", 330F, 70F);
+            Rotulo(detalhe, null, 330F, 70F, "Quantidade", "{0:n2}");
+            Rotulo(titulos, "Valor", 400F, 90F);
+            Rotulo(detalhe, null, 400F, 90F, "Valor", "{0:n2}");
+            Rotulo(titulos, "%", 490F, 55F);
+            Rotulo(detalhe, null, 490F, 55F, "Perc", "{0:n2}");
+            Rotulo(titulos, "% Acum.", 545F, 60F);
+            Rotulo(detalhe, null, 545F, 60F, "PercAcum", "{0:n2}");
+            Rotulo(titulos, "Classe", 605F, 45F);
+            Rotulo(detalhe, null, 605F, 45F, "Classe");
+            Rotulo(rodape, "Total geral", 0F, 100F);
+            Rotulo(rodape, null, 400F, 90F, "Valor", "{0:n2}", true);
+            Bands.AddRange(new Band[] { cabecalho, titulos, detalhe, rodape });
+        }
+    }
+}

@@ -1,0 +1,176 @@
+namespace BrivoFen.Frota.Net
+{
+    partial class frmOrcamento2
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ucPesClientePesq1 = new BrivoFen.Controls.ucPesClientePesq();
+            this.ucPesVeiculoFrota1 = new BrivoFen.Controls.ucPesVeiculoFrota();
+            this.dtEvento = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.dtRetorno = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtDestino = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtKmPrevista = new DevExpress.XtraEditors.SpinEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.txtQtdDiaria = new DevExpress.XtraEditors.SpinEdit();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.txtObs = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.ucPesTaxa1 = new BrivoFen.Controls.ucPesTaxa();
+            this.txtQtd = new DevExpress.XtraEditors.SpinEdit();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.txtVlrUnit = new DevExpress.XtraEditors.SpinEdit();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.btnAddTaxa = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExcluirTaxa = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSalvar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancelar = new DevExpress.XtraEditors.SimpleButton();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.SuspendLayout();
+            this.gridControl1.MainView = this.gridView1;
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.ucPesClientePesq1.Location = new System.Drawing.Point(12, 12);
+            this.ucPesClientePesq1.Name = "ucPesClientePesq1";
+            this.ucPesClientePesq1.Size = new System.Drawing.Size(460, 26);
+            this.ucPesVeiculoFrota1.Location = new System.Drawing.Point(12, 44);
+            this.ucPesVeiculoFrota1.Name = "ucPesVeiculoFrota1";
+            this.ucPesVeiculoFrota1.Size = new System.Drawing.Size(460, 26);
+            this.labelControl1.Location = new System.Drawing.Point(12, 79);
+            this.labelControl1.Text = "Data Evento";
+            this.dtEvento.Location = new System.Drawing.Point(110, 76);
+            this.dtEvento.Name = "dtEvento";
+            this.dtEvento.Size = new System.Drawing.Size(130, 26);
+            this.labelControl2.Location = new System.Drawing.Point(12, 111);
+            this.labelControl2.Text = "Data Retorno";
+            this.dtRetorno.Location = new System.Drawing.Point(110, 108);
+            this.dtRetorno.Name = "dtRetorno";
+            this.dtRetorno.Size = new System.Drawing.Size(130, 26);
+            this.labelControl3.Location = new System.Drawing.Point(12, 143);
+            this.labelControl3.Text = "Destino";
+            this.txtDestino.Location = new System.Drawing.Point(110, 140);
+            this.txtDestino.Name = "txtDestino";
+            this.txtDestino.Size = new System.Drawing.Size(360, 26);
+            this.labelControl4.Location = new System.Drawing.Point(12, 175);
+            this.labelControl4.Text = "Km Prevista";
+            this.txtKmPrevista.Location = new System.Drawing.Point(110, 172);
+            this.txtKmPrevista.Name = "txtKmPrevista";
+            this.txtKmPrevista.Size = new System.Drawing.Size(130, 26);
+            this.labelControl5.Location = new System.Drawing.Point(12, 207);
+            this.labelControl5.Text = "Qtd. Diárias";
+            this.txtQtdDiaria.Location = new System.Drawing.Point(110, 204);
+            this.txtQtdDiaria.Name = "txtQtdDiaria";
+            this.txtQtdDiaria.Size = new System.Drawing.Size(130, 26);
+            this.labelControl6.Location = new System.Drawing.Point(12, 239);
+            this.labelControl6.Text = "Observação";
+            this.txtObs.Location = new System.Drawing.Point(110, 236);
+            this.txtObs.Name = "txtObs";
+            this.txtObs.Size = new System.Drawing.Size(360, 60);
+            this.ucPesTaxa1.Location = new System.Drawing.Point(12, 302);
+            this.ucPesTaxa1.Name = "ucPesTaxa1";
+            this.ucPesTaxa1.Size = new System.Drawing.Size(460, 26);
+            this.labelControl7.Location = new System.Drawing.Point(12, 337);
+            this.labelControl7.Text = "Qtd.";
+            this.txtQtd.Location = new System.Drawing.Point(110, 334);
+            this.txtQtd.Name = "txtQtd";
+            this.txtQtd.Size = new System.Drawing.Size(130, 26);
+            this.labelControl8.Location = new System.Drawing.Point(12, 369);
+            this.labelControl8.Text = "Vlr. Unit.";
+            this.txtVlrUnit.Location = new System.Drawing.Point(110, 366);
+            this.txtVlrUnit.Name = "txtVlrUnit";
+            this.txtVlrUnit.Size = new System.Drawing.Size(130, 26);
+            this.gridControl1.Location = new System.Drawing.Point(12, 398);
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(560, 220);
+            this.btnAddTaxa.Location = new System.Drawing.Point(210, 632);
+            this.btnAddTaxa.Name = "btnAddTaxa";
+            this.btnAddTaxa.Size = new System.Drawing.Size(85, 26);
+            this.btnAddTaxa.Text = "Add Taxa";
+            this.btnAddTaxa.Click += new System.EventHandler(this.btnAddTaxa_Click);
+            this.btnExcluirTaxa.Location = new System.Drawing.Point(301, 632);
+            this.btnExcluirTaxa.Name = "btnExcluirTaxa";
+            this.btnExcluirTaxa.Size = new System.Drawing.Size(85, 26);
+            this.btnExcluirTaxa.Text = "Excluir Taxa";
+            this.btnExcluirTaxa.Click += new System.EventHandler(this.btnExcluirTaxa_Click);
+            this.btnSalvar.Location = new System.Drawing.Point(392, 632);
+            this.btnSalvar.Name = "btnSalvar";
+            this.btnSalvar.Size = new System.Drawing.Size(85, 26);
+            this.btnSalvar.Text = "Salvar";
+            this.btnSalvar.Click += new System.EventHandler(this.btnSalvar_Click);
+            this.btnCancelar.Location = new System.Drawing.Point(483, 632);
+            this.btnCancelar.Name = "btnCancelar";
+            this.btnCancelar.Size = new System.Drawing.Size(85, 26);
+            this.btnCancelar.Text = "Cancelar";
+            this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
+            this.ClientSize = new System.Drawing.Size(600, 672);
+            this.Controls.Add(this.ucPesClientePesq1);
+            this.Controls.Add(this.ucPesVeiculoFrota1);
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.dtEvento);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.dtRetorno);
+            this.Controls.Add(this.labelControl3);
+            this.Controls.Add(this.txtDestino);
+            this.Controls.Add(this.labelControl4);
+            this.Controls.Add(this.txtKmPrevista);
+            this.Controls.Add(this.labelControl5);
+            this.Controls.Add(this.txtQtdDiaria);
+            this.Controls.Add(this.labelControl6);
+            this.Controls.Add(this.txtObs);
+            this.Controls.Add(this.ucPesTaxa1);
+            this.Controls.Add(this.labelControl7);
+            this.Controls.Add(this.txtQtd);
+            this.Controls.Add(this.labelControl8);
+            this.Controls.Add(this.txtVlrUnit);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.btnAddTaxa);
+            this.Controls.Add(this.btnExcluirTaxa);
+            this.Controls.Add(this.btnSalvar);
+            this.Controls.Add(this.btnCancelar);
+            this.Name = "frmOrcamento2";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Orçamento de Locação";
+            this.Load += new System.EventHandler(this.frmOrcamento2_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private BrivoFen.Controls.ucPesClientePesq ucPesClientePesq1;
+        private BrivoFen.Controls.ucPesVeiculoFrota ucPesVeiculoFrota1;
+        private DevExpress.XtraEditors.DateEdit dtEvento;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.DateEdit dtRetorno;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit txtDestino;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.SpinEdit txtKmPrevista;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.SpinEdit txtQtdDiaria;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.MemoEdit txtObs;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private BrivoFen.Controls.ucPesTaxa ucPesTaxa1;
+        private DevExpress.XtraEditors.SpinEdit txtQtd;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.SpinEdit txtVlrUnit;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraEditors.SimpleButton btnAddTaxa;
+        private DevExpress.XtraEditors.SimpleButton btnExcluirTaxa;
+        private DevExpress.XtraEditors.SimpleButton btnSalvar;
+        private DevExpress.XtraEditors.SimpleButton btnCancelar;
+    }
+}

@@ -1,0 +1,44 @@
+namespace BrivoFen
+{
+    partial class frmRelMovDiario
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ucPeriodo1 = new BrivoFen.Controls.ucPeriodo { Name = "ucPeriodo1", Location = new System.Drawing.Point(12, 12), Size = new System.Drawing.Size(360, 28) };
+            this.ucPesFilial1 = new BrivoFen.Controls.ucPesFilial { Name = "ucPesFilial1", Location = new System.Drawing.Point(12, 46), Size = new System.Drawing.Size(360, 28) };
+            this.btnVisualizar = new DevExpress.XtraEditors.SimpleButton { Name = "btnVisualizar", Text = "Visualizar", Location = new System.Drawing.Point(196, 84), Size = new System.Drawing.Size(84, 26) };
+            this.btnFechar = new DevExpress.XtraEditors.SimpleButton { Name = "btnFechar", Text = "Fechar", Location = new System.Drawing.Point(288, 84), Size = new System.Drawing.Size(84, 26) };
+            this.SuspendLayout();
+            this.btnVisualizar.Click += new System.EventHandler(this.btnVisualizar_Click);
+            this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.ucPeriodo1, this.ucPesFilial1, this.btnVisualizar, this.btnFechar });
+            // 
+            // frmRelMovDiario
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(384, 120);
+            this.Name = "frmRelMovDiario";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Movimento Diário";
+            this.Load += new System.EventHandler(this.frmRelMovDiario_Load);
+            this.ResumeLayout(false);
+        }
+
+        private BrivoFen.Controls.ucPeriodo ucPeriodo1;
+        private BrivoFen.Controls.ucPesFilial ucPesFilial1;
+        private DevExpress.XtraEditors.SimpleButton btnVisualizar;
+        private DevExpress.XtraEditors.SimpleButton btnFechar;
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BusinessEst;
+using BusinessEst.Fiscal;
+using DAO;
+using Xunit;
+
+namespace Enterprise.Tests.Fiscal
+{
+    /// <summary>
+    /// The NF-e / fiscal jobs on the database: a CT-e entered in its editor (frmCadCTe2, opened by the CT-e list's
+    /// New) is numbered after the branch's last one and saved with the NF-e keys it carries; the CT-e rules.
+    /// </summary>
+    public class FiscalJobsTests
+    {
+        static readonly Random Sorteio = new Random();
+        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+        static object Campo(object f, string nome) => f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        static void Set(object f, string nome, object valor) => ((DevExpress.XtraEditors.BaseEdit)Campo(f, nome)).EditValue = valor;
+        static void Click(object f, string h) =>
+            f.GetType().GetMethod(h, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+
+        [Fact]
+        public void CteEnteredInItsEditorIsNumberedAndSavedWithItsNFeKeys()
+        {
+            int empresa = NovaEmpresa();
+            global::BrivoFen.Usuario.IdEmpresa = empresa; global::BrivoFen.Usuario.IdFilial = 1; global::BrivoFen.Usuario.IdFunc = 1;
+            new ClasseBaseDao<EstCTE>().Inserir(new EstCTE { IDEMPRESA = empresa, IDFILIAL = 1, SERIE = "1", NUMCTE = 41, DTEMISSAO = DateTime.Today, SITUACAO = "AT" }, "");
+            string chave = "35260111222333000181550010000001231000001234";
+            int id;
+            using (var f = new global::BrivoFen.frmCadCTe2 { IdCte = 0 })
+            {
+                f.Show(); Application.DoEvents();
+                Assert.Equal(42, Convert.ToInt32(((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtNumero")).EditValue));
+                Set(f, "txtNatureza", "PRESTACAO DE SERVICO DE TRANSPORTE");
+                Set(f, "txtVlrFrete", 350.5m);
+                ((DevExpress.XtraEditors.ComboBoxEdit)Campo(f, "cbModal")).SelectedIndex = 0;
+                Set(f, "txtChave", chave);
+                Click(f, "btnIncluirChave_Click");
+                Click(f, "btnGravar_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                id = f.IdCte;
+            }
+            var cte = EstCTEBo.GetByID(id);
+            Assert.Equal(42, cte.NUMCTE);
+            Assert.Equal(350.5m, cte.VLRFRETE);
+            Assert.Equal("01", cte.MODAL);
+            Assert.Equal("AT", cte.SITUACAO);
+            Assert.Equal(new[] { chave }, EstCTE2Bo.GetAllByCTE(id).Select(k => k.CHAVENFE));
+        }
+
+        [Fact]
+        public void SpedListsTheMonthsIssuedInvoicesWithTheirItemTotals()
+        {
+            int empresa = NovaEmpresa();
+            var cli = new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preço" };
+            new ClasseBaseDao<CLIENTE>().Inserir(cli, "");
+            EstNF Nota(DateTime data, string situacao)
+            {
+                var nf = new EstNF { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = data, SITUACAO = situacao, TIPO = "S", NFSERIE = "1", NFNUM = data.Day, NFESPECIE = "NFE" };
+                new ClasseBaseDao<EstNF>().Inserir(nf, "");
+                new ClasseBaseDao<EstNFItem>().Inserir(new EstNFItem { IDNFE = nf.IDNFE, QTDE = 2, VLRUNIT = 50, VLRTOTAL = 100, BASECALC = 100, VLRICMS = 18 }, "");
+                return nf;
+            }
+            var autorizada = Nota(new DateTime(2026, 3, 10), "AT");
+            Nota(new DateTime(2026, 3, 11), "PD");   // not sent: stays out of the books
+            Nota(new DateTime(2026, 4, 1), "AT");    // next month
+
+            var sped = new SpedFiscalBo { IdEmpresa = empresa, IdFilial = 1, DataIni = new DateTime(2026, 3, 1), DataFim = new DateTime(2026, 3, 31) };
+            var linha = sped.GetSaidas().Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(autorizada.IDNFE, Convert.ToInt32(linha["IdNFe"]));
+            Assert.Equal(100m, Convert.ToDecimal(linha["TotalProdutos"]));
+            Assert.Equal(18m, Convert.ToDecimal(linha["toticms"]));
+        }
+
+        [Fact]
+        public void EntryBookListsThePeriodsPurchaseInvoicesWithTheSuppliersCodeAndTotals()
+        {
+            int empresa = NovaEmpresa();
+            var forn = new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 7, NOME = "Distribuidora Aurora", SITUACAO = "AT" };
+            new ClasseBaseDao<FORNECEDOR>().Inserir(forn, "");
+            foreach (var (dia, situacao) in new[] { (5, "AT"), (6, "AB"), (40, "AT") })
+            {
+                var r = new EstReceb { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, DTEMISSAO = new DateTime(2026, 3, 1).AddDays(dia - 1), SITUACAO = situacao, TIPO = "55", NFSERIE = "1", NFNUM = dia.ToString() };
+                new ClasseBaseDao<EstReceb>().Inserir(r, "");
+                new ClasseBaseDao<EstRecebItem>().Inserir(new EstRecebItem { IDRECEB = r.IDRECEB, IDPRODUTO = 1, QTRECEB = 4, VLRUNIT = 25, VLRTOTAL = 100, BASECALC = 100, VLRICMS = 12,
+                    BASESUBST = 0, VLROUTRAS = 0, VLRFRETE = 0, VLRIPI = 5, VLRSEGURO = 0, VLRFCPST = 0, TOTALDESC = 0 }, "");
+            }
+            var rel = new global::BrivoFen.Relatorios.relLivroFiscal { IdEmpresa = empresa, IdFilial = 1, DataIni = new DateTime(2026, 3, 1), DataFim = new DateTime(2026, 3, 31), Saidas = false };
+            rel.ConfiguraReport();
+            var linha = ((System.Data.DataTable)rel.DataSource).Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("5", Convert.ToString(linha["NFNUM"]));
+            Assert.Equal("7", linha["Participante"]);
+            Assert.Equal(105m, Convert.ToDecimal(linha["TotalNota"]));
+            Assert.Equal(12m, Convert.ToDecimal(linha["toticms"]));
+        }
+
+        [Fact]
+        public void InvoicesByCustomerClassGroupTheAuthorisedInvoicesOfTheClassesCustomers()
+        {
+            int empresa = NovaEmpresa();
+            var atacado = new CLASSE { IDEMPRESA = empresa, CODCLASSE = 3, DESCRICAO = "Atacado" };
+            new ClasseBaseDao<CLASSE>().Inserir(atacado, "");
+            int n = 0;
+            foreach (var (nome, situacao) in new[] { ("Mercado Um", "AT"), ("Mercado Dois", "AT"), ("Mercado Dois", "CA") })
+            {
+                var cli = new CLIENTE { IDEMPRESA = empresa, CODCLI = ++n, NOME = nome, IDCLASSE = atacado.IDCLASSE };
+                new ClasseBaseDao<CLIENTE>().Inserir(cli, "");
+                var nf = new EstNF { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = new DateTime(2026, 5, n), SITUACAO = situacao, TIPO = "S", NFSERIE = "1", NFNUM = n };
+                new ClasseBaseDao<EstNF>().Inserir(nf, "");
+                new ClasseBaseDao<EstNFItem>().Inserir(new EstNFItem { IDNFE = nf.IDNFE, QTDE = n, VLRUNIT = 10, VLRTOTAL = n * 10 }, "");
+            }
+            var rel = new global::BrivoFen.Relatorios.relNFSintetico { IdEmpresa = empresa, IdFilial = 1, DataIni = new DateTime(2026, 5, 1), DataFim = new DateTime(2026, 5, 31), Situacao = "AT", PorClasse = true };
+            rel.ConfiguraReport();
+            var linhas = (System.Collections.Generic.List<global::BrivoFen.Relatorios.relNFSintetico.Linha>)rel.DataSource;
+            Assert.Equal(new[] { "3 - Atacado", "3 - Atacado" }, linhas.Select(l => l.Grupo));
+            Assert.Equal(30m, linhas.Sum(l => l.TotalProdutos));
+        }
+
+        [Fact]
+        public void CteWithoutBranchOrWithAnOldDateGetsTheMessages()
+        {
+            Assert.Equal(new[] { "Data de Emissão Menor que 01/01/1990", "Informe Filial" },
+                EstCTEBo.Validar(new EstCTE { DTEMISSAO = new DateTime(1985, 5, 1), IDFILIAL = 0 }));
+        }
+    }
+}

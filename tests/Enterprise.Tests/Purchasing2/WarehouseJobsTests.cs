@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BusinessEst;
+using DAO;
+using Xunit;
+using Usuario = global::BrivoFen.Usuario;
+
+namespace Enterprise.Tests.Purchasing2
+{
+    /// <summary>
+    /// The warehouse jobs through their editors on the database: an internal requisition entered in frmReqInterna2
+    /// (frmReqInterna's New, the fleet work order's requisition) takes its product out of stock and is listed by the
+    /// cost-centre issues report and the warehouse ABC curve; a direct application entered in frmAPD2 (frmAPD's New,
+    /// the fleet work order's APD) writes the instalments confirmed in frmAPD4 as payables and is listed by
+    /// relmovapdforn; receipts summed by invoice (relmoventresumo, frmRelEntSint).
+    /// </summary>
+    public class WarehouseJobsTests
+    {
+        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
+        static readonly Random Sorteio = new Random();
+        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+        static object Campo(object f, string nome) => f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        static void Click(object f, string h) =>
+            f.GetType().GetMethod(h, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+
+        static int Sessao()
+        {
+            int empresa = NovaEmpresa();
+            Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
+            return empresa;
+        }
+
+        [Fact]
+        public void RequisitionEnteredInItsEditorTakesStockAndIsListedByCostCentreAndAbcCurve()
+        {
+            int empresa = Sessao();
+            var luva = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 7, DESCRICAO = "Luva de raspa", PREVENDA = 4m, FATORSAI = 1m, TIPOPROD = "P" });
+            EstoqueCCBo.EntraEstoque(luva.IDPRODUTO, 1, 10m);
+            var cc = Add(new CCUSTO { IDEMPRESA = empresa, CODCCUSTO = 3, DESCRICAO = "Manutenção" });
+            int id;
+            using (var f = new global::BrivoFen.frmReqInterna2 { CodPedido = 0 })
+            {
+                f.Show(); Application.DoEvents();
+                ((Control)Campo(f, "txtCodProduto")).Text = "7";
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtQtde")).EditValue = 3m;
+                Click(f, "btnIncluir_Click");
+                ((global::BrivoFen.Controls.ucPesCusto)Campo(f, "ucPesCusto1")).wIdCCusto = cc.IDCCUSTO;
+                Click(f, "btnGravar_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                id = f.CodPedido;
+            }
+            var req = EstPedidoBo.GetByID(id);
+            Assert.Equal(("RQ", "RI", "AT", cc.IDCCUSTO), (req.TIPO, req.TPREVENDA, req.SITUACAO, req.IDCCUSTO.Value));
+            Assert.Equal(12m, EstPedidoItemBo.GetAllByPedidoView(id).Single().VLRVENDATOT);
+            Assert.Equal(7m, EstoqueCCBo.TotEstoque(luva.IDPRODUTO, 1));
+
+            var rel = new BusinessEst.reports.relmovsaiccusto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
+            rel.ConfiguraReport();
+            var linha = ((List<BusinessEst.reports.relmovsaiccusto.Linha>)rel.DataSource).Single();
+            Assert.Equal((12m, "Centro de Custo 3 - Manutenção"), (linha.VLRTOTAL, linha.Grupo));
+            var abc = new BusinessEst.reports.relcurvaabcproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoABC = "V", TipoPDouRI = "RI" };
+            abc.ConfiguraReport();
+            Assert.Equal("Luva de raspa", abc.Dados.Rows.Cast<DataRow>().Single()["DESCRICAO"]);
+        }
+
+        [Fact]
+        public void ApdEnteredInItsEditorWritesItsInstalmentsAsPayablesAndIsListedBySupplier()
+        {
+            int empresa = Sessao();
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 5, NOME = "Auto Peças Serra", SITUACAO = "AT" });
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var pag = Application.OpenForms.OfType<global::BrivoFen.frmAPD4>().FirstOrDefault();
+                if (pag == null || !pag.Visible) return;
+                timer.Stop();
+                ((global::BrivoFen.Controls.ucPesDespesa)Campo(pag, "ucPesDespesa1")).wIdDespesa = 11;
+                ((global::BrivoFen.Controls.ucPesPortador)Campo(pag, "ucPesPortador1")).wIdPortador = 12;
+                ((global::BrivoFen.Controls.ucPesTipDoc)Campo(pag, "ucPesTipDoc1")).wIdTipDoc = 13;
+                ((global::BrivoFen.Controls.ucPesCusto)Campo(pag, "ucPesCusto1")).wIdCCusto = 14;
+                Click(pag, "btnGravar_Click");
+            };
+            int id;
+            // As the fleet work order opens it: OS, supplier, vehicle and KM.
+            using (var f = new global::BrivoFen.frmAPD2(0, forn.IDFORN, 0, 1500))
+            {
+                f.Show(); Application.DoEvents();
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtNF")).EditValue = "4521";
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtParcelas")).EditValue = 2;
+                // The line frmAPD3 adds.
+                ((DataTable)Campo(f, "itens")).Rows.Add(0, 0, 0, "Troca de pneu", 2, 150m, 300m);
+                timer.Start();
+                Click(f, "btnGravar_Click");
+                timer.Dispose();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                id = f.IdApd;
+            }
+            var apd = EstAPDBo.GetByID(id);
+            Assert.True(apd.CODAPD > 0);
+            Assert.Equal(("AT", 1500, forn.IDFORN), (apd.SITUACAO, apd.KM.Value, apd.IDFORN.Value));
+            using (var ctx = new WeldaraEntities())
+                Assert.Equal(new[] { 150m, 150m }, ctx.PAGDUP.Where(p => p.TIPOMOV == "AP" && p.IDMOV == id).Select(p => p.VALOR).ToList().Select(v => v.Value));
+
+            var rel = new BusinessEst.reports.relmovapdforn { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
+            rel.ConfiguraReport();
+            var linha = ((List<BusinessEst.reports.relmovapdforn.Linha>)rel.DataSource).Single();
+            Assert.Equal((300m, "Fornecedor 5 - Auto Peças Serra"), (linha.VLRTOTAL, linha.Grupo));
+        }
+
+        [Fact]
+        public void ApdWithoutBranchOrSupplierGetsTheMessages()
+        {
+            Assert.Equal(new[] { "Informe Filial", "Informe Cliente" },
+                EstAPDBo.Validar(new EstAPD { DTEMISSAO = DateTime.Today, IDFILIAL = 0, IDFORN = 0 }));
+        }
+
+        [Fact]
+        public void ReceiptsAreSummedByInvoiceAndFilteredBySituation()
+        {
+            int empresa = Sessao();
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 8, NOME = "Casa do Parafuso", SITUACAO = "AT" });
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Parafuso" });
+            EstReceb Nota(string nf, string situacao, params decimal[] totais)
+            {
+                var r = Add(new EstReceb { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, NFNUM = nf, NFDATA = DateTime.Today, DTEMISSAO = DateTime.Today, SITUACAO = situacao });
+                foreach (var t in totais)
+                    Add(new EstRecebItem { IDRECEB = r.IDRECEB, IDPRODUTO = prod.IDPRODUTO, QTRECEB = 1m, VLRUNIT = t, VLRTOTAL = t, VLRFRETE = 1m });
+                return r;
+            }
+            Nota("100", "AT", 10m, 20m);
+            Nota("101", "CA", 99m);
+            var rel = new BusinessEst.reports.relmoventresumo { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoData = "1", Situacao = new List<string> { "AT" } };
+            rel.ConfiguraReport();
+            var linha = ((List<BusinessEst.reports.relmoventnf.Linha>)rel.DataSource).Single();
+            Assert.Equal(("100", 30m, 2m, "Fornecedor 8 - Casa do Parafuso"), (linha.NFNUM, linha.VLRTOTAL, linha.VLRFRETE, linha.Grupo));
+        }
+    }
+}
