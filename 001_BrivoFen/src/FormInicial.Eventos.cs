@@ -583,6 +583,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnApd_Click(object sender, EventArgs e)
+        {
+            frmAPD frm = new frmAPD();
+            AbrirForm(frm);
+        }
+
         private void btnArea_Click(object sender, EventArgs e)
         {
             frmCadArea frm = new frmCadArea();
@@ -757,6 +763,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnContrato_Click(object sender, EventArgs e)
+        {
+            frmCadLicContrato frm = new frmCadLicContrato();
+            AbrirForm(frm);
+        }
+
         private void btnContratos_Click(object sender, EventArgs e)
         {
             Pelrevik.frmCadContrato frm = new Pelrevik.frmCadContrato();
@@ -772,6 +784,12 @@ namespace BrivoFen
         private void btnCTe_Click(object sender, EventArgs e)
         {
             frmCadCTeACBr frm = new frmCadCTeACBr();
+            AbrirForm(frm);
+        }
+
+        private void btnCurvaAbcAlmox_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelAbcAlmox frm = new Relatorios.frmRelAbcAlmox();
             AbrirForm(frm);
         }
 
@@ -1045,6 +1063,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnLinhas_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadLinhas frm = new FrotaNet.frmCadLinhas();
+            AbrirForm(frm);
+        }
+
         private void btnManisfestoDFe_Click(object sender, EventArgs e)
         {
             frmDistDFe frm = new frmDistDFe();
@@ -1108,6 +1132,24 @@ namespace BrivoFen
         private void btnNcm_Click(object sender, EventArgs e)
         {
             frmCadNCM frm = new frmCadNCM();
+            AbrirForm(frm);
+        }
+
+        private void btnNFeClasse_Click(object sender, EventArgs e)
+        {
+            frmRelNFClasse frm = new frmRelNFClasse();
+            AbrirForm(frm);
+        }
+
+        private void btnNFeCliente_Click(object sender, EventArgs e)
+        {
+            frmRelNFSint frm = new frmRelNFSint();
+            AbrirForm(frm);
+        }
+
+        private void btnNFSe_Click(object sender, EventArgs e)
+        {
+            frmCadNFSeAcbr frm = new frmCadNFSeAcbr();
             AbrirForm(frm);
         }
 
@@ -1219,6 +1261,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRecebForn_Click(object sender, EventArgs e)
+        {
+            frmRelEntSint frm = new frmRelEntSint();
+            AbrirForm(frm);
+        }
+
         private void btnRelAbastecimento_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelAbastecimento frm = new Relatorios.frmOpRelAbastecimento();
@@ -1234,6 +1282,12 @@ namespace BrivoFen
         private void btnRelAgendaLoc_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelAgendaLoc frm = new Relatorios.frmOpRelAgendaLoc();
+            AbrirForm(frm);
+        }
+
+        private void btnRelApd_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelAPD frm = new Relatorios.frmOpRelAPD();
             AbrirForm(frm);
         }
 

@@ -11,12 +11,6 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnApd_Click(object sender, EventArgs e)
-        {
-            frmAPD frm = new frmAPD();
-            AbrirForm(frm);
-        }
-
         private void btnCentroCusto_Click(object sender, EventArgs e)
         {
             frmCadCCusto frm = new frmCadCCusto();
@@ -29,12 +23,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnContrato_Click(object sender, EventArgs e)
-        {
-            frmCadLicContrato frm = new frmCadLicContrato();
-            AbrirForm(frm);
-        }
-
         private void btnCotacao_Click(object sender, EventArgs e)
         {
             frmCadCotacao frm = new frmCadCotacao();
@@ -44,12 +32,6 @@ namespace BrivoFen
         private void btnCtrlChq_Click(object sender, EventArgs e)
         {
             frmCadChequeReceb frm = new frmCadChequeReceb();
-            AbrirForm(frm);
-        }
-
-        private void btnCurvaAbcAlmox_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelAbcAlmox frm = new Relatorios.frmRelAbcAlmox();
             AbrirForm(frm);
         }
 
@@ -120,12 +102,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnLinhas_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadLinhas frm = new FrotaNet.frmCadLinhas();
-            AbrirForm(frm);
-        }
-
         private void btnListInvent_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelListInvent frm = new Relatorios.frmRelListInvent();
@@ -186,27 +162,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnNFeClasse_Click(object sender, EventArgs e)
-        {
-            frmRelNFClasse frm = new frmRelNFClasse();
-            AbrirForm(frm);
-        }
-
-        private void btnNFeCliente_Click(object sender, EventArgs e)
-        {
-            frmRelNFSint frm = new frmRelNFSint();
-            AbrirForm(frm);
-        }
-
         private void btnNFeEmit_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelSaiCliNF frm = new Relatorios.frmRelSaiCliNF();
-            AbrirForm(frm);
-        }
-
-        private void btnNFSe_Click(object sender, EventArgs e)
-        {
-            frmCadNFSeAcbr frm = new frmCadNFSeAcbr();
             AbrirForm(frm);
         }
 
@@ -266,12 +224,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnRecebForn_Click(object sender, EventArgs e)
-        {
-            frmRelEntSint frm = new frmRelEntSint();
-            AbrirForm(frm);
-        }
-
         private void btnRecebProd_Click(object sender, EventArgs e)
         {
             frmRelEntProd frm = new frmRelEntProd();
@@ -287,12 +239,6 @@ namespace BrivoFen
         private void btnReciboDeb_Click(object sender, EventArgs e)
         {
             BrivoFen.Relatorios.frmReciboFornecedor frm = new BrivoFen.Relatorios.frmReciboFornecedor();
-            AbrirForm(frm);
-        }
-
-        private void btnRelApd_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelAPD frm = new Relatorios.frmOpRelAPD();
             AbrirForm(frm);
         }
 

@@ -12,17 +12,14 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnApd_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnAtivoOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCentroCusto_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnComissaoProduto_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnContrato_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos3_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCotacao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCtrlChq_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnCurvaAbcAlmox_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashAlmox_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashCompras_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashEntradas_Click(object sender, EventArgs e) => ModuloPendente();
@@ -44,7 +41,6 @@ namespace BrivoFen
         private void btnImportarCta_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnLinhas_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnListInvent_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnListPedido_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnListProd_Click(object sender, EventArgs e) => ModuloPendente();
@@ -60,10 +56,7 @@ namespace BrivoFen
         private void btnMktEventos_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMovSolict_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNFe_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnNFeClasse_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnNFeCliente_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNFeEmit_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnNFSe_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnNovoPedido_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrcamento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnOrdCompPer_Click(object sender, EventArgs e) => ModuloPendente();
@@ -79,11 +72,9 @@ namespace BrivoFen
         private void btnQuatezoGarantia_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnQuatezoMarca_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnQuatezoTipo_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRecebForn_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRecebProd_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnReciboCred_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnReciboDeb_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRelApd_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelContratos_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelGarantia_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelHonorario_Click(object sender, EventArgs e) => ModuloPendente();

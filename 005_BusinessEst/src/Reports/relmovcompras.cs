@@ -66,31 +66,39 @@ namespace BusinessEst.reports
             List<int> grupos = IdGrupo > 0 ? EstGrupoBo.GetAllByPai(IdGrupo).Select(g => g.IDGRUPO).ToList() : new List<int>();
             using (var ctx = new WeldaraEntities())
             {
-                var q = from s in ctx.EstSolicita
-                        join si in ctx.EstSolicitaItem on (int?)s.IDSOLICITA equals si.IDSOLICITA
-                        join e in ctx.EstEstoque on si.IDPRODUTO equals (int?)e.IDPRODUTO into pe
-                        from e in pe.DefaultIfEmpty()
-                        join ci in ctx.EstCompraItem on (int?)si.IDSOLICITAITEM equals ci.IDSOLICITAITEM into pci
-                        from ci in pci.DefaultIfEmpty()
-                        join c in ctx.EstCompra on ci.IDCOMPRA equals c.IDCOMPRA into pc
-                        from c in pc.DefaultIfEmpty()
-                        join ri in ctx.EstRecebItem on (int?)ci.IDCOMPRAITEM equals ri.IDCOMPRAITEM into pri
-                        from ri in pri.DefaultIfEmpty()
-                        join r in ctx.EstReceb on ri.IDRECEB equals r.IDRECEB into pr
-                        from r in pr.DefaultIfEmpty()
-                        where s.IDEMPRESA == empresa && (cod > 0 ? s.CODSOLICITA == cod : s.DTEMISSAO >= ini && s.DTEMISSAO < fim)
-                            && (filial == 0 || s.IDFILIAL == filial) && (produto == 0 || si.IDPRODUTO == produto)
-                            && (ccusto == 0 || s.IDCCUSTO == ccusto) && (grupos.Count == 0 || grupos.Contains(e.IDGRUPO ?? 0))
-                        orderby s.CODSOLICITA, si.IDSOLICITAITEM
+                // Each step reads the rows linked to the previous one, so an item without an order
+                // (or an order item without an invoice) meets no row of the next step.
+                var itens = (from s in ctx.EstSolicita
+                             join si in ctx.EstSolicitaItem on s.IDSOLICITA equals si.IDSOLICITA.Value
+                             join e in ctx.EstEstoque on si.IDPRODUTO.Value equals e.IDPRODUTO into pe
+                             from e in pe.DefaultIfEmpty()
+                             where s.IDEMPRESA == empresa && (cod > 0 ? s.CODSOLICITA == cod : s.DTEMISSAO >= ini && s.DTEMISSAO < fim)
+                                 && (filial == 0 || s.IDFILIAL == filial) && (produto == 0 || si.IDPRODUTO == produto)
+                                 && (ccusto == 0 || s.IDCCUSTO == ccusto) && (grupos.Count == 0 || grupos.Contains(e.IDGRUPO ?? 0))
+                             orderby s.CODSOLICITA, si.IDSOLICITAITEM
+                             select new { si.IDSOLICITAITEM, s.CODSOLICITA, s.DTEMISSAO, s.SITUACAO, s.OPCAD, s.IDFUNC, s.IDAUTORIZA, e.CODPRODUTO, Produto = e.DESCRICAO, si.ITEM, si.QTDE, si.PRCUNIT }).ToList();
+                var idsItens = itens.Select(x => (int?)x.IDSOLICITAITEM).ToList();
+                var ordens = (from ci in ctx.EstCompraItem
+                              join c in ctx.EstCompra on ci.IDCOMPRA equals c.IDCOMPRA
+                              where idsItens.Contains(ci.IDSOLICITAITEM)
+                              select new { ci.IDCOMPRAITEM, ci.IDSOLICITAITEM, c.CODCOMPRA, c.OPCAD, c.IDAUTORIZA1, ci.QTDPEDIDO, ci.VLRUNIT }).ToList();
+                var idsOrdens = ordens.Select(x => (int?)x.IDCOMPRAITEM).ToList();
+                var notas = (from ri in ctx.EstRecebItem
+                             join r in ctx.EstReceb on ri.IDRECEB equals r.IDRECEB
+                             where idsOrdens.Contains(ri.IDCOMPRAITEM)
+                             select new { ri.IDCOMPRAITEM, r.NFNUM, r.OPCAD, r.OPLIBERA, ri.QTRECEB, ri.VLRUNIT, ri.VLRTOTAL }).ToList();
+                var q = from x in itens
+                        from c in ordens.Where(o => o.IDSOLICITAITEM == x.IDSOLICITAITEM).DefaultIfEmpty()
+                        from r in (c == null ? notas.Take(0) : notas.Where(n => n.IDCOMPRAITEM == c.IDCOMPRAITEM)).DefaultIfEmpty()
                         select new
                         {
-                            s.CODSOLICITA, s.DTEMISSAO, s.SITUACAO, SolOpCad = s.OPCAD, s.IDFUNC, s.IDAUTORIZA, e.CODPRODUTO, Produto = e.DESCRICAO, si.ITEM, si.QTDE, si.PRCUNIT,
-                            CODCOMPRA = (int?)c.CODCOMPRA, OcOpCad = (int?)c.OPCAD, OcAutoriza = (int?)c.IDAUTORIZA1, QTDPEDIDO = (decimal?)ci.QTDPEDIDO, OcUnit = (decimal?)ci.VLRUNIT,
-                            NFNUM = r.NFNUM, ROpCad = (int?)r.OPCAD, RLibera = (int?)r.OPLIBERA, QTRECEB = (decimal?)ri.QTRECEB, RUnit = (decimal?)ri.VLRUNIT, RTotal = ri.VLRTOTAL
+                            x.CODSOLICITA, x.DTEMISSAO, x.SITUACAO, SolOpCad = x.OPCAD, x.IDFUNC, x.IDAUTORIZA, x.CODPRODUTO, x.Produto, x.ITEM, x.QTDE, x.PRCUNIT,
+                            CODCOMPRA = c?.CODCOMPRA, OcOpCad = c?.OPCAD, OcAutoriza = c?.IDAUTORIZA1, QTDPEDIDO = c?.QTDPEDIDO, OcUnit = c?.VLRUNIT,
+                            NFNUM = r?.NFNUM, ROpCad = r?.OPCAD, RLibera = r?.OPLIBERA, QTRECEB = r?.QTRECEB, RUnit = r?.VLRUNIT, RTotal = r?.VLRTOTAL
                         };
                 int func = IdFunc;
                 string sitOC = SituacaoOC ?? "0", sitOR = SituacaoOR ?? "0", aut = SituacaoOCAutorizada ?? "T", tipoFunc = TipoFunc;
-                DataSource = q.ToList().Where(x =>
+                DataSource = q.Where(x =>
                         (sitOC != "1" || x.CODCOMPRA == null) && (sitOC != "2" || x.CODCOMPRA != null)
                         && (sitOR != "1" || x.NFNUM == null) && (sitOR != "2" || x.NFNUM != null)
                         && (aut != "S" || x.OcAutoriza > 0) && (aut != "N" || (x.CODCOMPRA != null && !(x.OcAutoriza > 0)))

@@ -78,13 +78,13 @@ namespace BusinessEst.reports
                 var q = from r in ctx.EstReceb
                         join i in ctx.EstRecebItem on r.IDRECEB equals i.IDRECEB
                         join e in ctx.EstEstoque on i.IDPRODUTO equals e.IDPRODUTO
-                        join f in ctx.FORNECEDOR on r.IDFORN equals (int?)f.IDFORN into pf
+                        join f in ctx.FORNECEDOR on r.IDFORN.Value equals f.IDFORN into pf
                         from f in pf.DefaultIfEmpty()
-                        join ci in ctx.EstCompraItem on i.IDCOMPRAITEM equals (int?)ci.IDCOMPRAITEM into pci
+                        join ci in ctx.EstCompraItem on i.IDCOMPRAITEM.Value equals ci.IDCOMPRAITEM into pci
                         from ci in pci.DefaultIfEmpty()
-                        join si in ctx.EstSolicitaItem on (i.IDSOLICITAITEM ?? ci.IDSOLICITAITEM) equals (int?)si.IDSOLICITAITEM into psi
+                        join si in ctx.EstSolicitaItem on (i.IDSOLICITAITEM ?? ci.IDSOLICITAITEM).Value equals si.IDSOLICITAITEM into psi
                         from si in psi.DefaultIfEmpty()
-                        join s in ctx.EstSolicita on si.IDSOLICITA equals (int?)s.IDSOLICITA into ps
+                        join s in ctx.EstSolicita on si.IDSOLICITA.Value equals s.IDSOLICITA into ps
                         from s in ps.DefaultIfEmpty()
                         where r.IDEMPRESA == empresa
                             && (tipoData == "0" ? r.DTEMISSAO >= ini && r.DTEMISSAO < fim

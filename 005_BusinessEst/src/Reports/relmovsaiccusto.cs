@@ -60,7 +60,7 @@ namespace BusinessEst.reports
                 var q = from p in ctx.EstPedido
                         join i in ctx.EstPedidoItem on p.IDPEDIDO equals i.IDPEDIDO
                         join e in ctx.EstEstoque on i.IDPRODUTO equals e.IDPRODUTO
-                        join c in ctx.CCUSTO on p.IDCCUSTO equals (int?)c.IDCCUSTO
+                        join c in ctx.CCUSTO on p.IDCCUSTO.Value equals c.IDCCUSTO
                         where p.IDEMPRESA == empresa && p.SITUACAO == "AT" && (p.TPREVENDA == "RI" || p.TPREVENDA == "DE")
                             && (i.SITUACAO == null || i.SITUACAO != "CA") && p.DTEMISSAO >= ini && p.DTEMISSAO < fim
                             && (filial == 0 || p.IDFILIAL == filial) && (produto == 0 || i.IDPRODUTO == produto)

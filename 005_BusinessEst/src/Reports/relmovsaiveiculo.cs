@@ -57,7 +57,7 @@ namespace BusinessEst.reports
                 var q = from p in ctx.EstPedido
                         join i in ctx.EstPedidoItem on p.IDPEDIDO equals i.IDPEDIDO
                         join e in ctx.EstEstoque on i.IDPRODUTO equals e.IDPRODUTO
-                        join v in ctx.FrtVEICULO on p.IDFRTVEICULO equals (int?)v.IDVEICULO
+                        join v in ctx.FrtVEICULO on p.IDFRTVEICULO.Value equals v.IDVEICULO
                         where p.IDEMPRESA == empresa && p.SITUACAO == "AT"
                             && (i.SITUACAO == null || i.SITUACAO != "CA") && p.DTEMISSAO >= ini && p.DTEMISSAO < fim
                             && (filial == 0 || p.IDFILIAL == filial) && (produto == 0 || i.IDPRODUTO == produto)

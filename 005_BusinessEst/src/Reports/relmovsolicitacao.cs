@@ -59,10 +59,10 @@ namespace BusinessEst.reports
             using (var ctx = new WeldaraEntities())
             {
                 var q = from s in ctx.EstSolicita
-                        join i in ctx.EstSolicitaItem on (int?)s.IDSOLICITA equals i.IDSOLICITA
-                        join e in ctx.EstEstoque on i.IDPRODUTO equals (int?)e.IDPRODUTO into pe
+                        join i in ctx.EstSolicitaItem on s.IDSOLICITA equals i.IDSOLICITA.Value
+                        join e in ctx.EstEstoque on i.IDPRODUTO.Value equals e.IDPRODUTO into pe
                         from e in pe.DefaultIfEmpty()
-                        join c in ctx.CCUSTO on s.IDCCUSTO equals (int?)c.IDCCUSTO into pc
+                        join c in ctx.CCUSTO on s.IDCCUSTO.Value equals c.IDCCUSTO into pc
                         from c in pc.DefaultIfEmpty()
                         where s.IDEMPRESA == empresa && (cod > 0 ? s.CODSOLICITA == cod
                             : dataRef == "1" ? s.DTAUTORIZA >= ini && s.DTAUTORIZA < fim

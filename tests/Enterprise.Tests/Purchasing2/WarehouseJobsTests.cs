@@ -41,8 +41,10 @@ namespace Enterprise.Tests.Purchasing2
             var luva = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 7, DESCRICAO = "Luva de raspa", PREVENDA = 4m, FATORSAI = 1m, TIPOPROD = "P" });
             EstoqueCCBo.EntraEstoque(luva.IDPRODUTO, 1, 10m);
             var cc = Add(new CCUSTO { IDEMPRESA = empresa, CODCCUSTO = 3, DESCRICAO = "Manutenção" });
+            var caminhao = Add(new FrtVEICULO { IDEMPRESA = empresa, CODVEICULO = 1, CODFROTA = "F-12", PLACA = "ABC1D23", DESCRICAO = "Caminhão" });
             int id;
-            using (var f = new global::BrivoFen.frmReqInterna2 { CodPedido = 0 })
+            // As the fleet work order opens it: the vehicle and KM.
+            using (var f = new global::BrivoFen.frmReqInterna2 { CodPedido = 0, IdVeiculo = caminhao.IDVEICULO, KM = 80500 })
             {
                 f.Show(); Application.DoEvents();
                 ((Control)Campo(f, "txtCodProduto")).Text = "7";
@@ -62,6 +64,10 @@ namespace Enterprise.Tests.Purchasing2
             rel.ConfiguraReport();
             var linha = ((List<BusinessEst.reports.relmovsaiccusto.Linha>)rel.DataSource).Single();
             Assert.Equal((12m, "Centro de Custo 3 - Manutenção"), (linha.VLRTOTAL, linha.Grupo));
+            var porVeiculo = new BusinessEst.reports.relmovsaiveiculo { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
+            porVeiculo.ConfiguraReport();
+            Assert.Equal("Veículo F-12 - ABC1D23 - Caminhão", ((List<BusinessEst.reports.relmovsaiveiculo.Linha>)porVeiculo.DataSource).Single().Grupo);
+            Assert.Equal(80500, req.KM);
             var abc = new BusinessEst.reports.relcurvaabcproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoABC = "V", TipoPDouRI = "RI" };
             abc.ConfiguraReport();
             Assert.Equal("Luva de raspa", abc.Dados.Rows.Cast<DataRow>().Single()["DESCRICAO"]);
@@ -109,6 +115,32 @@ namespace Enterprise.Tests.Purchasing2
             rel.ConfiguraReport();
             var linha = ((List<BusinessEst.reports.relmovapdforn.Linha>)rel.DataSource).Single();
             Assert.Equal((300m, "Fornecedor 5 - Auto Peças Serra"), (linha.VLRTOTAL, linha.Grupo));
+        }
+
+        [Fact]
+        public void PurchaseMovementFollowsEachRequestItemToItsOrderAndInvoice()
+        {
+            int empresa = Sessao();
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Óleo 15W40" });
+            var sol = Add(new EstSolicita { IDEMPRESA = empresa, IDFILIAL = 1, CODSOLICITA = 9, DTEMISSAO = DateTime.Today, SITUACAO = "AT" });
+            var pedido = Add(new EstSolicitaItem { IDSOLICITA = sol.IDSOLICITA, IDPRODUTO = prod.IDPRODUTO, QTDE = 10m, PRCUNIT = 2m, SITUACAO = "AB" });
+            Add(new EstSolicitaItem { IDSOLICITA = sol.IDSOLICITA, ITEM = "Filtro de ar", QTDE = 1m, PRCUNIT = 30m, SITUACAO = "AB" });
+            var oc = Add(new EstCompra { IDEMPRESA = empresa, IDFILIAL = 1, CODCOMPRA = 4, IDFORN = 1, DTEMISSAO = DateTime.Today, SITUACAO = "A", IDAUTORIZA1 = 1 });
+            var ocItem = Add(new EstCompraItem { IDCOMPRA = oc.IDCOMPRA, IDPRODUTO = prod.IDPRODUTO, QTDPEDIDO = 10m, VLRUNIT = 2m, IDSOLICITAITEM = pedido.IDSOLICITAITEM });
+            var nf = Add(new EstReceb { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = 1, NFNUM = "55", DTEMISSAO = DateTime.Today, SITUACAO = "AT" });
+            Add(new EstRecebItem { IDRECEB = nf.IDRECEB, IDPRODUTO = prod.IDPRODUTO, QTRECEB = 4m, VLRUNIT = 2m, VLRTOTAL = 8m, IDCOMPRAITEM = ocItem.IDCOMPRAITEM });
+
+            var comOrdem = new BusinessEst.reports.relmovcompras { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, SituacaoOC = "2", SituacaoOCAutorizada = "S" };
+            comOrdem.ConfiguraReport();
+            var l = ((List<BusinessEst.reports.relmovcompras.Linha>)comOrdem.DataSource).Single();
+            Assert.Equal((4, 20m, "55", 8m), (l.CODCOMPRA.Value, l.VlrPedido, l.NFNUM, l.VlrRecebido));
+            var semOrdem = new BusinessEst.reports.relmovcompras { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, SituacaoOC = "1" };
+            semOrdem.ConfiguraReport();
+            Assert.Equal("Filtro de ar", ((List<BusinessEst.reports.relmovcompras.Linha>)semOrdem.DataSource).Single().DESCRICAO);
+
+            var solicitacoes = new BusinessEst.reports.relmovsolicitacao { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, Situacao = "AT" };
+            solicitacoes.ConfiguraReport();
+            Assert.Equal(50m, ((List<BusinessEst.reports.relmovsolicitacao.Linha>)solicitacoes.DataSource).Sum(x => x.VLRTOTAL));
         }
 
         [Fact]

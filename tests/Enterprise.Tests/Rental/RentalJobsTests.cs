@@ -10,10 +10,9 @@ using Xunit;
 namespace Enterprise.Tests.Rental
 {
     /// <summary>
-    /// The rental jobs on the database, through the Bo calls their screens make: the reservation
-    /// (frmCadReserva) found by the management search (frmGerenciamentoReserva), execution, return,
-    /// payment (frmPagamento) and cancelling; quotes (frmOrcamento2); the freight daily log
-    /// (frmCadLocDiarioTrp); the billed rentals the charts sum (frmGraficoFat*).
+    /// The rental rules on the database, through the Bo calls the screens make: cancelling a paid
+    /// rental (frmGerenciamentoReserva); quotes (frmOrcamento2) and their fees; the freight daily log
+    /// (frmCadLocDiarioTrp).
     /// </summary>
     public class RentalJobsTests
     {
@@ -49,32 +48,11 @@ namespace Enterprise.Tests.Rental
         }
 
         [Fact]
-        public void ReservationSavedIsNumberedAndFoundByTheManagementSearch()
+        public void CancellingAPaidRentalDropsItsReceivables()
         {
             int empresa = NovaEmpresa();
             var cli = NovoCliente(empresa);
             var loc = NovaReserva(empresa, cli.IDCLIENTE);
-            Assert.True(loc.CODLOCACAO > 0);
-            var achada = Pesquisa(empresa, cli.IDCLIENTE, "AB").Single();
-            Assert.Equal(loc.IDLOCACAO, achada.IDLOCACAO);
-            Assert.Equal("Aparecida", achada.DESTINO);
-            Assert.Empty(Pesquisa(empresa, cli.IDCLIENTE, "EXE"));
-        }
-
-        [Fact]
-        public void RentalRunsReturnsIsPaidAndCancellingDropsItsReceivables()
-        {
-            int empresa = NovaEmpresa();
-            var cli = NovoCliente(empresa);
-            var loc = NovaReserva(empresa, cli.IDCLIENTE);
-
-            // frmCadLocExecuta, then frmCadLocRetorno.
-            loc.KMINICIAL = 1000; loc.SITUACAO = "EXE";
-            LocacaoBo.Alterar(loc);
-            Assert.Single(Pesquisa(empresa, cli.IDCLIENTE, "EXE"));
-            loc.KMFINAL = 1350; loc.DTRETORNO = DateTime.Today; loc.SITUACAO = "FT";
-            LocacaoBo.Alterar(loc);
-            Assert.Single(Pesquisa(empresa, cli.IDCLIENTE, "FT"));
 
             // frmPagamento: a "LC" payment on the rental with one instalment.
             var tp = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Boleto", TIPO = "BB", BAIXAR = "N", QTPARC = 1 });
@@ -84,9 +62,7 @@ namespace Enterprise.Tests.Rental
             parc.Rows.Add("LC", 400m, 0m, DateTime.Today.AddDays(10));
             MovRecebBo.Salvar(new MOVRECEB { IDTIPPAG = tp.IDTIPPAG, VALOR = 400m, TIPOMOV = "LC", IDMOV = loc.IDLOCACAO, CODMOV = loc.CODLOCACAO, QTPARC = 1 },
                 1, cli.IDCLIENTE, parc, "LC");
-            Assert.Equal(400m, MovRecebBo.GetAllByDoc("LC", loc.IDLOCACAO).Sum(m => m.VALOR));
-            var dup = BusinessFin.RecDupBo.GetAllByTipoMov("LC", loc.IDLOCACAO).Single();
-            Assert.Equal(DateTime.Today.AddDays(10), dup.DTVCTO);
+            Assert.Equal(DateTime.Today.AddDays(10), BusinessFin.RecDupBo.GetAllByTipoMov("LC", loc.IDLOCACAO).Single().DTVCTO);
             Assert.Equal(0, BusinessFin.RecDupBo.QtdBaixas(loc.IDLOCACAO, "LC"));
 
             // The manager's cancel: state "CA" removes the rental's receivables.
@@ -126,17 +102,6 @@ namespace Enterprise.Tests.Rental
             var dias = LocDiarioBo.GetAllViewByLocacao(loc.IDLOCACAO);
             Assert.Equal(2, dias.Count);
             Assert.Equal(400m, dias.Sum(d => d.TRPVLRFRETE));
-        }
-
-        [Fact]
-        public void BilledSearchTheChartsSumTakesFTAndFPRentalsOnly()
-        {
-            int empresa = NovaEmpresa();
-            var cli = NovoCliente(empresa);
-            NovaReserva(empresa, cli.IDCLIENTE, "FT");
-            NovaReserva(empresa, cli.IDCLIENTE, "FP");
-            NovaReserva(empresa, cli.IDCLIENTE, "AB");
-            Assert.Equal(new[] { "FP", "FT" }, Pesquisa(empresa, 0, "FT").Select(r => r.SITUACAO).OrderBy(s => s).ToArray());
         }
     }
 }

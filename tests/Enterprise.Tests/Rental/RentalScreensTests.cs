@@ -69,6 +69,27 @@ namespace Enterprise.Tests.Rental
             }
             loc = LocacaoBo.GetByID(id);
             Assert.Equal(("FT", 5480), (loc.SITUACAO, loc.KMFINAL.Value));
+
+            // The management screen lists it; its payment dialog takes part of the open amount.
+            using (var f = new Frm.frmGerenciamentoReserva())
+            {
+                f.Show(); Application.DoEvents();
+                var linhas = (System.Collections.IList)((BindingSource)((DevExpress.XtraGrid.GridControl)Campo(f, "gridControl1")).DataSource).List;
+                Assert.Contains(linhas.Cast<ViewFrtLocacao>(), r => r.IDLOCACAO == id);
+            }
+            var tp = new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Boleto", TIPO = "BB", BAIXAR = "N", QTPARC = 1 };
+            new ClasseBaseDao<TIPPAG>().Inserir(tp, "");
+            using (var f = new Frm.frmPagamento { IdMov = id, cliente = cli.IDCLIENTE, ValorTotal = 1000m, NumLoc = loc.CODLOCACAO.Value })
+            {
+                Assert.Equal(1000m, f.CalcularValorAberto());
+                f.Show(); Application.DoEvents();
+                ((global::BrivoFen.Controls.ucPesTipPag)Campo(f, "ucPesTipPag1")).wIdTipPag = tp.IDTIPPAG;
+                Set(f, "txtValor", 400m);
+                Click(f, "btnConfirmar_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(600m, new Frm.frmPagamento { IdMov = id, ValorTotal = 1000m }.CalcularValorAberto());
+            Assert.Equal(400m, BusinessFin.RecDupBo.GetAllByTipoMov("LC", id).Single().VALOR);
         }
     }
 }
