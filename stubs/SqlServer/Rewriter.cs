@@ -695,7 +695,7 @@ class Emitter
         string name = _t[s].Text;
         string args = null;
         if (s + 1 < e && _t[s + 1].Kind == K.LP)
-            args = "(" + string.Join(",", _t.Skip(s + 2).Take(Match(s + 1) - s - 2).Select(x => x.Text)) + ")";
+            args = "(" + string.Concat(_t.Skip(s + 2).Take(Match(s + 1) - s - 2).Select(x => x.Text)) + ")";
         return Rewriter.MapType(name, args, forNull);
     }
 }

@@ -68,28 +68,27 @@ namespace BusinessEst.reports
             {
                 // Each step reads the rows linked to the previous one, so an item without an order
                 // (or an order item without an invoice) meets no row of the next step.
-                var itens = (from s in ctx.EstSolicita
+                var itensQ = from s in ctx.EstSolicita
                              join si in ctx.EstSolicitaItem on s.IDSOLICITA equals si.IDSOLICITA.Value
                              join e in ctx.EstEstoque on si.IDPRODUTO.Value equals e.IDPRODUTO into pe
                              from e in pe.DefaultIfEmpty()
                              where s.IDEMPRESA == empresa && (cod > 0 ? s.CODSOLICITA == cod : s.DTEMISSAO >= ini && s.DTEMISSAO < fim)
                                  && (filial == 0 || s.IDFILIAL == filial) && (produto == 0 || si.IDPRODUTO == produto)
                                  && (ccusto == 0 || s.IDCCUSTO == ccusto) && (grupos.Count == 0 || grupos.Contains(e.IDGRUPO ?? 0))
-                             orderby s.CODSOLICITA, si.IDSOLICITAITEM
-                             select new { si.IDSOLICITAITEM, s.CODSOLICITA, s.DTEMISSAO, s.SITUACAO, s.OPCAD, s.IDFUNC, s.IDAUTORIZA, e.CODPRODUTO, Produto = e.DESCRICAO, si.ITEM, si.QTDE, si.PRCUNIT }).ToList();
-                var idsItens = itens.Select(x => (int?)x.IDSOLICITAITEM).ToList();
-                var ordens = (from ci in ctx.EstCompraItem
+                             select new { si.IDSOLICITAITEM, s.CODSOLICITA, s.DTEMISSAO, s.SITUACAO, s.OPCAD, s.IDFUNC, s.IDAUTORIZA, e.CODPRODUTO, Produto = e.DESCRICAO, si.ITEM, si.QTDE, si.PRCUNIT };
+                var ordensQ = from ci in ctx.EstCompraItem
                               join c in ctx.EstCompra on ci.IDCOMPRA equals c.IDCOMPRA
-                              where idsItens.Contains(ci.IDSOLICITAITEM)
-                              select new { ci.IDCOMPRAITEM, ci.IDSOLICITAITEM, c.CODCOMPRA, c.OPCAD, c.IDAUTORIZA1, ci.QTDPEDIDO, ci.VLRUNIT }).ToList();
-                var idsOrdens = ordens.Select(x => (int?)x.IDCOMPRAITEM).ToList();
+                              join x in itensQ on ci.IDSOLICITAITEM.Value equals x.IDSOLICITAITEM
+                              select new { ci.IDCOMPRAITEM, ci.IDSOLICITAITEM, c.CODCOMPRA, c.OPCAD, c.IDAUTORIZA1, ci.QTDPEDIDO, ci.VLRUNIT };
                 var notas = (from ri in ctx.EstRecebItem
                              join r in ctx.EstReceb on ri.IDRECEB equals r.IDRECEB
-                             where idsOrdens.Contains(ri.IDCOMPRAITEM)
+                             join o in ordensQ on ri.IDCOMPRAITEM.Value equals o.IDCOMPRAITEM
                              select new { ri.IDCOMPRAITEM, r.NFNUM, r.OPCAD, r.OPLIBERA, ri.QTRECEB, ri.VLRUNIT, ri.VLRTOTAL }).ToList();
+                var itens = itensQ.OrderBy(x => x.CODSOLICITA).ThenBy(x => x.IDSOLICITAITEM).ToList();
+                var ordens = ordensQ.ToList();
                 var q = from x in itens
                         from c in ordens.Where(o => o.IDSOLICITAITEM == x.IDSOLICITAITEM).DefaultIfEmpty()
-                        from r in (c == null ? notas.Take(0) : notas.Where(n => n.IDCOMPRAITEM == c.IDCOMPRAITEM)).DefaultIfEmpty()
+                        from r in notas.Where(n => c != null && n.IDCOMPRAITEM == c.IDCOMPRAITEM).DefaultIfEmpty()
                         select new
                         {
                             x.CODSOLICITA, x.DTEMISSAO, x.SITUACAO, SolOpCad = x.OPCAD, x.IDFUNC, x.IDAUTORIZA, x.CODPRODUTO, x.Produto, x.ITEM, x.QTDE, x.PRCUNIT,

@@ -59,14 +59,28 @@ namespace Enterprise.Tests.Purchasing2
             Assert.Equal(("RQ", "RI", "AT", cc.IDCCUSTO), (req.TIPO, req.TPREVENDA, req.SITUACAO, req.IDCCUSTO.Value));
             Assert.Equal(12m, EstPedidoItemBo.GetAllByPedidoView(id).Single().VLRVENDATOT);
             Assert.Equal(7m, EstoqueCCBo.TotEstoque(luva.IDPRODUTO, 1));
+            // Reopened (frmReqInterna's Change), it shows the saved line; a line added there is saved with it.
+            using (var f = new global::BrivoFen.frmReqInterna2 { CodPedido = id })
+            {
+                f.Show(); Application.DoEvents();
+                Assert.Equal(1, f.dt.Rows.Count);
+                ((Control)Campo(f, "txtCodProduto")).Text = "7";
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtQtde")).EditValue = 1m;
+                Click(f, "btnIncluir_Click");
+                Click(f, "btnGravar_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(new[] { 3m, 1m }, EstPedidoItemBo.GetAllByPedidoView(id).Select(i => i.QTDE));
+            Assert.Equal(6m, EstoqueCCBo.TotEstoque(luva.IDPRODUTO, 1));
 
             var rel = new BusinessEst.reports.relmovsaiccusto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
             rel.ConfiguraReport();
-            var linha = ((List<BusinessEst.reports.relmovsaiccusto.Linha>)rel.DataSource).Single();
-            Assert.Equal((12m, "Centro de Custo 3 - Manutenção"), (linha.VLRTOTAL, linha.Grupo));
+            var linha = ((List<BusinessEst.reports.relmovsaiccusto.Linha>)rel.DataSource).First();
+            Assert.Equal(16m, ((List<BusinessEst.reports.relmovsaiccusto.Linha>)rel.DataSource).Sum(x => x.VLRTOTAL));
+            Assert.Equal("Centro de Custo 3 - Manutenção", linha.Grupo);
             var porVeiculo = new BusinessEst.reports.relmovsaiveiculo { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today };
             porVeiculo.ConfiguraReport();
-            Assert.Equal("Veículo F-12 - ABC1D23 - Caminhão", ((List<BusinessEst.reports.relmovsaiveiculo.Linha>)porVeiculo.DataSource).Single().Grupo);
+            Assert.Equal("Veículo F-12 - ABC1D23 - Caminhão", ((List<BusinessEst.reports.relmovsaiveiculo.Linha>)porVeiculo.DataSource).First().Grupo);
             Assert.Equal(80500, req.KM);
             var abc = new BusinessEst.reports.relcurvaabcproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoABC = "V", TipoPDouRI = "RI" };
             abc.ConfiguraReport();
