@@ -49,7 +49,7 @@ namespace Enterprise.Tests.Rental
             using (var ms = new MemoryStream()) { rel.ExportToCsv(ms); csv = Encoding.UTF8.GetString(ms.ToArray()); }
             Assert.Contains("Maria Viajante", csv);
             Assert.Contains("Campinas x Santos", csv);
-            Assert.Equal(2, csv.Split('\n').Count(l => l.Contains("45")));
+            Assert.Equal(2, csv.Split('\n').Count(l => l.Contains("45,00") || l.Contains("45.00")));
         }
 
         [Fact]
