@@ -721,6 +721,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnComissaoProduto_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelComissaoProdutos frm = new Relatorios.frmRelComissaoProdutos();
+            AbrirForm(frm);
+        }
+
         private void btnComissaoVendedor_Click(object sender, EventArgs e)
         {
             frmRelComissaoVendas frm = new frmRelComissaoVendas();
@@ -772,6 +778,12 @@ namespace BrivoFen
         private void btnContratos_Click(object sender, EventArgs e)
         {
             Pelrevik.frmCadContrato frm = new Pelrevik.frmCadContrato();
+            AbrirForm(frm);
+        }
+
+        private void btnCotacao_Click(object sender, EventArgs e)
+        {
+            frmCadCotacao frm = new frmCadCotacao();
             AbrirForm(frm);
         }
 
@@ -835,6 +847,18 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnEntForn_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelEntFornNF frm = new Relatorios.frmRelEntFornNF();
+            AbrirForm(frm);
+        }
+
+        private void btnEntNF_Click(object sender, EventArgs e)
+        {
+            frmReceb frm = new frmReceb();
+            AbrirForm(frm);
+        }
+
         private void btnEquipe_Click(object sender, EventArgs e)
         {
             Quatezo.frmQuatezoLocal frm = new Quatezo.frmQuatezoLocal();
@@ -850,6 +874,12 @@ namespace BrivoFen
         private void btnEstDeb_Click(object sender, EventArgs e)
         {
             frmEstPagDup frm = new frmEstPagDup();
+            AbrirForm(frm);
+        }
+
+        private void btnEtiqCodBarra_Click(object sender, EventArgs e)
+        {
+            BrivoFen.Relatorios.frmRelListEtiqProd frm = new BrivoFen.Relatorios.frmRelListEtiqProd();
             AbrirForm(frm);
         }
 
@@ -880,6 +910,12 @@ namespace BrivoFen
         private void btnExtConta_Click(object sender, EventArgs e)
         {
             frmRelExtConta frm = new frmRelExtConta();
+            AbrirForm(frm);
+        }
+
+        private void btnFatAnalitico_Click(object sender, EventArgs e)
+        {
+            frmRelFatAnalitico frm = new frmRelFatAnalitico();
             AbrirForm(frm);
         }
 
@@ -970,6 +1006,12 @@ namespace BrivoFen
         private void btnGerInventario_Click(object sender, EventArgs e)
         {
             frmCadRegInvent frm = new frmCadRegInvent();
+            AbrirForm(frm);
+        }
+
+        private void btnGerPed_Click(object sender, EventArgs e)
+        {
+            frmCadPedido frm = new frmCadPedido();
             AbrirForm(frm);
         }
 
@@ -1069,15 +1111,45 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnListInvent_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListInvent frm = new Relatorios.frmRelListInvent();
+            AbrirForm(frm);
+        }
+
+        private void btnListPedido_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListPedido frm = new Relatorios.frmRelListPedido();
+            AbrirForm(frm);
+        }
+
+        private void btnListProd_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListProd frm = new Relatorios.frmRelListProd();
+            AbrirForm(frm);
+        }
+
         private void btnManisfestoDFe_Click(object sender, EventArgs e)
         {
             frmDistDFe frm = new frmDistDFe();
             AbrirForm(frm);
         }
 
+        private void btnManutencao_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadOS frm = new Frota.Net.frmCadOS();
+            AbrirForm(frm);
+        }
+
         private void btnManutLegal_Click(object sender, EventArgs e)
         {
             FrotaNet.frmCadOsLegal frm = new FrotaNet.frmCadOsLegal();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaCompras_Click(object sender, EventArgs e)
+        {
+            FrotaNet.FrmMapaCompras frm = new FrotaNet.FrmMapaCompras();
             AbrirForm(frm);
         }
 
@@ -1117,6 +1189,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnMecOs_Click(object sender, EventArgs e)
+        {
+            Oficina.frmCadOSMec frm = new Oficina.frmCadOSMec();
+            AbrirForm(frm);
+        }
+
         private void btnMotorista_Click(object sender, EventArgs e)
         {
             Frota.Net.frmCadFrtMotorista frm = new Frota.Net.frmCadFrtMotorista();
@@ -1129,9 +1207,21 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnMovSolict_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelSolicit frm = new Relatorios.frmOpRelSolicit();
+            AbrirForm(frm);
+        }
+
         private void btnNcm_Click(object sender, EventArgs e)
         {
             frmCadNCM frm = new frmCadNCM();
+            AbrirForm(frm);
+        }
+
+        private void btnNFe_Click(object sender, EventArgs e)
+        {
+            frmCadNfeAcbr frm = new frmCadNfeAcbr();
             AbrirForm(frm);
         }
 
@@ -1147,6 +1237,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnNFeEmit_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelSaiCliNF frm = new Relatorios.frmRelSaiCliNF();
+            AbrirForm(frm);
+        }
+
         private void btnNFSe_Click(object sender, EventArgs e)
         {
             frmCadNFSeAcbr frm = new frmCadNFSeAcbr();
@@ -1159,9 +1255,35 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnNovoPedido_Click(object sender, EventArgs e)
+        {
+            frmCadPedido2 frm = new frmCadPedido2();
+            frm.CodPedido = 0;
+            AbrirForm(frm);
+        }
+
+        private void btnOrcamento_Click(object sender, EventArgs e)
+        {
+            frmCadOrcamento frm = new frmCadOrcamento();
+            frm.IdPedido = 0;
+            AbrirForm(frm);
+        }
+
         private void btnOrcamentoLoc_Click(object sender, EventArgs e)
         {
             Frota.Net.frmOrcamento frm = new Frota.Net.frmOrcamento();
+            AbrirForm(frm);
+        }
+
+        private void btnOrdCompra_Click(object sender, EventArgs e)
+        {
+            frmCadOrdCompra frm = new frmCadOrdCompra();
+            AbrirForm(frm);
+        }
+
+        private void btnOrdProducao_Click(object sender, EventArgs e)
+        {
+            frmCadOrdProducao frm = new frmCadOrdProducao();
             AbrirForm(frm);
         }
 
@@ -1201,6 +1323,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnPneus_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadPneus frm = new FrotaNet.frmCadPneus();
+            AbrirForm(frm);
+        }
+
         private void btnPortador_Click(object sender, EventArgs e)
         {
             frmCadPortador frm = new frmCadPortador();
@@ -1222,6 +1350,18 @@ namespace BrivoFen
         private void btnPrevReceb_Click(object sender, EventArgs e)
         {
             frmRelPrevReceb frm = new frmRelPrevReceb();
+            AbrirForm(frm);
+        }
+
+        private void BtnProdutos_Click(object sender, EventArgs e)
+        {
+            frmCadProd frm = new frmCadProd();
+            AbrirForm(frm);
+        }
+
+        private void btnProdutosValidade_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelListaProdValid frm = new Relatorios.frmRelListaProdValid();
             AbrirForm(frm);
         }
 
@@ -1264,6 +1404,12 @@ namespace BrivoFen
         private void btnRecebForn_Click(object sender, EventArgs e)
         {
             frmRelEntSint frm = new frmRelEntSint();
+            AbrirForm(frm);
+        }
+
+        private void btnRecebProd_Click(object sender, EventArgs e)
+        {
+            frmRelEntProd frm = new frmRelEntProd();
             AbrirForm(frm);
         }
 
@@ -1333,6 +1479,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnRelGarantia_Click(object sender, EventArgs e)
+        {
+            Pelrevik.Relatorios.frmRelGarantia frm = new Pelrevik.Relatorios.frmRelGarantia();
+            AbrirForm(frm);
+        }
+
         private void btnRelLocEfetuadas_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelLocEfetuada frm = new Relatorios.frmOpRelLocEfetuada();
@@ -1342,6 +1494,30 @@ namespace BrivoFen
         private void btnRelLocExecucao_Click(object sender, EventArgs e)
         {
             Relatorios.frmOpRelEmExecucao frm = new Relatorios.frmOpRelEmExecucao();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovArma_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelSaiArma frm = new Relatorios.frmRelSaiArma();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovCc_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelSaiCli frm = new Relatorios.frmOpRelSaiCli();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovCcustoGrupo_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelSaiCcustoGrupo frm = new Relatorios.frmRelSaiCcustoGrupo();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovcompra_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMovCompras frm = new Relatorios.frmRelMovCompras();
             AbrirForm(frm);
         }
 
@@ -1369,6 +1545,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnReqInt_Click(object sender, EventArgs e)
+        {
+            frmReqInterna frm = new frmReqInterna();
+            AbrirForm(frm);
+        }
+
         private void btnResumoVendas_Click(object sender, EventArgs e)
         {
             Relatorios.frmRelResumoVendas frm = new Relatorios.frmRelResumoVendas();
@@ -1384,6 +1566,18 @@ namespace BrivoFen
         private void btnSaiCcusto_Click(object sender, EventArgs e)
         {
             frmRelSaiCcusto frm = new frmRelSaiCcusto();
+            AbrirForm(frm);
+        }
+
+        private void btnSaidaClientes_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelSaiCli frm = new Relatorios.frmRelSaiCli();
+            AbrirForm(frm);
+        }
+
+        private void btnSaiVeiculo_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelSaiVeiculo frm = new Relatorios.frmOpRelSaiVeiculo();
             AbrirForm(frm);
         }
 
@@ -1435,6 +1629,12 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
+        private void btnTecOs_Click(object sender, EventArgs e)
+        {
+            Pelrevik.frmCadTecOs frm = new Pelrevik.frmCadTecOs();
+            AbrirForm(frm);
+        }
+
         private void btnTipDoc_Click(object sender, EventArgs e)
         {
             frmCadTipDoc frm = new frmCadTipDoc();
@@ -1468,6 +1668,12 @@ namespace BrivoFen
         private void btnVeiculos_Click(object sender, EventArgs e)
         {
             frmCadVeiculo2 frm = new frmCadVeiculo2();
+            AbrirForm(frm);
+        }
+
+        private void btnVeiculosFrota_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadVeiculo frm = new Frota.Net.frmCadVeiculo();
             AbrirForm(frm);
         }
 

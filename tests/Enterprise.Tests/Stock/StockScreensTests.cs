@@ -4,7 +4,7 @@ using Xunit;
 namespace Enterprise.Tests.Stock
 {
     /// <summary>
-    /// Waits for the test project to reference 001_BrivoFen: the rules of the stock screens
+    /// The rules of the stock screens
     /// themselves.
     /// </summary>
     public class StockScreensTests
@@ -19,7 +19,7 @@ namespace Enterprise.Tests.Stock
             dt.Rows.Add("I", 10m, 0m);
             dt.Rows.Add("E", 5m, 0m);
             dt.Rows.Add("S", 3m, 0m);
-            BrivoFen.frmKardex.CalculaSaldo(dt);
+            global::BrivoFen.frmKardex.CalculaSaldo(dt);
             Assert.Equal(new[] { 10m, 15m, 12m }, new[] { (decimal)dt.Rows[0]["SALDO"], (decimal)dt.Rows[1]["SALDO"], (decimal)dt.Rows[2]["SALDO"] });
         }
     }

@@ -85,12 +85,12 @@ namespace Enterprise.Tests.Finance
             var r = new FONREC { IDEMPRESA = empresa, DESCRICAO = "Transferências" }; FonrecBo.Salvar(r);
 
             var f = Abrir<frmCadTranfConta>(empresa);
-            ((BrivoFen.Controls.ucPesConta)Campo(f, "ucPesContaOrigem")).wIdConta = a.IDCONTA;
-            ((BrivoFen.Controls.ucPesConta)Campo(f, "ucPesContaDestino")).wIdConta = b.IDCONTA;
+            ((global::BrivoFen.Controls.ucPesConta)Campo(f, "ucPesContaOrigem")).wIdConta = a.IDCONTA;
+            ((global::BrivoFen.Controls.ucPesConta)Campo(f, "ucPesContaDestino")).wIdConta = b.IDCONTA;
             ((Control)Campo(f, "txtValor")).Text = "150";
             Assert.Contains(Clicar(f, "btnGravar_Click"), m => m.Contains("Informe Despesa"));
-            ((BrivoFen.Controls.ucPesDespesa)Campo(f, "ucPesDespesa1")).wIdDespesa = d.IDDESPESA;
-            ((BrivoFen.Controls.ucPesReceita)Campo(f, "ucPesReceita1")).wIdFonRec = r.IDFONREC;
+            ((global::BrivoFen.Controls.ucPesDespesa)Campo(f, "ucPesDespesa1")).wIdDespesa = d.IDDESPESA;
+            ((global::BrivoFen.Controls.ucPesReceita)Campo(f, "ucPesReceita1")).wIdFonRec = r.IDFONREC;
             Clicar(f, "btnGravar_Click");
             f.Close();
 
@@ -115,7 +115,7 @@ namespace Enterprise.Tests.Finance
             var view = (DevExpress.XtraGrid.Views.Grid.GridView)Campo(f, "gridView1");
             Assert.Equal(1, view.RowCount);
             view.SelectRow(0);
-            ((BrivoFen.Controls.ucPesConta)Campo(f, "ucPesConta1")).wIdConta = conta.IDCONTA;
+            ((global::BrivoFen.Controls.ucPesConta)Campo(f, "ucPesConta1")).wIdConta = conta.IDCONTA;
             Clicar(f, "btnBaixar_Click");
             Assert.Equal(0, view.RowCount);
             f.Close();

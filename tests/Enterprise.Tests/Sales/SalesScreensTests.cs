@@ -1,4 +1,4 @@
-// Waits for the test project to reference 001_BrivoFen (BrivoFen.exe); rename to .cs then. Runs under Xvfb.
+// Runs under Xvfb.
 using System;
 using System.Data;
 using System.Linq;
@@ -23,8 +23,8 @@ namespace Enterprise.Tests.Sales
         [Fact]
         public void CustomerDialogSavesTheCustomerAndClosesWithOk()
         {
-            BrivoFen.Usuario.IdEmpresa = NovaEmpresa();
-            using (var f = new BrivoFen.frmCadCliente { CodCliente = 0 })
+            global::BrivoFen.Usuario.IdEmpresa = NovaEmpresa();
+            using (var f = new global::BrivoFen.frmCadCliente { CodCliente = 0 })
             {
                 f.Show(); Application.DoEvents();
                 Set(f, "txtNome", "Padaria Central"); Set(f, "cbUF", "SP"); Application.DoEvents(); Set(f, "cbCidade", "3550308");
@@ -38,10 +38,10 @@ namespace Enterprise.Tests.Sales
         public void PaymentScreenSplitsATermPaymentIntoInstalmentsAndNotACashOne()
         {
             int empresa = NovaEmpresa();
-            BrivoFen.Usuario.IdEmpresa = empresa;
+            global::BrivoFen.Usuario.IdEmpresa = empresa;
             var prazo = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Boleto", TIPO = "BB", BAIXAR = "N", PERIODO = 30 });
             var dinheiro = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 2, DESCRICAO = "Dinheiro", TIPO = "DI", BAIXAR = "S" });
-            using (var f = new BrivoFen.frmCadPedido4 { ValorTotal = 100m, DataPedido = new DateTime(2026, 1, 10) })
+            using (var f = new global::BrivoFen.frmCadPedido4 { ValorTotal = 100m, DataPedido = new DateTime(2026, 1, 10) })
             {
                 f.Show(); Application.DoEvents();
                 Assert.True(f.Adicionar(prazo.IDTIPPAG, 70m, 3, ""));
