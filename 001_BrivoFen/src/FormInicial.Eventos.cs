@@ -1735,5 +1735,17 @@ namespace BrivoFen
 
             backgroundWorker1.CancelAsync();
         }
+
+        private void btnMktEventos_Click(object sender, EventArgs e)
+        {
+            Marketing.frmMktEventos frm = new Marketing.frmMktEventos();
+            AbrirForm(frm);
+        }
+
+        private void btnOrdCompPer_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelMovOC frm = new Relatorios.frmRelMovOC();
+            AbrirForm(frm);
+        }
     }
 }

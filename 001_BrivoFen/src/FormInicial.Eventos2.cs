@@ -66,17 +66,7 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnMktEventos_Click(object sender, EventArgs e)
-        {
-            frmMktEventos frm = new frmMktEventos();
-            AbrirForm(frm);
-        }
 
-        private void btnOrdCompPer_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmRelMovOC frm = new Relatorios.frmRelMovOC();
-            AbrirForm(frm);
-        }
 
         private void btnProcessos_Click(object sender, EventArgs e)
         {

@@ -40,8 +40,6 @@ namespace BrivoFen
         private void btnMarcaPneu_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMdfe_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMedidaPneu_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnMktEventos_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnOrdCompPer_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnPPEvento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnProcessos_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnQuatezoEvento2_Click(object sender, EventArgs e) => ModuloPendente();

@@ -5,7 +5,7 @@ using System.Linq;
 using DAO;
 using DevExpress.XtraReports.UI;
 
-namespace BusinessEst.Reports
+namespace BusinessEst.reports
 {
     /// <summary>
     /// Purchase orders of a period (emission date) with their items: filtered by branch,

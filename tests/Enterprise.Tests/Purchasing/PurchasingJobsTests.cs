@@ -158,9 +158,9 @@ namespace Enterprise.Tests.Purchasing
             Assert.Equal(46m, EstCompraItemBo.GetAllByCompra(compra.IDCOMPRA).Single().QTDPEDIDO);
             Assert.Equal(92m, EstCompraBo.GetByIDView(compra.IDCOMPRA).Total);
             // frmRelMovOC: the order's item is listed as still pending.
-            var rel = new BusinessEst.Reports.relmovordemcompra { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, ApenasPendentes = true };
+            var rel = new BusinessEst.reports.relmovordemcompra { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, ApenasPendentes = true };
             rel.ConfiguraReport();
-            Assert.Equal(92m, ((System.Collections.Generic.List<BusinessEst.Reports.relmovordemcompra.Linha>)rel.DataSource).Single().VlrPendente);
+            Assert.Equal(92m, ((System.Collections.Generic.List<BusinessEst.reports.relmovordemcompra.Linha>)rel.DataSource).Single().VlrPendente);
 
             // frmCadOrdCompra5: the advance becomes a payable of the order's supplier, linked to the order.
             PagDupBo.GeraAPagar(empresa, 1, forn.IDFORN, 30m, compra.CODCOMPRA.ToString(), 1, 1, 1, 1, DateTime.Today, "1/1", "OC", compra.IDCOMPRA);
