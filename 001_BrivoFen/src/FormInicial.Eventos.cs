@@ -1747,5 +1747,30 @@ namespace BrivoFen
             Relatorios.frmRelMovOC frm = new Relatorios.frmRelMovOC();
             AbrirForm(frm);
         }
+
+        private void btnCentroCusto_Click(object sender, EventArgs e)
+        {
+            frmCadCCusto2 frm = new frmCadCCusto2();
+            AbrirForm(frm);
+        }
+
+        private void btnCtrlChq_Click(object sender, EventArgs e)
+        {
+            frmCadChequeReceb2 frm = new frmCadChequeReceb2();
+            AbrirForm(frm);
+        }
+
+        private void btnFatPeriodo_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadLocFatura3 frm = new FrotaNet.frmCadLocFatura3();
+            AbrirForm(frm);
+        }
+
+        private void btnGerLigacao_Click(object sender, EventArgs e)
+        {
+            Marketing.frmMktLigacoes frm = new Marketing.frmMktLigacoes();
+            frm.IdCobranca = 0;
+            AbrirForm(frm);
+        }
     }
 }

@@ -11,17 +11,7 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnCentroCusto_Click(object sender, EventArgs e)
-        {
-            frmCadCCusto frm = new frmCadCCusto();
-            AbrirForm(frm);
-        }
 
-        private void btnCtrlChq_Click(object sender, EventArgs e)
-        {
-            frmCadChequeReceb frm = new frmCadChequeReceb();
-            AbrirForm(frm);
-        }
 
         private void btnEmpenho_Click(object sender, EventArgs e)
         {
@@ -29,18 +19,7 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnFatPeriodo_Click(object sender, EventArgs e)
-        {
-            FrotaNet.frmCadLocFatura frm = new FrotaNet.frmCadLocFatura();
-            AbrirForm(frm);
-        }
 
-        private void btnGerLigacao_Click(object sender, EventArgs e)
-        {
-            frmMktLigacoes frm = new frmMktLigacoes();
-            frm.IdCobranca = 0;
-            AbrirForm(frm);
-        }
 
         private void btnGnre_Click(object sender, EventArgs e)
         {

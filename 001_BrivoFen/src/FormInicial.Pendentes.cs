@@ -14,10 +14,8 @@ namespace BrivoFen
     {
         private void btnAtivoOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnCentroCusto_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos3_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnCtrlChq_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashAlmox_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashCompras_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashEntradas_Click(object sender, EventArgs e) => ModuloPendente();
@@ -27,8 +25,6 @@ namespace BrivoFen
         private void btnDesenhoPneu_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnEmpenho_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnEstadoConserv_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnFatPeriodo_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnGerLigacao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnGnre_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnHonorario_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnImportarCta_Click(object sender, EventArgs e) => ModuloPendente();
