@@ -1772,5 +1772,17 @@ namespace BrivoFen
             frm.IdCobranca = 0;
             AbrirForm(frm);
         }
+
+        private void btnGnre_Click(object sender, EventArgs e)
+        {
+            frmCadGnre3 frm = new frmCadGnre3();
+            AbrirForm(frm);
+        }
+
+        private void btnSaiOS_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmOpRelSaiOs frm = new Relatorios.frmOpRelSaiOs();
+            AbrirForm(frm);
+        }
     }
 }

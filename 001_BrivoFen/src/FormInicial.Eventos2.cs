@@ -21,11 +21,6 @@ namespace BrivoFen
 
 
 
-        private void btnGnre_Click(object sender, EventArgs e)
-        {
-            frmCadGnre3 frm = new frmCadGnre3();
-            AbrirForm(frm);
-        }
 
         private void btnHonorario_Click(object sender, EventArgs e)
         {
@@ -83,11 +78,6 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnSaiOS_Click(object sender, EventArgs e)
-        {
-            Relatorios.frmOpRelSaiOs frm = new Relatorios.frmOpRelSaiOs();
-            AbrirForm(frm);
-        }
 
         private void btnSolicitacao_Click(object sender, EventArgs e)
         {

@@ -25,7 +25,6 @@ namespace BrivoFen
         private void btnDesenhoPneu_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnEmpenho_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnEstadoConserv_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnGnre_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnHonorario_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnImportarCta_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
@@ -53,7 +52,6 @@ namespace BrivoFen
         private void btnResumoCaixa_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRodizio_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRomaneio_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnSaiOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnSolicitacao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnSolicitacaoInt_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTecAgenda_Click(object sender, EventArgs e) => ModuloPendente();

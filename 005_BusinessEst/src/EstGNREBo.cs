@@ -96,6 +96,33 @@ namespace BusinessEst
             }
         }
        
+        /// <summary>The GNRE revenue codes (EstGNREReceitas), by code.</summary>
+        public static List<EstGNREReceitas> GetAllReceitas()
+        {
+            using (WeldaraEntities ctx = new WeldaraEntities())
+            {
+                return ctx.EstGNREReceitas.OrderBy(e => e.CODRECEITA).ToList();
+            }
+        }
+
+        /// <summary>The GNRE revenue detail codes (EstGNREDetReceita), by code.</summary>
+        public static List<EstGNREDetReceita> GetAllDetReceitas()
+        {
+            using (WeldaraEntities ctx = new WeldaraEntities())
+            {
+                return ctx.EstGNREDetReceita.OrderBy(e => e.CODDETRECEITA).ToList();
+            }
+        }
+
+        /// <summary>The GNRE product codes (EstGNREPRODUTOS), by code.</summary>
+        public static List<EstGNREPRODUTOS> GetAllProdutos()
+        {
+            using (WeldaraEntities ctx = new WeldaraEntities())
+            {
+                return ctx.EstGNREPRODUTOS.OrderBy(e => e.CODPRODUTO).ToList();
+            }
+        }
+
         public static List<ViewEstGNRE> GetAllViewByEmpresa(int wIdEmpresa)
         {
             using (WeldaraEntities ctx = new WeldaraEntities())
