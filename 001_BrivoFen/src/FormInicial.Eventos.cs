@@ -1784,5 +1784,65 @@ namespace BrivoFen
             Relatorios.frmOpRelSaiOs frm = new Relatorios.frmOpRelSaiOs();
             AbrirForm(frm);
         }
+
+        private void btnQuatezoTipo_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoTipo frm = new Quatezo.frmQuatezoTipo();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoMarca_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoMarca frm = new Quatezo.frmQuatezoMarca();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoGarantia_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoGarantia frm = new Quatezo.frmQuatezoGarantia();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoEvento_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoEvento frm = new Quatezo.frmQuatezoEvento();
+            AbrirForm(frm);
+        }
+
+        private void btnEstadoConserv_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoEstadoConserv frm = new Quatezo.frmQuatezoEstadoConserv();
+            AbrirForm(frm);
+        }
+
+        private void btnDesenhoPneu_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadDesenhoPneu frm = new FrotaNet.frmCadDesenhoPneu();
+            AbrirForm(frm);
+        }
+
+        private void btnMarcaPneu_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadMarcaPneu frm = new FrotaNet.frmCadMarcaPneu();
+            AbrirForm(frm);
+        }
+
+        private void btnMedidaPneu_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadMedidaPneu frm = new FrotaNet.frmCadMedidaPneu();
+            AbrirForm(frm);
+        }
+
+        private void btnPPEvento_Click(object sender, EventArgs e)
+        {
+            FrotaNet.frmCadPPEvento frm = new FrotaNet.frmCadPPEvento();
+            AbrirForm(frm);
+        }
+
+        private void btnQuatezoEvento2_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoEvento frm = new Quatezo.frmQuatezoEvento();
+            AbrirForm(frm);
+        }
     }
 }

@@ -22,9 +22,7 @@ namespace BrivoFen
         private void btnDashFrota_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashPagar_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnDashReceber_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnDesenhoPneu_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnEmpenho_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnEstadoConserv_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnHonorario_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnImportarCta_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
@@ -32,16 +30,8 @@ namespace BrivoFen
         private void btnMapaCustoVeiculo_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMapaFaturamento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMapaLote_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnMarcaPneu_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnMdfe_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnMedidaPneu_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnPPEvento_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnProcessos_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnQuatezoEvento2_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnQuatezoEvento_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnQuatezoGarantia_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnQuatezoMarca_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnQuatezoTipo_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnReciboCred_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnReciboDeb_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelContratos_Click(object sender, EventArgs e) => ModuloPendente();

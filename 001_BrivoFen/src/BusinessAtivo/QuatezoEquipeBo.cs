@@ -86,5 +86,25 @@ namespace BusinessAtivo
                 return db.ATPTIPO.Where(e => e.IDEMPRESA == IdEmpresa).OrderBy(e => e.DESCRICAO).ToList();
             }
         }
+
+        public static ATPTIPO GetByID(int Id)
+        {
+            return new ClasseBaseDao<ATPTIPO>().GetByID("IDTIPOATIVO", Id);
+        }
+
+        public static void Salvar(ATPTIPO obj)
+        {
+            new ClasseBaseDao<ATPTIPO>().Inserir(obj);
+        }
+
+        public static void Alterar(ATPTIPO obj)
+        {
+            new ClasseBaseDao<ATPTIPO>().Atualizar(obj);
+        }
+
+        public static void Excluir(ATPTIPO obj)
+        {
+            new ClasseBaseDao<ATPTIPO>().Excluir(obj);
+        }
     }
 }
