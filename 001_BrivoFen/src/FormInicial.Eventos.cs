@@ -1844,5 +1844,77 @@ namespace BrivoFen
             Quatezo.frmQuatezoEvento frm = new Quatezo.frmQuatezoEvento();
             AbrirForm(frm);
         }
+
+        private void btnMapaLote_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmMapaLote frm = new Relatorios.FrmMapaLote();
+            AbrirForm(frm);
+        }
+
+        private void btnRelProdSemVenda_Click(object sender, EventArgs e)
+        {
+            Relatorios.frmRelProdSemVenda frm = new Relatorios.frmRelProdSemVenda();
+            AbrirForm(frm);
+        }
+
+        private void btnRelResumoCC_Click(object sender, EventArgs e)
+        {
+            frmRelDeb frm = new frmRelDeb();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaFaturamento_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmMapaFaturamento frm = new Relatorios.FrmMapaFaturamento();
+            AbrirForm(frm);
+        }
+
+        private void btnMapaCustoVeiculo_Click(object sender, EventArgs e)
+        {
+            FrotaNet.FrmMapaCustoVeiculo frm = new FrotaNet.FrmMapaCustoVeiculo();
+            AbrirForm(frm);
+        }
+
+        private void btnResumoCaixa_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmResumoCaixa frm = new Relatorios.FrmResumoCaixa();
+            AbrirForm(frm);
+        }
+
+        private void btnDashCompras_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmDashCompras frm = new Relatorios.FrmDashCompras();
+            AbrirForm(frm);
+        }
+
+        private void btnDashEntradas_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmDashEntradas frm = new Relatorios.FrmDashEntradas();
+            AbrirForm(frm);
+        }
+
+        private void btnDashAlmox_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmDashAlmox frm = new Relatorios.FrmDashAlmox();
+            AbrirForm(frm);
+        }
+
+        private void btnDashReceber_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmDashReceber frm = new Relatorios.FrmDashReceber();
+            AbrirForm(frm);
+        }
+
+        private void btnDashPagar_Click(object sender, EventArgs e)
+        {
+            Relatorios.FrmDashPagar frm = new Relatorios.FrmDashPagar();
+            AbrirForm(frm);
+        }
+
+        private void btnDashFrota_Click(object sender, EventArgs e)
+        {
+            FrotaNet.FrmDashFrota frm = new FrotaNet.FrmDashFrota();
+            AbrirForm(frm);
+        }
     }
 }

@@ -1,0 +1,178 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrivoFen;
+using DAO;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Enterprise.Tests.Maps
+{
+    /// <summary>
+    /// The maps, dashboards and the report of the main window's report elements under Xvfb: rows are
+    /// entered for a company of their own, the screen is opened, its search runs as a click would,
+    /// and its totals, grid rows and footers (or the report's rows) are read.
+    /// </summary>
+    public class MapsAndDashboardsTests
+    {
+        static readonly Random Sorteio = new Random();
+        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+
+        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+
+        static T Abrir<T>(int empresa) where T : Form, new()
+        {
+            Usuario.IdEmpresa = empresa;
+            Usuario.IdFilial = 1;
+            Usuario.IdFunc = 1;
+            var f = new T();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static void Pesquisar(Form f)
+        {
+            f.GetType().GetMethod("btnPesquisar_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null });
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs an insert (values as @p0, @p1...) and returns scope_identity().</summary>
+        static int Inserir(string sql, params object[] valores)
+        {
+            using (var cn = new SqlConnection(Conexao.GetStringConexao()))
+            using (var cmd = new SqlCommand(sql + "; select cast(scope_identity() as int)", cn))
+            {
+                for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i] ?? DBNull.Value);
+                cn.Open();
+                object id = cmd.ExecuteScalar();
+                return id == null || id == DBNull.Value ? 0 : Convert.ToInt32(id);
+            }
+        }
+
+        static string Texto(Form f, string campo) => Campo<DevExpress.XtraEditors.TextEdit>(f, campo).Text;
+        static object Rodape(Form f, string view, string campo) => Campo<GridView>(f, view).Columns.ColumnByFieldName(campo).Summary[0].SummaryValue;
+        static DataTable Linhas(Form f, string grid) => (DataTable)Campo<DevExpress.XtraGrid.GridControl>(f, grid).DataSource;
+
+        // btnDashPagar: FrmDashPagar shows dashpagar's figures of the dues and payments entered; a cancelled due counts nowhere.
+        [Fact]
+        public void PayablesDashboardAddsUpTheDuesAndPaymentsEntered()
+        {
+            int empresa = NovaEmpresa();
+            Inserir("insert into PAGDUP (IDEMPRESA, IDFILIAL, CODIGO, VALOR, DTVCTO, SITUACAO) values (@p0, 1, 1, 100, @p1, 'AB')", empresa, DateTime.Today);
+            int paga = Inserir("insert into PAGDUP (IDEMPRESA, IDFILIAL, CODIGO, VALOR, DTVCTO, SITUACAO) values (@p0, 1, 2, 250, @p1, 'AB')", empresa, DateTime.Today);
+            Inserir("insert into PAGDUP (IDEMPRESA, IDFILIAL, CODIGO, VALOR, DTVCTO, SITUACAO) values (@p0, 1, 3, 999, @p1, 'CA')", empresa, DateTime.Today);
+            Inserir("insert into PAGDUPBX (IDPAGDUP, DTPAGTO, VALORPAGO) values (@p0, @p1, 100)", paga, DateTime.Today);
+            var f = Abrir<global::BrivoFen.Relatorios.FrmDashPagar>(empresa);
+            Pesquisar(f);
+            Assert.Equal(350m.ToString("n2"), Texto(f, "txtValorPrevisto"));
+            Assert.Equal(100m.ToString("n2"), Texto(f, "txtValorRealizado"));
+            Assert.Equal(350m, Convert.ToDecimal(Rodape(f, "gridView1", "ValorTotal")));
+            f.Close();
+        }
+
+        // btnDashReceber: FrmDashReceber's own queries over RECDUP/RECDUPBX: expected, received, and per customer what stays open.
+        [Fact]
+        public void ReceivablesDashboardAddsUpTheDuesAndReceiptsEntered()
+        {
+            int empresa = NovaEmpresa();
+            int cliente = Inserir("insert into CLIENTE (IDEMPRESA, CODCLI, NOME) values (@p0, 1, 'Cliente Mapa')", empresa);
+            Inserir("insert into RECDUP (IDEMPRESA, IDFILIAL, CODRECDUP, IDCLIENTE, VALOR, DTVCTO, SITUACAO) values (@p0, 1, 1, @p1, 200, @p2, 'AB')", empresa, cliente, DateTime.Today);
+            int recebida = Inserir("insert into RECDUP (IDEMPRESA, IDFILIAL, CODRECDUP, IDCLIENTE, VALOR, DTVCTO, SITUACAO) values (@p0, 1, 2, @p1, 300, @p2, 'AB')", empresa, cliente, DateTime.Today);
+            Inserir("insert into RECDUP (IDEMPRESA, IDFILIAL, CODRECDUP, IDCLIENTE, VALOR, DTVCTO, SITUACAO) values (@p0, 1, 3, @p1, 999, @p2, 'CA')", empresa, cliente, DateTime.Today);
+            Inserir("insert into RECDUPBX (IDRECDUP, DTPAG, VALORPAGO) values (@p0, @p1, 120)", recebida, DateTime.Today);
+            var f = Abrir<global::BrivoFen.Relatorios.FrmDashReceber>(empresa);
+            Pesquisar(f);
+            Assert.Equal(500m.ToString("n2"), Texto(f, "txtValorPrevisto"));
+            Assert.Equal(120m.ToString("n2"), Texto(f, "txtValorRealizado"));
+            Assert.Equal(500m, Convert.ToDecimal(Rodape(f, "gridView1", "ValorTotal")));
+            DataRow porCliente = Linhas(f, "gridControl3").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Cliente Mapa", porCliente["NomeCliente"]);
+            Assert.Equal(380m, Convert.ToDecimal(porCliente["ValorEmAberto"]));
+            f.Close();
+        }
+
+        // btnMapaCustoVeiculo: each vehicle's fuel and direct-application costs of the period and their total; a vehicle without costs is left out.
+        [Fact]
+        public void VehicleCostMapListsTheCostsEnteredPerVehicle()
+        {
+            int empresa = NovaEmpresa();
+            int veiculo = Inserir("insert into FrtVEICULO (IDEMPRESA, IDFILIAL, PLACA, DESCRICAO, SITUACAO) values (@p0, 1, 'MAP1234', 'Caminhão', 'AT')", empresa);
+            Inserir("insert into FrtVEICULO (IDEMPRESA, IDFILIAL, PLACA, DESCRICAO, SITUACAO) values (@p0, 1, 'SEM0000', 'Parado', 'AT')", empresa);
+            Inserir("insert into FrtABASTECE (IDEMPRESA, IDFILIAL, IDVEICULO, DATA, VLRTOTAL) values (@p0, 1, @p1, @p2, 40)", empresa, veiculo, DateTime.Today);
+            Inserir("insert into FrtABASTECE (IDEMPRESA, IDFILIAL, IDVEICULO, DATA, VLRTOTAL) values (@p0, 1, @p1, @p2, 60)", empresa, veiculo, DateTime.Today);
+            int apd = Inserir("insert into EstAPD (IDEMPRESA, IDFILIAL, IDVEICULO, DTEMISSAO) values (@p0, 1, @p1, @p2)", empresa, veiculo, DateTime.Today);
+            Inserir("insert into EstAPDItem (IDAPD, QTDE, VLRUNIT, VLRTOTAL) values (@p0, 1, 25, 25)", apd);
+            var f = Abrir<global::BrivoFen.FrotaNet.FrmMapaCustoVeiculo>(empresa);
+            Pesquisar(f);
+            DataRow linha = Linhas(f, "gridControl1").Rows.Cast<DataRow>().Single();
+            Assert.Equal("MAP1234", linha["PLACA"]);
+            Assert.Equal(100m, Convert.ToDecimal(linha["Combustivel"]));
+            Assert.Equal(25m, Convert.ToDecimal(linha["APD"]));
+            Assert.Equal(125m, Convert.ToDecimal(Rodape(f, "gridView1", "Total")));
+            f.Close();
+        }
+
+        // btnMapaLote: a lot's receipts and sales of the period beside its stock.
+        [Fact]
+        public void LotMapListsWhatEachLotReceivedAndSold()
+        {
+            int empresa = NovaEmpresa();
+            int produto = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, SITUACAO) values (@p0, 1, 'Vacina', 'AT')", empresa);
+            int lote = Inserir("insert into EstEstoqueLote (IDPRODUTO, CODLOTE, ESTOQUE, QTDRESERVADA, DTVALIDADE) values (@p0, 'L01', 7, 0, @p1)", produto, DateTime.Today.AddMonths(6));
+            int receb = Inserir("insert into EstReceb (IDEMPRESA, IDFILIAL, DTEMISSAO, SITUACAO) values (@p0, 1, @p1, 'AT')", empresa, DateTime.Today);
+            Inserir("insert into EstRecebItemLote (IDRECEB, SEQITEM, IDPRODUTO, CODLOTE, QTDE) values (@p0, 1, @p1, 'L01', 10)", receb, produto);
+            int pedido = Inserir("insert into EstPedido (IDEMPRESA, IDFILIAL, DTEMISSAO, SITUACAO) values (@p0, 1, @p1, 'AT')", empresa, DateTime.Today);
+            Inserir("insert into EstPedidoItem (IDPEDIDO, IDPRODUTO, QTDE, PREVENDA, VLRDESCONTO, VLRUNIT, PRCCUSTO, IDLOTE) values (@p0, @p1, 3, 0, 0, 0, 0, @p2)", pedido, produto, lote);
+            var f = Abrir<global::BrivoFen.Relatorios.FrmMapaLote>(empresa);
+            Pesquisar(f);
+            DataRow linha = Linhas(f, "gridControl1").Rows.Cast<DataRow>().Single();
+            Assert.Equal("L01", linha["CODLOTE"]);
+            Assert.Equal(new[] { 10m, 3m, 7m }, new[] { "QtdEntrada", "QtdSaida", "ESTOQUE" }.Select(c => Convert.ToDecimal(linha[c])));
+            f.Close();
+        }
+
+        // btnResumoCaixa: CaixaBo's day summary of the account nets its credits and debits into the day's total.
+        [Fact]
+        public void CashSummaryNetsTheDaysEntriesOfTheAccount()
+        {
+            int empresa = NovaEmpresa();
+            int conta = Inserir("insert into CONTA (IDEMPRESA, CODCONTA, DESCRICAO) values (@p0, 1, 'Caixa Loja')", empresa);
+            Inserir("insert into CHQLANCACD (IDEMPRESA, CODLANCACD, IDCONTA, IDFILIAL, DTEMISSAO, VALOR, COMPLEMENTO, OPCAD) values (@p0, 1, @p1, 1, @p2, 50, 'Suprimento', 1)", empresa, conta, DateTime.Today);
+            Inserir("insert into CHQLANCADB (IDEMPRESA, CODLANCADB, IDCONTA, IDFILIAL, DTEMISSAO, VALOR, COMPLEMENTO, OPCAD) values (@p0, 1, @p1, 1, @p2, 30, 'Sangria', 1)", empresa, conta, DateTime.Today);
+            var f = Abrir<global::BrivoFen.Relatorios.FrmResumoCaixa>(empresa);
+            Campo<global::BrivoFen.Controls.ucPesConta>(f, "ucPesConta1").wIdConta = conta;
+            Pesquisar(f);
+            Assert.Equal(20m.ToString("n2"), Texto(f, "txtTotal"));
+            Assert.Equal(2, Linhas(f, "gridControl3").Rows.Count);
+            f.Close();
+        }
+
+        // btnRelProdSemVenda: of two products, the one sold in the period is left out; the other shows its last sale and stock.
+        [Fact]
+        public void ProductsWithoutSalesReportLeavesOutWhatWasSold()
+        {
+            int empresa = NovaEmpresa();
+            int grupo = Inserir("insert into EstGrupo (IDEMPRESA, CODGRUPO, DESCRICAO) values (@p0, '1', 'Geral')", empresa);
+            int vendido = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, IDGRUPO, SITUACAO, TIPOPROD) values (@p0, 1, 'Vendido', @p1, 'AT', 'P')", empresa, grupo);
+            int parado = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, IDGRUPO, SITUACAO, TIPOPROD) values (@p0, 2, 'Parado', @p1, 'AT', 'P')", empresa, grupo);
+            foreach (int p in new[] { vendido, parado })
+                Inserir("insert into EstEstoqueCC (IDPRODUTO, IDLOCAL, ESTOQUE) values (@p0, 1, 4)", p);
+            foreach (var (produto, dia) in new[] { (vendido, DateTime.Today), (parado, DateTime.Today.AddMonths(-5)) })
+            {
+                int pedido = Inserir("insert into EstPedido (IDEMPRESA, IDFILIAL, DTEMISSAO, SITUACAO, TIPO) values (@p0, 1, @p1, 'AT', 'PD')", empresa, dia);
+                Inserir("insert into EstPedidoItem (IDPEDIDO, IDPRODUTO, QTDE, PREVENDA, VLRDESCONTO, VLRUNIT, PRCCUSTO) values (@p0, @p1, 1, 0, 0, 0, 0)", pedido, produto);
+            }
+            Usuario.IdEmpresa = empresa;
+            var rel = new global::BrivoFen.Relatorios.relprodsemvenda { IdEmpresa = empresa, IdFilial = 1, Situacao = "AT", DataIni = DateTime.Today.AddMonths(-3), DataFim = DateTime.Today };
+            rel.ConfiguraReport();
+            DataRow linha = ((DataTable)rel.DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Parado", linha["DESCRICAO"]);
+            Assert.Equal(DateTime.Today.AddMonths(-5), Convert.ToDateTime(linha["DtUltVenda"]));
+            Assert.Equal(4m, Convert.ToDecimal(linha["ESTOQUE"]));
+        }
+    }
+}
