@@ -1916,5 +1916,35 @@ namespace BrivoFen
             FrotaNet.FrmDashFrota frm = new FrotaNet.FrmDashFrota();
             AbrirForm(frm);
         }
+
+        private void btnHonorario_Click(object sender, EventArgs e)
+        {
+            Cobranca.frmCadHonorario frm = new Cobranca.frmCadHonorario();
+            AbrirForm(frm);
+        }
+
+        private void btnProcessos_Click(object sender, EventArgs e)
+        {
+            Cobranca.frmCadProcesso frm = new Cobranca.frmCadProcesso();
+            AbrirForm(frm);
+        }
+
+        private void btnRelHonorario_Click(object sender, EventArgs e)
+        {
+            Cobranca.Reports.frmRelMovHonararios frm = new Cobranca.Reports.frmRelMovHonararios();
+            AbrirForm(frm);
+        }
+
+        private void btnRelMovContratos_Click(object sender, EventArgs e)
+        {
+            Cobranca.Reports.frmRelMovContrato frm = new Cobranca.Reports.frmRelMovContrato();
+            AbrirForm(frm);
+        }
+
+        private void btnMdfe_Click(object sender, EventArgs e)
+        {
+            frmCadMdfeACBr frm = new frmCadMdfeACBr();
+            AbrirForm(frm);
+        }
     }
 }

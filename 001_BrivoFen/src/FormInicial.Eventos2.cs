@@ -22,11 +22,6 @@ namespace BrivoFen
 
 
 
-        private void btnHonorario_Click(object sender, EventArgs e)
-        {
-            Cobranca.frmCadHonorario frm = new Cobranca.frmCadHonorario();
-            AbrirForm(frm);
-        }
 
         private void btnImportarCta_Click(object sender, EventArgs e)
         {
@@ -34,19 +29,9 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnMdfe_Click(object sender, EventArgs e)
-        {
-            frmCadMdfeACBr frm = new frmCadMdfeACBr();
-            AbrirForm(frm);
-        }
 
 
 
-        private void btnProcessos_Click(object sender, EventArgs e)
-        {
-            Cobranca.frmCadProcesso frm = new Cobranca.frmCadProcesso();
-            AbrirForm(frm);
-        }
 
         private void btnReciboCred_Click(object sender, EventArgs e)
         {
@@ -66,17 +51,7 @@ namespace BrivoFen
             AbrirForm(frm);
         }
 
-        private void btnRelHonorario_Click(object sender, EventArgs e)
-        {
-            Cobranca.Reports.frmRelMovHonararios frm = new Cobranca.Reports.frmRelMovHonararios();
-            AbrirForm(frm);
-        }
 
-        private void btnRelMovContratos_Click(object sender, EventArgs e)
-        {
-            Cobranca.Reports.frmRelMovContrato frm = new Cobranca.Reports.frmRelMovContrato();
-            AbrirForm(frm);
-        }
 
 
         private void btnSolicitacao_Click(object sender, EventArgs e)

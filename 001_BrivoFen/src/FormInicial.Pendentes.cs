@@ -17,17 +17,12 @@ namespace BrivoFen
         private void btnContratos2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos3_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnEmpenho_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnHonorario_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnImportarCta_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnMdfe_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnProcessos_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnReciboCred_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnReciboDeb_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRelContratos_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRelHonorario_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRelMovContratos_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRodizio_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRomaneio_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnSolicitacao_Click(object sender, EventArgs e) => ModuloPendente();
