@@ -16,20 +16,12 @@ namespace BrivoFen
         private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnContratos3_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnEmpenho_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnImportarCta_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnJuncao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnReciboCred_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnReciboDeb_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRelContratos_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRodizio_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRomaneio_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnSolicitacao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnSolicitacaoInt_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTecAgenda_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTecRota_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnTransportadora_Click(object sender, EventArgs e) => ModuloPendente();
 
         private static void ModuloPendente()
         {
