@@ -12,13 +12,15 @@ namespace DevExpress.XtraCharts
     public enum FillMode { Empty, Solid, Gradient, Hatch }
     public partial class FillStyle { public FillMode FillMode { get; set; } }
 
-    public partial class SeriesViewBase { }
+    public partial class SeriesViewBase : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
     public partial class SideBySideBarSeriesView : SeriesViewBase { public bool ColorEach { get; set; } public FillStyle FillStyle { get; } = new FillStyle(); }
     public partial class LineSeriesView : SeriesViewBase { }
     public partial class PieSeriesView : SeriesViewBase { }
 
-    public partial class Series
+    public partial class Series : System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Series() { }
         public Series(string name, ViewType viewType) { Name = name; }
         public string Name { get; set; }
@@ -40,14 +42,16 @@ namespace DevExpress.XtraCharts
         public int TitleID { get; set; }
         public DevExpress.Drawing.DXFont DXFont { get; set; }
     }
-    public partial class Legend
+    public partial class Legend : System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public int LegendID { get; set; }
         public DefaultBoolean Visibility { get; set; }
     }
     public partial class Axis { public object VisibleInPanesSerializable { get; set; } public bool Interlaced { get; set; } public int MinorCount { get; set; } }
-    public partial class Diagram { }
+    public partial class Diagram : System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
     public partial class XYDiagram : Diagram
     {
         public Axis AxisX { get; } = new Axis();
@@ -74,7 +78,7 @@ namespace DevExpress.XtraCharts
             chart.Series.Clear(); chart.ChartAreas.Clear(); chart.Titles.Clear(); chart.Legends.Clear();
             var area = new Dv.ChartArea("area");
             chart.ChartAreas.Add(area);
-            foreach (var t in Titles) chart.Titles.Add(t.Text);
+            foreach (var t in Titles) chart.Titles.Add(new Dv.Title(t.Text));
             if (Legend.Visibility != DefaultBoolean.False) chart.Legends.Add(new Dv.Legend());
             foreach (var s in Series)
             {

@@ -171,7 +171,7 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         public bool AutoSizeMode { get; set; }
-        public SeparatorControl() { Size = new Size(100, 20); }
+        public SeparatorControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); Size = new Size(100, 20); }
         public Color LineColor { get; set; } = SystemColors.ControlDark;
         public float LineThickness { get; set; } = 1;
         public Orientation LineOrientation { get; set; } = Orientation.Horizontal;

@@ -177,6 +177,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value, string description) => Add(new CheckedListBoxItem(value, description));
         public void Add(object value, string description, CheckState state, bool enabled) => Add(new CheckedListBoxItem(value, description, state) { Enabled = enabled });
         public void Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
+        public new CheckedListBoxItem this[int index] { get => base[index]; set => base[index] = value; }
         public CheckedListBoxItem this[object value] => Find(i => Equals(i.Value, value));
         public List<object> GetCheckedValues() => FindAll(i => i.CheckState == CheckState.Checked).ConvertAll(i => i.Value);
         public void BeginUpdate() { }
