@@ -1994,5 +1994,31 @@ namespace BrivoFen
             Frota.Net.frmProcessaCTA frm = new Frota.Net.frmProcessaCTA();
             AbrirForm(frm);
         }
+
+        private void btnContratos3_Click(object sender, EventArgs e)
+        {
+            Cobranca.frmCobContrato frm = new Cobranca.frmCobContrato();
+            AbrirForm(frm);
+        }
+
+        private void btnContratos2_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadOSContrato frm = new Frota.Net.frmCadOSContrato();
+            AbrirForm(frm);
+        }
+
+        private void btnJuncao_Click(object sender, EventArgs e)
+        {
+            frmCadJuncao frm = new frmCadJuncao();
+            frm.TipoPR = "P";
+            AbrirForm(frm);
+        }
+
+        private void btnJuncao2_Click(object sender, EventArgs e)
+        {
+            frmCadJuncao frm = new frmCadJuncao();
+            frm.TipoPR = "R";
+            AbrirForm(frm);
+        }
     }
 }

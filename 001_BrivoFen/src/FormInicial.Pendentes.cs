@@ -14,10 +14,6 @@ namespace BrivoFen
     {
         private void btnAtivoOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnContratos2_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnContratos3_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnJuncao2_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnJuncao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRodizio_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRomaneio_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnTecAgenda_Click(object sender, EventArgs e) => ModuloPendente();

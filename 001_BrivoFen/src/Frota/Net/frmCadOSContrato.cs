@@ -9,6 +9,7 @@ namespace BrivoFen.Frota.Net
         {
             Tipo = "CT";
             Text = "Contrato";
+            Name = "frmCadOSContrato";
         }
     }
 }
