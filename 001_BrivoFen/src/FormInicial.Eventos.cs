@@ -2020,5 +2020,23 @@ namespace BrivoFen
             frm.TipoPR = "R";
             AbrirForm(frm);
         }
+
+        private void btnTecRota_Click(object sender, EventArgs e)
+        {
+            Pelrevik.frmCadTecRota frm = new Pelrevik.frmCadTecRota();
+            AbrirForm(frm);
+        }
+
+        private void btnTecAgenda_Click(object sender, EventArgs e)
+        {
+            Pelrevik.frmTecAgenda frm = new Pelrevik.frmTecAgenda();
+            AbrirForm(frm);
+        }
+
+        private void btnAtivoOS_Click(object sender, EventArgs e)
+        {
+            Quatezo.frmQuatezoOS frm = new Quatezo.frmQuatezoOS();
+            AbrirForm(frm);
+        }
     }
 }

@@ -12,12 +12,9 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnAtivoOS_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRodizio_Click(object sender, EventArgs e) => ModuloPendente();
         private void btnRomaneio_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnTecAgenda_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnTecRota_Click(object sender, EventArgs e) => ModuloPendente();
 
         private static void ModuloPendente()
         {

@@ -24,6 +24,20 @@ namespace BusinessTec
         }
 
         /// <summary>
+        /// A technician's agenda: the orders scheduled (DTAGENDA) in the period for him as first
+        /// or second technician (IdTecnico 0 = every technician), by date and time.
+        /// </summary>
+        public static List<ViewTecOS> GetAgenda(int IdEmpresa, int IdTecnico, DateTime DataIni, DateTime DataFim)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                return db.ViewTecOS.Where(e => e.IDEMPRESA == IdEmpresa && e.DTAGENDA >= DataIni && e.DTAGENDA <= DataFim
+                        && (IdTecnico == 0 || e.IDTECAGENDA == IdTecnico || e.IDTECAGENDA2 == IdTecnico))
+                    .OrderBy(e => e.DTAGENDA).ThenBy(e => e.HRAGENDA).ToList();
+            }
+        }
+
+        /// <summary>
         /// Assigns CODOS from the per-company counter, inserts the order and fills its checklist.
         /// </summary>
         public static void Salvar(tecOS objOS)
