@@ -2038,5 +2038,23 @@ namespace BrivoFen
             Quatezo.frmQuatezoOS frm = new Quatezo.frmQuatezoOS();
             AbrirForm(frm);
         }
+
+        private void btnCartao_Click(object sender, EventArgs e)
+        {
+            frmCadCartao frm = new frmCadCartao();
+            AbrirForm(frm);
+        }
+
+        private void btnRomaneio_Click(object sender, EventArgs e)
+        {
+            frmCadRomaneio frm = new frmCadRomaneio();
+            AbrirForm(frm);
+        }
+
+        private void btnRodizio_Click(object sender, EventArgs e)
+        {
+            Frota.Net.frmCadTabRodizio frm = new Frota.Net.frmCadTabRodizio();
+            AbrirForm(frm);
+        }
     }
 }

@@ -12,9 +12,6 @@ namespace BrivoFen
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void btnCartao_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRodizio_Click(object sender, EventArgs e) => ModuloPendente();
-        private void btnRomaneio_Click(object sender, EventArgs e) => ModuloPendente();
 
         private static void ModuloPendente()
         {

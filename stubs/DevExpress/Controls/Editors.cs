@@ -350,6 +350,8 @@ namespace DevExpress.XtraEditors
         public event EventHandler<PopupSelectionChangedEventArgs> SelectionChanged;
         public LookUpEditBase() { ((ComboBox)Inner).SelectionChangeCommitted += (s, e) => SelectionChanged?.Invoke(this, new PopupSelectionChangedEventArgs()); }
         public int ItemIndex { get => ((ComboBox)Inner).SelectedIndex; set => SelectedIndex = value; }
+        // The value is the row's ValueMember, never the display text the combo shows.
+        public override object EditValue { get => editValue; set => base.EditValue = value; }
         public override string Text { get => base.Text; set { } }
     }
 
@@ -532,7 +534,7 @@ namespace DevExpress.XtraEditors
 
     public partial class RadioGroup : BaseEdit
     {
-        int selectedIndex = -1;
+        int selectedIndex = -1, pedido = -1;
         protected override Control CreateInner() => new FlowLayoutPanel { WrapContents = true, AutoScroll = false };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
@@ -540,6 +542,8 @@ namespace DevExpress.XtraEditors
         protected internal override void RefreshProperties()
         {
             Inner.Controls.Clear();
+            // An EditValue set before the items were added selects its item once they are.
+            if (selectedIndex < 0 && editValue != null) selectedIndex = Properties.Items.GetItemIndexByValue(editValue);
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 int k = i;
@@ -553,11 +557,18 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex
         {
             get => selectedIndex;
-            set { if (value >= 0 && value < Properties.Items.Count) EditValue = Properties.Items[value].Value; else EditValue = null; }
+            set
+            {
+                if (value < 0 || value >= Properties.Items.Count) { EditValue = null; return; }
+                // Items may share a value (often null): the index chosen is kept, not the first item with that value.
+                pedido = value;
+                try { EditValue = Properties.Items[value].Value; if (selectedIndex != value) ShowValue(); }
+                finally { pedido = -1; }
+            }
         }
         protected override void ShowValue()
         {
-            int i = Properties.Items.GetItemIndexByValue(editValue);
+            int i = pedido >= 0 ? pedido : Properties.Items.GetItemIndexByValue(editValue);
             bool changed = i != selectedIndex;
             selectedIndex = i;
             if (Inner.Controls.Count != Properties.Items.Count) RefreshProperties();

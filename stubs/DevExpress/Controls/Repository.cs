@@ -82,7 +82,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public int MaxLength { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
-        public char PasswordChar { get; set; }
+        char passwordChar;
+        public char PasswordChar { get => passwordChar; set { passwordChar = value; OwnerEdit?.RefreshProperties(); } }
         public bool UseSystemPasswordChar { get; set; }
         public bool BeepOnError { get; set; }
         public DefaultBoolean UseAdvancedMode { get; set; }

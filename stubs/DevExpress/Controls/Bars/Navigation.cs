@@ -70,7 +70,7 @@ namespace DevExpress.XtraBars.Navigation
             Size = new Size(200, 300);
             Controls.Add(tree);
             Elements.Changed = Rebuild;
-            tree.NodeMouseClick += (s, e) => Clicked(e.Node);
+            tree.NodeMouseClick += (s, e) => { if (e.X >= e.Node.Bounds.Left) Clicked(e.Node); };
             tree.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && tree.SelectedNode != null) Clicked(tree.SelectedNode); };
         }
         public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
@@ -95,7 +95,7 @@ namespace DevExpress.XtraBars.Navigation
         void Clicked(TreeNode node)
         {
             if (!(node?.Tag is AccordionControlElement el) || !el.Enabled) return;
-            if (el.Style == ElementStyle.Group) return;
+            if (el.Style == ElementStyle.Group) { node.Toggle(); return; }
             var e = new ElementClickEventArgs(el);
             ElementClick?.Invoke(this, e);
             if (!e.Handled) el.RaiseClick();

@@ -52,7 +52,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (d == null) return;
             if (wired != d) { wired = d; Wire(d); WireGrid(d); }
             object ds = GridControl.DataSource;
-            if (ds is DataSet set && set.Tables.Count > 0) ds = string.IsNullOrEmpty(GridControl.DataMember) ? set.Tables[0] : set.Tables[GridControl.DataMember];
+            // A data set not filled yet (no table of that name) lists no rows, rather than the data set's own item.
+            if (ds is DataSet set) ds = string.IsNullOrEmpty(GridControl.DataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[GridControl.DataMember];
             unbound.Clear();
             source.DataSource = ds;
             if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();

@@ -35,7 +35,8 @@ namespace DevExpress.XtraGrid
         }
 
         public object DataSource { get => dataSource; set { dataSource = value; mainView?.Bind(); } }
-        public string DataMember { get; set; } = "";
+        string dataMember = "";
+        public string DataMember { get => dataMember; set { if (dataMember == (value ?? "")) return; dataMember = value ?? ""; if (dataSource != null) mainView?.Bind(); } }
         public BaseView MainView
         {
             get => mainView;
