@@ -171,6 +171,8 @@ class Backend : IDisposable
     /// <summary>Runs a T-SQL text; writes results with DONE (batch) or DONEINPROC (inside RPC). Returns false on error.</summary>
     bool RunBatch(string sql, Dictionary<string, Param> prms, TdsWriter w, bool inProc)
     {
+        var parts = Rewriter.Split(Rewriter.Tokenize(sql));
+        if (parts.Any(IsVariableStatement)) return RunScript(parts, prms ?? new Dictionary<string, Param>(), w, inProc);
         List<Stmt> stmts;
         try { stmts = Rewriter.Translate(sql, prms); }
         catch (Exception e)
@@ -231,6 +233,115 @@ class Backend : IDisposable
         }
         if (!inProc && (written == 0 || stmts.Count == 0 || stmts[^1].Kind != StmtKind.Sql)) Tds.Done(w, Tds.TokDone, 0, 0, 0);
         return true;
+    }
+
+    // ---- batches with local variables: DECLARE, SET @v = ..., SELECT @v = ...; the other statements are translated
+    // one by one with the variables' values at that moment ----------------------------------------------------------
+
+    // (a table variable, as EF's DECLARE @generated_keys table(...), stays with the statements that use it)
+    static bool IsVariableStatement(List<Tok> p) =>
+        p[0].Is("DECLARE") && !p.Any(t => t.Is("TABLE")) || p.Count > 2 && (p[0].Is("SET") || p[0].Is("SELECT")) && p[1].Kind == K.Var && p[2].Text == "=";
+
+    bool RunScript(List<List<Tok>> parts, Dictionary<string, Param> vars, TdsWriter w, bool inProc)
+    {
+        foreach (var p in parts)
+        {
+            try
+            {
+                if (p[0].Is("DECLARE"))
+                {
+                    foreach (var d in Items(p, 1))
+                    {
+                        if (d.Count == 0 || d[0].Kind != K.Var) continue;
+                        string name = d[0].Text.TrimStart('@').ToLowerInvariant();
+                        int eq = d.FindIndex(t => t.Text == "=");
+                        vars[name] = new Param { Name = d[0].Text, Ordinal = vars.Count, Value = eq > 0 ? Scalar(d.Skip(eq + 1).ToList(), vars) : DBNull.Value };
+                    }
+                    continue;
+                }
+                if (IsVariableStatement(p))
+                {
+                    if (p[0].Is("SET")) { Assign(vars, p[1], Scalar(p.Skip(3).ToList(), vars)); continue; }
+                    // SELECT @a = x, @b = y FROM ...: the values of the last row
+                    int from = FromIndex(p);
+                    var items = Items(p.Take(from).ToList(), 1);
+                    var query = new List<Tok> { p[0] };
+                    for (int i = 0; i < items.Count; i++)
+                    {
+                        if (i > 0) query.Add(new Tok { Kind = K.Comma, Text = "," });
+                        query.AddRange(items[i].Skip(2));
+                    }
+                    query.AddRange(p.Skip(from));
+                    var r = RunSql(Rewriter.Translate(Rewriter.Untokenize(query), vars)[0].Sql, new Dictionary<string, string>());
+                    var row = r.Sets.Count > 0 && r.Sets[0].Rows.Count > 0 ? r.Sets[0].Rows[^1] : null;
+                    if (row != null) for (int i = 0; i < items.Count; i++) Assign(vars, items[i][0], row[i]);
+                    continue;
+                }
+            }
+            catch (Exception e)
+            {
+                Program.Log("failed: " + Rewriter.Untokenize(p) + "\n  " + e.Message);
+                Error(w, e);
+                return Fail(w, inProc);
+            }
+            if (!RunBatch(Rewriter.Untokenize(p), vars, w, true)) return Fail(w, inProc);
+        }
+        if (!inProc) Tds.Done(w, Tds.TokDone, 0, 0, 0);
+        return true;
+    }
+
+    static void Assign(Dictionary<string, Param> vars, Tok v, object value)
+    {
+        string name = v.Text.TrimStart('@').ToLowerInvariant();
+        if (!vars.TryGetValue(name, out var p)) throw new TdsError(137, $"Must declare the scalar variable \"{v.Text}\".");
+        p.Value = value ?? DBNull.Value;
+    }
+
+    // the statement's top-level comma-separated items from index start
+    static List<List<Tok>> Items(List<Tok> p, int start)
+    {
+        var res = new List<List<Tok>> { new() };
+        int depth = 0;
+        for (int i = start; i < p.Count; i++)
+        {
+            if (p[i].Kind == K.LP) depth++; else if (p[i].Kind == K.RP) depth--;
+            if (depth == 0 && p[i].Kind == K.Comma) { res.Add(new()); continue; }
+            res[^1].Add(p[i]);
+        }
+        return res;
+    }
+
+    static int FromIndex(List<Tok> p)
+    {
+        int depth = 0;
+        for (int i = 0; i < p.Count; i++)
+        {
+            if (p[i].Kind == K.LP) depth++; else if (p[i].Kind == K.RP) depth--;
+            else if (depth == 0 && p[i].Is("FROM")) return i;
+        }
+        return p.Count;
+    }
+
+    // an expression's value: literals joined by + are added up here (NULL makes NULL, as in T-SQL), anything else asks PostgreSQL
+    object Scalar(List<Tok> expr, Dictionary<string, Param> vars)
+    {
+        if (expr.All(t => t.Kind is K.Str or K.Var || t.Text == "+") && expr.Any(t => t.Kind == K.Str))
+        {
+            var sb = new StringBuilder();
+            foreach (var t in expr.Where(t => t.Text != "+"))
+            {
+                object v = t.Kind == K.Str ? t.Text[1..^1].Replace("''", "'")
+                    : vars.TryGetValue(t.Text.TrimStart('@').ToLowerInvariant(), out var pv) ? pv.Value
+                    : throw new TdsError(137, $"Must declare the scalar variable \"{t.Text}\".");
+                if (v == null || v is DBNull) return DBNull.Value;
+                sb.Append(v);
+            }
+            return sb.ToString();
+        }
+        var q = new List<Tok> { new Tok { Kind = K.Word, Text = "SELECT" } };
+        q.AddRange(expr);
+        var r = RunSql(Rewriter.Translate(Rewriter.Untokenize(q), vars)[0].Sql, new Dictionary<string, string>());
+        return r.Sets.Count > 0 && r.Sets[0].Rows.Count > 0 ? r.Sets[0].Rows[0][0] : DBNull.Value;
     }
 
     bool Fail(TdsWriter w, bool inProc)

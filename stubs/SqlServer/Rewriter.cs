@@ -191,6 +191,13 @@ static class Rewriter
         return res;
     }
 
+    /// <summary>Tokens back to T-SQL text.</summary>
+    public static string Untokenize(IEnumerable<Tok> toks) => string.Join(" ", toks.Select(t => t.Kind switch
+    {
+        K.QIdent => "[" + t.Text.Replace("]", "]]") + "]",
+        _ => t.Text
+    }));
+
     public static string Ident(string name)
     {
         bool simple = name.Length > 0 && (char.IsAsciiLetter(name[0]) || name[0] == '_') && name.All(ch => char.IsAsciiLetterOrDigit(ch) || ch == '_' || ch == '$');
@@ -211,6 +218,7 @@ static class Rewriter
             var st = Classify(p, prms);
             if (st.Kind == StmtKind.Sql)
             {
+                p = UnionOrderBy(p);
                 var em = new Emitter(p, prms);
                 st.Sql = em.Emit();
                 Spelling(p, st.Spell);
@@ -232,6 +240,27 @@ static class Rewriter
                 }
             }
             res.Add(st);
+        }
+        return res;
+    }
+
+    // The ORDER BY of a UNION names the result's columns: SQL Server also takes them qualified by the first query's
+    // table alias (ORDER BY r.IDFORN), PostgreSQL only bare.
+    static List<Tok> UnionOrderBy(List<Tok> p)
+    {
+        int depth = 0, union = -1, order = -1;
+        for (int k = 0; k < p.Count; k++)
+        {
+            if (p[k].Kind == K.LP) depth++; else if (p[k].Kind == K.RP) depth--;
+            else if (depth == 0 && p[k].Is("UNION")) union = k;
+            else if (depth == 0 && union >= 0 && p[k].Is("ORDER") && k + 1 < p.Count && p[k + 1].Is("BY")) order = k;
+        }
+        if (order < 0) return p;
+        var res = p.Take(order).ToList();
+        for (int k = order; k < p.Count; k++)
+        {
+            if (p[k].IsIdent && k + 2 < p.Count && p[k + 1].Kind == K.Dot && p[k + 2].IsIdent) { k++; continue; }
+            res.Add(p[k]);
         }
         return res;
     }
@@ -610,12 +639,75 @@ class Emitter
                 case K.Dot:
                     sb.Append('.');
                     continue;
+                case K.LP when Next()?.Is("SELECT") == true && (ForXmlPath(k, sb, out int fx) || Pivot(k, sb, out fx)):
+                    k = fx;
+                    continue;
                 default:
                     Put(sb, t.Text);
                     continue;
             }
         }
         if (j == _t.Count && _insertBefore.Remove(j, out var tail)) Put(sb, tail);
+    }
+
+    // (SELECT x ... FOR XML PATH('')[, TYPE])[.value('.', 'type')]: the rows' values joined into one string
+    bool ForXmlPath(int lp, StringBuilder sb, out int end)
+    {
+        int rp = Match(lp), e = rp;
+        end = rp;
+        if (e - 2 > lp && _t[e - 1].Is("TYPE") && _t[e - 2].Kind == K.Comma) e -= 2;
+        if (e - 6 <= lp || !(_t[e - 1].Kind == K.RP && _t[e - 2].Kind == K.Str && _t[e - 3].Kind == K.LP && _t[e - 4].Is("PATH")
+            && _t[e - 5].Is("XML") && _t[e - 6].Is("FOR"))) return false;
+        Put(sb, "(SELECT string_agg(CAST(xp.x AS text), '') FROM (" + Sub(lp + 1, e - 6) + ") AS xp(x))");
+        if (rp + 3 < _t.Count && _t[rp + 1].Kind == K.Dot && _t[rp + 2].Is("value") && _t[rp + 3].Kind == K.LP) end = Match(rp + 3);
+        return true;
+    }
+
+    // (SELECT ...) x PIVOT (agg(value) FOR col IN ([a], [b])) p: one row per group of the other columns, one column per listed value
+    bool Pivot(int lp, StringBuilder sb, out int end)
+    {
+        int rp = Match(lp), m = rp + 1;
+        end = rp;
+        if (m < _t.Count && _t[m].Is("AS")) m++;
+        if (!(m + 2 < _t.Count && _t[m].IsIdent && _t[m + 1].Is("PIVOT") && _t[m + 2].Kind == K.LP)) return false;
+        string alias = Rewriter.Ident(_t[m].Text);
+        int plp = m + 2, prp = Match(plp);
+        // agg ( value ) FOR col IN ( list )
+        int q = plp + 1;
+        string agg = _t[q].Text;
+        int alp = q + 1, arp = Match(alp);
+        string value = Sub(alp + 1, arp);
+        string valueName = _t[arp - 1].Text;
+        q = arp + 1;
+        if (!_t[q].Is("FOR")) return false;
+        string col = _t[q + 1].Text;
+        int ilp = q + 3, irp = Match(ilp);
+        var values = Args(ilp, irp).Select(x => _t[x.s].Kind == K.Str ? _t[x.s].Text[1..^1].Replace("''", "'") : _t[x.s].Text).ToList();
+        // the derived table's column names: each top-level select item's alias or last name
+        var names = new List<string>();
+        int depth = 0, st = lp + 2;
+        for (int k = lp + 2; k <= rp; k++)
+        {
+            var t = _t[k];
+            bool stop = k == rp || depth == 0 && t.Is("FROM");
+            if (t.Kind == K.LP) depth++; else if (t.Kind == K.RP && k < rp) depth--;
+            if (stop || depth == 0 && t.Kind == K.Comma)
+            {
+                if (k - 1 >= st && _t[k - 1].IsIdent) names.Add(_t[k - 1].Text);
+                st = k + 1;
+                if (stop) break;
+            }
+        }
+        var group = names.Where(n => !n.Equals(valueName, StringComparison.OrdinalIgnoreCase) && !n.Equals(col, StringComparison.OrdinalIgnoreCase))
+            .Select(n => "x." + Rewriter.Ident(n)).ToList();
+        var cols = values.Select(v => $"{agg}(CASE WHEN x.{Rewriter.Ident(col)} = {Rewriter.Literal(v)} THEN x.{Rewriter.Ident(valueName)} END) AS {Rewriter.Ident(v)}");
+        Put(sb, "(SELECT " + string.Join(", ", group.Concat(cols)) + " FROM (" + Sub(lp + 1, rp) + ") AS x"
+            + (group.Count > 0 ? " GROUP BY " + string.Join(", ", group) : "") + ")");
+        end = prp;
+        if (end + 1 < _t.Count && _t[end + 1].Is("AS")) end++;
+        if (end + 1 < _t.Count && _t[end + 1].IsIdent && !IsClauseWord(_t[end + 1])) { end++; Put(sb, "AS " + Rewriter.Ident(_t[end].Text)); }
+        else Put(sb, "AS " + alias);
+        return true;
     }
 
     static bool IsClauseWord(Tok t) => t.Is("WHERE") || t.Is("ON") || t.Is("LEFT") || t.Is("RIGHT") || t.Is("INNER") || t.Is("JOIN")
@@ -646,6 +738,14 @@ class Emitter
                 }
             case "DATEFROMPARTS":
                 Put(sb, "make_date(" + string.Join(", ", a.Select(x => Sub(x.s, x.e))) + ")"); return true;
+            case "STUFF":
+                if (a.Count != 4) return false;
+                Put(sb, $"overlay(CAST({Sub(a[0].s, a[0].e)} AS text) placing CAST({Sub(a[3].s, a[3].e)} AS text) from {Sub(a[1].s, a[1].e)} for {Sub(a[2].s, a[2].e)})");
+                return true;
+            case "QUOTENAME":
+                if (a.Count != 1) return false;
+                Put(sb, $"('[' || replace(CAST({Sub(a[0].s, a[0].e)} AS text), ']', ']]') || ']')");
+                return true;
             case "SCOPE_IDENTITY": Put(sb, "lastval()"); return true;
             case "COUNT_BIG": Put(sb, "count(" + Sub(lp + 1, rp) + ")"); return true;
             case "CHAR":

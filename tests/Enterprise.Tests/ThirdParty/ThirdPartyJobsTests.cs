@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrivoFen;
+using DAO;
+using Xunit;
+
+namespace Enterprise.Tests.ThirdParty
+{
+    /// <summary>
+    /// The jobs that run through the third-party stand-ins (stubs/ACBrLib, stubs/FiscalBr), driven through the
+    /// program's own screens under Xvfb: the SPED file written by frmCadSped, the NF-e built and sent by
+    /// frmCadNfeAcbr, the boleto remittance of frmCadArqRemessa and the bank's return settled by frmCadArqRetorno.
+    /// Message boxes are read and closed, and the save dialogs are answered with a file in a temporary folder.
+    /// </summary>
+    public class ThirdPartyJobsTests
+    {
+        static readonly Random Sorteio = new Random();
+        static readonly string Pasta = Path.Combine(Path.GetTempPath(), "thirdparty-" + Guid.NewGuid().ToString("N"));
+
+        static T Campo<T>(object f, string nome)
+        {
+            for (var t = f.GetType(); t != null; t = t.BaseType)
+                if (t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic) is FieldInfo c) return (T)c.GetValue(f);
+            throw new MissingFieldException(f.GetType().Name, nome);
+        }
+
+        // Runs a handler as a click would; message boxes are read and closed, a file dialog gets the file `arquivo`,
+        // and any other form that opens (a modal editor) is handed to `outro`.
+        static List<string> Clicar(Form f, string handler, string arquivo = null, Action<Form> outro = null)
+        {
+            var msgs = new List<string>();
+            var vistos = new HashSet<Form>();
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
+                    if (m == f || !m.Visible) continue;
+                    else if (m.GetType().Name.Contains("MessageBox"))
+                    {
+                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
+                        m.Close();
+                    }
+                    else if (m.GetType().FullName.Contains("DialogForm"))
+                    {
+                        var dlg = m.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(m) as FileDialog;
+                        if (dlg == null || arquivo == null) continue;
+                        Campo<ComboBox>(dlg, "fileNameComboBox").Text = arquivo;
+                        m.BeginInvoke(new Action(Campo<Button>(dlg, "openSaveButton").PerformClick));
+                    }
+                    else if (outro != null && vistos.Add(m)) m.BeginInvoke(new Action(() => outro(m)));
+            };
+            t.Start();
+            try
+            {
+                var h = f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+                h.Invoke(f, new object[] { f, h.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null });
+            }
+            finally { t.Stop(); t.Dispose(); }
+            return msgs;
+        }
+
+        static T Abrir<T>() where T : Form, new()
+        {
+            var f = new T();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static T Inserir<T>(T e) where T : class { new ClasseBaseDao<T>().Inserir(e, ""); return e; }
+
+        // A company of its own with one branch (a CNPJ of its own, so its NF-e keys are new), set as the user's.
+        static FILIAL NovaFilial()
+        {
+            int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
+            string cnpj = (empresa % 100000000).ToString("00000000") + "0001";
+            foreach (var pesos in new[] { "543298765432", "6543298765432" })
+            {
+                int soma = pesos.Select((p, i) => (p - '0') * (cnpj[i] - '0')).Sum();
+                cnpj += soma % 11 < 2 ? 0 : 11 - soma % 11;
+            }
+            var f = Inserir(new FILIAL { IDEMPRESA = empresa, CODFILIAL = 1, DESCRICAO = "Comercio Aurora Ltda", FANTASIA = "Aurora", CGC = cnpj,
+                INSCEST = "110042490114", CODCIDADE = "3550308", IDUF = "SP", CEP = "01001-000", ENDERECO = "Rua das Flores", ENDNUMERO = "10", BAIRRO = "Centro",
+                REGIMEFISCAL = "3", SITUACAO = "AT", EMAIL = "fiscal@aurora.example", FONE1 = "1133334444" });
+            Usuario.IdEmpresa = empresa; Usuario.IdFilial = f.IDFILIAL; Usuario.IdFunc = 1;
+            Directory.CreateDirectory(Pasta);
+            return f;
+        }
+
+        static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
+            INSCEST = "ISENTO", ENDERECO = "Av Brasil", NUMERO = numero, BAIRRO = "Jardim", CODCIDADE = "3550308", IDUF = "SP", CEP = "01002-000", CODPAIS = 1058 });
+
+        static EstEstoque NovoProduto(int empresa)
+        {
+            using (var c = new WeldaraEntities())
+            {
+                if (!c.EstCFOP.Any(x => x.CODCFOP == "5102")) Inserir(new EstCFOP { CODCFOP = "5102", DESCRICAO = "VENDA DE MERCADORIA ADQUIRIDA", ENTRASAI = "S" });
+                if (!c.TABNCM.Any(x => x.CODNCM == "22021000")) Inserir(new TABNCM { CODNCM = "22021000", DESCRICAO = "Aguas minerais", ALIQNAC = 13.45m });
+            }
+            return Inserir(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 77, DESCRICAO = "Agua Mineral 500ml", IDUNIDADE = "UN", CODNCM = "22021000", CST = "00", ORIGEM = "0",
+                CSTPISCOFINS = 1, TIPOPROD = "P", SITUACAO = "AT", PIS = 0, COFINS = 0, PFCP = 0, IPPT = "T", CLASS_TRIB_IBSCBS = "000001", CST_TRIB = "000" });
+        }
+
+        // An invoice of 3 x 12.50 of the product, as its editor (frmCadNfe2) saves it, with its order when it has one.
+        static EstNF NovaNota(FILIAL filial, CLIENTE cli, EstEstoque prod, DateTime data, int numero, int? pedido)
+        {
+            var nf = Inserir(new EstNF { IDEMPRESA = filial.IDEMPRESA, IDFILIAL = filial.IDFILIAL, IDCLIENTE = cli.IDCLIENTE, IDPEDIDO = pedido, TPMOV = pedido == null ? null : "PD",
+                NFESPECIE = "55", NFSERIE = "1", NFNUM = numero, NFNATOPE = "5102", NFNATUREZADESC = "VENDA DE MERCADORIA ADQUIRIDA", DTEMISSAO = data, NFDATA = data, DTCADASTRO = data,
+                TIPO = "S", FINALIDADE = "NOR", IDDEST = 1, TIPOFRETE = "9", SITUACAO = "PD", CARGAITENS = 0, CARGAQTDE = 0, CARGAPESOBRUTO = 0, CARGAPESOLIQUIDO = 0,
+                TOTALPROD = 37.5m, TOTALNFE = 37.5m, BASEICMS = 37.5m, VALORICMS = 6.75m, BASEICMSST = 0, VALORICMSST = 0, VLRFRETE = 0, VLRIPI = 0, VLRDESCONTO = 0, TOTALDESC = 0, OUTRASDESP = 0 });
+            Inserir(new EstNFItem { IDNFE = nf.IDNFE, IDPRODUTO = prod.IDPRODUTO, SEQITEM = 1, QTDE = 3, VLRUNIT = 12.5m, VLRTOTAL = 37.5m, CODCFOP = "5102", CST = "000", CSTPISCOFINS = 1,
+                BASECALC = 37.5m, ALIQICMS = 18, VLRICMS = 6.75m, BASESUBST = 0, VLRST = 0, TOTALDESC = 0, VLRFRETE = 0, VLROUTRAS = 0, VLSEG = 0, VLRIPI = 0, IPI = 0, PIS = 0, COFINS = 0,
+                VLRPIS = 0, VLRCOFINS = 0, BASEPIS = 0, BASECOFINS = 0, BASEIPI = 0, VICMSDESON = 0, PFCP = 0, VLRFCP = 0, VLRFCPST = 0, PFCPST = 0, CLASS_TRIB_IBSCBS = "000001" });
+            return nf;
+        }
+
+        // frmCadSped: the month's authorised invoice is written to the EFD file with the opening, C100 and closing records.
+        [Fact]
+        public void SpedScreenWritesTheMonthsInvoiceToTheEfdFile()
+        {
+            var filial = NovaFilial();
+            Inserir(new FILIALSPED { IDFILIAL = filial.IDFILIAL, CONT_NOME = "Contador Silva", CONT_CPF = "52998224725", CONT_CRC = "SP123456", CONT_CODMUN = "3550308" });
+            var cli = NovoCliente(filial.IDEMPRESA);
+            var mes = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1);
+            var nf = NovaNota(filial, cli, NovoProduto(filial.IDEMPRESA), mes.AddDays(9), 321, null);
+            nf.SITUACAO = "AT"; nf.RETORNOWS = "100"; nf.NFECHAVE = "35" + mes.ToString("yyMM") + filial.CGC + "550010000003211000003215";
+            global::BusinessEst.EstNFBo.Alterar(nf);
+
+            var f = Abrir<frmCadSped>();
+            string arquivo = Path.Combine(Pasta, "sped.txt");
+            var msgs = Clicar(f, "btnGerar_Click", arquivo);
+            f.Close();
+            Assert.Contains(msgs, m => m.Contains("Arquivo gerado com sucesso!"));
+            var linhas = File.ReadAllLines(arquivo);
+            Assert.StartsWith("|0000|", linhas[0]);
+            Assert.Contains("|" + filial.CGC + "|", linhas[0]);
+            Assert.Contains(linhas, l => l.StartsWith("|C100|") && l.Contains("|321|") && l.Contains("|" + nf.NFECHAVE + "|") && l.Contains("|37,50|"));
+            Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
+        }
+
+        // frmCadNfeAcbr: Validate builds the order's NF-e from its invoice rows, signs and sends it; the authorised key,
+        // protocol and the XML with the order's item are stored.
+        [Fact]
+        public void OrderBecomesAnAuthorisedNFe()
+        {
+            var filial = NovaFilial();
+            int empresa = filial.IDEMPRESA;
+            Inserir(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "Obrigado pela preferencia" });
+            using (var c = new WeldaraEntities())
+            {
+                if (!c.EstCFOP.Any(x => x.CODCFOP == "5102")) Inserir(new EstCFOP { CODCFOP = "5102", DESCRICAO = "VENDA DE MERCADORIA ADQUIRIDA", ENTRASAI = "S" });
+                if (!c.TABNCM.Any(x => x.CODNCM == "22021000")) Inserir(new TABNCM { CODNCM = "22021000", DESCRICAO = "Aguas minerais", ALIQNAC = 13.45m });
+            }
+            var cli = NovoCliente(empresa);
+            var prod = NovoProduto(empresa);
+            var ped = Inserir(new EstPedido { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODPEDIDO = 501, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = DateTime.Today, TIPO = "PD", SITUACAO = "AT" });
+            Inserir(new EstPedidoItem { IDPEDIDO = ped.IDPEDIDO, IDPRODUTO = prod.IDPRODUTO, SEQITEM = 1, QTDE = 3, PREVENDA = 12.5m, VLRUNIT = 12.5m, VLRVENDATOT = 37.5m,
+                ICMS = 18, BASEICMS = 37.5m, SITUACAO = "AB" });
+
+            // The order's invoice as its editor (frmCadNfe2, opened by New with the order) saves it.
+            var nf = NovaNota(filial, cli, prod, DateTime.Today, 121, ped.IDPEDIDO);
+
+            var f = Abrir<frmCadNfeAcbr>();
+            var msgs = Clicar(f, "btnValidar_ItemClick");
+            f.Close();
+            nf = global::BusinessEst.EstNFBo.GetByID(nf.IDNFE);
+            Assert.True("100" == nf.RETORNOWS, string.Join(" / ", msgs) + " " + nf.RETORNOWS_DESC);
+            Assert.Equal("AT", nf.SITUACAO);
+            Assert.False(string.IsNullOrEmpty(nf.NUMPROTOCOLO));
+            string chave = nf.NFECHAVE;
+            Assert.Matches("^35" + DateTime.Today.ToString("yyMM") + filial.CGC + "550010*" + nf.NFNUM + "\\d{10}$", chave);
+            int soma = 0;
+            for (int i = 42, p = 2; i >= 0; i--, p = p == 9 ? 2 : p + 1) soma += (chave[i] - '0') * p;
+            Assert.Equal(soma % 11 < 2 ? 0 : 11 - soma % 11, chave[43] - '0');
+            var xml = System.Xml.Linq.XDocument.Parse(global::BusinessEst.EstNFEXMLBo.GetByIdNFE(nf.IDNFE).XML);
+            string V(string nome) => xml.Descendants().First(x => x.Name.LocalName == nome).Value;
+            Assert.Equal("77", V("cProd"));
+            Assert.Equal("Agua Mineral 500ml", V("xProd"));
+            Assert.Equal("37.50", V("vProd"));
+            Assert.Equal("44555666000171", xml.Descendants().First(x => x.Name.LocalName == "dest").Elements().First().Value);
+            Assert.Equal(nf.NUMPROTOCOLO, V("nProt"));
+            Assert.Contains("Obrigado pela preferencia", V("infCpl"));
+        }
+
+        // An NF-e whose customer has no address number is not built nor sent: the code's message, and the invoice stays unsent.
+        [Fact]
+        public void NFeToACustomerWithoutAddressNumberIsNotSent()
+        {
+            var filial = NovaFilial();
+            Inserir(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "" });
+            var nf = NovaNota(filial, NovoCliente(filial.IDEMPRESA, numero: null), NovoProduto(filial.IDEMPRESA), DateTime.Today, 55, null);
+            var f = Abrir<frmCadNfeAcbr>();
+            Assert.Contains(Clicar(f, "btnValidar_ItemClick"), m => m.Contains("Cliente sem número do endereço"));
+            f.Close();
+            nf = global::BusinessEst.EstNFBo.GetByID(nf.IDNFE);
+            Assert.Null(nf.RETORNOWS);
+            Assert.Null(nf.NFECHAVE);
+            Assert.Equal("PD", nf.SITUACAO);
+        }
+
+        // A CNAB 240 line of 240 characters with each value at its 1-based position.
+        static string Linha(params (int pos, string valor)[] campos)
+        {
+            var l = new string(' ', 240).ToCharArray();
+            foreach (var (pos, valor) in campos) valor.CopyTo(0, l, pos - 1, valor.Length);
+            return new string(l);
+        }
+
+        // frmCadArqRemessa writes the bearer's open receivable to the CNAB 240 remittance; the bank's return file, read by
+        // frmCadArqRetorno, settles it (paid, with the payment row on the boleto account).
+        [Fact]
+        public void RemittanceCarriesTheReceivableAndTheReturnFileSettlesIt()
+        {
+            var filial = NovaFilial();
+            int empresa = filial.IDEMPRESA;
+            using (var c = new WeldaraEntities())
+                if (!c.BANCOS.Any(b => b.CODFEBRABAN == "341")) Inserir(new BANCOS { CODFEBRABAN = "341", DESCRICAO = "ITAU", CODIGO_ACBRBOLETO = 5 });
+            var conta = Inserir(new CONTA { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODCONTA = 1, DESCRICAO = "Itau Cobranca", CODFEBRABAN = "341", AGENCIA = "1234", AGDV = "5", CONTA1 = "67890", DV = "1" });
+            var port = Inserir(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Itau Boleto" });
+            Inserir(new PARBOLETO { IDEMPRESA = empresa, CODPARBOLETO = 1, DESCRICAO = "Itau", CODCEDENTE = "112233", CARTEIRA = "1", DESCCARTEIRA = "109", TIPORETORNO = "0",
+                MODELO_BOLETO_AC = 0, MODELOBOLETO = "S", IDCONTA = conta.IDCONTA, IDPORT = port.IDPORT, IDREMESSA = 7 });
+            var cli = NovoCliente(empresa);
+            var receita = Inserir(new FONREC { IDEMPRESA = empresa, CODFONREC = "1.01" });
+            var dup = Inserir(new RECDUP { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, IDFONREC = receita.IDFONREC, CODRECDUP = 4242, DOCUMENTO = "9001", PARCELA = "1", IDCLIENTE = cli.IDCLIENTE, IDPORT = port.IDPORT,
+                DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(10), VALOR = 250.40m, SITUACAO = "AB", TIPOCRED = "N" });
+
+            var f = Abrir<frmCadArqRemessa>();
+            Campo<global::BrivoFen.Controls.ucPesPortador>(f, "ucPesPortador1").wIdPortador = port.IDPORT;
+            Clicar(f, "btnPesquisar_Click");
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").SelectAll();
+            string remessa = Path.Combine(Pasta, "arqremessa.rem");
+            var msgs = Clicar(f, "btnGerarRemessa_Click", remessa);
+            f.Close();
+            Assert.Contains(msgs, m => m.Contains("Arquivo gerado com sucesso!"));
+            var linhas = File.ReadAllLines(remessa);
+            var p = linhas.Single(l => l.Length == 240 && l[7] == '3' && l[13] == 'P');
+            Assert.Equal("341", p.Substring(0, 3));
+            Assert.Equal("4242", p.Substring(37, 20).TrimStart('0'));
+            Assert.Equal("000000000025040", p.Substring(85, 15));
+            Assert.Contains(linhas, l => l[13] == 'Q' && l.Contains("MERCADO BOM PRECO"));
+            Assert.Equal("000008", linhas[0].Substring(157, 6));    // the remittance after the bearer's last one (7)
+            Assert.Equal(9, global::BusinessFin.ParBoletoBo.getByPortador(port.IDPORT).IDREMESSA);
+            Assert.Equal("4242", global::BusinessFin.RecDupBo.GetByID(dup.IDRECDUP).NUMBLOQUETE);
+
+            string retorno = Path.Combine(Pasta, "retorno.ret");
+            string pago = DateTime.Today.ToString("ddMMyyyy");
+            File.WriteAllLines(retorno, new[] {
+                Linha((1, "34100000"), (18, "2"), (19, filial.CGC), (73, "Comercio Aurora Ltda"), (143, "2"), (144, pago)),
+                Linha((1, "34100013"), (9, "00001"), (14, "T"), (16, "06"), (38, "4242".PadLeft(20, '0')), (58, "1"), (59, "9001-1"), (74, DateTime.Today.AddDays(10).ToString("ddMMyyyy")), (82, "000000000025040")),
+                Linha((1, "34100013"), (9, "00002"), (14, "U"), (16, "06"), (18, "000000000000110"), (78, "000000000025150"), (138, pago), (146, pago)),
+                Linha((1, "34199999"), (18, "000001"), (24, "000004")) });
+            var r = Abrir<frmCadArqRetorno>();
+            Assert.Contains(Clicar(r, "btnArquivo_ItemClick", retorno), m => m.Contains("Arquivo aberto com sucesso!"));
+            Assert.Contains(Clicar(r, "btnContinuar_Click"), m => m.Contains("Documentos processados com sucesso!") && m.Contains("9001:251"));
+            r.Close();
+            Assert.Equal("FC", global::BusinessFin.RecDupBo.GetByID(dup.IDRECDUP).SITUACAO);
+            using (var c = new WeldaraEntities())
+            {
+                var bx = c.RECDUPBX.Single(b => b.IDRECDUP == dup.IDRECDUP);
+                Assert.Equal(251.50m, bx.VALORPAGO);
+                Assert.Equal(1.10m, bx.VLRJUROS);
+                Assert.Equal(conta.IDCONTA, bx.IDCONTA);
+                Assert.Equal(DateTime.Today, bx.DTPAG);
+            }
+        }
+    }
+}
