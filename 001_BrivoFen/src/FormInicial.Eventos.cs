@@ -741,7 +741,7 @@ namespace BrivoFen
 
         private void btnCondPagOC_Click(object sender, EventArgs e)
         {
-            frmCadCondPag frm = new frmCadCondPag();
+            frmCadCompraTipPag frm = new frmCadCompraTipPag();
             AbrirForm(frm);
         }
 
@@ -1313,7 +1313,7 @@ namespace BrivoFen
 
         private void btnPerfisUusario_Click(object sender, EventArgs e)
         {
-            frmCadPerfis3 frm = new frmCadPerfis3();
+            frmCadPerfis frm = new frmCadPerfis();
             AbrirForm(frm);
         }
 

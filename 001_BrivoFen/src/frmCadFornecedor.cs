@@ -36,10 +36,11 @@ namespace BrivoFen
         private void frmCadFornecedor_Load(object sender, EventArgs e)
         {
             ucPesCategoria1.getCategoria();
-            cbUF.Properties.DataSource = FornecedorBo.GetAllUFByEmpresa(Usuario.IdEmpresa);
+            // Every state and city may be chosen, not only those of the company's suppliers.
+            cbUF.Properties.DataSource = new ClasseBaseDao<UF>().GetAll().OrderBy(u => u.IDUF).ToList();
             cbUF.Properties.ValueMember = "IDUF";
             cbUF.Properties.DisplayMember = "IDUF";
-            cbCidade.Properties.DataSource = FornecedorBo.GetAllCidadeByEmpresa(Usuario.IdEmpresa);
+            cbCidade.Properties.DataSource = new ClasseBaseDao<CIDADE>().GetAll().OrderBy(c => c.NOME).ToList();
             cbCidade.Properties.ValueMember = "CODCIDADE";
             cbCidade.Properties.DisplayMember = "NOME";
             if (CodFornecedor > 0)

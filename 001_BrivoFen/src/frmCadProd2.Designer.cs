@@ -367,6 +367,7 @@ namespace BrivoFen
             this.colDescricao1.Visible = true;
             this.cbClassTrib.Properties.PopupView = this.gridView3;
             this.cbSituacao.Properties.Items.AddRange(new object[] { "Ativo", "Inativo", "Cancelado" });
+            this.cbSituacao.EditValue = "Ativo";
             this.cbSituacao.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cbIAT.Properties.Items.AddRange(new object[] { "Arredondamento", "Truncamento" });
             this.cbIAT.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
@@ -610,7 +611,7 @@ namespace BrivoFen
             this.chkPromo.Size = new System.Drawing.Size(300, 22);
             this.chkPromo.Properties.Caption = "Promo";
             this.xtraTabGeral.Controls.Add(this.chkPromo);
-            this.meObs.Location = new System.Drawing.Point(600, 130);
+            this.meObs.Location = new System.Drawing.Point(140, 285);
             this.meObs.Name = "meObs";
             this.meObs.Size = new System.Drawing.Size(300, 60);
             this.xtraTabPage1.Controls.Add(this.meObs);

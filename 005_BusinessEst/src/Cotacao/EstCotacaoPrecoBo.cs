@@ -22,15 +22,12 @@ namespace BusinessEst.Cotacao
 
         public static EstCotacaoPreco GetByID(int IDCotacaoPreco)
         {
-            // The price row is looked up through the IDCOTACAOPROD column. This is the
-            // quoted-product key, not a key of its own, so if a product has prices from several
-            // suppliers, which one comes back depends on the DAO.
-            return new DAO.ClasseBaseDao<EstCotacaoPreco>().GetByID("IDCOTACAOPROD", IDCotacaoPreco);
+            return new DAO.ClasseBaseDao<EstCotacaoPreco>().GetByID("IDCOTACAOPRECO", IDCotacaoPreco);
         }
         public static ViewEstCotacaoPreco GetByViewID(int IDCotacaoPreco)
         {
             // Same lookup as GetByID, but against the view.
-            return new DAO.ClasseBaseDao<ViewEstCotacaoPreco>().GetByID("IDCOTACAOPROD", IDCotacaoPreco);
+            return new DAO.ClasseBaseDao<ViewEstCotacaoPreco>().GetByID("IDCOTACAOPRECO", IDCotacaoPreco);
         }
 
 
