@@ -29,7 +29,10 @@ namespace BrivoFen
 
         private void InitGrid()
         {
+            int wId = IdEmpenho;
             gridControl1.DataSource = LicEmpenhoBo.GetAllViewByEmpresa(Usuario.IdEmpresa);
+            // The reload focuses the first row; the row being edited takes the focus back.
+            if (wId > 0) gridView1.FocusedRowHandle = gridView1.LocateByValue("IDEMPENHO", wId);
         }
 
         private void InitGridItens()

@@ -36,7 +36,10 @@ namespace BrivoFen
         {
             var valores = new List<object>();
             var filtro = EstSolicitaBo.MontaPesquisaCliente(Usuario.IdEmpresa, 0, ucPeriodo1.DataIni.Date, ucPeriodo1.DataFim, "0", 0, "T", 0, ref valores);
+            int wId = IdSolicita;
             gridControl1.DataSource = EstSolicitaBo.GetAllByQuery(filtro, valores, "CODSOLICITA");
+            // The reload focuses the first row; the row being edited takes the focus back.
+            if (wId > 0) gridView1.FocusedRowHandle = gridView1.LocateByValue("IDSOLICITA", wId);
         }
 
         private void InitGridItens()

@@ -125,6 +125,7 @@ namespace DevExpress.XtraTreeList
             view.Nodes.Clear();
             foreach (var n in Nodes) view.Nodes.Add(n.CreateView());
             view.EndUpdate();
+            if (view.Nodes.Count > 0) view.SelectedNode = view.Nodes[0]; // the first node takes the focus, as a loaded TreeList's does
         }
         internal static object Field(object row, string name) => DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase.Field(row, name);
         internal string TextOf(TreeListNode n)
