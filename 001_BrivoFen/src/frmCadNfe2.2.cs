@@ -305,8 +305,7 @@ namespace BrivoFen
                 int? wNumero = 0;
                 // Finds the last series and number used for model "55" in the user's company and
                 // branch. The form proposes the next number, so a last number of 120 gives 121. If
-                // no invoice exists, the defaults "1" and 0 give series 1, number 1. A null number
-                // returned through ref would throw on .Value.
+                // no invoice exists, the defaults "1" and 0 are kept and give series 1, number 1.
                 EstNFBo.GetUltSerieNumero(Usuario.IdEmpresa, Usuario.IdFilial, "55", ref wSerie, ref wNumero);
 
                 NFNUM = wNumero.Value + 1;

@@ -447,7 +447,7 @@ namespace BrivoFen
                     Dr["PFCPST"] = Td.Rows[i]["pFCPST"];
                     Dr["VLRFCPST"] = Td.Rows[i]["vFCPST"];
                     Dr["NPEDITEM"] = Td.Rows[i]["nPedItem"];
-                    Dr["NUMPEDCOMPRA"] = Td.Rows[i]["xPed"].ToString();
+                    Dr["NUMPEDCOMPRA"] = Td.Rows[i]["xPed"];
                     Dr["PDEVOL"] = Td.Rows[i]["pDevol"];
                     Dr["PFCPUFDEST"] = Td.Rows[i]["pFCPUFDest"];
                     Dr["VBCFCPUFDEST"] = Td.Rows[i]["vBCFCPUFDest"];

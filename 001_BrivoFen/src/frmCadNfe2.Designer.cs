@@ -326,6 +326,7 @@ namespace BrivoFen
             this.ucPesClientePesq1.Size = new System.Drawing.Size(500, 21);
             this.groupControl1.Controls.Add(this.ucPesClientePesq1);
             this.btnPedido.Text = "...";
+            this.btnPedido.Click += new System.EventHandler(this.btnPedido_Click);
             this.rgTipo.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem("PD", "Pedido"), new DevExpress.XtraEditors.Controls.RadioGroupItem("OS", "O.S.") });
             this.rgTipo.EditValue = "PD";
             this.cbTipo.Properties.Items.AddRange(new object[] { "Saída", "Entrada" });

@@ -392,14 +392,14 @@ namespace BusinessEst
                 string wUltia = (from p in context.EstNF
                                    where p.IDEMPRESA == IdEmpresa && p.IDFILIAL == IdFilial && p.NFESPECIE == Modelo
                                    select p.NFSERIE).Max();
-                UltSerie = wUltia;
+                UltSerie = wUltia ?? UltSerie;
             }
             using (var context = new WeldaraEntities())
             {
                 int? wIDUltNota = (from p in context.EstNF
                                    where p.IDEMPRESA == IdEmpresa && p.IDFILIAL == IdFilial && p.NFESPECIE == Modelo 
                                    select p.NFNUM).Max();
-                UltNumero = wIDUltNota;
+                UltNumero = wIDUltNota ?? UltNumero;
             }
         }
 

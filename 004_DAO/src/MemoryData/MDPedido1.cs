@@ -235,6 +235,15 @@ namespace DAO.MemoryData
                 ldt.Columns.Add(nome, typeof(string));
             foreach (string nome in new[] { "IdProdutoVar", "IDLote", "IdArma", "CodTabela", "IDSOLICITAITEM" })
                 ldt.Columns.Add(nome, typeof(int)).DefaultValue = 0;
+            // The invoice editor (frmCadNfe2, frmCadNfe3) adds the IS, relieved ICMS, interstate (DIFAL), return
+            // and customer-order columns, and the item's PIS/COFINS and CBS/IBS codes, read back when it saves.
+            foreach (string nome in new[] { "BaseIS", "vIS", "pIS", "pDevol", "vICMSDeson", "pFCPUFDest", "vBCFCPUFDest", "vFCPUFDest", "pICMSInter",
+                "pICMSInterPart", "vBCUFDest", "vICMSUFDest", "vICMSUFRemet", "pICMSUFDest" })
+                ldt.Columns.Add(nome, typeof(decimal)).DefaultValue = 0m;
+            foreach (string nome in new[] { "CstCbsIbs", "cClassTrib", "xPed" })
+                ldt.Columns.Add(nome, typeof(string));
+            foreach (string nome in new[] { "CstPisCofins", "nPedItem", "motDesICMS" })
+                ldt.Columns.Add(nome, typeof(int)).DefaultValue = 0;
 
             return ldt;
         }

@@ -106,6 +106,8 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
+        // Raises the click whenever the button is enabled, also before its form is shown (a form's Load clicks its own buttons).
+        public new void PerformClick() { if (Enabled) OnClick(EventArgs.Empty); }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrivoFen;
 using DAO;
+using DAO.MemoryData;
 using Xunit;
 
 namespace Enterprise.Tests.ThirdParty
@@ -143,8 +144,8 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
         }
 
-        // frmCadNfeAcbr: Validate builds the order's NF-e from its invoice rows, signs and sends it; the authorised key,
-        // protocol and the XML with the order's item are stored.
+        // frmCadNfeAcbr: New opens frmCadNfe2 with the order, which imports and saves its invoice; Validate builds the NF-e
+        // from the invoice rows, signs and sends it; the authorised key, protocol and the XML with the order's item are stored.
         [Fact]
         public void OrderBecomesAnAuthorisedNFe()
         {
@@ -158,14 +159,30 @@ namespace Enterprise.Tests.ThirdParty
             }
             var cli = NovoCliente(empresa);
             var prod = NovoProduto(empresa);
-            var ped = Inserir(new EstPedido { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODPEDIDO = 501, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = DateTime.Today, TIPO = "PD", SITUACAO = "AT" });
-            Inserir(new EstPedidoItem { IDPEDIDO = ped.IDPEDIDO, IDPRODUTO = prod.IDPRODUTO, SEQITEM = 1, QTDE = 3, PREVENDA = 12.5m, VLRUNIT = 12.5m, VLRVENDATOT = 37.5m,
-                ICMS = 18, BASEICMS = 37.5m, SITUACAO = "AB" });
-
-            // The order's invoice as its editor (frmCadNfe2, opened by New with the order) saves it.
-            var nf = NovaNota(filial, cli, prod, DateTime.Today, 121, ped.IDPEDIDO);
-
+            // The order, saved as its screen saves it; the invoice editor (frmCadNfe2), opened by New with the order's code,
+            // imports it and saves the invoice.
+            var itens = MDPedidoItem.CriaDataTable();
+            var r = itens.NewRow();
+            r["IDPEDIDO"] = 0; r["IDPRODUTO"] = prod.IDPRODUTO; r["QTDE"] = 3m; r["PREVENDA"] = 12.5m; r["VLRDESCONTO"] = 0m; r["VLRUNIT"] = 12.5m;
+            r["VLRVENDATOT"] = 37.5m; r["PRCCUSTO"] = 0m; r["FATORSAI"] = 1m; r["SEQITEM"] = 1; r["ICMS"] = 18m; r["BASEICMS"] = 37.5m;
+            foreach (System.Data.DataColumn c in itens.Columns) if (c.DataType == typeof(decimal) && r.IsNull(c)) r[c] = 0m;   // the screen writes each tax value
+            itens.Rows.Add(r);
+            global::BusinessEst.EstPedidoBo.Transacao.SalvarSQL(new EstPedido { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, IDCLIENTE = cli.IDCLIENTE,
+                DTEMISSAO = DateTime.Today, OPCAD = 1, TIPO = "PD", SITUACAO = "AT" }, itens, MDMovReceb.CriaDataTable(), MDMovReceb.CriaDataTable());
+            int idPedido = global::BusinessEst.EstPedidoBo.Transacao.IdPedido;
             var f = Abrir<frmCadNfeAcbr>();
+            f.CodPedido = global::BusinessEst.EstPedidoBo.Transacao.CodPedido;
+            var editor = new List<string>();
+            editor.AddRange(Clicar(f, "btnNovo_ItemClick", outro: m =>
+            {
+                if (!(m is frmCadNfe2)) return;
+                editor.AddRange(Clicar(m, "btnGravar_Click", outro: x => { if (x is frmMensagem) { editor.Add(string.Join(";", ((frmMensagem)x).MSG)); x.Close(); } }));
+                if (!m.IsDisposed) m.Close();
+            }));
+            EstNF nf;
+            using (var c = new WeldaraEntities()) nf = c.EstNF.SingleOrDefault(x => x.IDPEDIDO == idPedido && x.TPMOV == "PD");
+            Assert.True(nf != null, string.Join(" / ", editor));
+
             var msgs = Clicar(f, "btnValidar_ItemClick");
             f.Close();
             nf = global::BusinessEst.EstNFBo.GetByID(nf.IDNFE);
