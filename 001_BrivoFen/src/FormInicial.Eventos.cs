@@ -633,13 +633,13 @@ namespace BrivoFen
 
         private void btnBDME_Click(object sender, EventArgs e)
         {
-            frmCadBDME3 frm = new frmCadBDME3();
+            FrmCadBDME2 frm = new FrmCadBDME2();
             AbrirForm(frm);
         }
 
         private void btnBDMP_Click(object sender, EventArgs e)
         {
-            frmCadBDMP3 frm = new frmCadBDMP3();
+            FrmCadBDMP2 frm = new FrmCadBDMP2();
             AbrirForm(frm);
         }
 

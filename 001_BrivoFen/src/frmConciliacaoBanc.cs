@@ -290,9 +290,15 @@ namespace BrivoFen
                             var opSelecionada = gridView1.GetRow(selectedRow) as FluxoCaixa;
                             if (opSelecionada != null)
                             {
-                                // The statement line's operation, not the entry's Tipo, decides
-                                // whether the debit or the credit record is loaded and updated.
-                                if (oper == "DEBIT")
+                                // A cheque ("CH") is its CHEQUE row; otherwise the statement line's
+                                // operation decides whether the debit or the credit record is updated.
+                                if (opSelecionada.Tipo == "CH")
+                                {
+                                    CHEQUE objCheque = ChequeBo.GetByID(opSelecionada.Numero);
+                                    objCheque.DTCONCILIA = dtOp;
+                                    ChequeBo.Alterar(objCheque);
+                                }
+                                else if (oper == "DEBIT")
                                 {
                                     CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(opSelecionada.Numero);
                                     // The reconciliation date is the bank's operation date. The
@@ -317,7 +323,13 @@ namespace BrivoFen
                     else
                     {
                         var docum = Convert.ToInt32(gridView1.GetFocusedRowCellValue("Numero"));
-                        if (oper == "DEBIT")
+                        if (tipoOp == "CH")
+                        {
+                            CHEQUE objCheque = ChequeBo.GetByID(docum);
+                            objCheque.DTCONCILIA = dtOp;
+                            ChequeBo.Alterar(objCheque);
+                        }
+                        else if (oper == "DEBIT")
                         {
                             CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(docum);
                             objLancaDb.DTCONCILIA = dtOp;
@@ -468,8 +480,13 @@ namespace BrivoFen
                         var opSelecionada = gridView1.GetRow(selectedRow) as FluxoCaixa;
                         if (opSelecionada == null)
                             continue;
-                        // Any Tipo other than "DB" is treated as a credit record.
-                        if (opSelecionada.Tipo == "DB")
+                        if (opSelecionada.Tipo == "CH")
+                        {
+                            CHEQUE objCheque = ChequeBo.GetByID(opSelecionada.Numero);
+                            objCheque.DTCONCILIA = null;
+                            ChequeBo.Alterar(objCheque);
+                        }
+                        else if (opSelecionada.Tipo == "DB")
                         {
                             CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(opSelecionada.Numero);
                             objLancaDb.DTCONCILIA = null;
@@ -493,7 +510,13 @@ namespace BrivoFen
                     // string Tipo.
                     int docum = (int)view.GetRowCellValue(view.FocusedRowHandle, "Numero");
                     string tipo = (string)view.GetRowCellValue(view.FocusedRowHandle, "Tipo");
-                    if (tipo == "DB")
+                    if (tipo == "CH")
+                    {
+                        CHEQUE objCheque = ChequeBo.GetByID(docum);
+                        objCheque.DTCONCILIA = null;
+                        ChequeBo.Alterar(objCheque);
+                    }
+                    else if (tipo == "DB")
                     {
                         CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(docum);
                         objLancaDb.DTCONCILIA = null;

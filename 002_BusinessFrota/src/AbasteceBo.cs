@@ -463,10 +463,10 @@ namespace BusinessFrota
                 I++;
             }
 
-            // "T" means all types, so only other values add a TIPOIE filter.
+            // "T" means all types, so only other values add a TIPO ("I"/"E") filter.
             if (TipoIE != "T")
             {
-                StringLinq += string.Format(" && TIPOIE == @{0}", I);
+                StringLinq += string.Format(" && TIPO == @{0}", I);
                 Valores.Add(TipoIE);
                 I++;
             }

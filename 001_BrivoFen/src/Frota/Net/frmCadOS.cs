@@ -102,11 +102,11 @@ namespace BrivoFen.Frota.Net
             List<object> wArrPesq = new List<object>();
 
             // MontaPesquisa fills wArrPesq by ref with the parameter values that match the
-            // placeholders in wSQL, so both must go to GetAllByQuery together. The two "T"
-            // arguments and the trailing "F" are fixed filter values.
+            // placeholders in wSQL, so both must go to GetAllByQuery together. The "T"
+            // arguments are fixed filter values (all types, any vehicle status).
             String wSQL = OSBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa), ucPesFilial1.wIdFilial, ucPeriodo1.DataIni,
                                      ucPeriodo1.DataFim, ucPesVeiculoFrota1.wIdVeiculo, rgStatus.EditValue.ToString(),
-                                     "T", "T", Convert.ToInt32(txtNumOC.EditValue), ref wArrPesq, wTipoSel, "F");
+                                     "T", "T", Convert.ToInt32(txtNumOC.EditValue), ref wArrPesq, wTipoSel, "T");
 
 
             // Results are ordered by opening date.
