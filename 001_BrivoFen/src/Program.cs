@@ -18,6 +18,8 @@ namespace BrivoFen
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Mono quits on an unhandled event exception (it counts no session as interactive); .NET shows this dialog.
+            Application.ThreadException += (s, e) => { using (var d = new ThreadExceptionDialog(e.Exception)) if (d.ShowDialog() == DialogResult.Abort) Application.Exit(); };
 
             using (frmLogin login = new frmLogin())
             {

@@ -135,7 +135,7 @@ namespace BrivoFen
             // 
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(700, 140);
+            this.panelControl1.Size = new System.Drawing.Size(700, 170);
             // 
             // gridControl1
             // 

@@ -578,3 +578,59 @@ DO $$ DECLARE r record; BEGIN
                    r.table_name, r.column_name, r.column_name, r.table_name);
   END LOOP;
 END $$;
+-- Screens written after the catalogue above, and their operations: the administrator holds them too.
+INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
+('frmCadJuncaoP','Junção - Contas a Pagar','MN'),
+('frmCadJuncaoR','Junção - Contas a Receber','MN'),
+('FrmDashAlmox','Dashboard Almoxarifado','MN'),
+('FrmDashCompras','DashBoard Compras','MN'),
+('FrmDashEntradas','DashBoard Entradas','MN'),
+('FrmDashFrota','DashBoard Frota','MN'),
+('FrmDashPagar','DashBoard Contas a Pagar','MN'),
+('FrmDashReceber','DashBoard Contas a Receber','MN'),
+('FrmMapaCustoVeiculo','Mapa de Custo de Veículo','MN'),
+('FrmMapaFaturamento','Mapa de Faturamento','MN'),
+('FrmMapaLote','Mapa Lote','MN'),
+('FrmResumoCaixa','Resumo Caixa','MN'),
+('frmCadCartao','Cartões','MN'),
+('frmCadCotacao','Cotações','MN'),
+('frmCadDesenhoPneu','Desenhos de Pneu','MN'),
+('frmCadHonorario','Honorários','MN'),
+('frmCadJuncao','Junção','MN'),
+('frmCadLicEmpenho','Empenhos de Licitação','MN'),
+('frmCadMarcaPneu','Marcas de Pneu','MN'),
+('frmCadMdfeACBr','MDFe - Manifesto Eletrônico de Documentos Fiscais','MN'),
+('frmCadMedidaPneu','Medidas de Pneu','MN'),
+('frmCadOS','Manutenção de Veículos - Ordens de Serviço','MN'),
+('frmCadOSContrato','Contrato','MN'),
+('frmCadOrdProducao','Ordens de Produção','MN'),
+('frmCadPPEvento','Eventos de Pneus e Peças','MN'),
+('frmCadProcesso','Processos','MN'),
+('frmCadRomaneio','Romaneio','MN'),
+('frmCadSolicitaCli','Solicitações de Clientes','MN'),
+('frmCadTabRodizio','Planos de Rodízio','MN'),
+('frmCadTecRota','Rotas','MN'),
+('frmCadTransportadora','Transportadoras','MN'),
+('frmOpRelLocFatAnual','Faturamento Sintético','MN'),
+('frmProcessaCTA','Importar CTA','MN'),
+('frmQuatezoEstadoConserv','Estados de Conservação','MN'),
+('frmQuatezoEvento','Eventos de Ativo','MN'),
+('frmQuatezoGarantia','Garantias de Ativo','MN'),
+('frmQuatezoMarca','Marcas de Ativo','MN'),
+('frmQuatezoOS','O.S. de Ativos','MN'),
+('frmQuatezoTipo','Tipos de Ativo','MN'),
+('frmReciboCliente','Recibo Avulso - Cliente','MN'),
+('frmReciboFornecedor','Recibo Avulso - Fornecedor','MN'),
+('frmRelMovContrato','Relatório de Movimento de Contratos','MN'),
+('frmRelMovHonararios','Relatório de Movimento de Honorários','MN'),
+('frmRelMovLicContrato','Movimento de Contratos','MN'),
+('frmRelProdSemVenda','Produtos Sem Vendas','MN'),
+('frmTecAgenda','Agenda Técnica','MN');
+INSERT INTO TAREFASOP (IDTAREFA, CODOPERACAO, OPERACAO) SELECT t.IDTAREFA, v.c, v.o FROM (VALUES
+('frmCadTransportadora','btnNovo','Novo'),
+('frmCadTransportadora','btnAlterar','Alterar'),
+('frmCadTransportadora','btnExcluir','Excluir')) v(f, c, o) JOIN TAREFAS t ON t.ABREV = v.f;
+INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA) SELECT 1, t.IDTAREFA FROM TAREFAS t WHERE NOT EXISTS
+  (SELECT 1 FROM PERFILTAF p WHERE p.IDPERFIL = 1 AND p.IDTAREFA = t.IDTAREFA AND p.IDTAREFASOP IS NULL);
+INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA, IDTAREFASOP) SELECT 1, o.IDTAREFA, o.IDTAREFASOP FROM TAREFASOP o WHERE NOT EXISTS
+  (SELECT 1 FROM PERFILTAF p WHERE p.IDPERFIL = 1 AND p.IDTAREFASOP = o.IDTAREFASOP);

@@ -255,7 +255,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler SelectedIndexChanged;
 
         protected virtual System.Collections.IList ItemList => Properties.Items;
-        protected void LoadItems()
+        protected virtual void LoadItems()
         {
             var items = ItemList;
             if (Combo.Items.Count == items.Count && Enumerable.Range(0, items.Count).All(i => Equals(Combo.Items[i], items[i]))) return;
@@ -313,6 +313,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)((BaseEdit)this).Properties;
         protected override System.Collections.IList ItemList => rows;
+        // The drop-down reloads the display texts, not the raw rows that ComboBoxEdit would list.
+        protected override void LoadItems() => RefreshProperties();
         protected internal override void RefreshProperties()
         {
             rows = Properties.Rows().ToList();
@@ -462,10 +464,12 @@ namespace DevExpress.XtraEditors
             var n = (NumericUpDown)Inner;
             n.ValueChanged += (s, e) => { if (updating == 0) SetValueFromUser(n.Value); };
         }
-        protected override Control CreateInner() => new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 2, TextAlign = HorizontalAlignment.Right };
+        // Left-aligned: Mono's NumericUpDown draws right-aligned text under its buttons.
+        protected override Control CreateInner() => new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, DecimalPlaces = 2 };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
-        protected override object ParseText(string text) => ((NumericUpDown)Inner).Value;
+        // Read from the text: Mono's NumericUpDown drops the first keystroke after a programmatic change from its Value.
+        protected override object ParseText(string text) => decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out var d) ? d : ((NumericUpDown)Inner).Value;
         public decimal Value { get => Convert.ToDecimal(EditValue ?? 0m); set => EditValue = value; }
         public override object EditValue { get => editValue ?? 0m; set => base.EditValue = value == null || value is DBNull ? 0m : Convert.ToDecimal(value); }
         protected override void ShowValue()
