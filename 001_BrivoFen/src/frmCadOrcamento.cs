@@ -395,6 +395,7 @@ namespace BrivoFen
 
             frmCadPedido2 frm = new frmCadPedido2();
             frm.CodPedido =IdPedido;
+            frm.IsAprovacao = true;
             this.Close();
             frm.ShowDialog();
             frm.Dispose();

@@ -1,0 +1,179 @@
+// Runs under Xvfb.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BusinessEst;
+using DAO;
+using Xunit;
+
+namespace Enterprise.Tests.SalesScreens2
+{
+    /// <summary>
+    /// The sales and workshop screens as their menu elements open them: an order entered in frmCadPedido2 (item
+    /// dialog frmCadPedido3, payment frmCadPedido4) and a quote of frmCadOrcamento approved into an order take their
+    /// stock; a workshop order is closed in frmCadOSMec3; a report screen's radio choice reaches its report.
+    /// Message boxes are read and closed; other dialogs are handed to the test.
+    /// </summary>
+    public class SalesScreens2Tests
+    {
+        const BindingFlags Membros = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        static readonly Random Sorteio = new Random();
+
+        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
+        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, Membros).GetValue(f);
+        static void Chamar(object f, string h, object arg = null) => f.GetType().GetMethod(h, Membros).Invoke(f, new[] { f, arg ?? EventArgs.Empty });
+
+        // Runs a handler as a click would: message boxes and report previews are read and closed, any other
+        // window that opens is handed to `outro` once it is shown.
+        static List<string> Clicar(Form f, string handler, Action<Form> outro = null)
+        {
+            var msgs = new List<string>();
+            var antes = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var t = new Timer { Interval = 150 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
+                    if (m == f || !m.Visible || !antes.Add(m)) continue;
+                    else if (m.GetType().Name.Contains("MessageBox") || m.GetType().Name == "ReportPreviewForm")
+                    {
+                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(Membros).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m)))
+                            + string.Join(" ", m.Controls.OfType<TextBox>().Select(x => x.Text)));
+                        m.Close();
+                    }
+                    else { var d = m; d.BeginInvoke((Action)(() => { if (outro != null) outro(d); else d.Close(); })); }
+            };
+            t.Start();
+            try
+            {
+                Chamar(f, handler);
+                // A preview opens without waiting: it is read on the next ticks.
+                for (int i = 0; i < 5; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+            }
+            finally { t.Stop(); t.Dispose(); }
+            return msgs;
+        }
+
+        // A company of its own with a customer, a seller, cash as payment and a product with 10 in branch 1 at 40.00.
+        static (int empresa, EstEstoque prod, TIPPAG dinheiro, VENDEDOR vend) Loja()
+        {
+            int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
+            global::BrivoFen.Usuario.IdEmpresa = empresa; global::BrivoFen.Usuario.IdFilial = 1; global::BrivoFen.Usuario.IdFunc = 1;
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 5, DESCRICAO = "Cadeira giratória", SITUACAO = "AT", TIPOPROD = "P",
+                ICMSNORMAL = 18m, ICMSRBCALC = 0m, ALIQ_CBS = 0m, ALIQ_IBS = 0m });
+            EstoqueCCBo.EntraEstoque(prod.IDPRODUTO, 1, 10m);
+            using (var c = new WeldaraEntities()) { c.EstEstoqueCC.Single(x => x.IDPRODUTO == prod.IDPRODUTO && x.IDLOCAL == 1).PREVENDA = 40m; c.SaveChanges(); }
+            Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Escritório Central", SITUACAO = "AT" });
+            var vend = Add(new VENDEDOR { IDEMPRESA = empresa, CODVENDEDOR = 1, NOME = "Vera", SITUACAO = "A" });
+            var din = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Dinheiro", TIPO = "DI", BAIXAR = "S", SITUACAO = "AT" });
+            return (empresa, prod, din, vend);
+        }
+
+        // The customer typed by code, the seller chosen, then one item of `qtde` through the item dialog.
+        static void Preencher(Form f, VENDEDOR vend, decimal qtde)
+        {
+            var cli = Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1");
+            Campo<DevExpress.XtraEditors.TextEdit>(cli, "txtCodigo").EditValue = 1;
+            Chamar(cli, "txtCodigo_KeyDown", new KeyEventArgs(Keys.Enter));
+            if (f.GetType().GetMethod("ucPesClientePesq1_Leave", Membros) != null) Chamar(f, "ucPesClientePesq1_Leave");
+            Campo<global::BrivoFen.Controls.ucPesVendedor>(f, "ucPesVendedor1").wIdVendedor = vend.IDVENDEDOR;
+            Clicar(f, "btnIncluir_Click", item =>
+            {
+                Campo<DevExpress.XtraEditors.TextEdit>(item, "txtCodigo").EditValue = 5;
+                Chamar(item, "txtCodigo_KeyDown", new KeyEventArgs(Keys.Enter));
+                Campo<DevExpress.XtraEditors.TextEdit>(item, "txtQtde").EditValue = qtde;
+                Chamar(item, "Valor_Leave");
+                Chamar(item, "btnGravar_Click");
+            });
+        }
+
+        static Action<Form> Pagar(TIPPAG tp, decimal valor) => m =>
+        {
+            var pg = (global::BrivoFen.frmCadPedido4)m;
+            pg.Adicionar(tp.IDTIPPAG, valor, 1, "");
+            Chamar(pg, "btnOk_Click");
+        };
+
+        [Fact]
+        public void OrderEnteredOnItsScreenIsListedAndTakesItsStock()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            var f = new global::BrivoFen.frmCadPedido2 { CodPedido = 0 };
+            f.Show(); Application.DoEvents();
+            Assert.Contains(Clicar(f, "btnIncluir_Click"), m => m.Contains("Informe o Cliente"));
+            Assert.Contains(Clicar(f, "btnGravar_Click"), m => m.Contains("Pedido Sem Produtos"));
+            Preencher(f, vend, 3m);
+            Assert.Contains(Clicar(f, "btnGravar_Click", Pagar(din, 120m)), m => m.Contains("Pedido Nº 000001"));
+
+            var lista = new global::BrivoFen.frmCadPedido();
+            lista.Show(); Application.DoEvents();
+            var pedido = ((IEnumerable<ViewPedido>)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).Single();
+            lista.Close();
+            using (var ctx = new WeldaraEntities())
+                Assert.Equal(120m, ctx.EstPedidoItem.Where(i => i.IDPEDIDO == pedido.IDPEDIDO).Sum(i => i.VLRVENDATOT));
+            Assert.Equal(7m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
+        }
+
+        // The quote takes no stock; approved, it is saved again as an order and takes it then.
+        [Fact]
+        public void QuoteApprovedBecomesAnOrderAndTakesItsStock()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            var q = new global::BrivoFen.frmCadOrcamento();
+            q.Show(); Application.DoEvents();
+            Assert.Contains(Clicar(q, "btnGravar_Click"), m => m.Contains("Orçamento Sem Produtos"));
+            Preencher(q, vend, 2m);
+            Clicar(q, "btnGravar_Click");
+            int id = q.IdPedido;
+            Assert.Equal("ORC", EstPedidoBo.GetByID(id).TIPO);
+            Assert.Equal(10m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
+
+            var a = new global::BrivoFen.frmCadOrcamento { IdPedido = id };
+            a.Show(); Application.DoEvents();
+            Clicar(a, "btnAprovar_Click", p => Clicar((Form)p, "btnGravar_Click", Pagar(din, 80m)));
+            Assert.Equal("PD", EstPedidoBo.GetByID(id).TIPO);
+            Assert.Equal(8m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
+        }
+
+        // frmCadOSMec3 closes the order; the OS-movement screen then lists it with its total.
+        [Fact]
+        public void WorkshopOrderClosedOnItsScreenShowsInTheMovementReport()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            var cli = BusinessFin.ClienteBo.GetByCodCliente(empresa, 1);
+            var os = new tecOSMEC { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = DateTime.Today, SITUACAO = "AB", TIPO = "OS" };
+            BusinessTec.tecOSMecBo.Salvar(os);
+            BusinessTec.TecOSMec1Bo.Salvar(new tecOSMEC1 { IDOS = os.IDOS, IDPRODUTO = prod.IDPRODUTO, QUANT = 2, VLRUNIT = 75m, SITUACAO = "AB" }, 1);
+            var f = new global::BrivoFen.Oficina.frmCadOSMec3 { CodOS = os.IDOS };
+            f.Show(); Application.DoEvents();
+            Clicar(f, "btnFecharOS_Click");
+            f.Close();
+            Assert.Equal("FC", BusinessTec.tecOSMecBo.GetByID(os.IDOS).SITUACAO);
+
+            var rel = new global::BrivoFen.Relatorios.frmRelMovOsMec();
+            rel.Show(); Application.DoEvents();
+            string texto = string.Join("\n", Clicar(rel, "btnVisualizar_Click"));
+            rel.Close();
+            Assert.Contains("Escritório Central", texto);
+            Assert.Contains("150,00", texto);
+        }
+
+        // frmRelFatAnalitico: the designer's "Analitico" choice, set before its items, picks the analytic report.
+        [Fact]
+        public void BillingReportScreenShowsTheOrdersProducts()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            var cli = BusinessFin.ClienteBo.GetByCodCliente(empresa, 1);
+            var p = Add(new EstPedido { IDEMPRESA = empresa, CODPEDIDO = 1, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, IDVENDEDOR = vend.IDVENDEDOR, DTEMISSAO = DateTime.Today,
+                OPCAD = 1, TIPO = "PD", SITUACAO = "AT", TPREVENDA = "VE" });
+            Add(new EstPedidoItem { IDPEDIDO = p.IDPEDIDO, IDPRODUTO = prod.IDPRODUTO, QTDE = 3, PREVENDA = 111m, VLRUNIT = 111m, VLRVENDATOT = 333m });
+            var f = new global::BrivoFen.frmRelFatAnalitico();
+            f.Show(); Application.DoEvents();
+            string texto = string.Join("\n", Clicar(f, "btnVisualizar_Click"));
+            f.Close();
+            Assert.Contains("Cadeira giratória", texto);
+            Assert.Contains("333", texto);
+        }
+    }
+}
