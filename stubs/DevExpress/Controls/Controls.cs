@@ -144,12 +144,19 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public new BorderStyles BorderStyle { get; set; }
+        // The frame is set with the style, before the window exists: a border change after it makes Mono recreate the
+        // handle inside CreateControl and leave one native window behind, a blank block over the controls docked beside it.
+        BorderStyles borderStyle;
+        public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        public new BorderStyles BorderStyle
+        {
+            get => borderStyle;
+            set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
-            if (BorderStyle != BorderStyles.NoBorder) base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         }
     }
 
