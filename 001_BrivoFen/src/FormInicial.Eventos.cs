@@ -675,7 +675,7 @@ namespace BrivoFen
 
         private void btnCheckList_Click(object sender, EventArgs e)
         {
-            frmCadCheckList2 frm = new frmCadCheckList2();
+            frmCadCheckList frm = new frmCadCheckList();
             AbrirForm(frm);
         }
 
