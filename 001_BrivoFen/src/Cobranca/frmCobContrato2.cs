@@ -183,7 +183,7 @@ namespace BrivoFen.Cobranca
                 lstErro = ContratoBo.Validar(contrato);
                 int wConta;
                 wConta = lstErro.Count;
-                // When validation returns errors, nothing is saved and the form stays open.
+                // When validation returns errors, they are listed, nothing is saved and the form stays open.
                 if (wConta == 0)
                 {
                     var wfrm = new frmCobContrato3();
@@ -291,6 +291,12 @@ namespace BrivoFen.Cobranca
 
                     DialogResult = DialogResult.OK;
                     Close();
+                }
+                else
+                {
+                    var wMsg = new frmMensagem { Text = "Preencha os Campos Abaixo", MSG = lstErro };
+                    wMsg.ShowDialog();
+                    wMsg.Dispose();
                 }
             }
             catch (Exception ex)
