@@ -593,6 +593,7 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('FrmMapaLote','Mapa Lote','MN'),
 ('FrmResumoCaixa','Resumo Caixa','MN'),
 ('frmCadCartao','Cartões','MN'),
+('frmCadCheckList','Check List','MN'),
 ('frmCadCotacao','Cotações','MN'),
 ('frmCadDesenhoPneu','Desenhos de Pneu','MN'),
 ('frmCadHonorario','Honorários','MN'),
