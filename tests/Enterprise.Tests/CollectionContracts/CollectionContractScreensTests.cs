@@ -31,11 +31,12 @@ namespace Enterprise.Tests.CollectionContracts
         static List<string> Clicar(Form f, string handler, object args, Func<Form, bool> aoAbrir)
         {
             var msgs = new List<string>();
+            var antes = Application.OpenForms.Cast<Form>().ToList();
             var relogio = Stopwatch.StartNew();
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
-                foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m != f && m.Visible).ToList())
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m != f && m.Visible && !antes.Contains(m)).ToList())
                     if (relogio.Elapsed.TotalSeconds > 60 || !m.Modal || !aoAbrir(m))
                     {
                         msgs.Add(m.GetType().Name + ": " + m.Text + " " + string.Join(" ", m.GetType().GetFields(Privado)
