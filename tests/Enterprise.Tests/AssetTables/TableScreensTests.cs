@@ -13,6 +13,7 @@ using DAO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.AssetTables
 {
@@ -23,8 +24,6 @@ namespace Enterprise.Tests.AssetTables
     public class TableScreensTests
     {
         static readonly Random Sorteio = new Random();
-
-        static T Campo<T>(Form f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
 
         /// <summary>Runs a button handler; each message box it raises is read and answered with resposta (closed when None).</summary>
         static List<string> Clicar(Form f, string handler, DialogResult resposta = DialogResult.None)
@@ -45,17 +44,6 @@ namespace Enterprise.Tests.AssetTables
             try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
             finally { t.Stop(); t.Dispose(); }
             return msgs;
-        }
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa;
-            Usuario.IdFilial = 1;
-            Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
         }
 
         // frmQuatezoMarca (asset tables): a brand is numbered on save, found again when the screen is reopened, edited and deleted.

@@ -9,6 +9,7 @@ using BusinessAtivo;
 using BusinessEst.Licitacao;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.AssetsTenders
 {
@@ -19,8 +20,6 @@ namespace Enterprise.Tests.AssetsTenders
     public class AssetsTendersTests
     {
         static readonly Random Sorteio = new Random();
-
-        static T Campo<T>(Form f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
 
         // Runs a handler as a click would (a ribbon handler gets its own bar item); message boxes are read and answered
         // with 'resposta' (closed when None), and each dialog of a type in 'dialogos' that opens is handed to its action.
@@ -57,17 +56,6 @@ namespace Enterprise.Tests.AssetsTenders
         }
 
         static List<string> Clicar(Form f, string handler, params (Type tipo, Action<Form> acao)[] dialogos) => Clicar(f, handler, DialogResult.None, dialogos);
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa;
-            Usuario.IdFilial = 1;
-            Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
 
         static ATPEQUIPE Local(int empresa, string nome)
         {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BrivoFen;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.CheckLists
 {
@@ -17,8 +18,6 @@ namespace Enterprise.Tests.CheckLists
     {
         static readonly Random Sorteio = new Random();
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, Privado).GetValue(f);
 
         static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
         {

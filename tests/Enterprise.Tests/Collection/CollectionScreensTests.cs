@@ -9,6 +9,7 @@ using BrivoFen.Cobranca.Reports;
 using BusinessFin.Cobranca;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Collection
 {
@@ -19,10 +20,7 @@ namespace Enterprise.Tests.Collection
     public class CollectionScreensTests
     {
         static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        static T Campo<T>(Form f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
 
         static List<string> Clicar(Form f, string handler)
         {

@@ -9,6 +9,7 @@ using BrivoFen.Cobranca;
 using BusinessFin.Cobranca;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.CollectionContracts
 {
@@ -21,7 +22,6 @@ namespace Enterprise.Tests.CollectionContracts
         static readonly Random Sorteio = new Random();
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, Privado).GetValue(f);
         static void Clique(Form f, string handler, object args = null) => f.GetType().GetMethod(handler, Privado).Invoke(f, new[] { f, args ?? EventArgs.Empty });
 
         /// <summary>Runs a handler; each tick hands every other open modal form to <paramref name="aoAbrir"/>, which returns

@@ -3,6 +3,7 @@ using System.Linq;
 using BusinessFin;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Config
 {
@@ -12,10 +13,6 @@ namespace Enterprise.Tests.Config
     /// </summary>
     public class ConfigJobsTests
     {
-        // The database keeps the rows of earlier runs: each test works in a company of its own.
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
-
         [Fact]
         public void UserSavedIsListedAndItsNewPasswordLogsIn()
         {

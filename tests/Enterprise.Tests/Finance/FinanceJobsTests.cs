@@ -6,6 +6,7 @@ using BusinessFin.Cobranca;
 using BusinessFin.CPCR.reports;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Finance
 {
@@ -16,10 +17,6 @@ namespace Enterprise.Tests.Finance
     public class FinanceJobsTests
     {
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        // The database keeps the rows of earlier runs: each test works in a company of its own.
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
 
         [Fact]
         public void FinancialTablesRevenueSourceDocTypeBearerAreSavedListedAndDeleted()

@@ -7,6 +7,7 @@ using BrivoFen;
 using BusinessFin;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Finance
 {
@@ -19,39 +20,6 @@ namespace Enterprise.Tests.Finance
         static readonly Random Sorteio = new Random();
 
         static object Campo(Form f, string nome) => f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
-        /// <summary>Runs a handler of the form; returns the texts of the message boxes it showed.</summary>
-        static List<string> Clicar(Form f, string handler)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        // Mono's message box keeps its text in a private field; the caption is the form's Text.
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
-                    }
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa;
-            Usuario.IdFilial = 1;
-            Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
 
         [Fact]
         public void DocTypeScreenSavesFindsAgainAndAnEmptyDescriptionGetsTheMessage()

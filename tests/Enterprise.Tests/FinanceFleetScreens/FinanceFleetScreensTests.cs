@@ -10,6 +10,7 @@ using BusinessFin;
 using BusinessFrota;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.FinanceFleetScreens
 {
@@ -20,11 +21,8 @@ namespace Enterprise.Tests.FinanceFleetScreens
     /// </summary>
     public class FinanceFleetScreensTests
     {
-        static readonly Random Sorteio = new Random();
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, Privado).GetValue(f);
 
         /// <summary>Runs a handler; a Yes/No question is answered Yes (Mono's Yes button has no DialogResult, hence its
         /// text), other message boxes are read and closed, and the first modal form that opens goes to <paramref name="aoAbrir"/>

@@ -6,6 +6,7 @@ using BusinessEst;
 using BusinessEst.Fiscal;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Fiscal
 {
@@ -15,8 +16,6 @@ namespace Enterprise.Tests.Fiscal
     /// </summary>
     public class FiscalJobsTests
     {
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
         static object Campo(object f, string nome) => f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         static void Set(object f, string nome, object valor) => ((DevExpress.XtraEditors.BaseEdit)Campo(f, nome)).EditValue = valor;
         static void Click(object f, string h) =>

@@ -6,6 +6,7 @@ using BusinessFrota;
 using BusinessFrota.Reports;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Fleet
 {
@@ -15,10 +16,6 @@ namespace Enterprise.Tests.Fleet
     /// </summary>
     public class FleetJobsTests
     {
-        // The database keeps the rows of earlier runs: each test works in a company of its own.
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
-
         static string Csv(DevExpress.XtraReports.UI.XtraReport rel)
         {
             using (var ms = new MemoryStream())

@@ -7,6 +7,7 @@ using BrivoFen;
 using BrivoFen.Frota.Net;
 using BusinessFrota;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Fleet
 {
@@ -17,39 +18,6 @@ namespace Enterprise.Tests.Fleet
     public class FleetScreensTests
     {
         static readonly Random Sorteio = new Random();
-
-        static T Campo<T>(Form f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
-        static List<string> Clicar(Form f, string handler)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
-                    }
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa;
-            Usuario.IdFilial = 1;
-            Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
 
         // frmCadCategoriaVeiculo: Save with no description gets the message; with one, the row is stored and listed.
         [Fact]

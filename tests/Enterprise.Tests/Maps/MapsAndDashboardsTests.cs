@@ -8,6 +8,7 @@ using BrivoFen;
 using DAO;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Maps
 {
@@ -18,22 +19,6 @@ namespace Enterprise.Tests.Maps
     /// </summary>
     public class MapsAndDashboardsTests
     {
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
-
-        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa;
-            Usuario.IdFilial = 1;
-            Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
         static void Pesquisar(Form f)
         {
             f.GetType().GetMethod("btnPesquisar_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null });

@@ -8,6 +8,7 @@ using BrivoFen;
 using BusinessEst;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Mdfe
 {
@@ -20,7 +21,6 @@ namespace Enterprise.Tests.Mdfe
     {
         const string ChaveNFe = "35261211222333000181550010000004561000004567";
 
-        static T Campo<T>(Form f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
         static void Set(Form f, string nome, object valor) => Campo<DevExpress.XtraEditors.BaseEdit>(f, nome).EditValue = valor;
 
         static List<string> Clicar(Form f, string handler)

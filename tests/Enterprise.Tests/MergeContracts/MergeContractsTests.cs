@@ -8,6 +8,7 @@ using BusinessFin;
 using BusinessFrota;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.MergeContracts
 {
@@ -17,8 +18,6 @@ namespace Enterprise.Tests.MergeContracts
     /// </summary>
     public class MergeContractsTests
     {
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
         // frmCadOSContrato's editors and handlers are frmCadReserva's private members: look them up the class chain.
         static T Membro<T>(Form f, Func<Type, T> busca) where T : MemberInfo

@@ -7,6 +7,7 @@ using BusinessEst.Producao;
 using BusinessFin;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Purchasing
 {
@@ -19,10 +20,6 @@ namespace Enterprise.Tests.Purchasing
     public class PurchasingJobsTests
     {
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        // The database keeps the rows of earlier runs: each test works in a company of its own.
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
 
         [Fact]
         public void SupplierSavedIsNumberedListedAndEdited()

@@ -8,6 +8,7 @@ using BusinessEst;
 using DAO;
 using Xunit;
 using Usuario = global::BrivoFen.Usuario;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Purchasing2
 {
@@ -21,8 +22,6 @@ namespace Enterprise.Tests.Purchasing2
     public class WarehouseJobsTests
     {
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
         static object Campo(object f, string nome) => f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         static void Click(object f, string h) =>
             f.GetType().GetMethod(h, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });

@@ -9,6 +9,7 @@ using BusinessEst;
 using BusinessFrota;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Receipts
 {
@@ -19,12 +20,7 @@ namespace Enterprise.Tests.Receipts
     /// </summary>
     public class ReceiptCarrierCtaTests
     {
-        static readonly Random Sorteio = new Random();
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
-
-        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, Privado).GetValue(f);
 
         /// <summary>Runs a handler; meanwhile each tick hands the newest other open form to <paramref name="aoAbrir"/> (dialogs)
         /// and closes message boxes, whose texts are returned.</summary>
@@ -47,15 +43,6 @@ namespace Enterprise.Tests.Receipts
             try { f.GetType().GetMethod(handler, Privado).Invoke(f, new[] { f, args ?? EventArgs.Empty }); }
             finally { t.Stop(); t.Dispose(); }
             return msgs;
-        }
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
         }
 
         static string Listados(frmCadTransportadora f) =>

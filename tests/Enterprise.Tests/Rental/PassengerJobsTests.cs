@@ -6,6 +6,7 @@ using BusinessFrota;
 using BusinessRodov;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Rental
 {
@@ -16,9 +17,6 @@ namespace Enterprise.Tests.Rental
     /// </summary>
     public class PassengerJobsTests
     {
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
-
         [Fact]
         public void AdvanceSaleIsNumberedTakesSeatsAndPrintsItsCoupon()
         {

@@ -6,6 +6,7 @@ using BusinessEst;
 using BusinessFrota;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Rental
 {
@@ -17,10 +18,6 @@ namespace Enterprise.Tests.Rental
     public class RentalJobsTests
     {
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        // The database keeps the rows of earlier runs: each test works in a company of its own.
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
 
         static CLIENTE NovoCliente(int empresa)
         {

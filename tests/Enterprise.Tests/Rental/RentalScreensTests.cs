@@ -6,6 +6,7 @@ using BusinessFrota;
 using DAO;
 using Xunit;
 using Frm = global::BrivoFen.Frota.Net;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Rental
 {
@@ -15,8 +16,6 @@ namespace Enterprise.Tests.Rental
     /// </summary>
     public class RentalScreensTests
     {
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
         static object Campo(object f, string nome) => f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         static void Set(object f, string nome, object valor) => ((DevExpress.XtraEditors.BaseEdit)Campo(f, nome)).EditValue = valor;
         static void Click(object f, string h) =>

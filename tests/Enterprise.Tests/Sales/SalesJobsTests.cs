@@ -8,6 +8,7 @@ using BusinessFin;
 using DAO;
 using DAO.MemoryData;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Sales
 {
@@ -19,10 +20,6 @@ namespace Enterprise.Tests.Sales
     public class SalesJobsTests
     {
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        // The database keeps the rows of earlier runs: each test works in a company of its own.
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
 
         [Fact]
         public void CustomerSavedIsNumberedAndFoundAgainByTheSearch()

@@ -10,6 +10,7 @@ using BusinessEst;
 using BusinessFrota;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.SalesFleetTables
 {
@@ -19,42 +20,7 @@ namespace Enterprise.Tests.SalesFleetTables
     /// </summary>
     public class SalesFleetTablesTests
     {
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        static T Campo<T>(Form f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
-        static List<string> Clicar(Form f, string handler)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
-                    }
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa;
-            Usuario.IdFilial = 1;
-            Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
 
         static void Focar<T>(Form f, Func<T, bool> qual)
         {

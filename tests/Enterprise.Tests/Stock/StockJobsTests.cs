@@ -4,6 +4,7 @@ using System.Linq;
 using BusinessEst;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Stock
 {
@@ -15,7 +16,6 @@ namespace Enterprise.Tests.Stock
     public class StockJobsTests
     {
         static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
 
         static EstEstoque NovoProduto(int empresa, string descricao, decimal preco)
         {

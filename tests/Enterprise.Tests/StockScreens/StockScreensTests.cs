@@ -9,6 +9,7 @@ using BusinessEst;
 using BusinessEst.Cotacao;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.StockScreens
 {
@@ -20,8 +21,6 @@ namespace Enterprise.Tests.StockScreens
     {
         static readonly Random Sorteio = new Random();
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        static T Campo<T>(Form f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
 
         // Runs a handler as a click would; message boxes are read and closed, and each dialog of a type in
         // 'dialogos' that opens meanwhile is handed to its action.

@@ -7,6 +7,7 @@ using BrivoFen;
 using BusinessEst.Licitacao;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Tenders
 {
@@ -19,39 +20,6 @@ namespace Enterprise.Tests.Tenders
         static readonly Random Sorteio = new Random();
 
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-
-        static List<string> Clicar(Form f, string handler)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
-                    }
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
-        static T Abrir<T>(int empresa) where T : Form, new()
-        {
-            Usuario.IdEmpresa = empresa;
-            Usuario.IdFilial = 1;
-            Usuario.IdFunc = 1;
-            var f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
 
         // A customer with a contract of two items (10 x 2.50 and 4 x 30.00), issued today.
         static (CLIENTE cli, LicContrato con, LicContratoItem papel, LicContratoItem toner) Contrato(int empresa)

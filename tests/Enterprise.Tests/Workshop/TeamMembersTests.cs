@@ -3,6 +3,7 @@ using System.Linq;
 using BusinessAtivo;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Workshop
 {
@@ -12,9 +13,6 @@ namespace Enterprise.Tests.Workshop
     /// </summary>
     public class TeamMembersTests
     {
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
-
         [Fact]
         public void TeamListsEachOfItsMembers()
         {

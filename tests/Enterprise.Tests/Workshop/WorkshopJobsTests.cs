@@ -4,6 +4,7 @@ using BusinessAtivo;
 using BusinessTec;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Workshop
 {
@@ -15,10 +16,6 @@ namespace Enterprise.Tests.Workshop
     /// </summary>
     public class WorkshopJobsTests
     {
-        // The database keeps the rows of earlier runs: each test works in a company of its own.
-        static readonly Random Sorteio = new Random();
-        static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
-
         [Fact]
         public void ContractSavedIsFoundAndChargesEachMonthOnce()
         {

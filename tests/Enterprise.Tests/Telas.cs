@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// What the screen tests share (with <c>using static Enterprise.Tests.Telas;</c>): a company number of their own,
+    /// a form's private field, a form opened for a company, and a button's handler run as a click would, with the
+    /// message boxes it raises read and closed. A class that needs other behaviour keeps its own version.
+    /// </summary>
+    static class Telas
+    {
+        static readonly Random Sorteio = new Random();
+
+        // The database keeps the rows of earlier runs: each test works in a company of its own.
+        internal static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+
+        internal static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+
+        /// <summary>Runs a handler of the form; returns the texts of the message boxes it showed.</summary>
+        internal static List<string> Clicar(Form f, string handler)
+        {
+            var msgs = new List<string>();
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
+                    if (m != f && m.GetType().Name.Contains("MessageBox"))
+                    {
+                        // Mono's message box keeps its text in a private field; the caption is the form's Text.
+                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
+                        m.Close();
+                    }
+            };
+            t.Start();
+            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
+            finally { t.Stop(); t.Dispose(); }
+            return msgs;
+        }
+
+        internal static T Abrir<T>(int empresa) where T : Form, new()
+        {
+            global::BrivoFen.Usuario.IdEmpresa = empresa;
+            global::BrivoFen.Usuario.IdFilial = 1;
+            global::BrivoFen.Usuario.IdFunc = 1;
+            var f = new T();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+    }
+}
