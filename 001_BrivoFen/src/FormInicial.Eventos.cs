@@ -450,14 +450,14 @@ namespace BrivoFen
 
         /// <summary>
         /// Shows an element that carries a module id in its Tag only if Modulos holds a row with
-        /// that IDMODULO; elements without a Tag keep their designer visibility. Runs through the
-        /// nested groups too (Pneus e Peças inside Frota).
+        /// that IDMODULO; elements without a Tag, or with 0 (no module, as Acesso Rápido), keep
+        /// their designer visibility. Runs through the nested groups too (Pneus e Peças inside Frota).
         /// </summary>
         private void ModulosEmpresa(AccordionControlElementCollection elementos)
         {
             foreach (AccordionControlElement elemento in elementos)
             {
-                if (elemento.Tag != null)
+                if (Convert.ToInt32(elemento.Tag) != 0)
                     elemento.Visible = Modulos.AsEnumerable().Any(x => Convert.ToInt32(x["IDMODULO"]) == Convert.ToInt32(elemento.Tag));
 
                 ModulosEmpresa(elemento.Elements);

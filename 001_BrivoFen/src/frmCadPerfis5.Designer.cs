@@ -24,10 +24,9 @@ namespace BrivoFen
             this.btnAdicionar = new DevExpress.XtraBars.BarButtonItem();
             this.btnTodas = new DevExpress.XtraBars.BarButtonItem();
             this.btnSair = new DevExpress.XtraBars.BarButtonItem();
-            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
-            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colABREV = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colDESCRICAO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.treeList1 = new DevExpress.XtraTreeList.TreeList();
+            this.colDESCRICAO = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.colABREV = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             this.SuspendLayout();
             this.ribbon.ExpandCollapseItem.Id = 0;
@@ -57,36 +56,32 @@ namespace BrivoFen
             this.btnSair.Id = 3;
             this.btnSair.Name = "btnSair";
             this.btnSair.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSair_ItemClick);
-            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.MenuManager = this.ribbon;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(700, 300);
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
-            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colABREV, this.colDESCRICAO });
-            this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.Name = "gridView1";
-            this.gridView1.OptionsBehavior.Editable = false;
-            this.gridView1.OptionsFind.AlwaysVisible = true;
-            this.gridView1.OptionsView.ShowGroupPanel = false;
-            this.gridView1.OptionsSelection.MultiSelect = true;
-            this.colABREV.Caption = "Abreviação";
-            this.colABREV.FieldName = "ABREV";
-            this.colABREV.Name = "colABREV";
-            this.colABREV.Visible = true;
-            this.colABREV.VisibleIndex = 0;
+            this.treeList1.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] { this.colDESCRICAO, this.colABREV });
+            this.treeList1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeList1.KeyFieldName = "ID";
+            this.treeList1.MenuManager = this.ribbon;
+            this.treeList1.Name = "treeList1";
+            this.treeList1.OptionsBehavior.Editable = false;
+            this.treeList1.OptionsSelection.MultiSelect = true;
+            this.treeList1.ParentFieldName = "IDPAI";
+            this.treeList1.Size = new System.Drawing.Size(700, 300);
             this.colDESCRICAO.Caption = "Descrição";
             this.colDESCRICAO.FieldName = "DESCRICAO";
             this.colDESCRICAO.Name = "colDESCRICAO";
             this.colDESCRICAO.Visible = true;
-            this.colDESCRICAO.VisibleIndex = 1;
+            this.colDESCRICAO.VisibleIndex = 0;
+            this.colABREV.Caption = "Abreviação";
+            this.colABREV.FieldName = "ABREV";
+            this.colABREV.Name = "colABREV";
+            this.colABREV.Visible = true;
+            this.colABREV.VisibleIndex = 1;
             // 
             // frmCadPerfis5
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 480);
-            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.treeList1);
             this.Controls.Add(this.ribbon);
             this.Name = "frmCadPerfis5";
             this.Ribbon = this.ribbon;
@@ -106,9 +101,8 @@ namespace BrivoFen
         private DevExpress.XtraBars.BarButtonItem btnAdicionar;
         private DevExpress.XtraBars.BarButtonItem btnTodas;
         private DevExpress.XtraBars.BarButtonItem btnSair;
-        private DevExpress.XtraGrid.GridControl gridControl1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Columns.GridColumn colABREV;
-        private DevExpress.XtraGrid.Columns.GridColumn colDESCRICAO;
+        private DevExpress.XtraTreeList.TreeList treeList1;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn colDESCRICAO;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn colABREV;
     }
 }

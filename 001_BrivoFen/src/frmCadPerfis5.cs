@@ -1,12 +1,15 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace BrivoFen
 {
     /// <summary>
-    /// Lists the tasks (TAREFAS) of module IdModulo that the profile CodPerfil does not hold yet;
-    /// Add grants the selected ones, "Todas do Módulo" every one listed (PERFILTAF rows).
+    /// Lists the tasks (TAREFAS) of module IdModulo with their operations (TAREFASOP) beneath, as
+    /// TarefasBo.VerTarefas gives them, less what the profile CodPerfil holds already; Add grants
+    /// the selected task or operation, "Todas do Módulo" every one listed (PERFILTAF rows, an
+    /// operation's with its IDTAREFASOP).
     /// </summary>
     public partial class frmCadPerfis5 : DevExpress.XtraBars.Ribbon.RibbonForm
     {
@@ -20,19 +23,27 @@ namespace BrivoFen
 
         private void frmCadPerfis5_Load(object sender, EventArgs e)
         {
-            var concedidas = BusinessFin.PerfilTafBo.GetAllByPerfilModulo(CodPerfil, IdModulo).Select(t => t.IDTAREFA).ToList();
+            // Both tables give a task the id IDTAREFA and an operation 900000 plus IDTAREFASOP.
+            var concedidas = BusinessFin.PerfilTafBo.GetAllByPerfilModuloDT(CodPerfil, IdModulo).AsEnumerable().Select(r => Convert.ToInt32(r["ID"])).ToList();
+            var dt = BusinessFin.TarefasBo.VerTarefas(IdModulo);
+            foreach (var r in dt.AsEnumerable().Where(r => concedidas.Contains(Convert.ToInt32(r["ID"]))).ToList())
+                dt.Rows.Remove(r);
             var bs = new BindingSource();
-            bs.DataSource = BusinessFin.TarefasBo.GetAllByModuloGeral(IdModulo).Where(t => !concedidas.Contains(t.IDTAREFA)).ToList();
-            gridControl1.DataSource = bs;
+            bs.DataSource = dt;
+            treeList1.DataSource = bs;
+            treeList1.ExpandAll();
         }
 
-        private void Conceder(int[] handles)
+        private void Conceder(System.Collections.Generic.IEnumerable<DataRow> linhas)
         {
-            foreach (int handle in handles)
+            foreach (DataRow row in linhas)
             {
-                if (!(gridView1.GetRow(handle) is DAO.TAREFAS row)) continue;
-                if (BusinessFin.PerfilTafBo.getByTarefa(CodPerfil, row.IDTAREFA) != null) continue;
-                BusinessFin.PerfilTafBo.Salvar(new DAO.PERFILTAF { IDPERFIL = CodPerfil, IDTAREFA = row.IDTAREFA });
+                BusinessFin.PerfilTafBo.Salvar(new DAO.PERFILTAF
+                {
+                    IDPERFIL = CodPerfil,
+                    IDTAREFA = Convert.ToInt32(row["IDTAREFA"]),
+                    IDTAREFASOP = row["IDTAREFASOP"] == DBNull.Value ? (int?)null : Convert.ToInt32(row["IDTAREFASOP"])
+                });
             }
             DialogResult = DialogResult.OK;
             Close();
@@ -40,12 +51,12 @@ namespace BrivoFen
 
         private void btnAdicionar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Conceder(gridView1.GetSelectedRows());
+            Conceder(treeList1.Selection.Select(n => (n.Row as DataRowView)?.Row).Where(r => r != null));
         }
 
         private void btnTodas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Conceder(Enumerable.Range(0, gridView1.RowCount).ToArray());
+            Conceder(((DataTable)((BindingSource)treeList1.DataSource).DataSource).AsEnumerable());
         }
 
         private void btnSair_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -1,7 +1,7 @@
 -- Minimal seed for a first start: one company with its modules, one branch, one user (admin@weldara.local /
 -- admin) and its profile holding every task and operation of the program, plus the reference rows.
 INSERT INTO MODULO (IDMODULO, CODMODULO, DESCRICAO) VALUES
-(0,0,'Acesso Rápido'),(1,1,'Geral'),(2,2,'Financeiro'),(3,3,'Estoque e Compras'),(4,4,'Vendas'),(5,5,'Pelrevik'),
+(1,1,'Geral'),(2,2,'Financeiro'),(3,3,'Estoque e Compras'),(4,4,'Vendas'),(5,5,'Pelrevik'),
 (6,6,'Frota'),(8,8,'Ordem de Serviço'),(12,12,'Produção'),(13,13,'Licitação'),(15,15,'Almoxarifado'),
 (16,16,'DFe e NFSe'),(17,17,'Ativo Permanente'),(18,18,'Pneus e Peças');
 INSERT INTO PAIS (CODPAIS, DESCRICAO, ABREV) VALUES (1058,'Brasil','BR');
@@ -24,7 +24,7 @@ INSERT INTO UF (IDUF, DESCRICAO, CODCIDADE) VALUES
 INSERT INTO EMPRESA (CODEMPRESA, NOME, ENDERECO, CIDADE, BAIRRO, ESTADO, CEP, CGC, CODCIDADE, SITUACAO, MAXFILIAIS,
   MAXNFCE, MAXVENDEDOR, MAXUC) VALUES
 (1,'Empresa Modelo','Rua Exemplo, 100','São Paulo','Centro','SP','01001000','11222333000181','3550308','AT',1,1,1,1);
-INSERT INTO EMPRESA1 (CODEMPRESA, IDMODULO) SELECT 1, IDMODULO FROM MODULO WHERE IDMODULO IN (0,2,3,4,5,6,8,12,13,15,16,17,18);
+INSERT INTO EMPRESA1 (CODEMPRESA, IDMODULO) SELECT 1, IDMODULO FROM MODULO WHERE IDMODULO IN (1,2,3,4,5,6,8,12,13,15,16,17,18);
 INSERT INTO FILIAL (IDFILIAL, IDEMPRESA, CODFILIAL, DESCRICAO, FANTASIA, ENDERECO, ENDNUMERO, BAIRRO, CEP, CGC, CODCIDADE,
   IDUF, SITUACAO, DTCADASTRO, PRECO_POR_FILIAL) VALUES
 (1,1,1,'Matriz','Empresa Modelo','Rua Exemplo','100','Centro','01001000','11222333000181','3550308','SP','AT',
@@ -627,6 +627,56 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('frmRelMovLicContrato','Movimento de Contratos','MN'),
 ('frmRelProdSemVenda','Produtos Sem Vendas','MN'),
 ('frmTecAgenda','Agenda Técnica','MN');
+-- Each screen in the module of the menu group that opens it (Configurações: module 1), as the profile screen lists them.
+UPDATE TAREFAS SET IDMODULO = 1 WHERE ABREV IN ('frmCadFilial', 'frmCadFunc', 'frmCadFuncao', 'frmCadPerfis',
+  'frmCadSenha');
+UPDATE TAREFAS SET IDMODULO = 2 WHERE ABREV IN ('frmCadArqRemessa', 'frmCadArqRetorno', 'frmCadAssociado',
+  'frmCadBordero', 'frmCadCCusto2', 'frmCadCheque', 'frmCadChequeReceb2', 'frmCadConta', 'frmCadContaCorrente2',
+  'frmCadDespesa', 'frmCadFonRec', 'frmCadHistPadrao', 'frmCadHonorario', 'frmCadJuncao', 'frmCadPagar',
+  'frmCadPagDupSol', 'frmCadParBoleto', 'frmCadPortador', 'frmCadProcesso', 'frmCadReceber', 'frmCadRetencaoPagarMD',
+  'frmCadSetor3', 'frmCadTipDoc', 'frmCadTranfConta', 'frmCobContrato', 'frmConciliacaoBanc', 'frmConsultaSaldo',
+  'FrmDashPagar', 'FrmDashReceber', 'frmDuplicata', 'frmDuplicataPag', 'frmEstPagDup', 'frmEstRecDup', 'frmLancCd',
+  'frmLancDb', 'FrmMapaFinanceiro', 'FrmMapaRetencaoReceber', 'frmMktEventos', 'frmMktLigacoes', 'frmReciboCliente',
+  'frmReciboFornecedor', 'frmRelbanlancete', 'frmRelCheque', 'frmRelCred', 'frmRelCredCB', 'frmRelDeb', 'frmRelDebCB',
+  'frmRelExtConta', 'frmRelMovContrato', 'frmRelMovHonararios', 'frmRelPagEfet', 'frmRelPrevPag', 'frmRelPrevReceb',
+  'frmRelRecebPer');
+UPDATE TAREFAS SET IDMODULO = 3 WHERE ABREV IN ('frmAcerto', 'frmAcertoEvento', 'frmCadAtualizaPreco', 'frmCadCFOP',
+  'frmCadCompraTipPag', 'frmCadCotacao', 'frmCadFornecedor2', 'frmCadGrupo', 'frmCadInventario', 'frmCadNCM',
+  'frmCadOrdCompra', 'frmCadPreco', 'frmCadProd', 'frmCadProdutoVarAtributo2', 'frmCadPromocao', 'frmCadRegInvent',
+  'frmCadSugestao', 'frmCadTributos2', 'FrmDashCompras', 'FrmDashEntradas', 'frmDistDFe', 'frmKardex', 'FrmMapaCompras',
+  'FrmMapaLote', 'frmReceb', 'frmRelEntFornNF', 'frmRelEntProd', 'frmRelEntSint', 'frmRelListaProdValid',
+  'frmRelListEtiqProd', 'frmRelListInvent', 'frmRelListProd', 'frmRelMapaEstoque', 'frmRelMovAcerto',
+  'frmRelMovCompras', 'frmRelMovOC', 'frmRelProdSemVenda');
+UPDATE TAREFAS SET IDMODULO = 4 WHERE ABREV IN ('frmCadArea', 'frmCadCartao', 'frmCadCateg', 'frmCadClasse',
+  'frmCadCliente2', 'frmCadClienteAcompanha', 'frmCadClienteFonte2', 'frmCadEventos', 'frmCadOrcamento', 'frmCadPedido',
+  'frmCadPedido2', 'frmCadRomaneio', 'frmCadTipPag', 'frmCadTipPreco', 'frmCadVendedor', 'frmConsultaProduto',
+  'FrmMapaFaturamento', 'frmRelAbc', 'frmRelComissaoProdutos', 'frmRelComissaoVendas', 'frmRelFatAnalitico',
+  'frmRelListPedido', 'frmRelResumoVendas', 'frmRelSaiArma', 'frmRelSaiCcusto', 'frmRelSaiCli', 'FrmResumoCaixa');
+UPDATE TAREFAS SET IDMODULO = 5 WHERE ABREV IN ('frmCadCheckList', 'frmCadContrato', 'frmCadMarca', 'frmCadTecEvento',
+  'frmCadTecEventoRota2', 'frmCadTecOs', 'frmCadTecRota', 'frmRelComissaoOS', 'frmRelGarantia', 'frmRelMovTecOs',
+  'frmTecAgenda');
+UPDATE TAREFAS SET IDMODULO = 6 WHERE ABREV IN ('frmCadAbastecimento', 'frmCadBanda', 'FrmCadBDME2', 'FrmCadBDMP2',
+  'frmCadCategoriaVeiculo', 'frmCadCombustivel', 'frmCadDesenhoPneu', 'frmCadDestino', 'frmCadFrotaDocumentos',
+  'frmCadFrtMotorista', 'frmCadGrupoVeiculo', 'frmCadLinhas', 'frmCadLocFatura3', 'frmCadMarcaPneu', 'frmCadMedidaPneu',
+  'frmCadOS', 'frmCadOSContrato', 'frmCadOsLegal', 'frmCadPecas', 'frmCadPlano', 'frmCadPneus', 'frmCadPosicao',
+  'frmCadPPEvento', 'frmCadProduto', 'frmCadReserva', 'frmCadTabRodizio', 'frmCadTaxa', 'frmCadVeiculo', 'FrmDashFrota',
+  'frmGerenciamentoReserva', 'frmGraficoFatAnual', 'frmGraficoFatCategoria', 'frmGraficoFatCliente',
+  'frmGraficoFatMensal', 'frmGraficoFatVeic', 'frmGrupoServicos', 'frmLembrete', 'FrmMapaCustoVeiculo',
+  'FrmMapaPreventiva', 'frmOpRelAbastecimento', 'frmOpRelAgendaLoc', 'frmOpRelComissaoloc', 'frmOpRelEmExecucao',
+  'frmOpRelLocEfetuada', 'frmOpRelLocFatSint', 'frmOpRelMovOs', 'frmOpRelResumo', 'frmOpRelSaiOs', 'frmOrcamento',
+  'frmProcessaCTA', 'frmServicos', 'frmVendaAntecipada');
+UPDATE TAREFAS SET IDMODULO = 8 WHERE ABREV IN ('frmCadOSMec', 'frmCadVeiculo2', 'frmRelAbcServiço', 'frmRelComissao',
+  'frmRelMovDiario', 'frmRelMovOsMec');
+UPDATE TAREFAS SET IDMODULO = 12 WHERE ABREV IN ('frmCadOrdProducao');
+UPDATE TAREFAS SET IDMODULO = 13 WHERE ABREV IN ('frmCadLicContrato', 'frmCadLicEmpenho', 'frmCadSolicitaCli',
+  'frmRelMovLicContrato');
+UPDATE TAREFAS SET IDMODULO = 15 WHERE ABREV IN ('frmAPD', 'frmCadSolicita', 'FrmDashAlmox', 'frmOpRelAPD',
+  'frmOpRelSaiCli', 'frmOpRelSaiVeiculo', 'frmOpRelSolicit', 'frmRelAbcAlmox', 'frmRelSaiCcustoGrupo', 'frmReqInterna');
+UPDATE TAREFAS SET IDMODULO = 16 WHERE ABREV IN ('frmCadCTeACBr', 'frmCadGnre3', 'frmCadMdfeACBr', 'frmCadNfeAcbr',
+  'frmCadNFSeAcbr', 'frmCadSped', 'frmCadTransportadora', 'frmImpVendasBilhete', 'frmRelLFE', 'frmRelLFS',
+  'frmRelNFClasse', 'frmRelNFSint', 'frmRelSaiCliNF');
+UPDATE TAREFAS SET IDMODULO = 17 WHERE ABREV IN ('frmQuatezoAtivo', 'frmQuatezoEstadoConserv', 'frmQuatezoEvento',
+  'frmQuatezoGarantia', 'frmQuatezoLocal', 'frmQuatezoMarca', 'frmQuatezoMov', 'frmQuatezoOS', 'frmQuatezoTipo');
 INSERT INTO TAREFASOP (IDTAREFA, CODOPERACAO, OPERACAO) SELECT t.IDTAREFA, v.c, v.o FROM (VALUES
 ('frmCadTransportadora','btnNovo','Novo'),
 ('frmCadTransportadora','btnAlterar','Alterar'),

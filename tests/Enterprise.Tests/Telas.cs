@@ -21,9 +21,18 @@ namespace Enterprise.Tests
         internal static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
 
         /// <summary>Runs a handler of the form; returns the texts of the message boxes it showed.</summary>
-        internal static List<string> Clicar(Form f, string handler)
+        internal static List<string> Clicar(Form f, string handler, Action<Form> dialogo = null) =>
+            Clicar(f, () => f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }), dialogo);
+
+        /// <summary>
+        /// Runs an action on the form (a click); returns the texts of the message boxes it showed. Any other window it
+        /// opens is handed to 'dialogo' once shown; if that fails, the window is closed and the failure raised here.
+        /// </summary>
+        internal static List<string> Clicar(Form f, Action acao, Action<Form> dialogo = null)
         {
             var msgs = new List<string>();
+            var vistos = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Exception falha = null;
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
@@ -35,10 +44,16 @@ namespace Enterprise.Tests
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
                         m.Close();
                     }
+                    else if (dialogo != null && m.Visible && vistos.Add(m))
+                    {
+                        var d = m;
+                        d.BeginInvoke((Action)(() => { try { dialogo(d); } catch (Exception ex) { falha = ex; d.Close(); } }));
+                    }
             };
             t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
+            try { acao(); }
             finally { t.Stop(); t.Dispose(); }
+            if (falha != null) throw falha;
             return msgs;
         }
 
