@@ -87,6 +87,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (c.ColumnEdit is RepositoryItemCheckEdit ce) dc = c.IsUnbound ? new DataGridViewCheckBoxColumn() : new DataGridViewCheckBoxColumn { TrueValue = ce.ValueChecked, FalseValue = ce.ValueUnchecked };
                 else if (c.ColumnEdit is RepositoryItemLookUpEditBase lk)
                     dc = new DataGridViewComboBoxColumn { DataSource = lk.Rows(), DisplayMember = lk.DisplayMember, ValueMember = lk.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                else if (c.ColumnEdit?.GetType() == typeof(RepositoryItemButtonEdit))
+                    dc = new DataGridViewButtonColumn { Text = ((RepositoryItemButtonEdit)c.ColumnEdit).Buttons.FirstOrDefault(b => b.Visible)?.Glyph, UseColumnTextForButtonValue = string.IsNullOrEmpty(c.FieldName) };
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Name = c.Name ?? c.FieldName;
                 dc.HeaderText = c.GetCaption();
@@ -125,6 +127,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (c != null && c.IsUnbound) { SetRowCellValue(e.RowIndex, c, d.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); return; }
                 CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
                 UpdateFooter();
+            };
+            // A button editor in a cell is drawn as a button; pressing it raises the repository item's ButtonClick.
+            d.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && d.Columns[e.ColumnIndex] is DataGridViewButtonColumn && ColumnOf(e.ColumnIndex)?.ColumnEdit is RepositoryItemButtonEdit be)
+                    be.RaiseButtonClick(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(be.Buttons.FirstOrDefault(b => b.Visible)));
             };
             d.CurrentCellDirtyStateChanged += (s, e) => { if (d.CurrentCell is DataGridViewCheckBoxCell) d.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             d.CellFormatting += (s, e) => FormatCell(e);

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrivoFen;
+using BrivoFen.Oficina;
+using DAO;
+using Xunit;
+using static Enterprise.Tests.Telas;
+
+namespace Enterprise.Tests.Workshop
+{
+    /// <summary>
+    /// Oficina > OS (frmCadOSMec) under Xvfb: the order's in-cell button opens its items (frmCadOSMec3), Novo Item
+    /// (frmCadOSMec4) adds them and Fechar OS closes it; the commission report (frmRelComissao) then lists them.
+    /// </summary>
+    public class WorkshopOrderScreenTests
+    {
+        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
+        static void Invocar(Form f, string handler) => f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+
+        // Runs 'acao' while each dialog of a type in 'dialogos' that shows is handed to its action (after the event
+        // that opened it returns); message boxes are read and closed.
+        internal static List<string> Enquanto(Action acao, params (Type tipo, Action<Form> acao)[] dialogos)
+        {
+            var msgs = new List<string>();
+            var vistos = new HashSet<Form>();
+            var t = new Timer { Interval = 150 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!m.Visible || !vistos.Add(m)) continue;
+                    if (m.GetType().Name.Contains("MessageBox"))
+                    {
+                        msgs.Add(string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
+                        m.Close();
+                    }
+                    else foreach (var d in dialogos.Where(d => d.tipo == m.GetType())) m.BeginInvoke(new Action(() => d.acao(m)));
+                }
+            };
+            t.Start();
+            try { acao(); }
+            finally { t.Stop(); t.Dispose(); }
+            return msgs;
+        }
+
+        // A left click in the middle of a cell of the grid, as the mouse gives it.
+        internal static void ClicarCelula(DevExpress.XtraGrid.GridControl gc, int linha, string coluna)
+        {
+            var d = gc.Controls.OfType<DataGridView>().Single();
+            var r = d.GetCellDisplayRectangle(d.Columns[coluna].Index, linha, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                d.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(d, new object[] { e });
+        }
+
+        [Fact]
+        public void OrderGetsTwoItemsIsClosedAndItsMechanicIsInTheCommissionReport()
+        {
+            int empresa = NovaEmpresa();
+            var mecanico = Add(new FUNC { IDEMPRESA = empresa, NOME = "Mecânico Zeca", SITUACAO = "A" });
+            var oleo = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Troca de óleo", TIPOPROD = "S", SITUACAO = "AT", PREVENDA = 60m });
+            var filtro = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Filtro", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 25m });
+            BusinessTec.tecOSMecBo.Salvar(new tecOSMEC { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, DTEMISSAO = DateTime.Today, SITUACAO = "AB", TIPO = "OS" });
+
+            var f = Abrir<frmCadOSMec>(empresa);
+            var periodo = Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1");
+            periodo.DataIni = DateTime.Today;
+            periodo.DataFim = DateTime.Today.AddHours(23.9);
+            f.GetType().GetMethod("btnPesquisar_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null });
+            var grade = Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+            var produtos = new Queue<(EstEstoque, int)>(new[] { (oleo, 1), (filtro, 2) });
+            var msgs = Enquanto(() => ClicarCelula(grade, 0, "gridColumn1"),
+                (typeof(frmCadOSMec3), itens =>
+                {
+                    Invocar(itens, "btnNovo_Click");
+                    Invocar(itens, "btnNovo_Click");
+                    Invocar(itens, "btnFecharOS_Click");
+                    itens.Close();
+                }),
+                (typeof(frmCadOSMec4), item =>
+                {
+                    var (p, qtde) = produtos.Dequeue();
+                    Campo<global::BrivoFen.Controls.ucPesProdProd>(item, "ucPesProdProd1").wIdProd = p.IDPRODUTO;
+                    Invocar(item, "ucPesProd1_Leave");
+                    Campo<DevExpress.XtraEditors.TextEdit>(item, "txtQtde").EditValue = qtde;
+                    Campo<global::BrivoFen.Controls.ucPesTecnico>(item, "ucPesTecnico1").wIdFuncionario = mecanico.IDFUNC;
+                    Invocar(item, "btnGravar_Click");
+                }));
+            Assert.Empty(msgs);
+            Assert.Empty(produtos);
+            f.Close();
+
+            var rel = Abrir<frmRelComissao>(empresa);
+            var p2 = Campo<global::BrivoFen.Controls.ucPeriodo>(rel, "ucPeriodo1");
+            p2.DataIni = DateTime.Today;
+            p2.DataFim = DateTime.Today;
+            Invocar(rel, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close();
+            rel.Close();
+            Assert.Contains("Mecânico Zeca", texto);
+            Assert.Contains(string.Format("{0:n2}", 110m), texto);
+        }
+    }
+}
