@@ -76,7 +76,7 @@ namespace Enterprise.Tests.ThirdParty
         static T Inserir<T>(T e) where T : class { new ClasseBaseDao<T>().Inserir(e, ""); return e; }
 
         // A company of its own with one branch (a CNPJ of its own, so its NF-e keys are new), set as the user's.
-        static FILIAL NovaFilial()
+        internal static FILIAL NovaFilial()
         {
             int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
             string cnpj = (empresa % 100000000).ToString("00000000") + "0001";
@@ -93,10 +93,10 @@ namespace Enterprise.Tests.ThirdParty
             return f;
         }
 
-        static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
+        internal static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
             INSCEST = "ISENTO", ENDERECO = "Av Brasil", NUMERO = numero, BAIRRO = "Jardim", CODCIDADE = "3550308", IDUF = "SP", CEP = "01002-000", CODPAIS = 1058 });
 
-        static EstEstoque NovoProduto(int empresa)
+        internal static EstEstoque NovoProduto(int empresa)
         {
             using (var c = new WeldaraEntities())
             {
@@ -108,7 +108,7 @@ namespace Enterprise.Tests.ThirdParty
         }
 
         // An invoice of 3 x 12.50 of the product, as its editor (frmCadNfe2) saves it, with its order when it has one.
-        static EstNF NovaNota(FILIAL filial, CLIENTE cli, EstEstoque prod, DateTime data, int numero, int? pedido)
+        internal static EstNF NovaNota(FILIAL filial, CLIENTE cli, EstEstoque prod, DateTime data, int numero, int? pedido)
         {
             var nf = Inserir(new EstNF { IDEMPRESA = filial.IDEMPRESA, IDFILIAL = filial.IDFILIAL, IDCLIENTE = cli.IDCLIENTE, IDPEDIDO = pedido, TPMOV = pedido == null ? null : "PD",
                 NFESPECIE = "55", NFSERIE = "1", NFNUM = numero, NFNATOPE = "5102", NFNATUREZADESC = "VENDA DE MERCADORIA ADQUIRIDA", DTEMISSAO = data, NFDATA = data, DTCADASTRO = data,

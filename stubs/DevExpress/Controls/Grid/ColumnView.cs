@@ -55,15 +55,34 @@ namespace DevExpress.XtraGrid.Views.Base
             // A data set not filled yet (no table of that name) lists no rows, rather than the data set's own item.
             if (ds is DataSet set) ds = string.IsNullOrEmpty(GridControl.DataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[GridControl.DataMember];
             unbound.Clear();
-            source.DataSource = ds;
-            if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
-            Rebuild();
-            d.DataSource = ds == null ? null : source;
-            ApplySort();
-            ApplyFilter();
+            // The grid lets go of its rows while the list under them changes, for its current row may lie past the new
+            // count; the same list bound again keeps its focused record, and the focus moves once, when the rows are back.
+            object focused = ReferenceEquals(ds, source.DataSource) ? Item(FocusedRowHandle) : null;
+            rebinding = true;
+            try
+            {
+                d.DataSource = null;
+                source.DataSource = ds;
+                if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+                Rebuild();
+                d.DataSource = ds == null ? null : source;
+                ApplySort();
+                ApplyFilter();
+                for (int i = 0; focused != null && i < RowCount; i++) if (Equals(Item(i), focused)) { FocusedRowHandle = i; break; }
+            }
+            finally { rebinding = false; }
+            FocusMoved();
             RaiseDataSourceChanged();
             RowCountChanged?.Invoke(this, EventArgs.Empty);
             UpdateFooter();
+        }
+
+        bool rebinding;
+
+        void FocusMoved()
+        {
+            int h = FocusedRowHandle;
+            if (h != lastFocused) { int prev = lastFocused; lastFocused = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
         }
 
         public void PopulateColumns()
@@ -114,11 +133,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void WireGrid(DataGridView d)
         {
-            d.CurrentCellChanged += (s, e) =>
-            {
-                int h = FocusedRowHandle;
-                if (h != lastFocused) { int prev = lastFocused; lastFocused = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
-            };
+            d.CurrentCellChanged += (s, e) => { if (!rebinding) FocusMoved(); };
             d.SelectionChanged += (s, e) => { SelectionChanging?.Invoke(this, new DevExpress.Data.SelectionChangingEventArgs()); SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
             d.CellValueChanged += (s, e) =>
             {
@@ -239,7 +254,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 unbound[(Item(h), column)] = value;
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(h), value, false) { Row = row });
             }
-            else if (row is DataRowView rv) { rv.Row[column.FieldName] = value ?? DBNull.Value; }
+            // An empty text clears a column of another type.
+            else if (row is DataRowView rv) { rv.Row[column.FieldName] = value == null || "".Equals(value) && rv.Row.Table.Columns[column.FieldName].DataType != typeof(string) ? DBNull.Value : value; }
             else
             {
                 var p = TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
@@ -329,7 +345,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // Filtering: the criteria go to the DataView's RowFilter; lists keep the text.
         public string ActiveFilterString { get => filter; set { filter = value ?? ""; ApplyFilter(); } }
-        public bool ActiveFilterEnabled { get; set; } = true;
+        public bool ActiveFilterEnabled { get => filterEnabled; set { filterEnabled = value; ApplyFilter(); } }
+        bool filterEnabled = true;
         public ViewFilter ActiveFilter => new ViewFilter(this);
         public void ShowFilterEditor(GridColumn column) { }
         void ApplyFilter()
