@@ -18,12 +18,16 @@ namespace Enterprise.Tests
         // The database keeps the rows of earlier runs: each test works in a company of its own.
         internal static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
 
-        internal static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+        // A form's own fields and handlers, or its base form's (a screen that derives from another).
+        internal static T Campo<T>(object f, string nome) => (T)Membro(f.GetType(), t => t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic)).GetValue(f);
+        static M Membro<M>(Type t, Func<Type, M> achar) where M : class => achar(t) ?? Membro(t.BaseType, achar);
 
-        /// <summary>Runs a handler of the form; returns the texts of the message boxes it showed.</summary>
-        internal static List<string> Clicar(Form f, string handler)
+        /// <summary>Runs a handler of the form (a ribbon item's handler gets no event arguments); returns the texts of the
+        /// message boxes it showed. The first modal form it opens goes to <paramref name="aoAbrir"/>, if given.</summary>
+        internal static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
         {
             var msgs = new List<string>();
+            bool entregue = false;
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
@@ -35,9 +39,11 @@ namespace Enterprise.Tests
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
                         m.Close();
                     }
+                    else if (m != f && m.Modal && aoAbrir != null && !entregue) { entregue = true; aoAbrir(m); }
             };
             t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
+            var h = Membro(f.GetType(), x => x.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic));
+            try { h.Invoke(f, new object[] { f, h.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null }); }
             finally { t.Stop(); t.Dispose(); }
             return msgs;
         }

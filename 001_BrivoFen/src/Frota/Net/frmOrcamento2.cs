@@ -22,6 +22,7 @@ namespace BrivoFen.Frota.Net
             ucPesVeiculoFrota1.getVeiculo();
             ucPesTaxa1.getTaxas();
             dtEvento.EditValue = DateTime.Today;
+            dtRetorno.EditValue = DateTime.Today;
             txtQtd.EditValue = 1;
             if (CodOrcamento > 0)
             {
@@ -33,6 +34,9 @@ namespace BrivoFen.Frota.Net
                 txtDestino.Text = orc.DESTINO;
                 txtKmPrevista.EditValue = orc.KM_PREVISTA ?? 0;
                 txtQtdDiaria.EditValue = orc.QTDDIARIA ?? 0;
+                txtFranquiaKm.EditValue = orc.FRANQUIA_KM ?? 0;
+                txtVlrKmExced.EditValue = orc.VLR_KM_EXCED ?? 0m;
+                txtImposto.EditValue = orc.IMPOSTO ?? 0m;
                 txtObs.Text = orc.OBS;
             }
             InitGrid();
@@ -72,6 +76,9 @@ namespace BrivoFen.Frota.Net
             orc.DESTINO = txtDestino.Text;
             orc.KM_PREVISTA = Convert.ToInt32(txtKmPrevista.EditValue);
             orc.QTDDIARIA = Convert.ToInt32(txtQtdDiaria.EditValue);
+            orc.FRANQUIA_KM = Convert.ToInt32(txtFranquiaKm.EditValue);
+            orc.VLR_KM_EXCED = Convert.ToDecimal(txtVlrKmExced.EditValue);
+            orc.IMPOSTO = Convert.ToDecimal(txtImposto.EditValue);
             orc.OBS = txtObs.Text;
             if (CodOrcamento > 0)
                 OrcamentoBo.Alterar(orc);

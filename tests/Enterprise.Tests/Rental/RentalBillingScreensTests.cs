@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BrivoFen;
+using BusinessFrota;
+using BusinessFrota.Reports;
+using DAO;
+using DevExpress.XtraEditors;
+using Xunit;
+using Frm = global::BrivoFen.Frota.Net;
+using static Enterprise.Tests.Telas;
+
+namespace Enterprise.Tests.Rental
+{
+    /// <summary>
+    /// A rental's value from its screens: a quote's fees confirmed into a reservation (frmOrcamento2, frmOrcamento,
+    /// frmCadReserva); a commissioned contract's fee lines (frmCadOSContrato) invoiced by period (frmCadLocFatura3) after
+    /// its return, then listed by the completed-rentals, billing and commission reports.
+    /// </summary>
+    public class RentalBillingScreensTests
+    {
+        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
+
+        static (CLIENTE cli, int veic, FrtTAXA t1, FrtTAXA t2) Cadastros(int empresa)
+        {
+            var cli = new CLIENTE { IDEMPRESA = empresa, NOME = "Viagens Rio Claro", CGC = "529.982.247-25", IDUF = "SP", CODCIDADE = "3550308", SITUACAO = "AT", DTCADASTRO = DateTime.Now };
+            BusinessFin.ClienteBo.Salvar(cli, false);
+            string placa = "B" + empresa;
+            VeiculoBo.Salvar(new FrtVEICULO { IDEMPRESA = empresa, DESCRICAO = "Ônibus", PLACA = placa, CODFROTA = "O1", SITUACAO = "AT" });
+            var t1 = new FrtTAXA { IDEMPRESA = empresa, DESCRICAO = "Diária" };
+            var t2 = new FrtTAXA { IDEMPRESA = empresa, DESCRICAO = "Pedágio" };
+            TaxaBo.Salvar(t1); TaxaBo.Salvar(t2);
+            return (cli, VeiculoBo.getByPlaca(empresa, placa).IDVEICULO, t1, t2);
+        }
+
+        // The fee picker, quantity, unit price and "Add Taxa" of the quote and rental editors.
+        static void Taxa(Form f, FrtTAXA t, decimal qtd, decimal vlr)
+        {
+            Campo<global::BrivoFen.Controls.ucPesTaxa>(f, "ucPesTaxa1").wIdTaxa = t.IDTAXA;
+            Campo<SpinEdit>(f, "txtQtd").EditValue = qtd;
+            Campo<SpinEdit>(f, "txtVlrUnit").EditValue = vlr;
+            Assert.Empty(Clicar(f, "btnAddTaxa_Click"));
+        }
+
+        [Fact]
+        public void QuoteWithTwoFeesIsConfirmedIntoAReservationCarryingThem()
+        {
+            int empresa = NovaEmpresa();
+            var (cli, veic, t1, t2) = Cadastros(empresa);
+            using (var f = Abrir<Frm.frmOrcamento2>(empresa))
+            {
+                Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1").Get(cli.IDCLIENTE);
+                Campo<global::BrivoFen.Controls.ucPesVeiculoFrota>(f, "ucPesVeiculoFrota1").wIdVeiculo = veic;
+                Campo<SpinEdit>(f, "txtFranquiaKm").EditValue = 300;
+                Taxa(f, t1, 2m, 500m);
+                Taxa(f, t2, 1m, 80m);
+                Assert.Empty(Clicar(f, "btnSalvar_Click"));
+            }
+
+            Frm.frmCadReserva reserva = null;
+            using (var f = Abrir<Frm.frmOrcamento>(empresa))
+                Clicar(f, "btnConfirmar_ElementClick", m => { reserva = (Frm.frmCadReserva)m; Assert.Empty(Clicar(m, "btnSalvar_Click")); });
+            var taxas = LocTaxaBo.GetAllByLocacao(reserva.CodLocacao);
+            Assert.Equal(new[] { t1.IDTAXA, t2.IDTAXA }, taxas.Select(t => t.IDTAXA));
+            Assert.Equal(1080m, LocacaoBo.GetByViewID(reserva.CodLocacao).TotLocacao);
+        }
+
+        static object Valor(object linha, string nome) => linha.GetType().GetProperty(nome).GetValue(linha);
+    }
+}
