@@ -18,6 +18,7 @@ namespace BrivoFen
 
         private void frmCadNFSeAcbr_Load(object sender, EventArgs e)
         {
+            ucPeriodo1.DataPadrão();
             pesquisa();
         }
 

@@ -423,6 +423,17 @@ namespace DevExpress.XtraEditors
         {
             var p = Picker;
             p.ValueChanged += (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            // Mono's picker raises nothing when its box is ticked, and takes digits only into a clicked part:
+            // the tick and a date typed whole (01/10/2026, or 10/2026) are taken here.
+            p.MouseDown += (s, e) => { if (updating == 0 && p.Checked != (editValue is DateTime)) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            string typed = "";
+            p.Enter += (s, e) => typed = "";
+            p.KeyPress += (s, e) =>
+            {
+                if (char.IsDigit(e.KeyChar) || e.KeyChar == '/') typed += e.KeyChar;
+                if (DateTime.TryParseExact(typed, new[] { "d/M/yyyy", "M/yyyy" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) && d >= p.MinDate)
+                { p.Checked = true; p.Value = d; SetValueFromUser(d); }
+            };
         }
         protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();

@@ -118,6 +118,39 @@ namespace Enterprise.Tests.Fiscal
             Assert.Equal(30m, linhas.Sum(l => l.TotalProdutos));
         }
 
+        // frmCadNFSe2 saves an RPS; frmCadNFSeAcbr, opened on the work period with all situations, lists it, and it opens
+        // again in the editor with its values.
+        [Fact]
+        public void SavedNfseIsListedAndOpensAgain()
+        {
+            int empresa = NovaEmpresa();
+            var cli = new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Clinica Sao Lucas", SITUACAO = "AT" };
+            new ClasseBaseDao<CLIENTE>().Inserir(cli, "");
+            global::BrivoFen.Usuario.DataInicial = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+            global::BrivoFen.Usuario.DataFinal = global::BrivoFen.Usuario.DataInicial.AddMonths(1).AddDays(-1);
+            using (var e = Abrir<global::BrivoFen.frmCadNFSe2>(empresa))
+            {
+                Campo<global::BrivoFen.Controls.ucPesClientePesq>(e, "ucPesClientePesq1").Get(cli.IDCLIENTE);
+                Set(e, "txtVlrServPrestado", 250m);
+                Set(e, "meDescricao", "Manutencao de ar condicionado");
+                Click(e, "BtnGravar_Click");
+            }
+            int id;
+            using (var l = Abrir<global::BrivoFen.frmCadNFSeAcbr>(empresa))
+            {
+                var grid = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(l, "gridView1");
+                Assert.Equal(1, grid.RowCount);
+                id = Convert.ToInt32(grid.GetFocusedRowCellValue("IDNFSE"));
+            }
+            using (var e = new global::BrivoFen.frmCadNFSe2 { IdNfse = id })
+            {
+                e.Show(); Application.DoEvents();
+                Assert.Equal(250m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Campo(e, "txtVlrServPrestado")).EditValue));
+                Assert.Equal("Manutencao de ar condicionado", ((DevExpress.XtraEditors.BaseEdit)Campo(e, "meDescricao")).Text);
+                Assert.Equal(cli.IDCLIENTE, Campo<global::BrivoFen.Controls.ucPesClientePesq>(e, "ucPesClientePesq1").wIdCliente);
+            }
+        }
+
         [Fact]
         public void CteWithoutBranchOrWithAnOldDateGetsTheMessages()
         {

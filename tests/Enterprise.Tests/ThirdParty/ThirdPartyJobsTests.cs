@@ -96,14 +96,11 @@ namespace Enterprise.Tests.ThirdParty
         static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
             INSCEST = "ISENTO", ENDERECO = "Av Brasil", NUMERO = numero, BAIRRO = "Jardim", CODCIDADE = "3550308", IDUF = "SP", CEP = "01002-000", CODPAIS = 1058 });
 
-        static EstEstoque NovoProduto(int empresa)
+        static EstEstoque NovoProduto(int empresa, int codigo = 77, string descricao = "Agua Mineral 500ml")
         {
             using (var c = new WeldaraEntities())
-            {
-                if (!c.EstCFOP.Any(x => x.CODCFOP == "5102")) Inserir(new EstCFOP { CODCFOP = "5102", DESCRICAO = "VENDA DE MERCADORIA ADQUIRIDA", ENTRASAI = "S" });
                 if (!c.TABNCM.Any(x => x.CODNCM == "22021000")) Inserir(new TABNCM { CODNCM = "22021000", DESCRICAO = "Aguas minerais", ALIQNAC = 13.45m });
-            }
-            return Inserir(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 77, DESCRICAO = "Agua Mineral 500ml", IDUNIDADE = "UN", CODNCM = "22021000", CST = "00", ORIGEM = "0",
+            return Inserir(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = codigo, DESCRICAO = descricao, IDUNIDADE = "UN", CODNCM = "22021000", CST = "00", ORIGEM = "0",
                 CSTPISCOFINS = 1, TIPOPROD = "P", SITUACAO = "AT", PIS = 0, COFINS = 0, PFCP = 0, IPPT = "T", CLASS_TRIB_IBSCBS = "000001", CST_TRIB = "000" });
         }
 
@@ -120,27 +117,34 @@ namespace Enterprise.Tests.ThirdParty
             return nf;
         }
 
-        // frmCadSped: the month's authorised invoice is written to the EFD file with the opening, C100 and closing records.
+        // frmCadSped: the month typed into Período; the seeded branch's authorised invoice of that month is written to the
+        // EFD file with the opening, the seeded accountant (0100), C100 and closing records.
         [Fact]
         public void SpedScreenWritesTheMonthsInvoiceToTheEfdFile()
         {
-            var filial = NovaFilial();
-            Inserir(new FILIALSPED { IDFILIAL = filial.IDFILIAL, CONT_NOME = "Contador Silva", CONT_CPF = "52998224725", CONT_CRC = "SP123456", CONT_CODMUN = "3550308" });
-            var cli = NovoCliente(filial.IDEMPRESA);
-            var mes = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1);
-            var nf = NovaNota(filial, cli, NovoProduto(filial.IDEMPRESA), mes.AddDays(9), 321, null);
-            nf.SITUACAO = "AT"; nf.RETORNOWS = "100"; nf.NFECHAVE = "35" + mes.ToString("yyMM") + filial.CGC + "550010000003211000003215";
+            Usuario.IdEmpresa = 1; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
+            Directory.CreateDirectory(Pasta);
+            var filial = global::BusinessFin.FilialBo.getFilial(1);
+            var mes = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-2);
+            int numero; lock (Sorteio) numero = Sorteio.Next(1000, 999999);
+            var nf = NovaNota(filial, NovoCliente(1), NovoProduto(1), mes.AddDays(9), numero, null);
+            nf.SITUACAO = "AT"; nf.RETORNOWS = "100"; nf.NFECHAVE = "35" + mes.ToString("yyMM") + filial.CGC + "55001" + numero.ToString("000000000") + "1000003215";
             global::BusinessEst.EstNFBo.Alterar(nf);
 
             var f = Abrir<frmCadSped>();
+            var periodo = (Control)typeof(DevExpress.XtraEditors.BaseEdit).GetField("Inner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Campo<DevExpress.XtraEditors.DateEdit>(f, "dtMes"));
+            foreach (char c in mes.ToString("MM/yyyy"))
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(periodo, new object[] { new KeyPressEventArgs(c) });
             string arquivo = Path.Combine(Pasta, "sped.txt");
             var msgs = Clicar(f, "btnGerar_Click", arquivo);
             f.Close();
             Assert.Contains(msgs, m => m.Contains("Arquivo gerado com sucesso!"));
             var linhas = File.ReadAllLines(arquivo);
             Assert.StartsWith("|0000|", linhas[0]);
+            Assert.Contains("|" + mes.ToString("ddMMyyyy") + "|" + mes.AddMonths(1).AddDays(-1).ToString("ddMMyyyy") + "|", linhas[0]);
             Assert.Contains("|" + filial.CGC + "|", linhas[0]);
-            Assert.Contains(linhas, l => l.StartsWith("|C100|") && l.Contains("|321|") && l.Contains("|" + nf.NFECHAVE + "|") && l.Contains("|37,50|"));
+            Assert.Contains(linhas, l => l.StartsWith("|0100|Contador Modelo|52998224725|SP123456|"));
+            Assert.Contains(linhas, l => l.StartsWith("|C100|") && l.Contains("|" + numero + "|") && l.Contains("|" + nf.NFECHAVE + "|") && l.Contains("|37,50|"));
             Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
         }
 
@@ -152,11 +156,6 @@ namespace Enterprise.Tests.ThirdParty
             var filial = NovaFilial();
             int empresa = filial.IDEMPRESA;
             Inserir(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "Obrigado pela preferencia" });
-            using (var c = new WeldaraEntities())
-            {
-                if (!c.EstCFOP.Any(x => x.CODCFOP == "5102")) Inserir(new EstCFOP { CODCFOP = "5102", DESCRICAO = "VENDA DE MERCADORIA ADQUIRIDA", ENTRASAI = "S" });
-                if (!c.TABNCM.Any(x => x.CODNCM == "22021000")) Inserir(new TABNCM { CODNCM = "22021000", DESCRICAO = "Aguas minerais", ALIQNAC = 13.45m });
-            }
             var cli = NovoCliente(empresa);
             var prod = NovoProduto(empresa);
             // The order, saved as its screen saves it; the invoice editor (frmCadNfe2), opened by New with the order's code,
