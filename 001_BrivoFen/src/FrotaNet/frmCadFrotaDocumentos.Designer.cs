@@ -45,6 +45,12 @@ namespace BrivoFen.FrotaNet
             this.colATIVO = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblATIVO = new DevExpress.XtraEditors.LabelControl();
             this.txtATIVO = new DevExpress.XtraEditors.CheckEdit();
+            this.ucPesDespesa1 = new BrivoFen.Controls.ucPesDespesa { Name = "ucPesDespesa1", Location = new System.Drawing.Point(8, 122), Size = new System.Drawing.Size(312, 21) };
+            this.ucPesTipDoc1 = new BrivoFen.Controls.ucPesTipDoc { Name = "ucPesTipDoc1", Location = new System.Drawing.Point(384, 122), Size = new System.Drawing.Size(312, 21) };
+            this.ucPesPortador1 = new BrivoFen.Controls.ucPesPortador { Name = "ucPesPortador1", Location = new System.Drawing.Point(8, 150), Size = new System.Drawing.Size(312, 21) };
+            this.panelEdit.Controls.Add(this.ucPesDespesa1);
+            this.panelEdit.Controls.Add(this.ucPesTipDoc1);
+            this.panelEdit.Controls.Add(this.ucPesPortador1);
             this.SuspendLayout();
             this.btnNovo.Location = new System.Drawing.Point(8, 8);
             this.btnNovo.Name = "btnNovo";
@@ -180,7 +186,7 @@ namespace BrivoFen.FrotaNet
             this.colATIVO.VisibleIndex = 7;
             this.panelEdit.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelEdit.Name = "panelEdit";
-            this.panelEdit.Size = new System.Drawing.Size(760, 128);
+            this.panelEdit.Size = new System.Drawing.Size(760, 180);
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colCODDOCTO, this.colDESCRICAO, this.colRECORRENCIATIPO, this.colRECORRENCIAMESES, this.colALERTADIAS, this.colEHVEICULO, this.colEHMOTORISTA, this.colATIVO});
             this.gridView1.GridControl = this.gridControl1;
@@ -234,5 +240,8 @@ namespace BrivoFen.FrotaNet
         private DevExpress.XtraGrid.Columns.GridColumn colATIVO;
         private DevExpress.XtraEditors.LabelControl lblATIVO;
         private DevExpress.XtraEditors.CheckEdit txtATIVO;
+        private BrivoFen.Controls.ucPesDespesa ucPesDespesa1;
+        private BrivoFen.Controls.ucPesTipDoc ucPesTipDoc1;
+        private BrivoFen.Controls.ucPesPortador ucPesPortador1;
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace BrivoFen.FrotaNet
 {
     /// <summary>
-    /// Register of fleet document types (FrtOSDOCTO: recurrence and alert days for vehicle and driver documents): lists, adds, edits and deletes them through DoctoBo; the code is numbered on save.
+    /// Register of fleet document types (FrtOSDOCTO: recurrence and alert days for vehicle and driver documents, and the expense, document type and bearer of the payable a legal OS of the type creates): lists, adds, edits and deletes them through DoctoBo; the code is numbered on save.
     /// </summary>
     public partial class frmCadFrotaDocumentos : DevExpress.XtraEditors.XtraForm
     {
@@ -19,6 +19,9 @@ namespace BrivoFen.FrotaNet
 
         private void frmCadFrotaDocumentos_Load(object sender, EventArgs e)
         {
+            ucPesDespesa1.getDespesa();
+            ucPesTipDoc1.getTipDoc();
+            ucPesPortador1.getPortador();
             InitGrid();
         }
 
@@ -45,6 +48,9 @@ namespace BrivoFen.FrotaNet
             txtEHVEICULO.Checked = r != null && r.EHVEICULO;
             txtEHMOTORISTA.Checked = r != null && r.EHMOTORISTA;
             txtATIVO.Checked = r != null && r.ATIVO;
+            ucPesDespesa1.wIdDespesa = r == null ? 0 : Convert.ToInt32(r.IDDESPESA);
+            ucPesTipDoc1.wIdTipDoc = r == null ? 0 : Convert.ToInt32(r.IDTIPDOC);
+            ucPesPortador1.wIdPortador = r == null ? 0 : Convert.ToInt32(r.IDPORTADOR);
         }
 
         private void btnNovo_Click(object sender, EventArgs e)
@@ -70,6 +76,9 @@ namespace BrivoFen.FrotaNet
             obj.EHVEICULO = txtEHVEICULO.Checked;
             obj.EHMOTORISTA = txtEHMOTORISTA.Checked;
             obj.ATIVO = txtATIVO.Checked;
+            obj.IDDESPESA = ucPesDespesa1.wIdDespesa > 0 ? (int?)ucPesDespesa1.wIdDespesa : null;
+            obj.IDTIPDOC = ucPesTipDoc1.wIdTipDoc > 0 ? (int?)ucPesTipDoc1.wIdTipDoc : null;
+            obj.IDPORTADOR = ucPesPortador1.wIdPortador > 0 ? (int?)ucPesPortador1.wIdPortador : null;
             if (atual == null)
                 DoctoBo.Salvar(obj);
             else

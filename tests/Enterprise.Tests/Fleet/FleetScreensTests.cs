@@ -4,8 +4,11 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BrivoFen;
+using BrivoFen.Controls;
+using BrivoFen.FrotaNet;
 using BrivoFen.Frota.Net;
 using BusinessFrota;
+using DAO;
 using Xunit;
 using static Enterprise.Tests.Telas;
 
@@ -46,6 +49,56 @@ namespace Enterprise.Tests.Fleet
             var v = VeiculoBo.GetAllViewByEmpresaAtivos(empresa).Single();
             Assert.Equal("V" + empresa, v.PLACA);
             Assert.True(v.CODVEICULO > 0);
+        }
+
+        // frmCadFrotaDocumentos + frmCadOsLegal2 + frmCadOsLegal: the document type's expense, document type and bearer
+        // make the payable that closing the legal OS creates.
+        [Fact]
+        public void LegalOrderIsClosedIntoThePayableOfItsDocumentType()
+        {
+            int empresa = NovaEmpresa();
+            var docs = Abrir<frmCadFrotaDocumentos>(empresa);
+            Campo<DevExpress.XtraEditors.TextEdit>(docs, "txtDESCRICAO").Text = "IPVA";
+            Campo<ucPesDespesa>(docs, "ucPesDespesa1").wIdDespesa = 11;
+            Campo<ucPesTipDoc>(docs, "ucPesTipDoc1").wIdTipDoc = 13;
+            Campo<ucPesPortador>(docs, "ucPesPortador1").wIdPortador = 12;
+            Assert.Empty(Clicar(docs, "btnSalvar_Click"));
+            docs.Close();
+            VeiculoBo.Salvar(new FrtVEICULO { IDEMPRESA = empresa, DESCRICAO = "Caminhão", PLACA = "L" + empresa, SITUACAO = "AT", IDCCUSTO = 14 });
+
+            var os = Abrir<frmCadOsLegal2>(empresa);
+            Campo<ucPesVeiculoFrota>(os, "ucIDVEICULO").wIdVeiculo = VeiculoBo.getByPlaca(empresa, "L" + empresa).IDVEICULO;
+            Campo<ucPesFilial>(os, "ucIDFILIAL").wIdFilial = 1;
+            Campo<DevExpress.XtraEditors.LookUpEdit>(os, "txtIDDOCTO").EditValue = DoctoBo.GetAllByEmpresaAlfa(empresa).Single().IDDOCTO;
+            Campo<DevExpress.XtraEditors.TextEdit>(os, "txtANO").Text = DateTime.Today.Year.ToString();
+            Campo<DevExpress.XtraEditors.TextEdit>(os, "txtMES").Text = DateTime.Today.Month.ToString();
+            Campo<DevExpress.XtraEditors.TextEdit>(os, "txtVLRTOTAL").Text = "350";
+            Campo<DevExpress.XtraEditors.TextEdit>(os, "txtIDFORN").Text = "5";
+            Assert.Empty(Clicar(os, "btnGravar_Click"));
+
+            var lista = Abrir<frmCadOsLegal>(empresa);
+            // The closing date dialog is confirmed; a message box (a payable that fails its checks) is kept and closed.
+            var msgs = new List<string>();
+            var data = new Timer { Interval = 100 };
+            data.Tick += (s, e) =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
+                    if (m is global::BrivoFen.Frota.frmCadAbreFechaOS && m.Visible)
+                        Campo<DevExpress.XtraEditors.SimpleButton>(m, "btnSalvar").PerformClick();
+                    else if (m.GetType().Name.Contains("MessageBox")) { msgs.Add(m.Text); m.Close(); }
+            };
+            data.Start();
+            Campo<DevExpress.XtraBars.BarButtonItem>(lista, "btnFnalizar").PerformClick();
+            data.Dispose();
+            Assert.Empty(msgs);
+            lista.Close();
+            var legal = OSLegalBo.GetAllByVeiculo(VeiculoBo.getByPlaca(empresa, "L" + empresa).IDVEICULO).Single();
+            Assert.Equal("FC", legal.SITUACAO);
+            using (var ctx = new WeldaraEntities())
+            {
+                var pag = ctx.PAGDUP.Single(p => p.TIPOMOV == "OSL" && p.IDMOV == legal.IDOSLEGAL);
+                Assert.Equal((11, 13, 12, 350m), (pag.IDDESPESA.Value, pag.IDTIPDOC.Value, pag.IDPORT.Value, pag.VALOR.Value));
+            }
         }
     }
 }
