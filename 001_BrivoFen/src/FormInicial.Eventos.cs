@@ -1750,13 +1750,13 @@ namespace BrivoFen
 
         private void btnCentroCusto_Click(object sender, EventArgs e)
         {
-            frmCadCCusto2 frm = new frmCadCCusto2();
+            frmCadCCusto frm = new frmCadCCusto();
             AbrirForm(frm);
         }
 
         private void btnCtrlChq_Click(object sender, EventArgs e)
         {
-            frmCadChequeReceb2 frm = new frmCadChequeReceb2();
+            frmCadChequeReceb frm = new frmCadChequeReceb();
             AbrirForm(frm);
         }
 

@@ -88,7 +88,7 @@ namespace BrivoFen
 
         private void btnCentroCusto_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmCadCCusto2 frmCad = new frmCadCCusto2();
+            frmCadCCusto frmCad = new frmCadCCusto();
             frmCad.ShowDialog();
             frmCad.Dispose();
         }

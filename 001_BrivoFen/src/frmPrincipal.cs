@@ -527,7 +527,7 @@ namespace BrivoFen
 
         private void btnCtrlChq_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmCadChequeReceb2 obj = new frmCadChequeReceb2();
+            frmCadChequeReceb obj = new frmCadChequeReceb();
             obj.ShowDialog();
             obj.Dispose();
         }

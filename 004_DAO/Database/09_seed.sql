@@ -635,3 +635,41 @@ INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA) SELECT 1, t.IDTAREFA FROM TAREFAS t W
   (SELECT 1 FROM PERFILTAF p WHERE p.IDPERFIL = 1 AND p.IDTAREFA = t.IDTAREFA AND p.IDTAREFASOP IS NULL);
 INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA, IDTAREFASOP) SELECT 1, o.IDTAREFA, o.IDTAREFASOP FROM TAREFASOP o WHERE NOT EXISTS
   (SELECT 1 FROM PERFILTAF p WHERE p.IDPERFIL = 1 AND p.IDTAREFASOP = o.IDTAREFASOP);
+-- Finance reference data: the banks by Febraban code (CODIGO_ACBRBOLETO is the boleto library's bank number, where it
+-- has one), the company's first account (the default ContaBo.getContaPadrao takes), and the cost centre and received
+-- cheque lists with the administrator holding them.
+INSERT INTO BANCOS (CODFEBRABAN, DESCRICAO, CODIGO_ACBRBOLETO) VALUES
+('001','Banco do Brasil S.A.',1),
+('033','Banco Santander (Brasil) S.A.',2),
+('104','Caixa Econômica Federal',3),
+('237','Banco Bradesco S.A.',4),
+('341','Itaú Unibanco S.A.',5),
+('748','Banco Cooperativo Sicredi S.A.',6),
+('756','Banco Cooperativo do Brasil S.A. (Sicoob)',7),
+('041','Banco do Estado do Rio Grande do Sul S.A. (Banrisul)',8),
+('004','Banco do Nordeste do Brasil S.A.',9),
+('021','Banestes S.A. Banco do Estado do Espírito Santo',10),
+('070','BRB - Banco de Brasília S.A.',11),
+('077','Banco Inter S.A.',12),
+('422','Banco Safra S.A.',13),
+('136','Unicred do Brasil',14),
+('133','Cresol Confederação',15),
+('085','Cooperativa Central Ailos',16),
+('208','Banco BTG Pactual S.A.',17),
+('003','Banco da Amazônia S.A.',NULL),
+('037','Banco do Estado do Pará S.A. (Banpará)',NULL),
+('047','Banco do Estado de Sergipe S.A. (Banese)',NULL),
+('212','Banco Original S.A.',NULL),
+('246','Banco ABC Brasil S.A.',NULL),
+('260','Nu Pagamentos S.A.',NULL),
+('318','Banco BMG S.A.',NULL),
+('336','Banco C6 S.A.',NULL),
+('389','Banco Mercantil do Brasil S.A.',NULL),
+('623','Banco Pan S.A.',NULL),
+('633','Banco Rendimento S.A.',NULL),
+('655','Banco Votorantim S.A.',NULL),
+('707','Banco Daycoval S.A.',NULL),
+('745','Banco Citibank S.A.',NULL);
+INSERT INTO CONTA (IDEMPRESA, IDFILIAL, CODCONTA, DESCRICAO) VALUES (1, 1, 1, 'Caixa');
+INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES ('frmCadCCusto','Centros de Custo','MN'), ('frmCadChequeReceb','Controle de Cheques Recebidos','MN');
+INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA) SELECT 1, t.IDTAREFA FROM TAREFAS t WHERE t.ABREV IN ('frmCadCCusto','frmCadChequeReceb');

@@ -20,8 +20,9 @@ namespace Enterprise.Tests
 
         internal static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
 
-        /// <summary>Runs a handler of the form; returns the texts of the message boxes it showed.</summary>
-        internal static List<string> Clicar(Form f, string handler)
+        /// <summary>Runs a handler of the form; returns the texts of the message boxes it showed. A modal form it opens
+        /// is handed to aoAbrir (which fills it and closes it).</summary>
+        internal static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
         {
             var msgs = new List<string>();
             var t = new Timer { Interval = 200 };
@@ -35,6 +36,7 @@ namespace Enterprise.Tests
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
                         m.Close();
                     }
+                    else if (m != f && m.Modal && aoAbrir != null) aoAbrir(m);
             };
             t.Start();
             try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }

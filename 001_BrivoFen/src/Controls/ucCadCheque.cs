@@ -10,9 +10,10 @@ namespace BrivoFen.Controls
     /// </summary>
     public partial class ucCadCheque : DevExpress.XtraEditors.XtraUserControl
     {
+        // A code that matches none of the banks listed (the forms' designers set "0") is no bank chosen: empty.
         public string wIdBanco
         {
-            get { return Convert.ToString(cbBanco.EditValue); }
+            get { return cbBanco.ItemIndex >= 0 ? Convert.ToString(cbBanco.EditValue) : ""; }
             set { cbBanco.EditValue = value; }
         }
 

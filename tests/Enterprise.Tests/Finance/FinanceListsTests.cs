@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrivoFen;
+using BusinessFin;
+using DAO;
+using DevExpress.XtraEditors;
+using Xunit;
+using static Enterprise.Tests.Telas;
+
+namespace Enterprise.Tests.Finance
+{
+    /// <summary>
+    /// The finance lists the program opens (cost centres, received cheques) with their editors, driven as a user
+    /// would under Xvfb: the modal editor is filled and saved from the list's buttons.
+    /// </summary>
+    public class FinanceListsTests
+    {
+        static void Gravar(Form ed, string handler) => ed.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ed, new object[] { ed, EventArgs.Empty });
+
+        static List<T> Linhas<T>(Form f) => ((IEnumerable<T>)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).ToList();
+
+        [Fact]
+        public void CostCentreIsCreatedFoundAndEditedInItsList()
+        {
+            var f = Abrir<frmCadCCusto>(NovaEmpresa());
+            Clicar(f, "btnNovo_Click", ed =>
+            {
+                Campo<TextEdit>(ed, "txtCodigo").Text = "10";
+                Campo<TextEdit>(ed, "txtDescricao").Text = "Oficina";
+                Gravar(ed, "btnSalvar_Click");
+            });
+            Campo<TextEdit>(f, "txtPesquisa").Text = "ofic";
+            Clicar(f, "btnPesquisar_Click");
+            Assert.Equal("Oficina", Linhas<ViewCCusto>(f).Single().DESCRICAO);
+
+            // Alterar opens the editor on the focused record: it shows the stored description and saves over it.
+            string lido = null;
+            Clicar(f, "btnAlterar_Click", ed =>
+            {
+                lido = Campo<TextEdit>(ed, "txtDescricao").Text;
+                Campo<TextEdit>(ed, "txtDescricao").Text = "Oficina central";
+                Gravar(ed, "btnSalvar_Click");
+            });
+            Assert.Equal("Oficina", lido);
+            Assert.Equal("Oficina central", Linhas<ViewCCusto>(f).Single().DESCRICAO);
+            Campo<TextEdit>(f, "txtPesquisa").Text = "almox";
+            Clicar(f, "btnPesquisar_Click");
+            Assert.Empty(Linhas<ViewCCusto>(f));
+            f.Close();
+        }
+
+        [Fact]
+        public void ReceivedChequesWithAndWithoutABankAreListedAndReported()
+        {
+            int empresa = NovaEmpresa();
+            var cli = new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Cliente do cheque" };
+            new ClasseBaseDao<CLIENTE>().Inserir(cli, "");
+            var f = Abrir<frmCadChequeReceb>(empresa);
+            foreach (var banco in new[] { "237", null })
+                Clicar(f, "btnNovo_Click", ed =>
+                {
+                    Campo<global::BrivoFen.Controls.ucPesClientePesq>(ed, "ucPesClientePesq1").wIdCliente = cli.IDCLIENTE;
+                    var chq = Campo<global::BrivoFen.Controls.ucCadCheque>(ed, "ucCadCheque1");
+                    if (banco != null) chq.wIdBanco = banco;
+                    chq.Cheque = "85" + (banco ?? "0");
+                    chq.Correntista = "Maria Souza";
+                    chq.DTChq = DateTime.Today.ToShortDateString();
+                    Campo<TextEdit>(ed, "txtValorChq").EditValue = 80m;
+                    Gravar(ed, "btnGravar_Click");
+                });
+            var lista = Linhas<RECDUPCHQ>(f);
+            Assert.Equal("Banco Bradesco S.A.", lista.Single(c => c.NUMCHQ == "85237").DescBanco);
+            Assert.Null(lista.Single(c => c.NUMCHQ == "850").DescBanco);
+            f.Close();
+
+            // The Cheques Recebidos report reads the bank of every row it shows.
+            var r = Abrir<frmRelCheque>(empresa);
+            Assert.Equal(new[] { "Banco Bradesco S.A.", null }, r.Dados().OrderBy(c => c.NUMCHQ).Select(c => c.DescBanco).Reverse());
+            r.Close();
+        }
+    }
+}
