@@ -531,7 +531,12 @@ namespace DevExpress.XtraEditors
                 : Matches(editValue, Properties.ValueUnchecked) || editValue == null || editValue is DBNull ? CheckState.Unchecked : CheckState.Indeterminate;
         }
         static bool Matches(object v, object target) => Equals(v, target) || (v != null && target != null && v.ToString().Equals(target.ToString(), StringComparison.OrdinalIgnoreCase));
-        protected internal override void RefreshProperties() { Box.Text = Properties.Caption; Box.Enabled = !Properties.ReadOnly; Box.ThreeState = Properties.AllowGrayed; if (Properties.Appearance.Font != null) Box.Font = Properties.Appearance.Font; }
+        protected internal override void RefreshProperties()
+        {
+            Box.Text = Properties.Caption; Box.Enabled = !Properties.ReadOnly; Box.ThreeState = Properties.AllowGrayed; if (Properties.Appearance.Font != null) Box.Font = Properties.Appearance.Font;
+            // A value set before ValueChecked/ValueUnchecked is shown again against them.
+            updating++; try { ShowValue(); } finally { updating--; }
+        }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
     }
 

@@ -254,8 +254,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set { caption = value; OwnerEdit?.RefreshProperties(); } }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
+        object valueChecked = true, valueUnchecked = false;
+        public object ValueChecked { get => valueChecked; set { valueChecked = value; OwnerEdit?.RefreshProperties(); } }
+        public object ValueUnchecked { get => valueUnchecked; set { valueUnchecked = value; OwnerEdit?.RefreshProperties(); } }
         public object ValueGrayed { get; set; }
         public string DisplayValueChecked { get; set; }
         public string DisplayValueUnchecked { get; set; }

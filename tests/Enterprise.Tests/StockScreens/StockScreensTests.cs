@@ -159,6 +159,27 @@ namespace Enterprise.Tests.StockScreens
             Assert.Contains(string.Format("{0:n2}", 10.5m), texto);
         }
 
+        // frmRelListInvent with the screen's defaults (its check boxes get "N" before their "S"/"N" values): the stock
+        // inventory lists the product with stock, not the saved register, and leaves out the one without.
+        [Fact]
+        public void InventoryListWithTheScreensDefaultsListsTheProductsWithStock()
+        {
+            int empresa = Sessao();
+            var g = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Ferragens" });
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Arruela", IDGRUPO = g.IDGRUPO, IDUNIDADE = "UN", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 2m });
+            Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Porca sem saldo", IDGRUPO = g.IDGRUPO, IDUNIDADE = "UN", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 1m });
+            EstoqueCCBo.EntraEstoque(p.IDPRODUTO, 1, 4m);
+            var r = Abrir<global::BrivoFen.Relatorios.frmRelListInvent>();
+            Assert.False(Campo<DevExpress.XtraEditors.CheckEdit>(r, "chkRegistro").Checked);
+            Invocar(r, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close(); r.Close();
+            Assert.Contains("Arruela", texto);
+            Assert.Contains(string.Format("{0:n2}", 8m), texto);
+            Assert.DoesNotContain("Porca sem saldo", texto);
+        }
+
         // frmCadProd2 (frmCadProd's New and Edit): Save without a group gets the message; a saved product is listed by
         // frmCadProd and an edit of its price is found again.
         [Fact]
