@@ -100,5 +100,36 @@ namespace Enterprise.Tests.Fleet
                 Assert.Equal((11, 13, 12, 350m), (pag.IDDESPESA.Value, pag.IDTIPDOC.Value, pag.IDPORT.Value, pag.VALOR.Value));
             }
         }
+
+        // frmCadPlano + FrmMapaPreventiva: a plan's service with a km interval puts the plan's vehicle that has run past it
+        // since the service was last done in the preventive map, with the km it is overdue.
+        [Fact]
+        public void PlanServiceByKmShowsADueVehicleInThePreventiveMap()
+        {
+            int empresa = NovaEmpresa();
+            OsGrupoBo.Salvar(new FrtOSGRUPO { IDEMPRESA = empresa, DESCRICAO = "Motor" });
+            OsServicoBo.Salvar(new FrtOSSERVICO { IDEMPRESA = empresa, DESCRICAO = "Troca de óleo", IDOSGRUPO = OsGrupoBo.GetAllByEmpresa(empresa).Single().IDOSGRUPO });
+            int servico = OsServicoBo.GetAllByEmpresaAlfa(empresa).Single().IDOSSERVICO;
+            var plano = Abrir<frmCadPlano>(empresa);
+            Campo<DevExpress.XtraEditors.TextEdit>(plano, "txtDESCRICAO").Text = "Pesados";
+            Campo<DevExpress.XtraEditors.LookUpEdit>(plano, "txtIDOSSERVICO").EditValue = servico;
+            Campo<DevExpress.XtraEditors.TextEdit>(plano, "txtFREQUENCIAKM").Text = "10000";
+            Assert.Empty(Clicar(plano, "btnAddServico_Click"));
+            plano.Close();
+
+            VeiculoBo.Salvar(new FrtVEICULO { IDEMPRESA = empresa, DESCRICAO = "Caminhão", PLACA = "M" + empresa, CODFROTA = "F1", SITUACAO = "AT",
+                IDOSPLANO = OsPlanoBo.GetAllByEmpresaAlfa(empresa).Single().IDOSPLANO });
+            int veiculo = VeiculoBo.getByPlaca(empresa, "M" + empresa).IDVEICULO;
+            OSBo.Salvar(new FrtOS { IDEMPRESA = empresa, IDFILIAL = 1, IDVEICULO = veiculo, SITUACAO = "FC", TIPOOS = "P", DTABERTURA = DateTime.Today.AddMonths(-2), KMCHAMADO = 50000 });
+            OSItemBo.Salvar(new FrtOSITEM { IDOS = OSBo.GetAllByVeiculo(veiculo).Single().IDOS, IDOSSERVICO = servico, STATUS = "FC" });
+            AbasteceBo.Salvar(new FrtABASTECE { IDEMPRESA = empresa, IDFILIAL = 1, DATA = DateTime.Today, IDVEICULO = veiculo, TIPO = "E", KM = 61000, QTDE = 100m, VLRUNIT = 6m, VLRTOTAL = 600m });
+
+            var mapa = Abrir<FrmMapaPreventiva>(empresa);
+            Assert.Empty(Clicar(mapa, "btnPesquisa_Click"));
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(mapa, "gridView1");
+            Assert.Equal(1, grade.RowCount);
+            Assert.Equal(("Troca de óleo", -1000), (grade.GetRowCellValue(0, "DescServico"), Convert.ToInt32(grade.GetRowCellValue(0, "ProximRevisaoFalta"))));
+            mapa.Close();
+        }
     }
 }

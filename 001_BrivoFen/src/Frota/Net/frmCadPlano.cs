@@ -6,7 +6,8 @@ using System.Windows.Forms;
 namespace BrivoFen.Frota.Net
 {
     /// <summary>
-    /// Register of maintenance plans (FrtOSPLANO): lists, adds, edits and deletes them through OsPlanoBo.
+    /// Register of maintenance plans (FrtOSPLANO): lists, adds, edits and deletes them through OsPlanoBo, with the
+    /// plan's services and their km and hour intervals (FrtOSPLANOSERV) that the vehicle's km plan and the preventive map read.
     /// </summary>
     public partial class frmCadPlano : DevExpress.XtraEditors.XtraForm
     {
@@ -19,6 +20,7 @@ namespace BrivoFen.Frota.Net
 
         private void frmCadPlano_Load(object sender, EventArgs e)
         {
+            txtIDOSSERVICO.Properties.DataSource = OsServicoBo.GetAllByEmpresaAlfa(Usuario.IdEmpresa);
             InitGrid();
         }
 
@@ -39,6 +41,7 @@ namespace BrivoFen.Frota.Net
             atual = r;
             txtCODOSPLANO.Text = r == null ? "" : Convert.ToString(r.CODOSPLANO);
             txtDESCRICAO.Text = r == null ? "" : r.DESCRICAO;
+            gridControl2.DataSource = r == null ? null : OsPlanoServBo.GetAllViewByPlano(r.IDOSPLANO);
         }
 
         private void btnNovo_Click(object sender, EventArgs e)
@@ -49,11 +52,17 @@ namespace BrivoFen.Frota.Net
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
+            Gravar();
+        }
+
+        /// <summary>Saves the plan in the edit fields and keeps it focused; false (with the message shown) when the description is empty.</summary>
+        private bool Gravar()
+        {
             if (string.IsNullOrWhiteSpace(txtDESCRICAO.Text))
             {
                 "Informe a Descrição".MsgPadrao("Preencha os Campos Abaixo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDESCRICAO.Focus();
-                return;
+                return false;
             }
             // An edit starts from the stored row so columns not on this screen keep their values.
             FrtOSPLANO obj = atual != null ? OsPlanoBo.getByID(atual.IDOSPLANO) : new FrtOSPLANO { IDEMPRESA = Usuario.IdEmpresa };
@@ -64,6 +73,37 @@ namespace BrivoFen.Frota.Net
             else
                 OsPlanoBo.Alterar(obj);
             InitGrid();
+            gridView1.FocusedRowHandle = gridView1.LocateByValue("IDOSPLANO", obj.IDOSPLANO);
+            return true;
+        }
+
+        private void btnAddServico_Click(object sender, EventArgs e)
+        {
+            if (txtIDOSSERVICO.EditValue == null)
+            {
+                "Informe o Serviço".MsgPadrao("Preencha os Campos Abaixo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            // A new plan is saved first, so its services have a plan to belong to.
+            if (atual == null && !Gravar())
+                return;
+            OsPlanoServBo.Salvar(new FrtOSPLANOSERV
+            {
+                IDOSPLANO = atual.IDOSPLANO,
+                IDOSSERVICO = Convert.ToInt32(txtIDOSSERVICO.EditValue),
+                FREQUENCIAKM = txtFREQUENCIAKM.Text == "" ? (int?)null : Convert.ToInt32(txtFREQUENCIAKM.Text),
+                FREQUENCIAHORAS = txtFREQUENCIAHORAS.Text == "" ? (int?)null : Convert.ToInt32(txtFREQUENCIAHORAS.Text)
+            });
+            Mostrar(atual);
+        }
+
+        private void btnExcluirServico_Click(object sender, EventArgs e)
+        {
+            object id = gridView2.GetFocusedRowCellValue("IDOSPLANOSERV");
+            if (id == null)
+                return;
+            OsPlanoServBo.Excluir(OsPlanoServBo.getByID((int)id));
+            Mostrar(atual);
         }
 
         private void btnExcluir_Click(object sender, EventArgs e)
