@@ -29,6 +29,10 @@ namespace BrivoFen
             this.ucPesConta1 = new BrivoFen.Controls.ucPesConta();
             this.lblDataPag = new DevExpress.XtraEditors.LabelControl();
             this.deDataPag = new DevExpress.XtraEditors.DateEdit();
+            this.lblFormaBx = new DevExpress.XtraEditors.LabelControl();
+            this.cbFormaBx = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblNumCheque = new DevExpress.XtraEditors.LabelControl();
+            this.txtNumCheque = new DevExpress.XtraEditors.TextEdit();
             this.btnPesquisar = new DevExpress.XtraEditors.SimpleButton();
             this.btnBaixar = new DevExpress.XtraEditors.SimpleButton();
             this.btnEstornar = new DevExpress.XtraEditors.SimpleButton();
@@ -84,6 +88,24 @@ namespace BrivoFen
             this.panelTop.Controls.Add(this.ucPesConta1);
             this.panelTop.Controls.Add(this.lblDataPag);
             this.panelTop.Controls.Add(this.deDataPag);
+            this.lblFormaBx.Location = new System.Drawing.Point(512, 39);
+            this.lblFormaBx.Text = "Forma Pagto.";
+            this.cbFormaBx.Location = new System.Drawing.Point(584, 36);
+            this.cbFormaBx.Name = "cbFormaBx";
+            this.cbFormaBx.Properties.Items.AddRange(new object[] {
+            "Dinheiro", "Cheque", "Cheque Pré Datado", "Crédito em Conta", "Cartão de Crédito", "Permuta", "Crédito em Conta(Boleto)"});
+            this.cbFormaBx.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cbFormaBx.SelectedIndex = 0;
+            this.cbFormaBx.Size = new System.Drawing.Size(130, 20);
+            this.lblNumCheque.Location = new System.Drawing.Point(724, 39);
+            this.lblNumCheque.Text = "Nº Cheque";
+            this.txtNumCheque.Location = new System.Drawing.Point(784, 36);
+            this.txtNumCheque.Name = "txtNumCheque";
+            this.txtNumCheque.Size = new System.Drawing.Size(90, 20);
+            this.panelTop.Controls.Add(this.lblFormaBx);
+            this.panelTop.Controls.Add(this.cbFormaBx);
+            this.panelTop.Controls.Add(this.lblNumCheque);
+            this.panelTop.Controls.Add(this.txtNumCheque);
             this.btnPesquisar.Location = new System.Drawing.Point(8, 66);
             this.btnPesquisar.Name = "btnPesquisar";
             this.btnPesquisar.Size = new System.Drawing.Size(90, 26);
@@ -159,6 +181,10 @@ namespace BrivoFen
         private BrivoFen.Controls.ucPesConta ucPesConta1;
         private DevExpress.XtraEditors.LabelControl lblDataPag;
         private DevExpress.XtraEditors.DateEdit deDataPag;
+        private DevExpress.XtraEditors.LabelControl lblFormaBx;
+        private DevExpress.XtraEditors.ComboBoxEdit cbFormaBx;
+        private DevExpress.XtraEditors.LabelControl lblNumCheque;
+        private DevExpress.XtraEditors.TextEdit txtNumCheque;
         private DevExpress.XtraEditors.SimpleButton btnPesquisar;
         private DevExpress.XtraEditors.SimpleButton btnBaixar;
         private DevExpress.XtraEditors.SimpleButton btnEstornar;

@@ -10,7 +10,7 @@ namespace BrivoFen
     /// <summary>
     /// Payables management: searches the company's payables (ViewPAGDUP) by period, date kind, situation and
     /// document through PagDupBo.MontaPesquisa, settles the selected open ones in full from the chosen account
-    /// on the chosen date (PAGDUPBX through PagdupbxBo, which posts the debit), opens the reversal screen and
+    /// on the chosen date in the chosen form of payment (PAGDUPBX through PagdupbxBo, which posts the debit), opens the reversal screen and
     /// cancels open payables that have no settlement.
     /// </summary>
     public partial class frmCadPagar : DevExpress.XtraEditors.XtraForm
@@ -76,7 +76,12 @@ namespace BrivoFen
                 bx.DTPAGTO = deDataPag.EditValue == null ? (DateTime?)null : Convert.ToDateTime(deDataPag.EditValue).Date;
                 bx.DTCADASTRO = DateTime.Now.Date;
                 bx.TPBAIXA = "1";
-                bx.FRBAIXA = "1";
+                // The form of payment as frmCadReceber3 stores it: the combo index plus one. Form "3" (post-dated
+                // cheque) issues the cheque with the number given, which Cheques Emitidos lists.
+                bx.FRBAIXA = (cbFormaBx.SelectedIndex + 1).ToString();
+                int numCheque;
+                if (int.TryParse(txtNumCheque.Text.Trim(), out numCheque))
+                    bx.NUMCHEQUE = numCheque;
                 bx.IDCONTA = ucPesConta1.wIdConta;
                 bx.OPCAD = Usuario.IdFunc;
                 List<string> msg = PagdupbxBo.Validar(bx);

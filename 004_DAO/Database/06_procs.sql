@@ -951,7 +951,7 @@ END $$;
 
 -- ===================== Bordero and juncao =====================
 -- A bordero pays the listed payables (MDBorderoLista) through the bank: header BORDERO, a settlement (PAGDUPBX) of each
--- one's open value on DtEnvio, and the payable closed ('FC').
+-- one's open value on DtEnvio with its debit on the account (CHQLANCADB), and the payable closed ('FC').
 CREATE OR REPLACE PROCEDURE INS_PAGDUPBX_SQL_BORDERO(IdEmpresa integer DEFAULT NULL, Descricao citext DEFAULT NULL, IdConta integer DEFAULT NULL, OpCad integer DEFAULT NULL,
   DtEnvio timestamp DEFAULT NULL, QtdeDoc integer DEFAULT NULL, ValorTotal numeric DEFAULT NULL, Situacao citext DEFAULT NULL, MDBorderoLista MDBorderoLista[] DEFAULT NULL,
   INOUT IdBordero integer DEFAULT NULL)
@@ -964,13 +964,23 @@ BEGIN
           INS_PAGDUPBX_SQL_BORDERO.QtdeDoc, INS_PAGDUPBX_SQL_BORDERO.IdConta, now(), INS_PAGDUPBX_SQL_BORDERO.DtEnvio,
           INS_PAGDUPBX_SQL_BORDERO.ValorTotal)
   RETURNING BORDERO.IDBORDERO INTO vId;
+  WITH bx AS (
   INSERT INTO PAGDUPBX (IDPAGDUP, DTVCTO, DTPAGTO, VALORATUAL, VALORPAGO, TPBAIXA, VLRDESC, VLRJUROS, VLRMULTA, OPCAD, DTCADASTRO,
                         IDBORDERO, IDCONTA)
   SELECT d.IDPAGDUP, d.DTVCTO, INS_PAGDUPBX_SQL_BORDERO.DtEnvio, v.aberto, v.aberto, '1', 0, 0, 0, INS_PAGDUPBX_SQL_BORDERO.OpCad,
          now(), vId, INS_PAGDUPBX_SQL_BORDERO.IdConta
     FROM PAGDUP d JOIN (SELECT DISTINCT l.IdPagDup FROM unnest(INS_PAGDUPBX_SQL_BORDERO.MDBorderoLista) l) l ON l.IdPagDup = d.IDPAGDUP
     CROSS JOIN LATERAL (SELECT coalesce(d.VALOR, 0) - coalesce(d.DESCONTO, 0) - fnTotalPagoPD(d.IDPAGDUP) AS aberto) v
-   ORDER BY d.IDPAGDUP;
+   ORDER BY d.IDPAGDUP
+  RETURNING PAGDUPBX.IDPAGDUPBX, PAGDUPBX.IDPAGDUP, PAGDUPBX.FRBAIXA, PAGDUPBX.VALORPAGO, PAGDUPBX.DTPAGTO)
+  -- Each settlement's debit on the account, as PagdupbxBo.GeraDebito posts it (ESPECIE by the form of payment).
+  INSERT INTO CHQLANCADB (IDPAGDUPBX, IDEMPRESA, IDFILIAL, IDCONTA, IDDESPESA, SITUACAO, TIPO, COMPLEMENTO, ESPECIE, VALOR,
+                          DTEMISSAO, DTCADASTRO, CODLANCADB)
+  SELECT bx.IDPAGDUPBX, d.IDEMPRESA, d.IDFILIAL, INS_PAGDUPBX_SQL_BORDERO.IdConta, d.IDDESPESA, 'A', 'DB', d.HISTORICO,
+         CASE WHEN bx.FRBAIXA IN ('1', '4', '7') THEN 'DI' WHEN bx.FRBAIXA = '5' THEN 'CT' ELSE 'CH' END, bx.VALORPAGO,
+         bx.DTPAGTO, current_date, fnProximoNumero(d.IDEMPRESA, 'CHQLANCADB')
+    FROM bx JOIN PAGDUP d ON d.IDPAGDUP = bx.IDPAGDUP
+   ORDER BY bx.IDPAGDUPBX;
   UPDATE PAGDUP d SET SITUACAO = 'FC' FROM unnest(INS_PAGDUPBX_SQL_BORDERO.MDBorderoLista) l WHERE d.IDPAGDUP = l.IdPagDup;
   IdBordero := vId;
 END $$;

@@ -187,6 +187,8 @@ namespace Enterprise.Tests.Finance
             var lote = BorderoBo.GetAllByEmpresa(empresa).Single();
             Assert.Equal(25m, lote.VALORTOTAL);
             Assert.Equal(new[] { "B1", "B2" }, PagdupbxBo.GetAllViewByBordero(lote.IDBORDERO).Select(x => PagDupBo.GetByID(x.IDPAGDUP.Value).DUPLICATA).OrderBy(x => x));
+            // The batch takes what it paid out of the account, as a settlement through PagdupbxBo does.
+            Assert.Equal(-25m, ChqSaldoBancoBo.GetAllByEmpresa(empresa, DateTime.Today, DateTime.Today, 0, "N").Single(s => s.IDCONTA == conta.IDCONTA).SaldoAtual);
         }
 
         [Fact]

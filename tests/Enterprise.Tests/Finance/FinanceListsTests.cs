@@ -13,8 +13,8 @@ using static Enterprise.Tests.Telas;
 namespace Enterprise.Tests.Finance
 {
     /// <summary>
-    /// The finance lists the program opens (cost centres, received cheques) with their editors, driven as a user
-    /// would under Xvfb: the modal editor is filled and saved from the list's buttons.
+    /// Finance screens driven as a user would under Xvfb: the lists the program opens (cost centres, received cheques)
+    /// with their modal editors, a payable paid by cheque, a receivable settled in the seeded company.
     /// </summary>
     public class FinanceListsTests
     {
@@ -80,6 +80,48 @@ namespace Enterprise.Tests.Finance
             var r = Abrir<frmRelCheque>(empresa);
             Assert.Equal(new[] { "Banco Bradesco S.A.", null }, r.Dados().OrderBy(c => c.NUMCHQ).Select(c => c.DescBanco).Reverse());
             r.Close();
+        }
+
+        [Fact]
+        public void PayablePaidByChequeShowsInChequesEmitidos()
+        {
+            int empresa = NovaEmpresa();
+            var conta = new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Banco pagador" }; ContaBo.Salvar(conta);
+            var desp = new DESPESAS { IDEMPRESA = empresa, DESCRICAO = "Serviços" }; DespesasBo.Salvar(desp);
+            var forn = new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor pago em cheque" };
+            new ClasseBaseDao<FORNECEDOR>().Inserir(forn, "");
+            PagDupBo.Salvar(new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, IDDESPESA = desp.IDDESPESA, DUPLICATA = "CHQ1", PARCELA = "1",
+                VALOR = 60m, JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today, TIPODEB = "A" });
+
+            var f = Abrir<frmCadPagar>(empresa);
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").SelectRow(0);
+            Campo<global::BrivoFen.Controls.ucPesConta>(f, "ucPesConta1").wIdConta = conta.IDCONTA;
+            Campo<ComboBoxEdit>(f, "cbFormaBx").SelectedIndex = 2;
+            Assert.Contains(Clicar(f, "btnBaixar_Click"), m => m.Contains("número do cheque"));
+            Campo<TextEdit>(f, "txtNumCheque").Text = "4711";
+            Assert.Empty(Clicar(f, "btnBaixar_Click"));
+            f.Close();
+
+            var c = Abrir<frmCadCheque>(empresa);
+            var cheque = ((IEnumerable<CHEQUE>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(c, "gridControl1").DataSource).DataSource).Single();
+            Assert.Equal(4711, cheque.NUMCHEQUE);
+            Assert.Equal(60m, cheque.VALOR);
+            c.Close();
+        }
+
+        [Fact]
+        public void ReceivableOfTheSeededCompanyIsSettledOnItsDefaultAccount()
+        {
+            string doc = "SEED" + NovaEmpresa();
+            var rec = new RECDUP { IDEMPRESA = 1, IDFILIAL = 1, IDFONREC = 1, DOCUMENTO = doc, PARCELA = "1", VALOR = 45m, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today };
+            RecDupBo.Salvar(rec);
+            var f = Abrir<frmCadReceber>(1);
+            Campo<TextEdit>(f, "txtDocumento").Text = doc;
+            Clicar(f, "btnPesquisar_Click");
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").SelectRow(0);
+            Clicar(f, "btnBaixar_Click", ed => Gravar(ed, "btnBaixar_Click"));
+            f.Close();
+            Assert.Equal("Caixa", ContaBo.getConta(RecdupbxBo.GetAllByRecDup(rec.IDRECDUP).Single().IDCONTA.Value).DESCRICAO);
         }
     }
 }
