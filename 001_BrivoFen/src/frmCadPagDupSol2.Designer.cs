@@ -298,7 +298,7 @@ namespace BrivoFen
                 foreach (DataRow r in this.ItensTable.Rows)
                 {
                     string situacao = Convert.ToString(r["Situacao"] ?? "AT");
-                    int idItem = Convert.ToInt32(r["IDPagDupSolItem"] ?? 0);
+                    int idItem = r["IDPagDupSolItem"] != DBNull.Value ? Convert.ToInt32(r["IDPagDupSolItem"]) : 0;
 
                     // Cancelamento (CA)
                     if (situacao == "CA")

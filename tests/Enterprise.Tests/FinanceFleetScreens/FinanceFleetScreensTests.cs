@@ -352,6 +352,40 @@ namespace Enterprise.Tests.FinanceFleetScreens
             Assert.Equal(("AT", chefe.IDFUNC), (sol.SITUACAO, sol.IDAUTORIZA.Value));
         }
 
+        // btnNovo: a new request with one item typed in frmCadPagDupSol3 (its row has no id yet) is saved with that item.
+        [Fact]
+        public void NewPaymentRequestIsSavedWithItsItem()
+        {
+            int empresa = NovaEmpresa();
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "RETIFICA NORTE", SITUACAO = "AT" });
+            var cc = Add(new CCUSTO { IDEMPRESA = empresa, CODCCUSTO = 1, DESCRICAO = "Frota" });
+            var desp = Add(new DESPESAS { IDEMPRESA = empresa, CODDESPESA = "1", DESCRICAO = "Manutenção", SITUACAO = "AT" });
+            var td = Add(new TIPDOC { IDEMPRESA = empresa, DESCRICAO = "Nota" });
+            var port = Add(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Carteira" });
+            var lista = Abrir<frmCadPagDupSol>(empresa);
+            var msgs = new List<string>();
+            Clicar(lista, "btnNovo_ItemClick", d =>
+            {
+                Clicar((Form)d, "btnIncluir_Click", i =>
+                {
+                    Campo<global::BrivoFen.Controls.ucPesFornPesq>(i, "ucPesFornPesq1").Get(forn.IDFORN);
+                    Campo<global::BrivoFen.Controls.ucPesCusto>(i, "ucPesCusto1").wIdCCusto = cc.IDCCUSTO;
+                    Campo<global::BrivoFen.Controls.ucPesDespesa>(i, "ucPesDespesa1").wIdDespesa = desp.IDDESPESA;
+                    Campo<global::BrivoFen.Controls.ucPesTipDoc>(i, "ucPesTipDoc1").wIdTipDoc = td.IDTIPDOC;
+                    Campo<global::BrivoFen.Controls.ucPesPortador>(i, "ucPesPortador1").wIdPortador = port.IDPORT;
+                    Campo<DevExpress.XtraEditors.TextEdit>(i, "txtDocumento").Text = "NF 77";
+                    Campo<DevExpress.XtraEditors.DateEdit>(i, "deDtVcto").EditValue = DateTime.Today.AddDays(10);
+                    Campo<DevExpress.XtraEditors.TextEdit>(i, "txtValor").Text = "350";
+                    Clicar(i, "btnGravar_Click");
+                });
+                msgs.AddRange(Clicar((Form)d, "btnGravar_Click"));
+            }, new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarItem>(lista, "btnNovo"), null));
+            lista.Close();
+            Assert.Empty(msgs);
+            using (var db = new WeldaraEntities())
+                Assert.Equal(350m, db.PagDupSolItem.Where(x => db.PagDupSol.Any(s => s.IDPAGDUPSOL == x.IDPAGDUPSOL && s.IDEMPRESA == empresa)).Single().VALOR);
+        }
+
         // btnImportacao: the ticket system's customer file is read as the screen reads it; a customer of an unknown city
         // gets the message and is skipped, the other is stored, and importing it again updates it.
         [Fact]
