@@ -422,7 +422,11 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             var p = Picker;
-            p.ValueChanged += (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            EventHandler tomar = (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            p.ValueChanged += tomar;
+            // Mono's picker ticks its check box (mouse down, space) without a ValueChanged: the day it shows is taken then.
+            p.MouseUp += (s, e) => tomar(s, e);
+            p.KeyUp += (s, e) => tomar(s, e);
         }
         protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
