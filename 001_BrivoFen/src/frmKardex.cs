@@ -27,11 +27,12 @@ namespace BrivoFen
         }
 
         /// <summary>
-        /// Entries (E) and set-ups (I) add QTMOV to the balance, exits (S) take it away.
+        /// The balance starts from the first row's QTANT (the stock before that movement); entries (E)
+        /// and set-ups (I) add QTMOV to it, exits (S) take it away.
         /// </summary>
         public static DataTable CalculaSaldo(DataTable dt)
         {
-            decimal saldo = 0;
+            decimal saldo = dt.Rows.Count == 0 || dt.Rows[0]["QTANT"] == DBNull.Value ? 0 : Convert.ToDecimal(dt.Rows[0]["QTANT"]);
             foreach (DataRow row in dt.Rows)
             {
                 decimal qt = row["QTMOV"] == DBNull.Value ? 0 : Convert.ToDecimal(row["QTMOV"]);

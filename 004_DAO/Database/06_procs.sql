@@ -30,6 +30,12 @@ BEGIN
   INSERT INTO EstKardex (IDPRODUTO, IDFILIAL, IDFUNC, IDMOV, TIPO_ES, DATAMOV, QTDE, FATOR, ESTOQUE_ANT, OBSERVACAO)
   VALUES (pIdProduto, pIdFilial, pIdFunc, pIdMov, CASE WHEN pQtde < 0 THEN 'S' ELSE 'E' END, now(), abs(pQtde),
           coalesce(pFator, 1), vAnt, pObs);
+  -- The moved item keeps the stock before it and when it moved: the ledger's QTANT and date.
+  IF pIdMov IS NOT NULL AND pQtde > 0 THEN
+    UPDATE EstRecebItem i SET QTANT = vAnt, DTMOV = now() WHERE i.IDRECEBITEM = pIdMov;
+  ELSIF pIdMov IS NOT NULL AND pQtde < 0 THEN
+    UPDATE EstPedidoItem i SET QTANT = vAnt, DTMOV = now() WHERE i.IDPEDIDOITEM = pIdMov;
+  END IF;
   RETURN vNovo;
 END $$;
 

@@ -106,14 +106,16 @@ namespace Enterprise.Tests.StockScreens
             Assert.Empty(Clicar(f, "btnGravar_Click"));
             Assert.Equal(13m, EstoqueCCBo.TotEstoque(p.IDPRODUTO, 1));
 
-            // frmKardex lists the two moves and the running balance.
+            // frmKardex lists the two adjustments as they moved (frmAcerto saves the exit first), dated, and the running
+            // balance, which starts from the stock before the first and ends at the product's stock.
             var k = Abrir<frmKardex>();
             Assert.Contains(Clicar(k, "btnPesquisar_ItemClick"), m => m.Contains("Informe o produto"));
             Campo<DevExpress.XtraEditors.BaseEdit>(k, "cbProduto").EditValue = p.IDPRODUTO;
             Assert.Empty(Clicar(k, "btnPesquisar_ItemClick"));
             var linhas = ((DataTable)Campo<DevExpress.XtraGrid.GridControl>(k, "gridControl1").DataSource).Rows.Cast<DataRow>().ToList();
-            Assert.Equal(new[] { "E", "S" }, linhas.Select(r => r["TP_OPERACAO"].ToString()).Where(x => x != "I"));
-            Assert.Equal(3m, Convert.ToDecimal(linhas.Last()["SALDO"]));
+            Assert.Equal(new[] { "S Acerto", "E Acerto" }, linhas.Select(r => r["TP_OPERACAO"] + " " + r["TIPO"]).Where(x => !x.StartsWith("I")));
+            Assert.DoesNotContain(linhas, r => r["DTEMISSAO"] is DBNull);
+            Assert.Equal(13m, Convert.ToDecimal(linhas.Last()["SALDO"]));
 
             // frmRelMovAcerto lists the entry and the exit with their quantities and values.
             var r = Abrir<global::BrivoFen.Relatorios.frmRelMovAcerto>();
