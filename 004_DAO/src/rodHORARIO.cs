@@ -12,6 +12,7 @@ namespace DAO
         }
     
         public int IDHORARIO { get; set; }
+        public Nullable<int> IDEMPRESA { get; set; }
         public Nullable<int> IDLINHA { get; set; }
         public string HORASAIDA { get; set; }
         public string CHEGADA { get; set; }

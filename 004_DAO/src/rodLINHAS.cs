@@ -15,6 +15,7 @@ namespace DAO
         }
     
         public int IDLINHA { get; set; }
+        public Nullable<int> IDEMPRESA { get; set; }
         public string DESCRICAO { get; set; }
     
         public virtual ICollection<rodMOVIM> rodMOVIM { get; set; }

@@ -7,11 +7,11 @@ namespace BusinessRodov
     /// <summary>The passenger lines (rodLINHAS) whose departures are the timetables (rodHORARIO).</summary>
     public class RodLinhasBo
     {
-        public static List<rodLINHAS> GetAll()
+        public static List<rodLINHAS> GetAllByEmpresa(int IdEmpresa)
         {
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                return db.rodLINHAS.OrderBy(e => e.DESCRICAO).ToList();
+                return db.rodLINHAS.Where(e => e.IDEMPRESA == IdEmpresa).OrderBy(e => e.DESCRICAO).ToList();
             }
         }
 

@@ -48,7 +48,7 @@ namespace BrivoFen.FrotaNet
                 Extensoes.MsgPadrao("Informe a Hora de Saída", mensagens: "Atenção", icon: MessageBoxIcon.Information);
                 return;
             }
-            var h = IdHorario > 0 ? RodHorariosBo.GetByID(IdHorario) : new rodHORARIO { IDLINHA = IdLinha };
+            var h = IdHorario > 0 ? RodHorariosBo.GetByID(IdHorario) : new rodHORARIO { IDEMPRESA = Usuario.IdEmpresa, IDLINHA = IdLinha };
             h.HORASAIDA = txtHoraSaida.Text;
             h.CHEGADA = txtChegada.Text;
             h.HORARETORNO = txtHoraRetorno.Text;

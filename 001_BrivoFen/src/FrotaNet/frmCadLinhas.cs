@@ -6,7 +6,7 @@ using DAO;
 namespace BrivoFen.FrotaNet
 {
     /// <summary>
-    /// Register of the passenger lines (rodLINHAS): lists, adds, renames and deletes them, and opens
+    /// Register of the company's passenger lines (rodLINHAS): lists, adds, renames and deletes them, and opens
     /// the timetable (frmCadHorarios) of the focused line.
     /// </summary>
     public partial class frmCadLinhas : DevExpress.XtraBars.Ribbon.RibbonForm
@@ -25,7 +25,7 @@ namespace BrivoFen.FrotaNet
 
         private void InitGrid()
         {
-            gridControl1.DataSource = new BindingSource { DataSource = RodLinhasBo.GetAll() };
+            gridControl1.DataSource = new BindingSource { DataSource = RodLinhasBo.GetAllByEmpresa(Usuario.IdEmpresa) };
         }
 
         private int LinhaFocada()
@@ -62,7 +62,7 @@ namespace BrivoFen.FrotaNet
             }
             else
             {
-                var linha = new rodLINHAS { DESCRICAO = txtDescricao.Text };
+                var linha = new rodLINHAS { IDEMPRESA = Usuario.IdEmpresa, DESCRICAO = txtDescricao.Text };
                 RodLinhasBo.Salvar(linha);
                 IdLinha = linha.IDLINHA;
             }

@@ -22,7 +22,7 @@ namespace BrivoFen.FrotaNet
         {
             cbLinha.Properties.DisplayMember = "DESCRICAO";
             cbLinha.Properties.ValueMember = "IDLINHA";
-            cbLinha.Properties.DataSource = RodLinhasBo.GetAll();
+            cbLinha.Properties.DataSource = RodLinhasBo.GetAllByEmpresa(Usuario.IdEmpresa);
             InitGrid();
         }
 

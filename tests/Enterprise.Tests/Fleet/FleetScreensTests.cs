@@ -131,5 +131,20 @@ namespace Enterprise.Tests.Fleet
             Assert.Equal(("Troca de óleo", -1000), (grade.GetRowCellValue(0, "DescServico"), Convert.ToInt32(grade.GetRowCellValue(0, "ProximRevisaoFalta"))));
             mapa.Close();
         }
+
+        // frmCadLinhas: a line is saved with the company, and each company's register lists its own lines only.
+        [Fact]
+        public void LinesAreListedPerCompany()
+        {
+            int empresa = NovaEmpresa();
+            var f = Abrir<frmCadLinhas>(empresa);
+            Campo<DevExpress.XtraEditors.TextEdit>(f, "txtDescricao").Text = "Campinas x Santos";
+            Assert.Empty(Clicar(f, "btnSalvar_Click"));
+            Assert.Equal(1, Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").RowCount);
+            f.Close();
+            var outra = Abrir<frmCadLinhas>(NovaEmpresa());
+            Assert.Equal(0, Campo<DevExpress.XtraGrid.Views.Grid.GridView>(outra, "gridView1").RowCount);
+            outra.Close();
+        }
     }
 }
