@@ -422,10 +422,12 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             var p = Picker;
-            p.ValueChanged += (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
-            // Mono's picker raises nothing when its box is ticked, and takes digits only into a clicked part:
-            // the tick and a date typed whole (01/10/2026, or 10/2026) are taken here.
-            p.MouseDown += (s, e) => { if (updating == 0 && p.Checked != (editValue is DateTime)) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            EventHandler tomar = (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            p.ValueChanged += tomar;
+            // Mono's picker ticks its check box (mouse down, space) without a ValueChanged: the day it shows is taken then.
+            p.MouseUp += (s, e) => tomar(s, e);
+            p.KeyUp += (s, e) => tomar(s, e);
+            // Mono's picker takes digits only into a clicked part: a date typed whole (01/10/2026, or 10/2026) is taken here.
             string typed = "";
             p.Enter += (s, e) => typed = "";
             p.KeyPress += (s, e) =>
