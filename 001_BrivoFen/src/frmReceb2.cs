@@ -26,6 +26,8 @@ namespace BrivoFen
         public bool ModoConsulta { get; set; }
         private readonly DataTable itens = MDReceb1.CriaDataTable();
         private readonly frmCadCondPag objCondPag = new frmCadCondPag();
+        /// <summary>The purchase order whose items were imported; the release settles its items.</summary>
+        private int idCompra;
 
         public frmReceb2()
         {
@@ -107,12 +109,15 @@ namespace BrivoFen
             int cod;
             int.TryParse(txtOC.Text, out cod);
             ViewEstCompra oc = cod > 0 ? EstCompraBo.GetByCodCompra(cod, Usuario.IdEmpresa) : null;
+            // An order whose items were all received (SITUACAO "F") is not offered again.
+            if (oc != null && EstCompraItemBo.GetAllByCompra(oc.IDCOMPRA).All(i => i.SITUACAO == "F")) oc = null;
             if (oc == null)
             {
                 "Ordem de Compra não encontrada".MsgPadrao("Aviso");
                 return;
             }
             if (ucPesFornPesq1.wIdForn == 0) ucPesFornPesq1.Get(oc.IDFORN);
+            idCompra = oc.IDCOMPRA;
             var f = new frmReceb3 { IdCompra = oc.IDCOMPRA, Table = itens, SeqItem = itens.Rows.Count, CFOP = "" };
             f.ShowDialog();
             f.Dispose();
@@ -133,6 +138,7 @@ namespace BrivoFen
             r.VLRFRETE = Valor(txtFrete.EditValue);
             r.VLRDESCONTO = Valor(txtDesconto.EditValue);
             r.OBS = txtObs.Text;
+            if (idCompra > 0) r.IDCOMPRA = idCompra;
             var msg = EstRecebBo.Validar(r);
             var validos = itens.Rows.Cast<DataRow>().Where(x => Convert.ToString(x["Excluir"]) != "S").ToList();
             if (CodReceb == 0 && validos.Count == 0) msg.Add("Informe os Itens da Nota");

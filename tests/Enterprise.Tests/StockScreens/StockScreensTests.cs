@@ -287,6 +287,42 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal("AT", nota.SITUACAO);
         }
 
+        // frmReceb2's Importar OC brings order 1's item (frmReceb3); the note, released, settles the order's item in full
+        // and is listed with the order's number; Importar OC then no longer offers the order.
+        [Fact]
+        public void GoodsReceiptOfAPurchaseOrderClosesIt()
+        {
+            int empresa = Sessao();
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Verniz 3,6L", TIPOPROD = "P", SITUACAO = "AT", FATORENT = 1m });
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "TINTAS SUL", SITUACAO = "AT" });
+            var oc = Add(new EstCompra { IDEMPRESA = empresa, CODCOMPRA = 1, IDFORN = forn.IDFORN, IDFILIAL = 1, SITUACAO = "A", DTEMISSAO = DateTime.Today });
+            Add(new EstCompraItem { IDCOMPRA = oc.IDCOMPRA, IDPRODUTO = prod.IDPRODUTO, QTDPEDIDO = 4m, QTDRECEB = 0m, VLRUNIT = 60m });
+            Func<(frmReceb2, List<string>)> importar = () =>
+            {
+                var n = new frmReceb2 { CodReceb = 0 };
+                n.Show(); Application.DoEvents();
+                Campo<DevExpress.XtraEditors.TextEdit>(n, "txtOC").Text = "1";
+                return (n, Clicar(n, "btnImportarOC_Click", (typeof(frmReceb3), d =>
+                {
+                    Campo<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gridView2").SelectAll();
+                    Invocar(d, "btnGravar_Click");
+                })));
+            };
+            var (f, msgs) = importar();
+            Assert.Empty(msgs);
+            Campo<DevExpress.XtraEditors.TextEdit>(f, "txtNumero").Text = "5120";
+            Assert.Contains(Clicar(f, "btnSalvar_Click"), m => m.Contains("Nota gravada"));
+
+            var lista = Abrir<frmReceb>();
+            lista.GetType().GetProperty("idReceb", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(lista, f.idRecebLib);
+            Assert.Empty(Clicar(lista, "btnLiberar_ItemClick", (typeof(frmLiberaReceb), d => Invocar(d, "btnLiberar_Click"))));
+            var item = EstCompraItemBo.GetAllByCompra(oc.IDCOMPRA).Single();
+            Assert.Equal(("F", 4m), (item.SITUACAO, item.QTDRECEB ?? 0));
+            var nota = ((List<ViewEstReceb>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource).Single(n => n.IDRECEB == f.idRecebLib);
+            Assert.Equal(1, nota.CODCOMPRA);
+            Assert.Contains(importar().Item2, m => m.Contains("Ordem de Compra não encontrada"));
+        }
+
         // frmCadFunc2 (frmCadFunc's New) saves a user that frmCadFunc lists; logged in as that user, frmCadSenha refuses
         // a wrong current password and stores the new one, which the login then accepts.
         [Fact]
