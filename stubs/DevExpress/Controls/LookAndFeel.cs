@@ -11,6 +11,8 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
+        public string ActiveSvgPaletteName { get; private set; } = "";
+        public void SetSkinStyle(string skinName, string paletteName = "") { SkinName = skinName; ActiveSvgPaletteName = paletteName ?? ""; Style = LookAndFeelStyle.Skin; }
     }
     public static partial class DXSkinColors
     {

@@ -64,5 +64,44 @@ namespace Enterprise.Tests.BrivoFen
             var salvo = FuncBo.getbyId(func.IDFUNC);
             Assert.Equal((DateTime.Today, DateTime.Today), (salvo.DTINI, salvo.DTFIM));
         }
+
+        // The main window's caption bar shows the skin and palette choosers and Reiniciar (its update item stays hidden),
+        // and a right click on the window's MDI area shows the mini toolbar with the palette and Reiniciar. A skin chosen
+        // becomes the application's; a click on Reiniciar reaches the item whose handler restarts the program.
+        [Fact]
+        public void MainWindowShowsTheCaptionBarItemsAndTheMiniToolbar()
+        {
+            Entrar(1, DateTime.Today.AddDays(-30), DateTime.Today, f => { }, inicial =>
+            {
+                var ribbon = Campo<DevExpress.XtraBars.Ribbon.RibbonControl>(inicial, "ribbonControl1");
+                Assert.True(ribbon.Visible);
+                var barra = ribbon.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Where(i => i.Visible).ToList();
+                Assert.Equal(new[] { "Skin", "Paleta", "Reiniciar" }, barra.Select(i => i.Text).Reverse());
+
+                ((ToolStripDropDownButton)barra.Single(i => i.Text == "Skin")).DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "WXI").PerformClick();
+                Assert.Equal("WXI", DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName);
+
+                var reiniciar = Campo<DevExpress.XtraBars.BarButtonItem>(inicial, "btnReiniciar");
+                var campo = typeof(DevExpress.XtraBars.BarItem).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                var doPrograma = (Delegate)campo.GetValue(reiniciar);
+                Assert.Equal("btnReiniciar_ItemClick", doPrograma.GetInvocationList().Single().Method.Name);
+                // Application.Restart would end the test run: the click is taken by a stand-in of the handler.
+                int cliques = 0;
+                campo.SetValue(reiniciar, (DevExpress.XtraBars.ItemClickEventHandler)((s, e) => cliques++));
+                try
+                {
+                    barra.Single(i => i.Text == "Reiniciar").PerformClick();
+                    var mdi = inicial.Controls.OfType<MdiClient>().Single();
+                    typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mdi, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 50, 50, 0) });
+                    var mini = Campo<ToolStripDropDown>(Campo<DevExpress.XtraBars.Ribbon.RibbonMiniToolbar>(inicial, "ribbonMiniToolbar1"), "shown");
+                    var itens = ((ToolStrip)((ToolStripControlHost)mini.Items[0]).Control).Items.Cast<ToolStripItem>().ToList();
+                    Assert.Equal(new[] { "Paleta", "Reiniciar" }, itens.Select(i => i.Text));
+                    itens[1].PerformClick();
+                    mini.Close();
+                }
+                finally { campo.SetValue(reiniciar, doPrograma); }
+                Assert.Equal(2, cliques);
+            });
+        }
     }
 }

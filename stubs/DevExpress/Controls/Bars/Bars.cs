@@ -171,8 +171,26 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public partial class SkinDropDownButtonItem : BarItem { }
-    public partial class SkinPaletteDropDownButtonItem : BarItem { }
+    // The skin and palette choosers: a drop-down of names; the one chosen becomes the application's look and feel.
+    public partial class SkinDropDownButtonItem : BarItem
+    {
+        protected virtual string[] Names => new[] { "Basic", "The Bezier", "Office 2019 Colorful", "Office 2019 Black", "WXI" };
+        protected virtual void Choose(string name) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(name);
+        protected override string DisplayCaption => string.IsNullOrEmpty(Caption) ? "Skin" : Caption;
+        protected internal override ToolStripItem CreateView(BarItemLink link)
+        {
+            var b = new ToolStripDropDownButton(DisplayCaption, SmallImage) { Enabled = Enabled, Visible = IsShown, ToolTipText = Hint };
+            foreach (var n in Names) b.DropDownItems.Add(n, null, (s, e) => { Choose(n); OnClick(link); });
+            Track(b, link);
+            return b;
+        }
+    }
+    public partial class SkinPaletteDropDownButtonItem : SkinDropDownButtonItem
+    {
+        protected override string[] Names => new[] { "Default", "Dark", "Light", "Blue" };
+        protected override void Choose(string name) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName, name);
+        protected override string DisplayCaption => string.IsNullOrEmpty(Caption) ? "Paleta" : Caption;
+    }
     public partial class SkinRibbonGalleryBarItem : BarItem { public Guid CategoryGuid { get; set; } }
 
     public partial class BarItemLink

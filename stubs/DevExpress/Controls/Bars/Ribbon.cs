@@ -25,7 +25,8 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean AllowFormGlass { get; set; }
         public bool AllowMdiBar { get; set; }
         public RibbonVisibility RibbonVisibility { get => visibility; set { visibility = value; ApplyVisibility(); } }
-        void ApplyVisibility() { if (ribbon != null) ribbon.Visible = visibility != RibbonVisibility.Hidden; }
+        // A hidden ribbon still draws the form's caption bar: its items stay on a strip of their own.
+        void ApplyVisibility() { if (ribbon != null) ribbon.ShowPages(visibility != RibbonVisibility.Hidden); }
     }
 
     public partial class RibbonEmptyAreaImageOptions { public Padding ImagePadding { get; set; } public Image Image { get; set; } }
@@ -34,6 +35,8 @@ namespace DevExpress.XtraBars.Ribbon
     public partial class RibbonControl : Control, ISupportInitialize
     {
         readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+        // The caption bar: its items on the right of a strip above the pages.
+        readonly ToolStrip captionBar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         bool built;
         public RibbonControl()
         {
@@ -41,7 +44,9 @@ namespace DevExpress.XtraBars.Ribbon
             Dock = DockStyle.Top;
             Height = 110;
             Controls.Add(tabs);
+            Controls.Add(captionBar);
             Pages.Changed = Rebuild;
+            CaptionBarItemLinks.Changed = () => { captionBar.Visible = CaptionBarItemLinks.Count > 0; Rebuild(); };
             tabs.SelectedIndexChanged += (s, e) => { SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
         }
         public BarItems Items { get; }
@@ -79,11 +84,15 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit() => Rebuild();
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Build(); }
         internal void Rebuild() { built = false; if (IsHandleCreated) Build(); }
+        internal void ShowPages(bool shown) { tabs.Visible = shown; Visible = shown || CaptionBarItemLinks.Count > 0; }
         void Build()
         {
             if (built) return;
             built = true;
             tabs.TabPages.Clear();
+            captionBar.Items.Clear();
+            // right-aligned items are laid out from the right: the last link goes first
+            foreach (var l in Enumerable.Reverse(CaptionBarItemLinks)) { var v = l.Item.CreateView(l); v.Alignment = ToolStripItemAlignment.Right; captionBar.Items.Add(v); }
             foreach (var page in Pages.Where(p => p.Visible))
             {
                 page.Ribbon = this;
@@ -186,12 +195,36 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
+    // The mini toolbar: its items on a small strip shown where the parent control (or its MDI area) is right-clicked.
     public partial class RibbonMiniToolbar : Component
     {
+        Control parent;
         public RibbonMiniToolbar() { }
         public RibbonMiniToolbar(IContainer container) { container?.Add(this); }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public Control ParentControl { get; set; }
+        public Control ParentControl
+        {
+            get => parent;
+            set
+            {
+                parent = value;
+                if (value == null) return;
+                Hook(value);
+                foreach (var c in value.Controls.OfType<MdiClient>()) Hook(c);
+                value.ControlAdded += (s, e) => { if (e.Control is MdiClient) Hook(e.Control); };
+            }
+        }
+        void Hook(Control c) => c.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) Show(c.PointToScreen(e.Location)); };
+        ToolStripDropDown shown;
+        void Show(Point screenPoint)
+        {
+            shown?.Dispose();
+            var strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None, AutoSize = true };
+            foreach (var l in ItemLinks) strip.Items.Add(l.Item.CreateView(l));
+            shown = new ToolStripDropDown { Padding = Padding.Empty };
+            shown.Items.Add(new ToolStripControlHost(strip) { AutoSize = false, Size = strip.PreferredSize });
+            shown.Show(screenPoint);
+        }
     }
 
     public partial class ApplicationMenu : PopupMenu
