@@ -145,9 +145,19 @@ namespace DevExpress.DataAccess.Sql
                         foreach (var p in q.Parameters)
                             cmd.Parameters.AddWithValue(p.Name.StartsWith("@") ? p.Name : "@" + p.Name, p.Value ?? DBNull.Value);
                         string name = q.Name ?? "Query" + Queries.IndexOf(q);
+                        var n = new DataTable(name);
+                        using (var da = new SqlDataAdapter(cmd)) da.Fill(n);
                         var t = Tables[name];
-                        if (t == null) Tables.Add(t = new DataTable(name)); else t.Reset();
-                        using (var da = new SqlDataAdapter(cmd)) da.Fill(t);
+                        if (t == null) { Tables.Add(n); continue; }
+                        // A grid bound to the table keeps it: it is refilled in place (a Reset would leave the
+                        // grid's view of it empty), its columns rebuilt only when the query returns others.
+                        t.Clear();
+                        if (!t.Columns.Cast<DataColumn>().Select(c => c.ColumnName + c.DataType).SequenceEqual(n.Columns.Cast<DataColumn>().Select(c => c.ColumnName + c.DataType)))
+                        {
+                            t.Columns.Clear();
+                            foreach (DataColumn c in n.Columns) t.Columns.Add(c.ColumnName, c.DataType);
+                        }
+                        foreach (DataRow r in n.Rows) t.Rows.Add(r.ItemArray);
                     }
             }
             foreach (var t in Tables.Cast<DataTable>().Where(t => Queries[t.TableName] == null).ToList()) Tables.Remove(t);

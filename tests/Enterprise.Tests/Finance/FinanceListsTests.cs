@@ -123,5 +123,30 @@ namespace Enterprise.Tests.Finance
             f.Close();
             Assert.Equal("Caixa", ContaBo.getConta(RecdupbxBo.GetAllByRecDup(rec.IDRECDUP).Single().IDCONTA.Value).DESCRICAO);
         }
+
+        [Fact]
+        public void MapaFinanceiroListsThePeriodsPaidAndOpenInstalments()
+        {
+            int empresa = NovaEmpresa();
+            var conta = new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Conta do mapa" }; ContaBo.Salvar(conta);
+            var desp = new DESPESAS { IDEMPRESA = empresa, DESCRICAO = "Despesa do mapa" }; DespesasBo.Salvar(desp);
+            var cc = new CCUSTO { IDEMPRESA = empresa, CODCCUSTO = 1, DESCRICAO = "Centro do mapa", SITUACAO = "AT" }; CCustoBo.Salvar(cc);
+            var forn = new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor do mapa" };
+            new ClasseBaseDao<FORNECEDOR>().Inserir(forn, "");
+            foreach (var parc in new[] { "1", "2" })
+                PagDupBo.Salvar(new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, IDDESPESA = desp.IDDESPESA, IDCCUSTO = cc.IDCCUSTO, DUPLICATA = "MAPA",
+                    PARCELA = parc, VALOR = 30m, JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today, TIPODEB = "A" });
+            var p = Abrir<frmCadPagar>(empresa);
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gridView1").SelectRow(0);
+            Campo<global::BrivoFen.Controls.ucPesConta>(p, "ucPesConta1").wIdConta = conta.IDCONTA;
+            Clicar(p, "btnBaixar_Click");
+            p.Close();
+
+            var f = Abrir<global::BrivoFen.Relatorios.FrmMapaFinanceiro>(empresa);
+            Clicar(f, "btnPesquisa_Click");
+            var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+            Assert.Equal(2, view.RowCount);
+            f.Close();
+        }
     }
 }
