@@ -228,15 +228,13 @@ namespace Enterprise.Tests.ThirdParty
             return new string(l);
         }
 
-        // frmCadArqRemessa writes the bearer's open receivable to the CNAB 240 remittance; the bank's return file, read by
-        // frmCadArqRetorno, settles it (paid, with the payment row on the boleto account).
+        // frmCadArqRemessa writes the bearer's open receivable to the CNAB 240 remittance (the bank from the seeded BANCOS);
+        // the bank's return file, read by frmCadArqRetorno, settles it (paid, with the payment row on the boleto account).
         [Fact]
         public void RemittanceCarriesTheReceivableAndTheReturnFileSettlesIt()
         {
             var filial = NovaFilial();
             int empresa = filial.IDEMPRESA;
-            using (var c = new WeldaraEntities())
-                if (!c.BANCOS.Any(b => b.CODFEBRABAN == "341")) Inserir(new BANCOS { CODFEBRABAN = "341", DESCRICAO = "ITAU", CODIGO_ACBRBOLETO = 5 });
             var conta = Inserir(new CONTA { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODCONTA = 1, DESCRICAO = "Itau Cobranca", CODFEBRABAN = "341", AGENCIA = "1234", AGDV = "5", CONTA1 = "67890", DV = "1" });
             var port = Inserir(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Itau Boleto" });
             Inserir(new PARBOLETO { IDEMPRESA = empresa, CODPARBOLETO = 1, DESCRICAO = "Itau", CODCEDENTE = "112233", CARTEIRA = "1", DESCCARTEIRA = "109", TIPORETORNO = "0",
