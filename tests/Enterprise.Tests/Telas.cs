@@ -23,11 +23,10 @@ namespace Enterprise.Tests
         static M Membro<M>(Type t, Func<Type, M> achar) where M : class => achar(t) ?? Membro(t.BaseType, achar);
 
         /// <summary>Runs a handler of the form (a ribbon item's handler gets no event arguments); returns the texts of the
-        /// message boxes it showed. The first modal form it opens goes to <paramref name="aoAbrir"/>, if given.</summary>
+        /// message boxes it showed. A modal form it opens is handed to aoAbrir (which fills it and closes it).</summary>
         internal static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
         {
             var msgs = new List<string>();
-            bool entregue = false;
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
@@ -39,7 +38,7 @@ namespace Enterprise.Tests
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
                         m.Close();
                     }
-                    else if (m != f && m.Modal && aoAbrir != null && !entregue) { entregue = true; aoAbrir(m); }
+                    else if (m != f && m.Modal && aoAbrir != null) aoAbrir(m);
             };
             t.Start();
             var h = Membro(f.GetType(), x => x.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic));

@@ -422,7 +422,20 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             var p = Picker;
-            p.ValueChanged += (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            EventHandler tomar = (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            p.ValueChanged += tomar;
+            // Mono's picker ticks its check box (mouse down, space) without a ValueChanged: the day it shows is taken then.
+            p.MouseUp += (s, e) => tomar(s, e);
+            p.KeyUp += (s, e) => tomar(s, e);
+            // Mono's picker takes digits only into a clicked part: a date typed whole (01/10/2026, or 10/2026) is taken here.
+            string typed = "";
+            p.Enter += (s, e) => typed = "";
+            p.KeyPress += (s, e) =>
+            {
+                if (char.IsDigit(e.KeyChar) || e.KeyChar == '/') typed += e.KeyChar;
+                if (DateTime.TryParseExact(typed, new[] { "d/M/yyyy", "M/yyyy" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) && d >= p.MinDate)
+                { p.Checked = true; p.Value = d; SetValueFromUser(d); }
+            };
         }
         protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
@@ -531,7 +544,12 @@ namespace DevExpress.XtraEditors
                 : Matches(editValue, Properties.ValueUnchecked) || editValue == null || editValue is DBNull ? CheckState.Unchecked : CheckState.Indeterminate;
         }
         static bool Matches(object v, object target) => Equals(v, target) || (v != null && target != null && v.ToString().Equals(target.ToString(), StringComparison.OrdinalIgnoreCase));
-        protected internal override void RefreshProperties() { Box.Text = Properties.Caption; Box.Enabled = !Properties.ReadOnly; Box.ThreeState = Properties.AllowGrayed; if (Properties.Appearance.Font != null) Box.Font = Properties.Appearance.Font; }
+        protected internal override void RefreshProperties()
+        {
+            Box.Text = Properties.Caption; Box.Enabled = !Properties.ReadOnly; Box.ThreeState = Properties.AllowGrayed; if (Properties.Appearance.Font != null) Box.Font = Properties.Appearance.Font;
+            // A value set before ValueChecked/ValueUnchecked is shown again against them.
+            updating++; try { ShowValue(); } finally { updating--; }
+        }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
     }
 

@@ -106,14 +106,16 @@ namespace Enterprise.Tests.StockScreens
             Assert.Empty(Clicar(f, "btnGravar_Click"));
             Assert.Equal(13m, EstoqueCCBo.TotEstoque(p.IDPRODUTO, 1));
 
-            // frmKardex lists the two moves and the running balance.
+            // frmKardex lists the two adjustments as they moved (frmAcerto saves the exit first), dated, and the running
+            // balance, which starts from the stock before the first and ends at the product's stock.
             var k = Abrir<frmKardex>();
             Assert.Contains(Clicar(k, "btnPesquisar_ItemClick"), m => m.Contains("Informe o produto"));
             Campo<DevExpress.XtraEditors.BaseEdit>(k, "cbProduto").EditValue = p.IDPRODUTO;
             Assert.Empty(Clicar(k, "btnPesquisar_ItemClick"));
             var linhas = ((DataTable)Campo<DevExpress.XtraGrid.GridControl>(k, "gridControl1").DataSource).Rows.Cast<DataRow>().ToList();
-            Assert.Equal(new[] { "E", "S" }, linhas.Select(r => r["TP_OPERACAO"].ToString()).Where(x => x != "I"));
-            Assert.Equal(3m, Convert.ToDecimal(linhas.Last()["SALDO"]));
+            Assert.Equal(new[] { "S Acerto", "E Acerto" }, linhas.Select(r => r["TP_OPERACAO"] + " " + r["TIPO"]).Where(x => !x.StartsWith("I")));
+            Assert.DoesNotContain(linhas, r => r["DTEMISSAO"] is DBNull);
+            Assert.Equal(13m, Convert.ToDecimal(linhas.Last()["SALDO"]));
 
             // frmRelMovAcerto lists the entry and the exit with their quantities and values.
             var r = Abrir<global::BrivoFen.Relatorios.frmRelMovAcerto>();
@@ -157,6 +159,27 @@ namespace Enterprise.Tests.StockScreens
             previa.Close();
             Assert.Contains("Parafuso", texto);
             Assert.Contains(string.Format("{0:n2}", 10.5m), texto);
+        }
+
+        // frmRelListInvent with the screen's defaults (its check boxes get "N" before their "S"/"N" values): the stock
+        // inventory lists the product with stock, not the saved register, and leaves out the one without.
+        [Fact]
+        public void InventoryListWithTheScreensDefaultsListsTheProductsWithStock()
+        {
+            int empresa = Sessao();
+            var g = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Ferragens" });
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Arruela", IDGRUPO = g.IDGRUPO, IDUNIDADE = "UN", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 2m });
+            Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Porca sem saldo", IDGRUPO = g.IDGRUPO, IDUNIDADE = "UN", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 1m });
+            EstoqueCCBo.EntraEstoque(p.IDPRODUTO, 1, 4m);
+            var r = Abrir<global::BrivoFen.Relatorios.frmRelListInvent>();
+            Assert.False(Campo<DevExpress.XtraEditors.CheckEdit>(r, "chkRegistro").Checked);
+            Invocar(r, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close(); r.Close();
+            Assert.Contains("Arruela", texto);
+            Assert.Contains(string.Format("{0:n2}", 8m), texto);
+            Assert.DoesNotContain("Porca sem saldo", texto);
         }
 
         // frmCadProd2 (frmCadProd's New and Edit): Save without a group gets the message; a saved product is listed by
@@ -283,6 +306,42 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal(6m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
             var nota = ((List<ViewEstReceb>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource).Single(n => n.IDRECEB == id);
             Assert.Equal("AT", nota.SITUACAO);
+        }
+
+        // frmReceb2's Importar OC brings order 1's item (frmReceb3); the note, released, settles the order's item in full
+        // and is listed with the order's number; Importar OC then no longer offers the order.
+        [Fact]
+        public void GoodsReceiptOfAPurchaseOrderClosesIt()
+        {
+            int empresa = Sessao();
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Verniz 3,6L", TIPOPROD = "P", SITUACAO = "AT", FATORENT = 1m });
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "TINTAS SUL", SITUACAO = "AT" });
+            var oc = Add(new EstCompra { IDEMPRESA = empresa, CODCOMPRA = 1, IDFORN = forn.IDFORN, IDFILIAL = 1, SITUACAO = "A", DTEMISSAO = DateTime.Today });
+            Add(new EstCompraItem { IDCOMPRA = oc.IDCOMPRA, IDPRODUTO = prod.IDPRODUTO, QTDPEDIDO = 4m, QTDRECEB = 0m, VLRUNIT = 60m });
+            Func<(frmReceb2, List<string>)> importar = () =>
+            {
+                var n = new frmReceb2 { CodReceb = 0 };
+                n.Show(); Application.DoEvents();
+                Campo<DevExpress.XtraEditors.TextEdit>(n, "txtOC").Text = "1";
+                return (n, Clicar(n, "btnImportarOC_Click", (typeof(frmReceb3), d =>
+                {
+                    Campo<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gridView2").SelectAll();
+                    Invocar(d, "btnGravar_Click");
+                })));
+            };
+            var (f, msgs) = importar();
+            Assert.Empty(msgs);
+            Campo<DevExpress.XtraEditors.TextEdit>(f, "txtNumero").Text = "5120";
+            Assert.Contains(Clicar(f, "btnSalvar_Click"), m => m.Contains("Nota gravada"));
+
+            var lista = Abrir<frmReceb>();
+            lista.GetType().GetProperty("idReceb", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(lista, f.idRecebLib);
+            Assert.Empty(Clicar(lista, "btnLiberar_ItemClick", (typeof(frmLiberaReceb), d => Invocar(d, "btnLiberar_Click"))));
+            var item = EstCompraItemBo.GetAllByCompra(oc.IDCOMPRA).Single();
+            Assert.Equal(("F", 4m), (item.SITUACAO, item.QTDRECEB ?? 0));
+            var nota = ((List<ViewEstReceb>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource).Single(n => n.IDRECEB == f.idRecebLib);
+            Assert.Equal(1, nota.CODCOMPRA);
+            Assert.Contains(importar().Item2, m => m.Contains("Ordem de Compra não encontrada"));
         }
 
         // frmCadFunc2 (frmCadFunc's New) saves a user that frmCadFunc lists; logged in as that user, frmCadSenha refuses
