@@ -74,6 +74,8 @@ namespace BrivoFen.FrotaNet
                     // shows the message.
                     var row = ((DataRowView)gridView1.GetRow(linha));
                     var idLocacao = (int)row["IDLOCACAO"];
+                    // The search joins the fee lines, so a rental with several comes back once per line.
+                    if (locacoes.Any(l => l.IDLOCACAO == idLocacao)) continue;
                     var locacao = BusinessFrota.LocacaoBo.GetByViewID(idLocacao);
                     locacoes.Add(locacao);
                 }

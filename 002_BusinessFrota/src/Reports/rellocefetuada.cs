@@ -9,7 +9,7 @@ namespace BusinessFrota.Reports
     using System.Linq;
 
     /// <summary>
-    /// Rentals carried out: the closed rentals (SITUACAO "FC", ViewFrtLocacao) whose closing date falls in the period, optionally only those charged the fee IdTaxa, with their values. Set the filters, then call ConfiguraReport.
+    /// Rentals carried out: the closed rentals (SITUACAO "FT", ViewFrtLocacao) whose closing date falls in the period, optionally only those charged the fee IdTaxa, with their values. Set the filters, then call ConfiguraReport.
     /// </summary>
     [DesignerCategory("Report")]
     public class rellocefetuada : XtraReport
@@ -59,7 +59,7 @@ namespace BusinessFrota.Reports
                 if (IdVeiculo > 0) q = q.Where(l => l.IDVEICULO == IdVeiculo);
                 if (IdCliente > 0) q = q.Where(l => l.IDCLIENTE == IdCliente);
                 if (IdMotorista > 0) q = q.Where(l => l.IDMOTORISTA == IdMotorista);
-                q = q.Where(l => l.SITUACAO == "FC");
+                q = q.Where(l => l.SITUACAO == "FT");
                 if (IdTaxa > 0) q = q.Where(l => ctx.FrtLocTaxa.Any(t => t.IDLOCACAO == l.IDLOCACAO && t.IDTAXA == IdTaxa));
                 dados = q.OrderBy(l => l.DTFECHAMENTO).ThenBy(l => l.CODLOCACAO).ToList();
             }

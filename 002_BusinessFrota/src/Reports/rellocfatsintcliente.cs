@@ -9,7 +9,7 @@ namespace BusinessFrota.Reports
     using System.Linq;
 
     /// <summary>
-    /// Rental billing summary per client: the closed rentals (ViewFrtLocacao, SITUACAO "FC") closed in the period, counted and totalled per client. Set the filters, then call ConfiguraReport.
+    /// Rental billing summary per client: the closed rentals (ViewFrtLocacao, SITUACAO "FT") closed in the period, counted and totalled per client. Set the filters, then call ConfiguraReport.
     /// </summary>
     [DesignerCategory("Report")]
     public class rellocfatsintcliente : XtraReport
@@ -49,7 +49,7 @@ namespace BusinessFrota.Reports
                 var q = ctx.ViewFrtLocacao.Where(l => l.IDEMPRESA == IdEmpresa && l.DTFECHAMENTO >= ini && l.DTFECHAMENTO <= fim);
                 if (IdFilial > 0) q = q.Where(l => l.IDFILIAL == IdFilial);
                 if (IdVeiculo > 0) q = q.Where(l => l.IDVEICULO == IdVeiculo);
-                dados = q.Where(l => l.SITUACAO == "FC").ToList().GroupBy(l => l.NomeCliente).Select(g => new { CHAVE = g.Key, QTD = g.Count(), VALOR = g.Sum(l => l.TotLocacao ?? 0m) }).OrderBy(r => r.CHAVE).ToList();
+                dados = q.Where(l => l.SITUACAO == "FT").ToList().GroupBy(l => l.NomeCliente).Select(g => new { CHAVE = g.Key, QTD = g.Count(), VALOR = g.Sum(l => l.TotLocacao ?? 0m) }).OrderBy(r => r.CHAVE).ToList();
             }
             DataSource = dados.ToList();
             lblPeriodo.Text = "Período: " + DataIni.ToString("dd/MM/yyyy") + " a " + DataFim.ToString("dd/MM/yyyy");

@@ -66,6 +66,67 @@ namespace Enterprise.Tests.Rental
             Assert.Equal(1080m, LocacaoBo.GetByViewID(reserva.CodLocacao).TotLocacao);
         }
 
+        [Fact]
+        public void ContractFeesAreInvoicedByPeriodAndTheReturnedRentalIsReported()
+        {
+            int empresa = NovaEmpresa();
+            var (cli, veic, t1, t2) = Cadastros(empresa);
+            var filial = Add(new FILIAL { IDEMPRESA = empresa, CODFILIAL = 1, DESCRICAO = "Matriz", IDPORT = 1, IDTIPDOC = 1, IDFONREC = 1 });
+            int id;
+            using (var f = Abrir<Frm.frmCadOSContrato>(empresa))
+            {
+                Usuario.IdFilial = filial.IDFILIAL;
+                Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1").Get(cli.IDCLIENTE);
+                Campo<global::BrivoFen.Controls.ucPesVeiculoFrota>(f, "ucPesVeiculoFrota1").wIdVeiculo = veic;
+                Campo<CheckEdit>(f, "chkComissionar").Checked = true;
+                Campo<SpinEdit>(f, "txtPercComissao").EditValue = 10m;
+                Taxa(f, t1, 3m, 400m);
+                Taxa(f, t2, 1m, 300m);
+                Taxa(f, t2, 1m, 999m);
+                var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                v.FocusedRowHandle = 2;
+                Clicar(f, "btnExcluirTaxa_Click");
+                Assert.Equal(2, v.RowCount);
+                Assert.Empty(Clicar(f, "btnSalvar_Click"));
+                id = f.CodLocacao;
+            }
+            Assert.Equal(("CT", "S", 10m), (LocacaoBo.GetByID(id).TIPO, LocacaoBo.GetByID(id).COMISSIONAR, LocacaoBo.GetByID(id).PERCENTUAL_COMISSAO.Value));
+
+            using (var f = new Frm.frmCadLocRetorno { NumLocacao = id })
+            {
+                f.Show(); Application.DoEvents();
+                Campo<BaseEdit>(f, "txtKmFinal").EditValue = 900;
+                Clicar(f, "btnSalvar_Click");
+            }
+            using (var f = Abrir<global::BrivoFen.FrotaNet.frmCadLocFatura3>(empresa))
+            {
+                Usuario.IdFilial = filial.IDFILIAL;
+                Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1").wIdCliente = cli.IDCLIENTE;
+                Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataIni = DateTime.Today.AddDays(-1);
+                Clicar(f, "BtnPesquisar_Click");
+                var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                for (int i = 0; i < v.RowCount; i++) v.SelectRow(i);
+                Campo<DateEdit>(f, "dtVencimento").EditValue = DateTime.Today.AddDays(10);
+                Assert.Empty(Clicar(f, "BtnSalvar_Click"));
+            }
+            var loc = LocacaoBo.GetByID(id);
+            Assert.Equal(("FT", 1500m), (loc.SITUACAO, LocPeriodoBo.GetByID(loc.IDLOCPERIODO.Value).VALOR.Value));
+
+            DateTime hoje = DateTime.Today;
+            var efetuadas = new rellocefetuada { IdEmpresa = empresa, DataIni = hoje, DataFim = hoje };
+            efetuadas.ConfiguraReport();
+            Assert.Equal(1500m, ((List<object>)efetuadas.DataSource).Cast<ViewFrtLocacao>().Single().TotLocacao);
+            var porVeiculo = new rellocfatsintveiculo { IdEmpresa = empresa, DataIni = hoje, DataFim = hoje };
+            porVeiculo.ConfiguraReport();
+            var porAno = new rellocfatsintanual { IdEmpresa = empresa, DataIni = hoje, DataFim = hoje };
+            porAno.ConfiguraReport();
+            foreach (var rel in new DevExpress.XtraReports.UI.XtraReport[] { porVeiculo, porAno })
+                Assert.Equal(1500m, Valor(((List<object>)rel.DataSource).Single(), "VALOR"));
+            var comissao = new rellocomissao { IdEmpresa = empresa, IdFilial = filial.IDFILIAL, DataIni = hoje, DataFim = hoje, Situacao = "T" };
+            comissao.ConfiguraReport();
+            Assert.Equal(150m, Valor(((List<object>)comissao.DataSource).Single(), "COMISSAO"));
+        }
+
         static object Valor(object linha, string nome) => linha.GetType().GetProperty(nome).GetValue(linha);
     }
 }

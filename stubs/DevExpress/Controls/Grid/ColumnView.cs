@@ -55,6 +55,9 @@ namespace DevExpress.XtraGrid.Views.Base
             // A data set not filled yet (no table of that name) lists no rows, rather than the data set's own item.
             if (ds is DataSet set) ds = string.IsNullOrEmpty(GridControl.DataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[GridControl.DataMember];
             unbound.Clear();
+            // Mono's grid keeps the old row position through the new list: a shorter list focuses its last row first.
+            int n = ds is IListSource ls ? ls.GetList().Count : ds is IList il ? il.Count : -1;
+            if (n > 0 && source.Position >= n) source.Position = n - 1;
             source.DataSource = ds;
             if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             Rebuild();
