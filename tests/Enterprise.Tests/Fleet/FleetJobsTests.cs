@@ -173,7 +173,7 @@ namespace Enterprise.Tests.Fleet
             int empresa = NovaEmpresa();
             var v = NovoVeiculo(empresa, "R" + empresa);
             var dia = new DateTime(2024, 7, 15);
-            var loc = new FrtLocacao { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, IDVEICULO = v.IDVEICULO, CODLOCACAO = 1, SITUACAO = "FC",
+            var loc = new FrtLocacao { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, IDVEICULO = v.IDVEICULO, CODLOCACAO = 1, SITUACAO = "FT",
                 DTEVENTO = dia, DTFECHAMENTO = dia, COMISSIONAR = "S", PERCENTUAL_COMISSAO = 10m };
             new ClasseBaseDao<FrtLocacao>().Inserir(loc, "");
             new ClasseBaseDao<FrtLocTaxa>().Inserir(new FrtLocTaxa { IDLOCACAO = loc.IDLOCACAO, IDTAXA = 1, QTD = 1, VLRUNIT = 1200m, VLRVENDATOT = 1200m }, "");
