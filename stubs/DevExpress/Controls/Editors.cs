@@ -340,7 +340,34 @@ namespace DevExpress.XtraEditors
             return -1;
         }
         protected override object ValueAt(int index) => index >= 0 && index < rows.Count ? RepositoryItemLookUpEditBase.Field(rows[index], Properties.ValueMember) : null;
-        protected override object ParseText(string text) => ((ComboBox)Inner).SelectedIndex >= 0 ? ValueAt(((ComboBox)Inner).SelectedIndex) : (string.IsNullOrEmpty(text) ? null : editValue);
+        // Typed text is taken as the row whose display text or key it is; on leaving, as the first row whose display
+        // text holds it. Text that names no row leaves the value as it was.
+        protected override object ParseText(string text)
+        {
+            int i = ((ComboBox)Inner).SelectedIndex;
+            if (i < 0 && !string.IsNullOrEmpty(text)) i = RowOfText(text, false);
+            return i >= 0 ? ValueAt(i) : (string.IsNullOrEmpty(text) ? null : editValue);
+        }
+        int RowOfText(string text, bool part)
+        {
+            for (int i = 0; i < rows.Count; i++)
+            {
+                string shown = Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], Properties.DisplayMember));
+                if (part ? shown.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0
+                    : string.Equals(shown, text, StringComparison.CurrentCultureIgnoreCase)
+                      || string.Equals(Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], Properties.ValueMember)), text, StringComparison.CurrentCultureIgnoreCase)) return i;
+            }
+            return -1;
+        }
+        void TakeText()
+        {
+            var cb = (ComboBox)Inner;
+            if (cb.SelectedIndex >= 0 || Properties.ReadOnly) return;
+            int i = string.IsNullOrEmpty(cb.Text) ? -1 : RowOfText(cb.Text, false);
+            if (i < 0 && !string.IsNullOrEmpty(cb.Text)) i = RowOfText(cb.Text, true);
+            if (i >= 0) SetValueFromUser(ValueAt(i));
+            updating++; try { ShowValue(); } finally { updating--; }
+        }
         protected override void ShowValue()
         {
             var cb = (ComboBox)Inner;
@@ -350,7 +377,11 @@ namespace DevExpress.XtraEditors
         }
         static object Row(object r) => r is System.Data.DataRowView rv ? rv : r;
         public event EventHandler<PopupSelectionChangedEventArgs> SelectionChanged;
-        public LookUpEditBase() { ((ComboBox)Inner).SelectionChangeCommitted += (s, e) => SelectionChanged?.Invoke(this, new PopupSelectionChangedEventArgs()); }
+        public LookUpEditBase()
+        {
+            ((ComboBox)Inner).SelectionChangeCommitted += (s, e) => SelectionChanged?.Invoke(this, new PopupSelectionChangedEventArgs());
+            Inner.Leave += (s, e) => TakeText();
+        }
         public int ItemIndex { get => ((ComboBox)Inner).SelectedIndex; set => SelectedIndex = value; }
         // The value is the row's ValueMember, never the display text the combo shows.
         public override object EditValue { get => editValue; set => base.EditValue = value; }
@@ -366,6 +397,18 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEdit();
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
+        protected override void OnEditValueChanged() { ShowInView(); base.OnEditValueChanged(); }
+        protected internal override void RefreshProperties() { base.RefreshProperties(); ShowInView(); }
+        // The popup view lists the editor's rows with the row of its value focused, as the code reads them from it.
+        void ShowInView()
+        {
+            var view = Properties.View;
+            var grid = view.GridControl;
+            if (grid.BindingContext == null) grid.BindingContext = new BindingContext();
+            if (grid.DataSource != Properties.DataSource) grid.DataSource = Properties.DataSource;
+            int h = view.LocateByValue(Properties.ValueMember, editValue);
+            if (h != DevExpress.XtraGrid.GridControl.InvalidRowHandle) view.FocusedRowHandle = h;
+        }
     }
     public partial class GridLookUpEdit : GridLookUpEditBase
     {
