@@ -55,34 +55,18 @@ namespace DevExpress.XtraGrid.Views.Base
             // A data set not filled yet (no table of that name) lists no rows, rather than the data set's own item.
             if (ds is DataSet set) ds = string.IsNullOrEmpty(GridControl.DataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[GridControl.DataMember];
             unbound.Clear();
-            // The grid lets go of its rows while the list under them changes, for its current row may lie past the new
-            // count; the same list bound again keeps its focused record, and the focus moves once, when the rows are back.
-            object focused = ReferenceEquals(ds, source.DataSource) ? Item(FocusedRowHandle) : null;
-            rebinding = true;
-            try
-            {
-                d.DataSource = null;
-                source.DataSource = ds;
-                if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
-                Rebuild();
-                d.DataSource = ds == null ? null : source;
-                ApplySort();
-                ApplyFilter();
-                for (int i = 0; focused != null && i < RowCount; i++) if (Equals(Item(i), focused)) { FocusedRowHandle = i; break; }
-            }
-            finally { rebinding = false; }
-            FocusMoved();
+            // Mono's grid keeps the old row position through the new list: a shorter list focuses its last row first.
+            int n = ds is IListSource ls ? ls.GetList().Count : ds is IList il ? il.Count : -1;
+            if (n > 0 && source.Position >= n) source.Position = n - 1;
+            source.DataSource = ds;
+            if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
+            Rebuild();
+            d.DataSource = ds == null ? null : source;
+            ApplySort();
+            ApplyFilter();
             RaiseDataSourceChanged();
             RowCountChanged?.Invoke(this, EventArgs.Empty);
             UpdateFooter();
-        }
-
-        bool rebinding;
-
-        void FocusMoved()
-        {
-            int h = FocusedRowHandle;
-            if (h != lastFocused) { int prev = lastFocused; lastFocused = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
         }
 
         public void PopulateColumns()
@@ -133,7 +117,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void WireGrid(DataGridView d)
         {
-            d.CurrentCellChanged += (s, e) => { if (!rebinding) FocusMoved(); };
+            d.CurrentCellChanged += (s, e) =>
+            {
+                int h = FocusedRowHandle;
+                if (h != lastFocused) { int prev = lastFocused; lastFocused = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
+            };
             d.SelectionChanged += (s, e) => { SelectionChanging?.Invoke(this, new DevExpress.Data.SelectionChangingEventArgs()); SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
             d.CellValueChanged += (s, e) =>
             {
