@@ -25,7 +25,15 @@ namespace BrivoFen.Controls
 
         public CLIENTE Cliente { get; set; }
 
-        public int wIdCliente { get; set; }
+        /// <summary>
+        /// Setting the id of another customer (as a screen loading a saved record does) loads that
+        /// customer into Cliente; 0 clears it.
+        /// </summary>
+        public int wIdCliente
+        {
+            get { return Cliente?.IDCLIENTE ?? 0; }
+            set { if (value != wIdCliente) Cliente = value > 0 ? ClienteBo.GetByID(value) : null; }
+        }
 
         /// <summary>The chosen customer as owner (proprietário) of a contract.</summary>
         public int wIdProprietario
@@ -64,7 +72,6 @@ namespace BrivoFen.Controls
                 wIdCliente = 0;
                 CodCliente = 0;
                 NomeCliente = string.Empty;
-                Cliente = null;
             }
             else { Pesquisa(); }
         }
@@ -72,7 +79,6 @@ namespace BrivoFen.Controls
         private void Escolhe(CLIENTE cli)
         {
             Cliente = cli;
-            wIdCliente = cli.IDCLIENTE;
             txtCodigo.EditValue = cli.CODCLI;
             txtDescricao.Text = cli.NOME;
             txtDescricao.ForeColor = Color.Red;
@@ -139,7 +145,6 @@ namespace BrivoFen.Controls
         public CLIENTE Get(int Id)
         {
             Cliente = ClienteBo.GetByID(Id);
-            wIdCliente = Convert.ToInt32(Cliente?.IDCLIENTE);
             txtCodigo.EditValue = Cliente?.CODCLI ?? 0;
             txtDescricao.Text = Cliente?.NOME;
             return Cliente;

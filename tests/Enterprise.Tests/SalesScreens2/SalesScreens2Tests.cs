@@ -115,6 +115,25 @@ namespace Enterprise.Tests.SalesScreens2
             Assert.Equal(7m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
         }
 
+        // Opened again, the order keeps its customer: leaving the customer field and Gravar save it once more.
+        [Fact]
+        public void SavedOrderIsEditedAndSavedAgain()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            var f = new global::BrivoFen.frmCadPedido2 { CodPedido = 0 };
+            f.Show(); Application.DoEvents();
+            Preencher(f, vend, 3m);
+            Clicar(f, "btnGravar_Click", Pagar(din, 120m));
+            f.Close();
+            int id; using (var ctx = new WeldaraEntities()) id = ctx.EstPedido.Single(p => p.IDEMPRESA == empresa).IDPEDIDO;
+
+            var g = new global::BrivoFen.frmCadPedido2 { CodPedido = id };
+            g.Show(); Application.DoEvents();
+            Chamar(g, "ucPesClientePesq1_Leave");
+            Assert.Contains(Clicar(g, "btnGravar_Click", Pagar(din, 120m)), m => m.Contains("Pedido Nº 000001"));
+            g.Close();
+        }
+
         // The quote takes no stock; approved, it is saved again as an order and takes it then.
         [Fact]
         public void QuoteApprovedBecomesAnOrderAndTakesItsStock()
