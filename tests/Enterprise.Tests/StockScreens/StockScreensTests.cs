@@ -471,8 +471,9 @@ namespace Enterprise.Tests.StockScreens
                 Clicar(p, "btnAddTarefa_Click", (typeof(frmCadPerfis5), t => Invocar(t, "btnTodas_ItemClick")));
                 p.Close();
             }));
-            int tarefas = BusinessFin.TarefasBo.GetAllByModuloGeral(3).Count;
-            Assert.True(tarefas > 0);
+            // Every task of the module and every operation of those tasks.
+            int tarefas = BusinessFin.TarefasBo.VerTarefas(3).Rows.Count;
+            Assert.True(tarefas > BusinessFin.TarefasBo.GetAllByModuloGeral(3).Count);
             Assert.Equal(tarefas, BusinessFin.PerfilTafBo.GetAllByPerfilModulo(perfil.IDPERFIL, 3).Count);
         }
 
