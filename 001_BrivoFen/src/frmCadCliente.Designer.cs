@@ -47,6 +47,9 @@ namespace BrivoFen
             this.txtContato = new DevExpress.XtraEditors.TextEdit();
             this.rgSituacao = new DevExpress.XtraEditors.RadioGroup();
             this.meObs = new DevExpress.XtraEditors.MemoEdit();
+            this.ucPesCategoria1 = new BrivoFen.Controls.ucPesCategoria();
+            this.ucPesArea1 = new BrivoFen.Controls.ucPesArea();
+            this.ucPesClasse1 = new BrivoFen.Controls.ucPesClasse();
             this.btnGravar = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancelar = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
@@ -79,12 +82,21 @@ namespace BrivoFen
             new DevExpress.XtraEditors.Controls.RadioGroupItem("AT", "Ativo"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem("IN", "Inativo")});
             this.rgSituacao.Size = new System.Drawing.Size(150, 24);
-            Campo("Observações", this.meObs, "meObs", 12, 210, 658);
+            this.ucPesCategoria1.Location = new System.Drawing.Point(12, 214);
+            this.ucPesCategoria1.Name = "ucPesCategoria1";
+            this.ucPesArea1.Location = new System.Drawing.Point(358, 214);
+            this.ucPesArea1.Name = "ucPesArea1";
+            this.ucPesClasse1.Location = new System.Drawing.Point(12, 240);
+            this.ucPesClasse1.Name = "ucPesClasse1";
+            this.Controls.Add(this.ucPesCategoria1);
+            this.Controls.Add(this.ucPesArea1);
+            this.Controls.Add(this.ucPesClasse1);
+            Campo("Observações", this.meObs, "meObs", 12, 266, 658);
             this.meObs.Size = new System.Drawing.Size(658, 60);
             // 
             // btnGravar
             // 
-            this.btnGravar.Location = new System.Drawing.Point(484, 290);
+            this.btnGravar.Location = new System.Drawing.Point(484, 346);
             this.btnGravar.Name = "btnGravar";
             this.btnGravar.Size = new System.Drawing.Size(90, 28);
             this.btnGravar.Text = "Gravar";
@@ -92,7 +104,7 @@ namespace BrivoFen
             // 
             // btnCancelar
             // 
-            this.btnCancelar.Location = new System.Drawing.Point(580, 290);
+            this.btnCancelar.Location = new System.Drawing.Point(580, 346);
             this.btnCancelar.Name = "btnCancelar";
             this.btnCancelar.Size = new System.Drawing.Size(90, 28);
             this.btnCancelar.Text = "Cancelar";
@@ -102,7 +114,7 @@ namespace BrivoFen
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(684, 330);
+            this.ClientSize = new System.Drawing.Size(684, 386);
             this.Controls.Add(this.btnGravar);
             this.Controls.Add(this.btnCancelar);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -133,6 +145,9 @@ namespace BrivoFen
         private DevExpress.XtraEditors.TextEdit txtContato;
         private DevExpress.XtraEditors.RadioGroup rgSituacao;
         private DevExpress.XtraEditors.MemoEdit meObs;
+        private BrivoFen.Controls.ucPesCategoria ucPesCategoria1;
+        private BrivoFen.Controls.ucPesArea ucPesArea1;
+        private BrivoFen.Controls.ucPesClasse ucPesClasse1;
         private DevExpress.XtraEditors.SimpleButton btnGravar;
         private DevExpress.XtraEditors.SimpleButton btnCancelar;
     }

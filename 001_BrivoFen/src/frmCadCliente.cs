@@ -24,6 +24,9 @@ namespace BrivoFen
             using (var ctx = new WeldaraEntities())
                 cbUF.Properties.DataSource = ctx.UF.OrderBy(u => u.IDUF).ToList();
             rgSituacao.EditValue = "AT";
+            ucPesCategoria1.getCategoria();
+            ucPesArea1.getArea();
+            ucPesClasse1.getClasse();
             if (CodCliente > 0)
             {
                 CLIENTE c = ClienteBo.GetByID(CodCliente);
@@ -46,6 +49,9 @@ namespace BrivoFen
                 txtContato.Text = c.CONTATO;
                 rgSituacao.EditValue = c.SITUACAO ?? "AT";
                 meObs.Text = c.OUTRASINF;
+                ucPesCategoria1.wIdCategoria = Convert.ToInt32(c.IDCATEG);
+                ucPesArea1.wIdArea = Convert.ToInt32(c.IDAREA);
+                ucPesClasse1.wIdClase = Convert.ToInt32(c.IDCLASSE);
             }
         }
 
@@ -88,6 +94,9 @@ namespace BrivoFen
             c.CONTATO = Texto(txtContato);
             c.SITUACAO = Convert.ToString(rgSituacao.EditValue);
             c.OUTRASINF = Texto(meObs);
+            c.IDCATEG = ucPesCategoria1.wIdCategoria > 0 ? ucPesCategoria1.wIdCategoria : (int?)null;
+            c.IDAREA = ucPesArea1.wIdArea > 0 ? ucPesArea1.wIdArea : (int?)null;
+            c.IDCLASSE = ucPesClasse1.wIdClase > 0 ? ucPesClasse1.wIdClase : (int?)null;
             c.DTALTERA = DateTime.Now;
 
             var msg = ClienteBo.Validar(c);

@@ -16,21 +16,36 @@ namespace Enterprise.Tests.Sales
         static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
         static int NovaEmpresa() => new Random().Next(1000000, int.MaxValue);
         static void Set(object f, string campo, object valor) =>
-            ((DevExpress.XtraEditors.BaseEdit)f.GetType().GetField(campo, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).EditValue = valor;
+            Campo<DevExpress.XtraEditors.BaseEdit>(f, campo).EditValue = valor;
+        static T Campo<T>(object f, string campo) => (T)f.GetType().GetField(campo, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         static void Click(object f, string h) =>
             f.GetType().GetMethod(h, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
 
+        // A customer saved with its category and class (picked in the editor) is listed in Acompanhamento de Clientes.
         [Fact]
-        public void CustomerDialogSavesTheCustomerAndClosesWithOk()
+        public void CustomerDialogSavesTheCustomerThatTheFollowUpLists()
         {
-            global::BrivoFen.Usuario.IdEmpresa = NovaEmpresa();
+            int empresa = NovaEmpresa();
+            global::BrivoFen.Usuario.IdEmpresa = empresa;
+            var categ = Add(new CATEGORIA { IDEMPRESA = empresa, CODCATEG = 1, DESCRICAO = "Varejo" });
+            var classe = Add(new CLASSE { IDEMPRESA = empresa, CODCLASSE = 1, DESCRICAO = "Livre", TIPO = "A" });
             using (var f = new global::BrivoFen.frmCadCliente { CodCliente = 0 })
             {
                 f.Show(); Application.DoEvents();
                 Set(f, "txtNome", "Padaria Central"); Set(f, "cbUF", "SP"); Application.DoEvents(); Set(f, "cbCidade", "3550308");
+                Campo<global::BrivoFen.Controls.ucPesCategoria>(f, "ucPesCategoria1").wIdCategoria = categ.IDCATEG;
+                Campo<global::BrivoFen.Controls.ucPesClasse>(f, "ucPesClasse1").wIdClase = classe.IDCLASSE;
                 Click(f, "btnGravar_Click");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
-                Assert.Equal("Padaria Central", ClienteBo.GetByID(f.CodCliente).NOME);
+                Assert.Equal(classe.IDCLASSE, ClienteBo.GetByID(f.CodCliente).IDCLASSE);
+            }
+            using (var a = new global::BrivoFen.frmCadClienteAcompanha())
+            {
+                a.Show(); Application.DoEvents();
+                Campo<CheckBox>(a, "chbSemMovimento").Checked = true;
+                a.GetType().GetMethod("barButtonItem1_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(a, new object[] { null, null });
+                var lista = (DataTable)Campo<DevExpress.XtraGrid.GridControl>(a, "gridProduto").DataSource;
+                Assert.Equal("Padaria Central", lista.Rows.Cast<DataRow>().Single()["NOME"]);
             }
         }
 
