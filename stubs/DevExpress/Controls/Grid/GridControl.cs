@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
@@ -21,7 +22,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new Grade
             {
                 Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoGenerateColumns = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
@@ -56,6 +57,23 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() { Grid.ResumeLayout(); Grid.Invalidate(); }
         public void RefreshDataSource() => mainView?.Bind();
         public void ForceInitialize() => mainView?.Bind();
+    }
+
+    // Mono's bound DataGridView moves its list's position on a click, and that clears the rows picked before; the click
+    // with ctrl then flips the row it just picked. With ctrl the rows picked before stay and the clicked one is added or
+    // taken away.
+    class Grade : DataGridView
+    {
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            int row = HitTest(e.X, e.Y).RowIndex;
+            if (!MultiSelect || SelectionMode != DataGridViewSelectionMode.FullRowSelect || (ModifierKeys & Keys.Control) == 0 || row < 0) { base.OnMouseDown(e); return; }
+            var picked = SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToList();
+            base.OnMouseDown(e);
+            ClearSelection();
+            foreach (int i in picked) if (i != row && i < Rows.Count) Rows[i].Selected = true;
+            if (!picked.Contains(row)) Rows[row].Selected = true;
+        }
     }
 
     public partial class ControlNavigator
