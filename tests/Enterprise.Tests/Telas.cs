@@ -26,7 +26,16 @@ namespace Enterprise.Tests
         /// message boxes it showed. A modal form it opens is handed to aoAbrir (which fills it and closes it).</summary>
         internal static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
         {
+            var h = Membro(f.GetType(), x => x.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic));
+            return Clicar(f, () => h.Invoke(f, new object[] { f, h.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null }), aoAbrir);
+        }
+
+        /// <summary>The same for an action on the form (a click of one of its items). Should aoAbrir fail, the form it
+        /// was handed is closed and the failure raised here.</summary>
+        internal static List<string> Clicar(Form f, Action acao, Action<Form> aoAbrir = null)
+        {
             var msgs = new List<string>();
+            Exception falha = null;
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
@@ -38,12 +47,13 @@ namespace Enterprise.Tests
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
                         m.Close();
                     }
-                    else if (m != f && m.Modal && aoAbrir != null) aoAbrir(m);
+                    else if (m != f && m.Modal && aoAbrir != null)
+                        try { aoAbrir(m); } catch (Exception ex) { falha = ex; m.Close(); }
             };
             t.Start();
-            var h = Membro(f.GetType(), x => x.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic));
-            try { h.Invoke(f, new object[] { f, h.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null }); }
+            try { acao(); }
             finally { t.Stop(); t.Dispose(); }
+            if (falha != null) throw falha;
             return msgs;
         }
 
