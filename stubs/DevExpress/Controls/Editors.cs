@@ -132,6 +132,10 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); RefreshProperties(); }
+        // Mono scales a user control's editors by its font, and its holder then sets the user control's designed size:
+        // an editor that runs past the user control's right edge is narrowed to it, so that its buttons stay in view.
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (Parent is UserControl p) p.Layout += (s, a) => FitIn(p); }
+        void FitIn(Control p) { if (Parent == p && Left < p.ClientSize.Width && Right > p.ClientSize.Width) Width = p.ClientSize.Width - Left; }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (!Inner.Focused) Inner.Focus(); }
         public new bool Focus() => Inner.Focus();
         public override string Text { get => Inner.Text; set { if (Inner != null) Inner.Text = value; } }

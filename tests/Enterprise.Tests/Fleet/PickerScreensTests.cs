@@ -52,7 +52,8 @@ namespace Enterprise.Tests.Fleet
             f.Close();
         }
 
-        // The CT-e editor (frmCadCTe2): the CFOP, the start state and its city typed in their boxes are saved with the CT-e.
+        // The CT-e editor (frmCadCTe2): its pickers show their drop-down buttons; the CFOP, the start state and its city typed
+        // in their boxes are saved with the CT-e.
         [Fact]
         public void CteTakesTheCfopStateAndCityTypedInItsPickers()
         {
@@ -60,6 +61,8 @@ namespace Enterprise.Tests.Fleet
             Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
             var f = new frmCadCTe2 { IdCte = 0 };
             f.Show(); Application.DoEvents();
+            // each box ends inside its picker, its drop-down button in view
+            foreach (var n in new[] { "ucPesCFOP1", "ucEstadoIni", "ucCidadeIni" }) Assert.InRange(Caixa(Campo<Control>(f, n)).Right, 0, Campo<Control>(f, n).ClientSize.Width);
             Digitar(Campo<Control>(f, "ucPesCFOP1"), "5102");
             Digitar(Campo<Control>(f, "ucEstadoIni"), "SP");
             Assert.Empty(Clicar(f, "ucEstadoIni_Leave"));
