@@ -1,7 +1,7 @@
 -- Minimal seed for a first start: one company with its modules, one branch, one user (admin@weldara.local /
 -- admin) and its profile holding every task and operation of the program, plus the reference rows.
 INSERT INTO MODULO (IDMODULO, CODMODULO, DESCRICAO) VALUES
-(0,0,'Acesso Rápido'),(1,1,'Geral'),(2,2,'Financeiro'),(3,3,'Estoque e Compras'),(4,4,'Vendas'),(5,5,'Pelrevik'),
+(1,1,'Geral'),(2,2,'Financeiro'),(3,3,'Estoque e Compras'),(4,4,'Vendas'),(5,5,'Pelrevik'),
 (6,6,'Frota'),(8,8,'Ordem de Serviço'),(12,12,'Produção'),(13,13,'Licitação'),(15,15,'Almoxarifado'),
 (16,16,'DFe e NFSe'),(17,17,'Ativo Permanente'),(18,18,'Pneus e Peças');
 INSERT INTO PAIS (CODPAIS, DESCRICAO, ABREV) VALUES (1058,'Brasil','BR');
@@ -24,7 +24,7 @@ INSERT INTO UF (IDUF, DESCRICAO, CODCIDADE) VALUES
 INSERT INTO EMPRESA (CODEMPRESA, NOME, ENDERECO, CIDADE, BAIRRO, ESTADO, CEP, CGC, CODCIDADE, SITUACAO, MAXFILIAIS,
   MAXNFCE, MAXVENDEDOR, MAXUC) VALUES
 (1,'Empresa Modelo','Rua Exemplo, 100','São Paulo','Centro','SP','01001000','11222333000181','3550308','AT',1,1,1,1);
-INSERT INTO EMPRESA1 (CODEMPRESA, IDMODULO) SELECT 1, IDMODULO FROM MODULO WHERE IDMODULO IN (0,2,3,4,5,6,8,12,13,15,16,17,18);
+INSERT INTO EMPRESA1 (CODEMPRESA, IDMODULO) SELECT 1, IDMODULO FROM MODULO WHERE IDMODULO IN (1,2,3,4,5,6,8,12,13,15,16,17,18);
 INSERT INTO FILIAL (IDFILIAL, IDEMPRESA, CODFILIAL, DESCRICAO, FANTASIA, ENDERECO, ENDNUMERO, BAIRRO, CEP, CGC, CODCIDADE,
   IDUF, SITUACAO, DTCADASTRO, PRECO_POR_FILIAL) VALUES
 (1,1,1,'Matriz','Empresa Modelo','Rua Exemplo','100','Centro','01001000','11222333000181','3550308','SP','AT',
@@ -627,6 +627,56 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('frmRelMovLicContrato','Movimento de Contratos','MN'),
 ('frmRelProdSemVenda','Produtos Sem Vendas','MN'),
 ('frmTecAgenda','Agenda Técnica','MN');
+-- Each screen in the module of the menu group that opens it (Configurações: module 1), as the profile screen lists them.
+UPDATE TAREFAS SET IDMODULO = 1 WHERE ABREV IN ('frmCadFilial', 'frmCadFunc', 'frmCadFuncao', 'frmCadPerfis',
+  'frmCadSenha');
+UPDATE TAREFAS SET IDMODULO = 2 WHERE ABREV IN ('frmCadArqRemessa', 'frmCadArqRetorno', 'frmCadAssociado',
+  'frmCadBordero', 'frmCadCCusto2', 'frmCadCheque', 'frmCadChequeReceb2', 'frmCadConta', 'frmCadContaCorrente2',
+  'frmCadDespesa', 'frmCadFonRec', 'frmCadHistPadrao', 'frmCadHonorario', 'frmCadJuncao', 'frmCadPagar',
+  'frmCadPagDupSol', 'frmCadParBoleto', 'frmCadPortador', 'frmCadProcesso', 'frmCadReceber', 'frmCadRetencaoPagarMD',
+  'frmCadSetor3', 'frmCadTipDoc', 'frmCadTranfConta', 'frmCobContrato', 'frmConciliacaoBanc', 'frmConsultaSaldo',
+  'FrmDashPagar', 'FrmDashReceber', 'frmDuplicata', 'frmDuplicataPag', 'frmEstPagDup', 'frmEstRecDup', 'frmLancCd',
+  'frmLancDb', 'FrmMapaFinanceiro', 'FrmMapaRetencaoReceber', 'frmMktEventos', 'frmMktLigacoes', 'frmReciboCliente',
+  'frmReciboFornecedor', 'frmRelbanlancete', 'frmRelCheque', 'frmRelCred', 'frmRelCredCB', 'frmRelDeb', 'frmRelDebCB',
+  'frmRelExtConta', 'frmRelMovContrato', 'frmRelMovHonararios', 'frmRelPagEfet', 'frmRelPrevPag', 'frmRelPrevReceb',
+  'frmRelRecebPer');
+UPDATE TAREFAS SET IDMODULO = 3 WHERE ABREV IN ('frmAcerto', 'frmAcertoEvento', 'frmCadAtualizaPreco', 'frmCadCFOP',
+  'frmCadCompraTipPag', 'frmCadCotacao', 'frmCadFornecedor2', 'frmCadGrupo', 'frmCadInventario', 'frmCadNCM',
+  'frmCadOrdCompra', 'frmCadPreco', 'frmCadProd', 'frmCadProdutoVarAtributo2', 'frmCadPromocao', 'frmCadRegInvent',
+  'frmCadSugestao', 'frmCadTributos2', 'FrmDashCompras', 'FrmDashEntradas', 'frmDistDFe', 'frmKardex', 'FrmMapaCompras',
+  'FrmMapaLote', 'frmReceb', 'frmRelEntFornNF', 'frmRelEntProd', 'frmRelEntSint', 'frmRelListaProdValid',
+  'frmRelListEtiqProd', 'frmRelListInvent', 'frmRelListProd', 'frmRelMapaEstoque', 'frmRelMovAcerto',
+  'frmRelMovCompras', 'frmRelMovOC', 'frmRelProdSemVenda');
+UPDATE TAREFAS SET IDMODULO = 4 WHERE ABREV IN ('frmCadArea', 'frmCadCartao', 'frmCadCateg', 'frmCadClasse',
+  'frmCadCliente2', 'frmCadClienteAcompanha', 'frmCadClienteFonte2', 'frmCadEventos', 'frmCadOrcamento', 'frmCadPedido',
+  'frmCadPedido2', 'frmCadRomaneio', 'frmCadTipPag', 'frmCadTipPreco', 'frmCadVendedor', 'frmConsultaProduto',
+  'FrmMapaFaturamento', 'frmRelAbc', 'frmRelComissaoProdutos', 'frmRelComissaoVendas', 'frmRelFatAnalitico',
+  'frmRelListPedido', 'frmRelResumoVendas', 'frmRelSaiArma', 'frmRelSaiCcusto', 'frmRelSaiCli', 'FrmResumoCaixa');
+UPDATE TAREFAS SET IDMODULO = 5 WHERE ABREV IN ('frmCadCheckList', 'frmCadContrato', 'frmCadMarca', 'frmCadTecEvento',
+  'frmCadTecEventoRota2', 'frmCadTecOs', 'frmCadTecRota', 'frmRelComissaoOS', 'frmRelGarantia', 'frmRelMovTecOs',
+  'frmTecAgenda');
+UPDATE TAREFAS SET IDMODULO = 6 WHERE ABREV IN ('frmCadAbastecimento', 'frmCadBanda', 'FrmCadBDME2', 'FrmCadBDMP2',
+  'frmCadCategoriaVeiculo', 'frmCadCombustivel', 'frmCadDesenhoPneu', 'frmCadDestino', 'frmCadFrotaDocumentos',
+  'frmCadFrtMotorista', 'frmCadGrupoVeiculo', 'frmCadLinhas', 'frmCadLocFatura3', 'frmCadMarcaPneu', 'frmCadMedidaPneu',
+  'frmCadOS', 'frmCadOSContrato', 'frmCadOsLegal', 'frmCadPecas', 'frmCadPlano', 'frmCadPneus', 'frmCadPosicao',
+  'frmCadPPEvento', 'frmCadProduto', 'frmCadReserva', 'frmCadTabRodizio', 'frmCadTaxa', 'frmCadVeiculo', 'FrmDashFrota',
+  'frmGerenciamentoReserva', 'frmGraficoFatAnual', 'frmGraficoFatCategoria', 'frmGraficoFatCliente',
+  'frmGraficoFatMensal', 'frmGraficoFatVeic', 'frmGrupoServicos', 'frmLembrete', 'FrmMapaCustoVeiculo',
+  'FrmMapaPreventiva', 'frmOpRelAbastecimento', 'frmOpRelAgendaLoc', 'frmOpRelComissaoloc', 'frmOpRelEmExecucao',
+  'frmOpRelLocEfetuada', 'frmOpRelLocFatSint', 'frmOpRelMovOs', 'frmOpRelResumo', 'frmOpRelSaiOs', 'frmOrcamento',
+  'frmProcessaCTA', 'frmServicos', 'frmVendaAntecipada');
+UPDATE TAREFAS SET IDMODULO = 8 WHERE ABREV IN ('frmCadOSMec', 'frmCadVeiculo2', 'frmRelAbcServiço', 'frmRelComissao',
+  'frmRelMovDiario', 'frmRelMovOsMec');
+UPDATE TAREFAS SET IDMODULO = 12 WHERE ABREV IN ('frmCadOrdProducao');
+UPDATE TAREFAS SET IDMODULO = 13 WHERE ABREV IN ('frmCadLicContrato', 'frmCadLicEmpenho', 'frmCadSolicitaCli',
+  'frmRelMovLicContrato');
+UPDATE TAREFAS SET IDMODULO = 15 WHERE ABREV IN ('frmAPD', 'frmCadSolicita', 'FrmDashAlmox', 'frmOpRelAPD',
+  'frmOpRelSaiCli', 'frmOpRelSaiVeiculo', 'frmOpRelSolicit', 'frmRelAbcAlmox', 'frmRelSaiCcustoGrupo', 'frmReqInterna');
+UPDATE TAREFAS SET IDMODULO = 16 WHERE ABREV IN ('frmCadCTeACBr', 'frmCadGnre3', 'frmCadMdfeACBr', 'frmCadNfeAcbr',
+  'frmCadNFSeAcbr', 'frmCadSped', 'frmCadTransportadora', 'frmImpVendasBilhete', 'frmRelLFE', 'frmRelLFS',
+  'frmRelNFClasse', 'frmRelNFSint', 'frmRelSaiCliNF');
+UPDATE TAREFAS SET IDMODULO = 17 WHERE ABREV IN ('frmQuatezoAtivo', 'frmQuatezoEstadoConserv', 'frmQuatezoEvento',
+  'frmQuatezoGarantia', 'frmQuatezoLocal', 'frmQuatezoMarca', 'frmQuatezoMov', 'frmQuatezoOS', 'frmQuatezoTipo');
 INSERT INTO TAREFASOP (IDTAREFA, CODOPERACAO, OPERACAO) SELECT t.IDTAREFA, v.c, v.o FROM (VALUES
 ('frmCadTransportadora','btnNovo','Novo'),
 ('frmCadTransportadora','btnAlterar','Alterar'),
@@ -635,3 +685,60 @@ INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA) SELECT 1, t.IDTAREFA FROM TAREFAS t W
   (SELECT 1 FROM PERFILTAF p WHERE p.IDPERFIL = 1 AND p.IDTAREFA = t.IDTAREFA AND p.IDTAREFASOP IS NULL);
 INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA, IDTAREFASOP) SELECT 1, o.IDTAREFA, o.IDTAREFASOP FROM TAREFASOP o WHERE NOT EXISTS
   (SELECT 1 FROM PERFILTAF p WHERE p.IDPERFIL = 1 AND p.IDTAREFASOP = o.IDTAREFASOP);
+-- Finance reference data: the banks by Febraban code (CODIGO_ACBRBOLETO is the boleto library's bank number, where it
+-- has one), the company's first account (the default ContaBo.getContaPadrao takes), and the cost centre and received
+-- cheque lists with the administrator holding them.
+INSERT INTO BANCOS (CODFEBRABAN, DESCRICAO, CODIGO_ACBRBOLETO) VALUES
+('001','Banco do Brasil S.A.',1),
+('033','Banco Santander (Brasil) S.A.',2),
+('104','Caixa Econômica Federal',3),
+('237','Banco Bradesco S.A.',4),
+('341','Itaú Unibanco S.A.',5),
+('748','Banco Cooperativo Sicredi S.A.',6),
+('756','Banco Cooperativo do Brasil S.A. (Sicoob)',7),
+('041','Banco do Estado do Rio Grande do Sul S.A. (Banrisul)',8),
+('004','Banco do Nordeste do Brasil S.A.',9),
+('021','Banestes S.A. Banco do Estado do Espírito Santo',10),
+('070','BRB - Banco de Brasília S.A.',11),
+('077','Banco Inter S.A.',12),
+('422','Banco Safra S.A.',13),
+('136','Unicred do Brasil',14),
+('133','Cresol Confederação',15),
+('085','Cooperativa Central Ailos',16),
+('208','Banco BTG Pactual S.A.',17),
+('003','Banco da Amazônia S.A.',NULL),
+('037','Banco do Estado do Pará S.A. (Banpará)',NULL),
+('047','Banco do Estado de Sergipe S.A. (Banese)',NULL),
+('212','Banco Original S.A.',NULL),
+('246','Banco ABC Brasil S.A.',NULL),
+('260','Nu Pagamentos S.A.',NULL),
+('318','Banco BMG S.A.',NULL),
+('336','Banco C6 S.A.',NULL),
+('389','Banco Mercantil do Brasil S.A.',NULL),
+('623','Banco Pan S.A.',NULL),
+('633','Banco Rendimento S.A.',NULL),
+('655','Banco Votorantim S.A.',NULL),
+('707','Banco Daycoval S.A.',NULL),
+('745','Banco Citibank S.A.',NULL);
+INSERT INTO CONTA (IDEMPRESA, IDFILIAL, CODCONTA, DESCRICAO) VALUES (1, 1, 1, 'Caixa');
+INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES ('frmCadCCusto','Centros de Custo','MN'), ('frmCadChequeReceb','Controle de Cheques Recebidos','MN');
+INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA) SELECT 1, t.IDTAREFA FROM TAREFAS t WHERE t.ABREV IN ('frmCadCCusto','frmCadChequeReceb');
+-- Fiscal reference rows: the CFOP codes the program sets by default (NF-e 5102, the codes the item and order rules
+-- turn it into, CT-e 2353, stock adjustment 1205), and the seeded branch's accountant for the SPED file (register 0100).
+INSERT INTO EstCFOP (CODCFOP, DESCRICAO, ENTRASAI) VALUES
+('1205','ANULAÇÃO DE VALOR RELATIVO À PRESTAÇÃO DE SERVIÇO DE COMUNICAÇÃO','E'),
+('1411','DEVOLUÇÃO DE VENDA DE MERCADORIA ADQUIRIDA OU RECEBIDA DE TERCEIROS EM OPERAÇÃO COM SUBSTITUIÇÃO TRIBUTÁRIA','E'),
+('2353','AQUISIÇÃO DE SERVIÇO DE TRANSPORTE POR ESTABELECIMENTO COMERCIAL','E'),
+('5101','VENDA DE PRODUÇÃO DO ESTABELECIMENTO','S'),
+('5102','VENDA DE MERCADORIA ADQUIRIDA OU RECEBIDA DE TERCEIROS','S'),
+('5401','VENDA DE PRODUÇÃO DO ESTABELECIMENTO COM SUBSTITUIÇÃO TRIBUTÁRIA, CONTRIBUINTE SUBSTITUTO','S'),
+('5403','VENDA DE MERCADORIA DE TERCEIROS COM SUBSTITUIÇÃO TRIBUTÁRIA, CONTRIBUINTE SUBSTITUTO','S'),
+('5405','VENDA DE MERCADORIA DE TERCEIROS COM SUBSTITUIÇÃO TRIBUTÁRIA, CONTRIBUINTE SUBSTITUÍDO','S'),
+('5929','LANÇAMENTO DE OPERAÇÃO TAMBÉM REGISTRADA EM EQUIPAMENTO EMISSOR DE CUPOM FISCAL - ECF','S'),
+('6101','VENDA DE PRODUÇÃO DO ESTABELECIMENTO','S'),
+('6102','VENDA DE MERCADORIA ADQUIRIDA OU RECEBIDA DE TERCEIROS','S'),
+('6401','VENDA DE PRODUÇÃO DO ESTABELECIMENTO COM SUBSTITUIÇÃO TRIBUTÁRIA, CONTRIBUINTE SUBSTITUTO','S'),
+('6403','VENDA DE MERCADORIA DE TERCEIROS COM SUBSTITUIÇÃO TRIBUTÁRIA, CONTRIBUINTE SUBSTITUTO','S'),
+('6404','VENDA DE MERCADORIA COM SUBSTITUIÇÃO TRIBUTÁRIA CUJO IMPOSTO JÁ FOI RETIDO','S');
+INSERT INTO FILIALSPED (IDFILIAL, CONT_NOME, CONT_CPF, CONT_CRC, CONT_CODMUN) VALUES
+(1,'Contador Modelo','52998224725','SP123456','3550308');

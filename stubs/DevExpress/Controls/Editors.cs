@@ -474,6 +474,15 @@ namespace DevExpress.XtraEditors
             // Mono's picker ticks its check box (mouse down, space) without a ValueChanged: the day it shows is taken then.
             p.MouseUp += (s, e) => tomar(s, e);
             p.KeyUp += (s, e) => tomar(s, e);
+            // Mono's picker takes digits only into a clicked part: a date typed whole (01/10/2026, or 10/2026) is taken here.
+            string typed = "";
+            p.Enter += (s, e) => typed = "";
+            p.KeyPress += (s, e) =>
+            {
+                if (char.IsDigit(e.KeyChar) || e.KeyChar == '/') typed += e.KeyChar;
+                if (DateTime.TryParseExact(typed, new[] { "d/M/yyyy", "M/yyyy" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) && d >= p.MinDate)
+                { p.Checked = true; p.Value = d; SetValueFromUser(d); }
+            };
         }
         protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();

@@ -55,6 +55,9 @@ namespace DevExpress.XtraGrid.Views.Base
             // A data set not filled yet (no table of that name) lists no rows, rather than the data set's own item.
             if (ds is DataSet set) ds = string.IsNullOrEmpty(GridControl.DataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[GridControl.DataMember];
             unbound.Clear();
+            // Mono's grid keeps the old row position through the new list: a shorter list focuses its last row first.
+            int n = ds is IListSource ls ? ls.GetList().Count : ds is IList il ? il.Count : -1;
+            if (n > 0 && source.Position >= n) source.Position = n - 1;
             source.DataSource = ds;
             if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             Rebuild();
@@ -87,6 +90,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (c.ColumnEdit is RepositoryItemCheckEdit ce) dc = c.IsUnbound ? new DataGridViewCheckBoxColumn() : new DataGridViewCheckBoxColumn { TrueValue = ce.ValueChecked, FalseValue = ce.ValueUnchecked };
                 else if (c.ColumnEdit is RepositoryItemLookUpEditBase lk)
                     dc = new DataGridViewComboBoxColumn { DataSource = lk.Rows(), DisplayMember = lk.DisplayMember, ValueMember = lk.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                else if (c.ColumnEdit?.GetType() == typeof(RepositoryItemButtonEdit))
+                    dc = new DataGridViewButtonColumn { Text = ((RepositoryItemButtonEdit)c.ColumnEdit).Buttons.FirstOrDefault(b => b.Visible)?.Glyph, UseColumnTextForButtonValue = string.IsNullOrEmpty(c.FieldName) };
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Name = c.Name ?? c.FieldName;
                 dc.HeaderText = c.GetCaption();
@@ -125,6 +130,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (c != null && c.IsUnbound) { SetRowCellValue(e.RowIndex, c, d.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); return; }
                 CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
                 UpdateFooter();
+            };
+            // A button editor in a cell is drawn as a button; pressing it raises the repository item's ButtonClick.
+            d.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && d.Columns[e.ColumnIndex] is DataGridViewButtonColumn && ColumnOf(e.ColumnIndex)?.ColumnEdit is RepositoryItemButtonEdit be)
+                    be.RaiseButtonClick(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(be.Buttons.FirstOrDefault(b => b.Visible)));
             };
             d.CurrentCellDirtyStateChanged += (s, e) => { if (d.CurrentCell is DataGridViewCheckBoxCell) d.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             d.CellFormatting += (s, e) => FormatCell(e);
@@ -231,7 +242,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 unbound[(Item(h), column)] = value;
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(h), value, false) { Row = row });
             }
-            else if (row is DataRowView rv) { rv.Row[column.FieldName] = value ?? DBNull.Value; }
+            // An empty text clears a column of another type.
+            else if (row is DataRowView rv) { rv.Row[column.FieldName] = value == null || "".Equals(value) && rv.Row.Table.Columns[column.FieldName].DataType != typeof(string) ? DBNull.Value : value; }
             else
             {
                 var p = TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
@@ -321,7 +333,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // Filtering: the criteria go to the DataView's RowFilter; lists keep the text.
         public string ActiveFilterString { get => filter; set { filter = value ?? ""; ApplyFilter(); } }
-        public bool ActiveFilterEnabled { get; set; } = true;
+        public bool ActiveFilterEnabled { get => filterEnabled; set { filterEnabled = value; ApplyFilter(); } }
+        bool filterEnabled = true;
         public ViewFilter ActiveFilter => new ViewFilter(this);
         public void ShowFilterEditor(GridColumn column) { }
         void ApplyFilter()
