@@ -65,8 +65,11 @@ namespace BrivoFen.Controls
             return row;
         }
 
+        int codMostrado;
+
         void Mostrar(int idProduto, int codProduto, string descricao)
         {
+            codMostrado = codProduto;
             wIdProd = idProduto;
             txtCodigo.EditValue = codProduto;
             txtDescricao.Text = descricao;
@@ -131,6 +134,8 @@ namespace BrivoFen.Controls
 
         private void txtCodigo_Leave(object sender, EventArgs e)
         {
+            // Leaving the code of the product already shown (an item opened for editing) chooses nothing again.
+            if (wIdProd > 0 && CodProduto == codMostrado) return;
             this.txtDescricao.ForeColor = System.Drawing.Color.Black;
             if (string.IsNullOrEmpty(txtCodigo.Text))
                 txtCodigo.EditValue = 0;

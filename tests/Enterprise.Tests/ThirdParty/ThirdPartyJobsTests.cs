@@ -53,7 +53,8 @@ namespace Enterprise.Tests.ThirdParty
                         Campo<ComboBox>(dlg, "fileNameComboBox").Text = arquivo;
                         m.BeginInvoke(new Action(Campo<Button>(dlg, "openSaveButton").PerformClick));
                     }
-                    else if (outro != null && vistos.Add(m)) m.BeginInvoke(new Action(() => outro(m)));
+                    else if (outro != null && vistos.Add(m))   // a failure there is reported and closes that form, so the test does not hang
+                        m.BeginInvoke(new Action(() => { try { outro(m); } catch (Exception ex) { msgs.Add(ex.ToString()); m.Close(); } }));
             };
             t.Start();
             try
@@ -96,12 +97,19 @@ namespace Enterprise.Tests.ThirdParty
         static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
             INSCEST = "ISENTO", ENDERECO = "Av Brasil", NUMERO = numero, BAIRRO = "Jardim", CODCIDADE = "3550308", IDUF = "SP", CEP = "01002-000", CODPAIS = 1058 });
 
+        // A product with its unit and its stock row in the user's branch, as its screen saves it.
         static EstEstoque NovoProduto(int empresa, int codigo = 77, string descricao = "Agua Mineral 500ml")
         {
             using (var c = new WeldaraEntities())
+            {
                 if (!c.TABNCM.Any(x => x.CODNCM == "22021000")) Inserir(new TABNCM { CODNCM = "22021000", DESCRICAO = "Aguas minerais", ALIQNAC = 13.45m });
-            return Inserir(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = codigo, DESCRICAO = descricao, IDUNIDADE = "UN", CODNCM = "22021000", CST = "00", ORIGEM = "0",
-                CSTPISCOFINS = 1, TIPOPROD = "P", SITUACAO = "AT", PIS = 0, COFINS = 0, PFCP = 0, IPPT = "T", CLASS_TRIB_IBSCBS = "000001", CST_TRIB = "000" });
+                if (!c.EstUnd.Any(x => x.IDUNIDADE == "UN")) Inserir(new EstUnd { IDUNIDADE = "UN", DESCRICAO = "Unidade" });
+            }
+            var p = Inserir(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = codigo, DESCRICAO = descricao, IDUNIDADE = "UN", CODNCM = "22021000", CST = "00", ORIGEM = "0",
+                CSTPISCOFINS = 1, TIPOPROD = "P", SITUACAO = "AT", PIS = 0, COFINS = 0, PFCP = 0, IPPT = "T", CLASS_TRIB_IBSCBS = "000001", CST_TRIB = "000",
+                ICMSNORMAL = 18, ICMSRBCALC = 0, ALIQ_CBS = 0, ALIQ_IBS = 0 });
+            Inserir(new EstEstoqueCC { IDPRODUTO = p.IDPRODUTO, IDLOCAL = Usuario.IdFilial, ESTOQUE = 100 });
+            return p;
         }
 
         // An invoice of 3 x 12.50 of the product, as its editor (frmCadNfe2) saves it, with its order when it has one.
@@ -201,6 +209,86 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Equal("44555666000171", xml.Descendants().First(x => x.Name.LocalName == "dest").Elements().First().Value);
             Assert.Equal(nf.NUMPROTOCOLO, V("nProt"));
             Assert.Contains("Obrigado pela preferencia", V("infCpl"));
+        }
+
+        // Runs a private member of a screen's control as its event would.
+        static void Chamar(object o, string metodo, params object[] args) =>
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
+        // frmCadNfeAcbr: New opens frmCadNfe2 (its default CFOP from the seed), whose items are typed in frmCadNfe3;
+        // Edit reopens the saved NF-e, whose first item is altered (quantity and CST); prices, totals and the CST stay,
+        // and the NF-e is sent and authorised with them.
+        [Fact]
+        public void NFeOfTwoItemsAlteredKeepsPricesAndCstAndIsAuthorised()
+        {
+            var filial = NovaFilial();
+            int empresa = filial.IDEMPRESA;
+            Inserir(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "" });
+            var cli = NovoCliente(empresa);
+            var agua = NovoProduto(empresa);
+            var suco = NovoProduto(empresa, 78, "Suco de Uva 1l");
+            void Item(Form m, EstEstoque p, string qtde, string preco)
+            {
+                var prod = Campo<global::BrivoFen.Controls.ucPesProdProd>(m, "ucPesProdProd1");
+                prod.CodProduto = p.CODPRODUTO.Value;
+                Chamar(prod, "txtCodigo_Leave", prod, EventArgs.Empty);
+                Campo<DevExpress.XtraEditors.TextEdit>(m, "txtPrecoVenda").Text = preco;
+                Clicar(m, "txtPrecoVenda_Leave");
+                Campo<DevExpress.XtraEditors.TextEdit>(m, "txtQtde").Text = qtde;
+                Clicar(m, "txtQtde_Leave");
+                Clicar(m, "txtTotal_Leave");
+                Clicar(m, "btnGravar_Click");
+            }
+            var f = Abrir<frmCadNfeAcbr>();
+            var msgs = new List<string>();
+            msgs.AddRange(Clicar(f, "btnNovo_ItemClick", outro: m =>
+            {
+                if (!(m is frmCadNfe2)) return;
+                var c = Campo<global::BrivoFen.Controls.ucPesClientePesq>(m, "ucPesClientePesq1");
+                c.CodCliente = cli.CODCLI;
+                Chamar(c, "PesquisaCodigo");
+                msgs.AddRange(Clicar(m, "btnNovo_Click", outro: i => { if (i is frmCadNfe3) { Item(i, agua, "3", "12,50"); Item(i, suco, "2", "8"); i.Close(); } }));
+                msgs.AddRange(Clicar(m, "btnGravar_Click"));
+                if (!m.IsDisposed) m.Close();
+            }));
+            EstNF nf;
+            using (var c = new WeldaraEntities()) nf = c.EstNF.SingleOrDefault(x => x.IDEMPRESA == empresa);
+            Assert.True(nf != null, string.Join(" / ", msgs));
+            Assert.Equal("5102", nf.NFNATOPE);
+            Assert.Equal(53.5m, nf.TOTALNFE);
+
+            msgs.AddRange(Clicar(f, "btnAlterar_ItemClick", outro: m =>
+            {
+                if (!(m is frmCadNfe2)) return;
+                msgs.AddRange(Clicar(m, "btnAlterar_Click", outro: i =>
+                {
+                    if (!(i is frmCadNfe3)) return;
+                    // As a person: the item opens in its product box; a click in the CST box and typing there.
+                    Campo<DevExpress.XtraEditors.TextEdit>(i, "txtCST").Focus();
+                    Application.DoEvents();
+                    i.ActiveControl.Text = "020";
+                    Campo<DevExpress.XtraEditors.TextEdit>(i, "txtQtde").Focus();
+                    Application.DoEvents();
+                    i.ActiveControl.Text = "4";
+                    Clicar(i, "txtQtde_Leave");
+                    Clicar(i, "btnGravar_Click");
+                }));
+                msgs.AddRange(Clicar(m, "btnGravar_Click"));
+                if (!m.IsDisposed) m.Close();
+            }));
+            var itens = global::BusinessEst.EstNFItemBo.GetAllViewByNF(nf.IDNFE).OrderBy(x => x.SEQITEM).ToList();
+            Assert.Equal(new[] { 12.5m, 8m }, itens.Select(x => x.VLRUNIT));
+            Assert.Equal(new[] { 50m, 16m }, itens.Select(x => x.VLRTOTAL.Value));
+            Assert.Equal(new[] { "020", "000" }, itens.Select(x => x.CST));
+            Assert.Equal(66m, global::BusinessEst.EstNFBo.GetByID(nf.IDNFE).TOTALNFE);
+
+            msgs.AddRange(Clicar(f, "btnValidar_ItemClick"));
+            f.Close();
+            nf = global::BusinessEst.EstNFBo.GetByID(nf.IDNFE);
+            Assert.True("100" == nf.RETORNOWS, string.Join(" / ", msgs) + " " + nf.RETORNOWS_DESC);
+            var xml = System.Xml.Linq.XDocument.Parse(global::BusinessEst.EstNFEXMLBo.GetByIdNFE(nf.IDNFE).XML);
+            Assert.Equal(new[] { "50.00", "16.00" }, xml.Descendants().Where(x => x.Name.LocalName == "vProd" && x.Parent.Name.LocalName == "prod").Select(x => x.Value));
+            Assert.Equal("66.00", xml.Descendants().First(x => x.Name.LocalName == "vNF").Value);
         }
 
         // An NF-e whose customer has no address number is not built nor sent: the code's message, and the invoice stays unsent.
