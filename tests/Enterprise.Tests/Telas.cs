@@ -18,13 +18,24 @@ namespace Enterprise.Tests
         // The database keeps the rows of earlier runs: each test works in a company of its own.
         internal static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
 
-        internal static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+        // A form's own fields and handlers, or its base form's (a screen that derives from another).
+        internal static T Campo<T>(object f, string nome) => (T)Membro(f.GetType(), t => t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic)).GetValue(f);
+        static M Membro<M>(Type t, Func<Type, M> achar) where M : class => achar(t) ?? Membro(t.BaseType, achar);
 
-        /// <summary>Runs a handler of the form; returns the texts of the message boxes it showed. A modal form it opens
-        /// is handed to aoAbrir (which fills it and closes it).</summary>
+        /// <summary>Runs a handler of the form (a ribbon item's handler gets no event arguments); returns the texts of the
+        /// message boxes it showed. A modal form it opens is handed to aoAbrir (which fills it and closes it).</summary>
         internal static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
         {
+            var h = Membro(f.GetType(), x => x.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic));
+            return Clicar(f, () => h.Invoke(f, new object[] { f, h.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null }), aoAbrir);
+        }
+
+        /// <summary>The same for an action on the form (a click of one of its items). Should aoAbrir fail, the form it
+        /// was handed is closed and the failure raised here.</summary>
+        internal static List<string> Clicar(Form f, Action acao, Action<Form> aoAbrir = null)
+        {
             var msgs = new List<string>();
+            Exception falha = null;
             var t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
@@ -36,11 +47,13 @@ namespace Enterprise.Tests
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
                         m.Close();
                     }
-                    else if (m != f && m.Modal && aoAbrir != null) aoAbrir(m);
+                    else if (m != f && m.Modal && aoAbrir != null)
+                        try { aoAbrir(m); } catch (Exception ex) { falha = ex; m.Close(); }
             };
             t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
+            try { acao(); }
             finally { t.Stop(); t.Dispose(); }
+            if (falha != null) throw falha;
             return msgs;
         }
 

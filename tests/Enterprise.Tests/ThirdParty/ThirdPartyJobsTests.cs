@@ -77,7 +77,7 @@ namespace Enterprise.Tests.ThirdParty
         static T Inserir<T>(T e) where T : class { new ClasseBaseDao<T>().Inserir(e, ""); return e; }
 
         // A company of its own with one branch (a CNPJ of its own, so its NF-e keys are new), set as the user's.
-        static FILIAL NovaFilial()
+        internal static FILIAL NovaFilial()
         {
             int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
             string cnpj = (empresa % 100000000).ToString("00000000") + "0001";
@@ -94,11 +94,11 @@ namespace Enterprise.Tests.ThirdParty
             return f;
         }
 
-        static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
+        internal static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
             INSCEST = "ISENTO", ENDERECO = "Av Brasil", NUMERO = numero, BAIRRO = "Jardim", CODCIDADE = "3550308", IDUF = "SP", CEP = "01002-000", CODPAIS = 1058 });
 
         // A product with its unit and its stock row in the user's branch, as its screen saves it.
-        static EstEstoque NovoProduto(int empresa, int codigo = 77, string descricao = "Agua Mineral 500ml")
+        internal static EstEstoque NovoProduto(int empresa, int codigo = 77, string descricao = "Agua Mineral 500ml")
         {
             using (var c = new WeldaraEntities())
             {
@@ -113,7 +113,7 @@ namespace Enterprise.Tests.ThirdParty
         }
 
         // An invoice of 3 x 12.50 of the product, as its editor (frmCadNfe2) saves it, with its order when it has one.
-        static EstNF NovaNota(FILIAL filial, CLIENTE cli, EstEstoque prod, DateTime data, int numero, int? pedido)
+        internal static EstNF NovaNota(FILIAL filial, CLIENTE cli, EstEstoque prod, DateTime data, int numero, int? pedido)
         {
             var nf = Inserir(new EstNF { IDEMPRESA = filial.IDEMPRESA, IDFILIAL = filial.IDFILIAL, IDCLIENTE = cli.IDCLIENTE, IDPEDIDO = pedido, TPMOV = pedido == null ? null : "PD",
                 NFESPECIE = "55", NFSERIE = "1", NFNUM = numero, NFNATOPE = "5102", NFNATUREZADESC = "VENDA DE MERCADORIA ADQUIRIDA", DTEMISSAO = data, NFDATA = data, DTCADASTRO = data,
@@ -315,15 +315,13 @@ namespace Enterprise.Tests.ThirdParty
             return new string(l);
         }
 
-        // frmCadArqRemessa writes the bearer's open receivable to the CNAB 240 remittance; the bank's return file, read by
-        // frmCadArqRetorno, settles it (paid, with the payment row on the boleto account).
+        // frmCadArqRemessa writes the bearer's open receivable to the CNAB 240 remittance (the bank from the seeded BANCOS);
+        // the bank's return file, read by frmCadArqRetorno, settles it (paid, with the payment row on the boleto account).
         [Fact]
         public void RemittanceCarriesTheReceivableAndTheReturnFileSettlesIt()
         {
             var filial = NovaFilial();
             int empresa = filial.IDEMPRESA;
-            using (var c = new WeldaraEntities())
-                if (!c.BANCOS.Any(b => b.CODFEBRABAN == "341")) Inserir(new BANCOS { CODFEBRABAN = "341", DESCRICAO = "ITAU", CODIGO_ACBRBOLETO = 5 });
             var conta = Inserir(new CONTA { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODCONTA = 1, DESCRICAO = "Itau Cobranca", CODFEBRABAN = "341", AGENCIA = "1234", AGDV = "5", CONTA1 = "67890", DV = "1" });
             var port = Inserir(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Itau Boleto" });
             Inserir(new PARBOLETO { IDEMPRESA = empresa, CODPARBOLETO = 1, DESCRICAO = "Itau", CODCEDENTE = "112233", CARTEIRA = "1", DESCCARTEIRA = "109", TIPORETORNO = "0",
