@@ -61,17 +61,16 @@ namespace Enterprise.Tests.SalesScreens2
             int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
             global::BrivoFen.Usuario.IdEmpresa = empresa; global::BrivoFen.Usuario.IdFilial = 1; global::BrivoFen.Usuario.IdFunc = 1;
             var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 5, DESCRICAO = "Cadeira giratória", SITUACAO = "AT", TIPOPROD = "P",
-                ICMSNORMAL = 18m, ICMSRBCALC = 0m, ALIQ_CBS = 0m, ALIQ_IBS = 0m });
+                ICMSNORMAL = 18m, ICMSRBCALC = 0m, ALIQ_CBS = 0m, ALIQ_IBS = 0m, PREVENDA = 40m });
             EstoqueCCBo.EntraEstoque(prod.IDPRODUTO, 1, 10m);
-            using (var c = new WeldaraEntities()) { c.EstEstoqueCC.Single(x => x.IDPRODUTO == prod.IDPRODUTO && x.IDLOCAL == 1).PREVENDA = 40m; c.SaveChanges(); }
             Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Escritório Central", SITUACAO = "AT" });
             var vend = Add(new VENDEDOR { IDEMPRESA = empresa, CODVENDEDOR = 1, NOME = "Vera", SITUACAO = "A" });
             var din = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Dinheiro", TIPO = "DI", BAIXAR = "S", SITUACAO = "AT" });
             return (empresa, prod, din, vend);
         }
 
-        // The customer typed by code, the seller chosen, then one item of `qtde` through the item dialog.
-        static void Preencher(Form f, VENDEDOR vend, decimal qtde)
+        // The customer typed by code, the seller chosen, then one item of `qtde` of product `codigo` through the item dialog.
+        static void Preencher(Form f, VENDEDOR vend, decimal qtde, int codigo = 5)
         {
             var cli = Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1");
             Campo<DevExpress.XtraEditors.TextEdit>(cli, "txtCodigo").EditValue = 1;
@@ -80,11 +79,12 @@ namespace Enterprise.Tests.SalesScreens2
             Campo<global::BrivoFen.Controls.ucPesVendedor>(f, "ucPesVendedor1").wIdVendedor = vend.IDVENDEDOR;
             Clicar(f, "btnIncluir_Click", item =>
             {
-                Campo<DevExpress.XtraEditors.TextEdit>(item, "txtCodigo").EditValue = 5;
+                Campo<DevExpress.XtraEditors.TextEdit>(item, "txtCodigo").EditValue = codigo;
                 Chamar(item, "txtCodigo_KeyDown", new KeyEventArgs(Keys.Enter));
                 Campo<DevExpress.XtraEditors.TextEdit>(item, "txtQtde").EditValue = qtde;
                 Chamar(item, "Valor_Leave");
                 Chamar(item, "btnGravar_Click");
+                if (item.DialogResult != DialogResult.OK) item.Close();   // refused: the order goes on without the item
             });
         }
 
@@ -157,6 +157,40 @@ namespace Enterprise.Tests.SalesScreens2
             rel.Close();
             Assert.Contains("Escritório Central", texto);
             Assert.Contains("150,00", texto);
+        }
+
+        // A product registered in frmCadProd2 (Estoque > Produtos) at 70.00, cost 25.00, comes into an order's item at its
+        // price, and the stock map (frmRelMapaEstoque) values its branch stock at its cost.
+        [Fact]
+        public void RegisteredProductComesIntoTheOrderAtItsPriceAndTheMapAtItsCost()
+        {
+            var (empresa, _, din, vend) = Loja();
+            var grupo = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Móveis" });
+            var cad = new global::BrivoFen.frmCadProd2();
+            cad.Show(); Application.DoEvents();
+            Campo<DevExpress.XtraEditors.TextEdit>(cad, "txtDescricao").Text = "Mesa de reunião";
+            Campo<global::BrivoFen.Controls.ucPesGrupo>(cad, "ucPesGrupo1").wIdGrupo = grupo.IDGRUPO;
+            Campo<global::BrivoFen.Controls.ucPesUnidade>(cad, "ucPesUnidade2").wUnidade = "UN";
+            Campo<global::BrivoFen.Controls.ucPesTipoProd>(cad, "ucPesTipoProd1").wIdTipo = "P";
+            Campo<DevExpress.XtraEditors.TextEdit>(cad, "txtPrecoVenda").EditValue = 70m;
+            Campo<DevExpress.XtraEditors.TextEdit>(cad, "txtCustoUnit").EditValue = 25m;
+            Assert.Empty(Clicar(cad, "btnGravar_Click"));
+            var mesa = EstEstoqueBo.GetAllByEmpresaAlfa(empresa, "T").Single(p => p.DESCRICAO == "Mesa de reunião");
+            EstoqueCCBo.EntraEstoque(mesa.IDPRODUTO, 1, 3m);
+
+            var f = new global::BrivoFen.frmCadPedido2 { CodPedido = 0 };
+            f.Show(); Application.DoEvents();
+            Preencher(f, vend, 2m, mesa.CODPRODUTO ?? 0);
+            Assert.Equal(70m, Convert.ToDecimal(Campo<System.Data.DataTable>(f, "MDPed2").Rows[0]["PreVenda"]));
+            f.Close();
+
+            var mapa = new global::BrivoFen.Relatorios.frmRelMapaEstoque();
+            mapa.Show(); Application.DoEvents();
+            Chamar(mapa, "btnPesquisar_ItemClick", new DevExpress.XtraBars.ItemClickEventArgs(null, null));
+            var linha = ((System.Collections.IEnumerable)Campo<DevExpress.XtraGrid.GridControl>(mapa, "gridControl1").DataSource).Cast<object>()
+                .Single(x => (string)x.GetType().GetProperty("DESCRICAO").GetValue(x) == "Mesa de reunião");
+            mapa.Close();
+            Assert.Equal(75m, linha.GetType().GetProperty("VALORESTOQUE").GetValue(linha));
         }
 
         // frmRelFatAnalitico: the designer's "Analitico" choice, set before its items, picks the analytic report.
