@@ -55,6 +55,9 @@ namespace DevExpress.XtraGrid.Views.Base
             // A data set not filled yet (no table of that name) lists no rows, rather than the data set's own item.
             if (ds is DataSet set) ds = string.IsNullOrEmpty(GridControl.DataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[GridControl.DataMember];
             unbound.Clear();
+            // Mono's grid keeps the old row position through the new list: a shorter list focuses its last row first.
+            int n = ds is IListSource ls ? ls.GetList().Count : ds is IList il ? il.Count : -1;
+            if (n > 0 && source.Position >= n) source.Position = n - 1;
             source.DataSource = ds;
             if (Columns.Count == 0 && ds != null && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             Rebuild();
@@ -239,7 +242,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 unbound[(Item(h), column)] = value;
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(h), value, false) { Row = row });
             }
-            else if (row is DataRowView rv) { rv.Row[column.FieldName] = value ?? DBNull.Value; }
+            // An empty text clears a column of another type.
+            else if (row is DataRowView rv) { rv.Row[column.FieldName] = value == null || "".Equals(value) && rv.Row.Table.Columns[column.FieldName].DataType != typeof(string) ? DBNull.Value : value; }
             else
             {
                 var p = TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
@@ -329,7 +333,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // Filtering: the criteria go to the DataView's RowFilter; lists keep the text.
         public string ActiveFilterString { get => filter; set { filter = value ?? ""; ApplyFilter(); } }
-        public bool ActiveFilterEnabled { get; set; } = true;
+        public bool ActiveFilterEnabled { get => filterEnabled; set { filterEnabled = value; ApplyFilter(); } }
+        bool filterEnabled = true;
         public ViewFilter ActiveFilter => new ViewFilter(this);
         public void ShowFilterEditor(GridColumn column) { }
         void ApplyFilter()
