@@ -592,7 +592,9 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('FrmMapaFaturamento','Mapa de Faturamento','MN'),
 ('FrmMapaLote','Mapa Lote','MN'),
 ('FrmResumoCaixa','Resumo Caixa','MN'),
+('frmCadCCusto','Centros de Custo','MN'),
 ('frmCadCartao','Cartões','MN'),
+('frmCadChequeReceb','Controle de Cheques Recebidos','MN'),
 ('frmCadCheckList','Check List','MN'),
 ('frmCadCotacao','Cotações','MN'),
 ('frmCadDesenhoPneu','Desenhos de Pneu','MN'),
@@ -686,8 +688,7 @@ INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA) SELECT 1, t.IDTAREFA FROM TAREFAS t W
 INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA, IDTAREFASOP) SELECT 1, o.IDTAREFA, o.IDTAREFASOP FROM TAREFASOP o WHERE NOT EXISTS
   (SELECT 1 FROM PERFILTAF p WHERE p.IDPERFIL = 1 AND p.IDTAREFASOP = o.IDTAREFASOP);
 -- Finance reference data: the banks by Febraban code (CODIGO_ACBRBOLETO is the boleto library's bank number, where it
--- has one), the company's first account (the default ContaBo.getContaPadrao takes), and the cost centre and received
--- cheque lists with the administrator holding them.
+-- has one) and the company's first account (the default ContaBo.getContaPadrao takes).
 INSERT INTO BANCOS (CODFEBRABAN, DESCRICAO, CODIGO_ACBRBOLETO) VALUES
 ('001','Banco do Brasil S.A.',1),
 ('033','Banco Santander (Brasil) S.A.',2),
@@ -721,8 +722,6 @@ INSERT INTO BANCOS (CODFEBRABAN, DESCRICAO, CODIGO_ACBRBOLETO) VALUES
 ('707','Banco Daycoval S.A.',NULL),
 ('745','Banco Citibank S.A.',NULL);
 INSERT INTO CONTA (IDEMPRESA, IDFILIAL, CODCONTA, DESCRICAO) VALUES (1, 1, 1, 'Caixa');
-INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES ('frmCadCCusto','Centros de Custo','MN'), ('frmCadChequeReceb','Controle de Cheques Recebidos','MN');
-INSERT INTO PERFILTAF (IDPERFIL, IDTAREFA) SELECT 1, t.IDTAREFA FROM TAREFAS t WHERE t.ABREV IN ('frmCadCCusto','frmCadChequeReceb');
 -- Fiscal reference rows: the CFOP codes the program sets by default (NF-e 5102, the codes the item and order rules
 -- turn it into, CT-e 2353, stock adjustment 1205), and the seeded branch's accountant for the SPED file (register 0100).
 INSERT INTO EstCFOP (CODCFOP, DESCRICAO, ENTRASAI) VALUES
