@@ -8,8 +8,8 @@ namespace Enterprise.Tests
 {
     /// <summary>
     /// What the screen tests share (with <c>using static Enterprise.Tests.Telas;</c>): a company number of their own,
-    /// a form's private field, a form opened for a company, and a button's handler run as a click would, with the
-    /// message boxes it raises read and closed. A class that needs other behaviour keeps its own version.
+    /// a row stored, a form's private field, a form opened for a company, and a button's handler run as a click would,
+    /// with the message boxes it raises read and closed. A class that needs other behaviour keeps its own version.
     /// </summary>
     static class Telas
     {
@@ -17,6 +17,8 @@ namespace Enterprise.Tests
 
         // The database keeps the rows of earlier runs: each test works in a company of its own.
         internal static int NovaEmpresa() { lock (Sorteio) return Sorteio.Next(1000000, int.MaxValue); }
+
+        internal static T Add<T>(T row) where T : class { new global::DAO.ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         // A form's own fields and handlers, or its base form's (a screen that derives from another).
         internal static T Campo<T>(object f, string nome) => (T)Membro(f.GetType(), t => t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic)).GetValue(f);

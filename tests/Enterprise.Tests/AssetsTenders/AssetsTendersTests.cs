@@ -19,7 +19,6 @@ namespace Enterprise.Tests.AssetsTenders
     /// </summary>
     public class AssetsTendersTests
     {
-        static readonly Random Sorteio = new Random();
 
         // Runs a handler as a click would (a ribbon handler gets its own bar item); message boxes are read and answered
         // with 'resposta' (closed when None), and each dialog of a type in 'dialogos' that opens is handed to its action.
@@ -71,7 +70,7 @@ namespace Enterprise.Tests.AssetsTenders
         [Fact]
         public void TenderContractsKeepTheirItemsAndTotals()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var cli = new CLIENTE { IDEMPRESA = empresa, CODCLI = 7, NOME = "Prefeitura de Lagoa", SITUACAO = "AT", DTCADASTRO = DateTime.Now };
             new ClasseBaseDao<CLIENTE>().Inserir(cli, "");
             var f = Abrir<frmCadLicContrato>(empresa);
@@ -101,7 +100,7 @@ namespace Enterprise.Tests.AssetsTenders
         [Fact]
         public void PlaceAndSubPlaceAreFoundAfterReopening()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var vazio = new List<string>();
             var f = Abrir<frmQuatezoLocal>(empresa);
             Clicar(f, "btnNovo_ItemClick", (typeof(frmQuatezoLocal2), d =>
@@ -131,7 +130,7 @@ namespace Enterprise.Tests.AssetsTenders
         [Fact]
         public void AssetRegisteredIsFoundAndWrittenOff()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var sede = Local(empresa, "Sede");
             List<string> vazio = null, semMotivo = null;
             var f = Abrir<frmQuatezoAtivo>(empresa);
@@ -167,7 +166,7 @@ namespace Enterprise.Tests.AssetsTenders
         [Fact]
         public void TransferReleasedAndConfirmedMovesTheAsset()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var (sede, almox) = (Local(empresa, "Sede"), Local(empresa, "Almoxarifado"));
             var ativo = new ATPATIVO { IDEMPRESA = empresa, IDFILIAL = 1, DESCRICAO = "Impressora", IDEQUIPE = sede.IDEQUIPE, SITUACAO = "AT" };
             QuatezoAtivoBo.Salvar(ativo);

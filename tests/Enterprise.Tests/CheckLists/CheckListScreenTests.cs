@@ -16,37 +16,7 @@ namespace Enterprise.Tests.CheckLists
     /// </summary>
     public class CheckListScreenTests
     {
-        static readonly Random Sorteio = new Random();
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(string.Join(" ", m.GetType().GetFields(Privado).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
-                    }
-                    else if (m != f && m.Modal && aoAbrir != null) aoAbrir(m);
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, Privado).Invoke(f, new object[] { f, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
-        static frmCadCheckList Abrir(int empresa)
-        {
-            Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
-            var f = new frmCadCheckList();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
 
         static List<T> Linhas<T>(Form f, string grid) => ((IEnumerable<T>)Campo<DevExpress.XtraGrid.GridControl>(f, grid).DataSource).ToList();
 
@@ -55,8 +25,8 @@ namespace Enterprise.Tests.CheckLists
         [Fact]
         public void ItemAddedThroughTheEditorIsKeptUnderItsCheckList()
         {
-            int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
-            var f = Abrir(empresa);
+            int empresa = NovaEmpresa();
+            var f = Abrir<frmCadCheckList>(empresa);
             Assert.Contains(Clicar(f, "btnSalvar_Click"), m => m.Contains("Descrição não informada"));
             Assert.Contains(Clicar(f, "btnNovoItem_Click", ed => ed.Close()), m => m.Contains("check list"));
 
@@ -77,7 +47,7 @@ namespace Enterprise.Tests.CheckLists
             Assert.True(gravado);
             f.Close();
 
-            f = Abrir(empresa);
+            f = Abrir<frmCadCheckList>(empresa);
             var lista = Assert.Single(Linhas<tecCheckList>(f, "gridControl1"));
             Assert.Equal("Revisão 10 mil km", lista.DESCRICAO);
             Assert.Equal("AT", lista.SITUACAO);

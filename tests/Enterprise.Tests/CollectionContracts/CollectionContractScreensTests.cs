@@ -19,7 +19,6 @@ namespace Enterprise.Tests.CollectionContracts
     /// </summary>
     public class CollectionContractScreensTests
     {
-        static readonly Random Sorteio = new Random();
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
 
         static void Clique(Form f, string handler, object args = null) => f.GetType().GetMethod(handler, Privado).Invoke(f, new[] { f, args ?? EventArgs.Empty });
@@ -52,15 +51,6 @@ namespace Enterprise.Tests.CollectionContracts
 
         static void Later(Form m, string handler) => m.BeginInvoke((Action)(() => Clique(m, handler)));
 
-        static frmCobContrato Abrir(int empresa)
-        {
-            Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
-            var f = new frmCobContrato();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
         static List<ViewCondContrato> Listados(Form f) => (List<ViewCondContrato>)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
 
         // New on the list: Gravar with nothing typed lists the Bo's errors and saves nothing; the contract then typed in
@@ -68,10 +58,10 @@ namespace Enterprise.Tests.CollectionContracts
         [Fact]
         public void ContractWithInstalmentsSavedThroughTheScreensIsFoundAgain()
         {
-            int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var dono = new CLIENTE { IDEMPRESA = empresa, CODCLI = 7, NOME = "Proprietário da sala 12", SITUACAO = "AT" };
             new ClasseBaseDao<CLIENTE>().Inserir(dono, "");
-            var f = Abrir(empresa);
+            var f = Abrir<frmCobContrato>(empresa);
             bool editado = false, parcelado = false; int vazio = 0;
             var msgs = Clicar(f, "btnNovo_ItemClick", new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarButtonItem>(f, "btnNovo"), null), m =>
             {
@@ -95,7 +85,7 @@ namespace Enterprise.Tests.CollectionContracts
             Assert.True(editado && parcelado, string.Join("\n", msgs));
             Assert.True(msgs.Single().Contains("Informe Cliente"), msgs.Single());
             f.Close();
-            var g = Abrir(empresa);
+            var g = Abrir<frmCobContrato>(empresa);
             var achado = Listados(g).Single();
             Assert.Equal("12/2026", achado.NUMCONTRATO);
             Assert.Equal("Proprietário da sala 12", achado.NomeCliente);

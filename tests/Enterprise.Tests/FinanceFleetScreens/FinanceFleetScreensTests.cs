@@ -22,7 +22,6 @@ namespace Enterprise.Tests.FinanceFleetScreens
     public class FinanceFleetScreensTests
     {
         const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         /// <summary>Runs a handler; a Yes/No question is answered Yes (Mono's Yes button has no DialogResult, hence its
         /// text), other message boxes are read and closed, and the first modal form that opens goes to <paramref name="aoAbrir"/>

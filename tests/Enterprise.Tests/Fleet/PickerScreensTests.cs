@@ -17,7 +17,6 @@ namespace Enterprise.Tests.Fleet
     /// </summary>
     public class PickerScreensTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
         static DevExpress.XtraEditors.SearchLookUpEdit Caixa(Control uc) => uc.Controls.OfType<DevExpress.XtraEditors.SearchLookUpEdit>().Single();
 
         // The user types in the picker's box and leaves it.

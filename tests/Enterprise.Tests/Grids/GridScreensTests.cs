@@ -17,7 +17,6 @@ namespace Enterprise.Tests.Grids
     /// </summary>
     public class GridScreensTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         // Rotas: removing the focused last customer binds the list again with fewer rows than the focused one.
         [Fact]

@@ -20,7 +20,6 @@ namespace Enterprise.Tests.Rental
     /// </summary>
     public class RentalBillingScreensTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         static (CLIENTE cli, int veic, FrtTAXA t1, FrtTAXA t2) Cadastros(int empresa)
         {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BusinessEst;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.SalesScreens2
 {
@@ -19,9 +20,7 @@ namespace Enterprise.Tests.SalesScreens2
     public class SalesScreens2Tests
     {
         const BindingFlags Membros = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        static readonly Random Sorteio = new Random();
 
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
         static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, Membros).GetValue(f);
         static void Chamar(object f, string h, object arg = null) => f.GetType().GetMethod(h, Membros).Invoke(f, new[] { f, arg ?? EventArgs.Empty });
 
@@ -58,7 +57,7 @@ namespace Enterprise.Tests.SalesScreens2
         // A company of its own with a customer, a seller, cash as payment and a product with 10 in branch 1 at 40.00.
         static (int empresa, EstEstoque prod, TIPPAG dinheiro, VENDEDOR vend) Loja()
         {
-            int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             global::BrivoFen.Usuario.IdEmpresa = empresa; global::BrivoFen.Usuario.IdFilial = 1; global::BrivoFen.Usuario.IdFunc = 1;
             var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 5, DESCRICAO = "Cadeira giratória", SITUACAO = "AT", TIPOPROD = "P",
                 ICMSNORMAL = 18m, ICMSRBCALC = 0m, ALIQ_CBS = 0m, ALIQ_IBS = 0m, PREVENDA = 40m });

@@ -19,8 +19,6 @@ namespace Enterprise.Tests.StockScreens
     /// </summary>
     public class StockScreensTests
     {
-        static readonly Random Sorteio = new Random();
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         // Runs a handler as a click would; message boxes are read and closed, and each dialog of a type in
         // 'dialogos' that opens meanwhile is handed to its action.
@@ -70,7 +68,7 @@ namespace Enterprise.Tests.StockScreens
 
         static int Sessao()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
             // The work period frmSelectFilial sets at login.
             Usuario.DataInicial = DateTime.Today.AddDays(-30); Usuario.DataFinal = DateTime.Today;

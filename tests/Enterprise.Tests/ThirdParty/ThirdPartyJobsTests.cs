@@ -8,6 +8,7 @@ using BrivoFen;
 using DAO;
 using DAO.MemoryData;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.ThirdParty
 {
@@ -21,13 +22,6 @@ namespace Enterprise.Tests.ThirdParty
     {
         static readonly Random Sorteio = new Random();
         static readonly string Pasta = Path.Combine(Path.GetTempPath(), "thirdparty-" + Guid.NewGuid().ToString("N"));
-
-        static T Campo<T>(object f, string nome)
-        {
-            for (var t = f.GetType(); t != null; t = t.BaseType)
-                if (t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic) is FieldInfo c) return (T)c.GetValue(f);
-            throw new MissingFieldException(f.GetType().Name, nome);
-        }
 
         // Runs a handler as a click would; message boxes are read and closed, a file dialog gets the file `arquivo`,
         // and any other form that opens (a modal editor) is handed to `outro`.
@@ -74,19 +68,17 @@ namespace Enterprise.Tests.ThirdParty
             return f;
         }
 
-        static T Inserir<T>(T e) where T : class { new ClasseBaseDao<T>().Inserir(e, ""); return e; }
-
         // A company of its own with one branch (a CNPJ of its own, so its NF-e keys are new), set as the user's.
         internal static FILIAL NovaFilial()
         {
-            int empresa; lock (Sorteio) empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             string cnpj = (empresa % 100000000).ToString("00000000") + "0001";
             foreach (var pesos in new[] { "543298765432", "6543298765432" })
             {
                 int soma = pesos.Select((p, i) => (p - '0') * (cnpj[i] - '0')).Sum();
                 cnpj += soma % 11 < 2 ? 0 : 11 - soma % 11;
             }
-            var f = Inserir(new FILIAL { IDEMPRESA = empresa, CODFILIAL = 1, DESCRICAO = "Comercio Aurora Ltda", FANTASIA = "Aurora", CGC = cnpj,
+            var f = Add(new FILIAL { IDEMPRESA = empresa, CODFILIAL = 1, DESCRICAO = "Comercio Aurora Ltda", FANTASIA = "Aurora", CGC = cnpj,
                 INSCEST = "110042490114", CODCIDADE = "3550308", IDUF = "SP", CEP = "01001-000", ENDERECO = "Rua das Flores", ENDNUMERO = "10", BAIRRO = "Centro",
                 REGIMEFISCAL = "3", SITUACAO = "AT", EMAIL = "fiscal@aurora.example", FONE1 = "1133334444" });
             Usuario.IdEmpresa = empresa; Usuario.IdFilial = f.IDFILIAL; Usuario.IdFunc = 1;
@@ -94,7 +86,7 @@ namespace Enterprise.Tests.ThirdParty
             return f;
         }
 
-        internal static CLIENTE NovoCliente(int empresa, string numero = "200") => Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
+        internal static CLIENTE NovoCliente(int empresa, string numero = "200") => Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Bom Preco", CGC = "44555666000171",
             INSCEST = "ISENTO", ENDERECO = "Av Brasil", NUMERO = numero, BAIRRO = "Jardim", CODCIDADE = "3550308", IDUF = "SP", CEP = "01002-000", CODPAIS = 1058 });
 
         // A product with its unit and its stock row in the user's branch, as its screen saves it.
@@ -102,24 +94,24 @@ namespace Enterprise.Tests.ThirdParty
         {
             using (var c = new WeldaraEntities())
             {
-                if (!c.TABNCM.Any(x => x.CODNCM == "22021000")) Inserir(new TABNCM { CODNCM = "22021000", DESCRICAO = "Aguas minerais", ALIQNAC = 13.45m });
-                if (!c.EstUnd.Any(x => x.IDUNIDADE == "UN")) Inserir(new EstUnd { IDUNIDADE = "UN", DESCRICAO = "Unidade" });
+                if (!c.TABNCM.Any(x => x.CODNCM == "22021000")) Add(new TABNCM { CODNCM = "22021000", DESCRICAO = "Aguas minerais", ALIQNAC = 13.45m });
+                if (!c.EstUnd.Any(x => x.IDUNIDADE == "UN")) Add(new EstUnd { IDUNIDADE = "UN", DESCRICAO = "Unidade" });
             }
-            var p = Inserir(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = codigo, DESCRICAO = descricao, IDUNIDADE = "UN", CODNCM = "22021000", CST = "00", ORIGEM = "0",
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = codigo, DESCRICAO = descricao, IDUNIDADE = "UN", CODNCM = "22021000", CST = "00", ORIGEM = "0",
                 CSTPISCOFINS = 1, TIPOPROD = "P", SITUACAO = "AT", PIS = 0, COFINS = 0, PFCP = 0, IPPT = "T", CLASS_TRIB_IBSCBS = "000001", CST_TRIB = "000",
                 ICMSNORMAL = 18, ICMSRBCALC = 0, ALIQ_CBS = 0, ALIQ_IBS = 0 });
-            Inserir(new EstEstoqueCC { IDPRODUTO = p.IDPRODUTO, IDLOCAL = Usuario.IdFilial, ESTOQUE = 100 });
+            Add(new EstEstoqueCC { IDPRODUTO = p.IDPRODUTO, IDLOCAL = Usuario.IdFilial, ESTOQUE = 100 });
             return p;
         }
 
         // An invoice of 3 x 12.50 of the product, as its editor (frmCadNfe2) saves it, with its order when it has one.
         internal static EstNF NovaNota(FILIAL filial, CLIENTE cli, EstEstoque prod, DateTime data, int numero, int? pedido)
         {
-            var nf = Inserir(new EstNF { IDEMPRESA = filial.IDEMPRESA, IDFILIAL = filial.IDFILIAL, IDCLIENTE = cli.IDCLIENTE, IDPEDIDO = pedido, TPMOV = pedido == null ? null : "PD",
+            var nf = Add(new EstNF { IDEMPRESA = filial.IDEMPRESA, IDFILIAL = filial.IDFILIAL, IDCLIENTE = cli.IDCLIENTE, IDPEDIDO = pedido, TPMOV = pedido == null ? null : "PD",
                 NFESPECIE = "55", NFSERIE = "1", NFNUM = numero, NFNATOPE = "5102", NFNATUREZADESC = "VENDA DE MERCADORIA ADQUIRIDA", DTEMISSAO = data, NFDATA = data, DTCADASTRO = data,
                 TIPO = "S", FINALIDADE = "NOR", IDDEST = 1, TIPOFRETE = "9", SITUACAO = "PD", CARGAITENS = 0, CARGAQTDE = 0, CARGAPESOBRUTO = 0, CARGAPESOLIQUIDO = 0,
                 TOTALPROD = 37.5m, TOTALNFE = 37.5m, BASEICMS = 37.5m, VALORICMS = 6.75m, BASEICMSST = 0, VALORICMSST = 0, VLRFRETE = 0, VLRIPI = 0, VLRDESCONTO = 0, TOTALDESC = 0, OUTRASDESP = 0 });
-            Inserir(new EstNFItem { IDNFE = nf.IDNFE, IDPRODUTO = prod.IDPRODUTO, SEQITEM = 1, QTDE = 3, VLRUNIT = 12.5m, VLRTOTAL = 37.5m, CODCFOP = "5102", CST = "000", CSTPISCOFINS = 1,
+            Add(new EstNFItem { IDNFE = nf.IDNFE, IDPRODUTO = prod.IDPRODUTO, SEQITEM = 1, QTDE = 3, VLRUNIT = 12.5m, VLRTOTAL = 37.5m, CODCFOP = "5102", CST = "000", CSTPISCOFINS = 1,
                 BASECALC = 37.5m, ALIQICMS = 18, VLRICMS = 6.75m, BASESUBST = 0, VLRST = 0, TOTALDESC = 0, VLRFRETE = 0, VLROUTRAS = 0, VLSEG = 0, VLRIPI = 0, IPI = 0, PIS = 0, COFINS = 0,
                 VLRPIS = 0, VLRCOFINS = 0, BASEPIS = 0, BASECOFINS = 0, BASEIPI = 0, VICMSDESON = 0, PFCP = 0, VLRFCP = 0, VLRFCPST = 0, PFCPST = 0, CLASS_TRIB_IBSCBS = "000001" });
             return nf;
@@ -163,7 +155,7 @@ namespace Enterprise.Tests.ThirdParty
         {
             var filial = NovaFilial();
             int empresa = filial.IDEMPRESA;
-            Inserir(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "Obrigado pela preferencia" });
+            Add(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "Obrigado pela preferencia" });
             var cli = NovoCliente(empresa);
             var prod = NovoProduto(empresa);
             // The order, saved as its screen saves it; the invoice editor (frmCadNfe2), opened by New with the order's code,
@@ -223,7 +215,7 @@ namespace Enterprise.Tests.ThirdParty
         {
             var filial = NovaFilial();
             int empresa = filial.IDEMPRESA;
-            Inserir(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "" });
+            Add(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "" });
             var cli = NovoCliente(empresa);
             var agua = NovoProduto(empresa);
             var suco = NovoProduto(empresa, 78, "Suco de Uva 1l");
@@ -296,7 +288,7 @@ namespace Enterprise.Tests.ThirdParty
         public void NFeToACustomerWithoutAddressNumberIsNotSent()
         {
             var filial = NovaFilial();
-            Inserir(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "" });
+            Add(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "" });
             var nf = NovaNota(filial, NovoCliente(filial.IDEMPRESA, numero: null), NovoProduto(filial.IDEMPRESA), DateTime.Today, 55, null);
             var f = Abrir<frmCadNfeAcbr>();
             Assert.Contains(Clicar(f, "btnValidar_ItemClick"), m => m.Contains("Cliente sem número do endereço"));
@@ -322,13 +314,13 @@ namespace Enterprise.Tests.ThirdParty
         {
             var filial = NovaFilial();
             int empresa = filial.IDEMPRESA;
-            var conta = Inserir(new CONTA { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODCONTA = 1, DESCRICAO = "Itau Cobranca", CODFEBRABAN = "341", AGENCIA = "1234", AGDV = "5", CONTA1 = "67890", DV = "1" });
-            var port = Inserir(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Itau Boleto" });
-            Inserir(new PARBOLETO { IDEMPRESA = empresa, CODPARBOLETO = 1, DESCRICAO = "Itau", CODCEDENTE = "112233", CARTEIRA = "1", DESCCARTEIRA = "109", TIPORETORNO = "0",
+            var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODCONTA = 1, DESCRICAO = "Itau Cobranca", CODFEBRABAN = "341", AGENCIA = "1234", AGDV = "5", CONTA1 = "67890", DV = "1" });
+            var port = Add(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Itau Boleto" });
+            Add(new PARBOLETO { IDEMPRESA = empresa, CODPARBOLETO = 1, DESCRICAO = "Itau", CODCEDENTE = "112233", CARTEIRA = "1", DESCCARTEIRA = "109", TIPORETORNO = "0",
                 MODELO_BOLETO_AC = 0, MODELOBOLETO = "S", IDCONTA = conta.IDCONTA, IDPORT = port.IDPORT, IDREMESSA = 7 });
             var cli = NovoCliente(empresa);
-            var receita = Inserir(new FONREC { IDEMPRESA = empresa, CODFONREC = "1.01" });
-            var dup = Inserir(new RECDUP { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, IDFONREC = receita.IDFONREC, CODRECDUP = 4242, DOCUMENTO = "9001", PARCELA = "1", IDCLIENTE = cli.IDCLIENTE, IDPORT = port.IDPORT,
+            var receita = Add(new FONREC { IDEMPRESA = empresa, CODFONREC = "1.01" });
+            var dup = Add(new RECDUP { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, IDFONREC = receita.IDFONREC, CODRECDUP = 4242, DOCUMENTO = "9001", PARCELA = "1", IDCLIENTE = cli.IDCLIENTE, IDPORT = port.IDPORT,
                 DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(10), VALOR = 250.40m, SITUACAO = "AB", TIPOCRED = "N" });
 
             var f = Abrir<frmCadArqRemessa>();

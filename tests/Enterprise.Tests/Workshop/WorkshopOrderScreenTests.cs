@@ -18,7 +18,6 @@ namespace Enterprise.Tests.Workshop
     /// </summary>
     public class WorkshopOrderScreenTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
         static void Invocar(Form f, string handler) => f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
 
         // Runs 'acao' while each dialog of a type in 'dialogos' that shows is handed to its action (after the event
