@@ -50,7 +50,7 @@ namespace Enterprise.Tests.AssetTables
         [Fact]
         public void AssetBrandIsSavedFoundAgainEditedAndDeleted()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var f = Abrir<frmQuatezoMarca>(empresa);
             Clicar(f, "btnNovo_Click");
             Campo<TextEdit>(f, "txtDESCRICAO").Text = "Tramontina";
@@ -98,7 +98,7 @@ namespace Enterprise.Tests.AssetTables
         [Fact]
         public void EmptyDescriptionIsRefused()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var f = Abrir<frmCadPPEvento>(empresa);
             Clicar(f, "btnNovo_Click");
             Assert.Contains(Clicar(f, "btnSalvar_Click"), m => m.Contains("Informe a Descrição"));
@@ -110,7 +110,7 @@ namespace Enterprise.Tests.AssetTables
         [Fact]
         public void AssetTypeIsSavedUnderItsParent()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var f = Abrir<frmQuatezoTipo>(empresa);
             Clicar(f, "btnNovo_Click");
             Campo<TextEdit>(f, "txtCODTIPOATIVO").Text = "01";

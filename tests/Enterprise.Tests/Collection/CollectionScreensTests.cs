@@ -20,27 +20,6 @@ namespace Enterprise.Tests.Collection
     public class CollectionScreensTests
     {
         static readonly Random Sorteio = new Random();
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-
-        static List<string> Clicar(Form f, string handler)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
-                    }
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
 
         static T Abrir<T>(int empresa, int filial = 1) where T : Form, new()
         {

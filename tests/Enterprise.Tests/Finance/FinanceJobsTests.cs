@@ -16,7 +16,6 @@ namespace Enterprise.Tests.Finance
     /// </summary>
     public class FinanceJobsTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         [Fact]
         public void FinancialTablesRevenueSourceDocTypeBearerAreSavedListedAndDeleted()

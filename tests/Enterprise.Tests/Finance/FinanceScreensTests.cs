@@ -17,14 +17,13 @@ namespace Enterprise.Tests.Finance
     /// </summary>
     public class FinanceScreensTests
     {
-        static readonly Random Sorteio = new Random();
 
         static object Campo(Form f, string nome) => f.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
 
         [Fact]
         public void DocTypeScreenSavesFindsAgainAndAnEmptyDescriptionGetsTheMessage()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var f = Abrir<frmCadTipDoc>(empresa);
             ((Control)Campo(f, "txtDESCRICAO")).Text = "";
             var msgs = Clicar(f, "btnSalvar_Click");
@@ -45,7 +44,7 @@ namespace Enterprise.Tests.Finance
         [Fact]
         public void TransferScreenPostsTheDebitAndTheCreditAndBalanceScreenOpens()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var a = new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Conta origem" };
             var b = new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 2, DESCRICAO = "Conta destino" };
             ContaBo.Salvar(a); ContaBo.Salvar(b);
@@ -72,7 +71,7 @@ namespace Enterprise.Tests.Finance
         [Fact]
         public void PayablesScreenSettlesTheSelectedTitleAndTheDebitReportListsIt()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var conta = new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Caixa da tela" };
             ContaBo.Salvar(conta);
             var desp = new DESPESAS { IDEMPRESA = empresa, DESCRICAO = "Despesa da tela" }; DespesasBo.Salvar(desp);

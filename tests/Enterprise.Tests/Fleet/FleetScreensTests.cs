@@ -20,13 +20,12 @@ namespace Enterprise.Tests.Fleet
     /// </summary>
     public class FleetScreensTests
     {
-        static readonly Random Sorteio = new Random();
 
         // frmCadCategoriaVeiculo: Save with no description gets the message; with one, the row is stored and listed.
         [Fact]
         public void CategoryScreenNeedsADescriptionAndSaves()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var f = Abrir<frmCadCategoriaVeiculo>(empresa);
             Assert.Contains(Clicar(f, "btnSalvar_Click"), m => m.Contains("Informe a Descrição"));
             Assert.Empty(CategVeicBo.GetAllByEmpresaAlfa(empresa));
@@ -40,7 +39,7 @@ namespace Enterprise.Tests.Fleet
         [Fact]
         public void VehicleEditorNeedsAPlateAndSaves()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var f = Abrir<frmCadFrotaVeiculo2>(empresa);
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtDESCRICAO").Text = "Van";
             Assert.Contains(Clicar(f, "btnGravar_Click"), m => m.Contains("Informe a Placa"));

@@ -23,26 +23,6 @@ namespace Enterprise.Tests.Mdfe
 
         static void Set(Form f, string nome, object valor) => Campo<DevExpress.XtraEditors.BaseEdit>(f, nome).EditValue = valor;
 
-        static List<string> Clicar(Form f, string handler)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
-                    }
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
         // Branch 1, whose MDF-e settings (FILIALMDFE) are written once if missing.
         static frmCadMdfeACBr Abrir()
         {

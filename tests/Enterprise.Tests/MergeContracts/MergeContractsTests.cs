@@ -18,7 +18,6 @@ namespace Enterprise.Tests.MergeContracts
     /// </summary>
     public class MergeContractsTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
         // frmCadOSContrato's editors and handlers are frmCadReserva's private members: look them up the class chain.
         static T Membro<T>(Form f, Func<Type, T> busca) where T : MemberInfo
         {

@@ -21,7 +21,6 @@ namespace Enterprise.Tests.Purchasing2
     /// </summary>
     public class WarehouseJobsTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
         static object Campo(object f, string nome) => f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         static void Click(object f, string h) =>
             f.GetType().GetMethod(h, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });

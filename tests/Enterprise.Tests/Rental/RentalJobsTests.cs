@@ -17,7 +17,6 @@ namespace Enterprise.Tests.Rental
     /// </summary>
     public class RentalJobsTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         static CLIENTE NovoCliente(int empresa)
         {

@@ -19,7 +19,6 @@ namespace Enterprise.Tests.Sales
     /// </summary>
     public class SalesJobsTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         [Fact]
         public void CustomerSavedIsNumberedAndFoundAgainByTheSearch()

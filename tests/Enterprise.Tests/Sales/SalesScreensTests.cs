@@ -7,17 +7,15 @@ using System.Windows.Forms;
 using BusinessFin;
 using DAO;
 using Xunit;
+using static Enterprise.Tests.Telas;
 
 namespace Enterprise.Tests.Sales
 {
     /// <summary>The sales screens' own handlers: the customer dialog's Save, the payment screen's instalments, the item dialog's price.</summary>
     public class SalesScreensTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
-        static int NovaEmpresa() => new Random().Next(1000000, int.MaxValue);
         static void Set(object f, string campo, object valor) =>
             Campo<DevExpress.XtraEditors.BaseEdit>(f, campo).EditValue = valor;
-        static T Campo<T>(object f, string campo) => (T)f.GetType().GetField(campo, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         static void Click(object f, string h) =>
             f.GetType().GetMethod(h, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
 

@@ -20,7 +20,6 @@ namespace Enterprise.Tests.SalesFleetTables
     /// </summary>
     public class SalesFleetTablesTests
     {
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         static void Focar<T>(Form f, Func<T, bool> qual)
         {

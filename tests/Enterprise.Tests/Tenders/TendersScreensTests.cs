@@ -17,9 +17,7 @@ namespace Enterprise.Tests.Tenders
     /// </summary>
     public class TendersScreensTests
     {
-        static readonly Random Sorteio = new Random();
 
-        static T Add<T>(T row) where T : class { new ClasseBaseDao<T>().Inserir(row, ""); return row; }
 
         // A customer with a contract of two items (10 x 2.50 and 4 x 30.00), issued today.
         static (CLIENTE cli, LicContrato con, LicContratoItem papel, LicContratoItem toner) Contrato(int empresa)
@@ -38,7 +36,7 @@ namespace Enterprise.Tests.Tenders
         [Fact]
         public void CommitmentNeedsAContractAndIsFoundAgain()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var (cli, con, papel, _) = Contrato(empresa);
             var f = Abrir<frmCadLicEmpenho>(empresa);
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtNumEmpenho").Text = "2025NE0001";
@@ -63,7 +61,7 @@ namespace Enterprise.Tests.Tenders
         [Fact]
         public void CustomerRequestNeedsACustomerUsesTheContractAndIsFoundAgain()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var (cli, con, _, toner) = Contrato(empresa);
             var f = Abrir<frmCadSolicitaCli>(empresa);
             Assert.Contains(Clicar(f, "btnSalvar_Click"), m => m.Contains("Informe Cliente"));
@@ -89,7 +87,7 @@ namespace Enterprise.Tests.Tenders
         [Fact]
         public void ContractReportListsItemsBalancesAndTotals()
         {
-            int empresa = Sorteio.Next(1000000, int.MaxValue);
+            int empresa = NovaEmpresa();
             var (cli, con, papel, _) = Contrato(empresa);
             var sol = new EstSolicita { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, IDCONTRATO = con.IDCONTRATO, TIPO = "C", DTEMISSAO = DateTime.Today };
             EstSolicitaBo.Salvar(sol);
