@@ -77,19 +77,8 @@ namespace Enterprise.Tests.Fleet
 
             var lista = Abrir<frmCadOsLegal>(empresa);
             // The closing date dialog is confirmed; a message box (a payable that fails its checks) is kept and closed.
-            var msgs = new List<string>();
-            var data = new Timer { Interval = 100 };
-            data.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m is global::BrivoFen.Frota.frmCadAbreFechaOS && m.Visible)
-                        Campo<DevExpress.XtraEditors.SimpleButton>(m, "btnSalvar").PerformClick();
-                    else if (m.GetType().Name.Contains("MessageBox")) { msgs.Add(m.Text); m.Close(); }
-            };
-            data.Start();
-            Campo<DevExpress.XtraBars.BarButtonItem>(lista, "btnFnalizar").PerformClick();
-            data.Dispose();
-            Assert.Empty(msgs);
+            Assert.Empty(Clicar(lista, () => Campo<DevExpress.XtraBars.BarButtonItem>(lista, "btnFnalizar").PerformClick(),
+                m => Campo<DevExpress.XtraEditors.SimpleButton>((global::BrivoFen.Frota.frmCadAbreFechaOS)m, "btnSalvar").PerformClick()));
             lista.Close();
             var legal = OSLegalBo.GetAllByVeiculo(VeiculoBo.getByPlaca(empresa, "L" + empresa).IDVEICULO).Single();
             Assert.Equal("FC", legal.SITUACAO);
