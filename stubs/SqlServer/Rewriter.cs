@@ -288,7 +288,7 @@ static class Rewriter
         switch (u)
         {
             case "SET":
-                if (p.Count > 1 && p[1].Kind == K.Var) break;   // SET @x = ... (handled as SELECT below)
+                if (p.Count > 1 && p[1].Kind == K.Var) break;   // SET @x = ... is run by Backend.RunScript
                 st.Kind = StmtKind.Ignore; return st;
             case "USE": case "PRINT": case "DECLARE": st.Kind = StmtKind.Ignore; return st;
             case "BEGIN":
