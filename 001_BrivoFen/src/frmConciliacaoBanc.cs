@@ -293,11 +293,7 @@ namespace BrivoFen
                                 // A cheque ("CH") is its CHEQUE row; otherwise the statement line's
                                 // operation decides whether the debit or the credit record is updated.
                                 if (opSelecionada.Tipo == "CH")
-                                {
-                                    CHEQUE objCheque = ChequeBo.GetByID(opSelecionada.Numero);
-                                    objCheque.DTCONCILIA = dtOp;
-                                    ChequeBo.Alterar(objCheque);
-                                }
+                                    DataConciliaCheque(opSelecionada.Numero, dtOp);
                                 else if (oper == "DEBIT")
                                 {
                                     CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(opSelecionada.Numero);
@@ -324,11 +320,7 @@ namespace BrivoFen
                     {
                         var docum = Convert.ToInt32(gridView1.GetFocusedRowCellValue("Numero"));
                         if (tipoOp == "CH")
-                        {
-                            CHEQUE objCheque = ChequeBo.GetByID(docum);
-                            objCheque.DTCONCILIA = dtOp;
-                            ChequeBo.Alterar(objCheque);
-                        }
+                            DataConciliaCheque(docum, dtOp);
                         else if (oper == "DEBIT")
                         {
                             CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(docum);
@@ -355,6 +347,14 @@ namespace BrivoFen
             }
             else
                 MessageBox.Show("Selecione as Operações para Conciliar", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        /// <summary>A cheque row ("CH") is reconciled on its CHEQUE: the date given, or none to cancel.</summary>
+        private static void DataConciliaCheque(int idCheque, DateTime? data)
+        {
+            CHEQUE objCheque = ChequeBo.GetByID(idCheque);
+            objCheque.DTCONCILIA = data;
+            ChequeBo.Alterar(objCheque);
         }
 
         /// <summary>
@@ -481,11 +481,7 @@ namespace BrivoFen
                         if (opSelecionada == null)
                             continue;
                         if (opSelecionada.Tipo == "CH")
-                        {
-                            CHEQUE objCheque = ChequeBo.GetByID(opSelecionada.Numero);
-                            objCheque.DTCONCILIA = null;
-                            ChequeBo.Alterar(objCheque);
-                        }
+                            DataConciliaCheque(opSelecionada.Numero, null);
                         else if (opSelecionada.Tipo == "DB")
                         {
                             CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(opSelecionada.Numero);
@@ -511,11 +507,7 @@ namespace BrivoFen
                     int docum = (int)view.GetRowCellValue(view.FocusedRowHandle, "Numero");
                     string tipo = (string)view.GetRowCellValue(view.FocusedRowHandle, "Tipo");
                     if (tipo == "CH")
-                    {
-                        CHEQUE objCheque = ChequeBo.GetByID(docum);
-                        objCheque.DTCONCILIA = null;
-                        ChequeBo.Alterar(objCheque);
-                    }
+                        DataConciliaCheque(docum, null);
                     else if (tipo == "DB")
                     {
                         CHQLANCADB objLancaDb = ChqLancaDbBo.GetByID(docum);
