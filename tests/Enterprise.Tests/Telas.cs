@@ -25,16 +25,19 @@ namespace Enterprise.Tests
         static M Membro<M>(Type t, Func<Type, M> achar) where M : class => achar(t) ?? Membro(t.BaseType, achar);
 
         /// <summary>Runs a handler of the form (a ribbon item's handler gets no event arguments); returns the texts of the
-        /// message boxes it showed. A modal form it opens is handed to aoAbrir (which fills it and closes it).</summary>
-        internal static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null)
+        /// message boxes it showed, each closed or answered with resposta. A modal form it opens is handed to aoAbrir
+        /// (which fills it and closes it).</summary>
+        internal static List<string> Clicar(Form f, string handler, Action<Form> aoAbrir = null, DialogResult resposta = DialogResult.None)
         {
             var h = Membro(f.GetType(), x => x.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic));
-            return Clicar(f, () => h.Invoke(f, new object[] { f, h.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null }), aoAbrir);
+            return Clicar(f, () => h.Invoke(f, new object[] { f, h.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null }), aoAbrir, resposta);
         }
+
+        internal static List<string> Clicar(Form f, string handler, DialogResult resposta) => Clicar(f, handler, null, resposta);
 
         /// <summary>The same for an action on the form (a click of one of its items). Should aoAbrir fail, the form it
         /// was handed is closed and the failure raised here.</summary>
-        internal static List<string> Clicar(Form f, Action acao, Action<Form> aoAbrir = null)
+        internal static List<string> Clicar(Form f, Action acao, Action<Form> aoAbrir = null, DialogResult resposta = DialogResult.None)
         {
             var msgs = new List<string>();
             Exception falha = null;
@@ -47,7 +50,7 @@ namespace Enterprise.Tests
                         // Mono's message box keeps its text in a private field; the caption is the form's Text.
                         msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        m.Close();
+                        if (resposta == DialogResult.None) m.Close(); else m.DialogResult = resposta;
                     }
                     else if (m != f && m.Modal && aoAbrir != null)
                         try { aoAbrir(m); } catch (Exception ex) { falha = ex; m.Close(); }

@@ -25,27 +25,6 @@ namespace Enterprise.Tests.AssetTables
     {
         static readonly Random Sorteio = new Random();
 
-        /// <summary>Runs a button handler; each message box it raises is read and answered with resposta (closed when None).</summary>
-        static List<string> Clicar(Form f, string handler, DialogResult resposta = DialogResult.None)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        if (resposta == DialogResult.None) m.Close(); else m.DialogResult = resposta;
-                    }
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
         // frmQuatezoMarca (asset tables): a brand is numbered on save, found again when the screen is reopened, edited and deleted.
         [Fact]
         public void AssetBrandIsSavedFoundAgainEditedAndDeleted()

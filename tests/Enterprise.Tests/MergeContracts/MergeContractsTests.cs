@@ -18,34 +18,6 @@ namespace Enterprise.Tests.MergeContracts
     /// </summary>
     public class MergeContractsTests
     {
-        // frmCadOSContrato's editors and handlers are frmCadReserva's private members: look them up the class chain.
-        static T Membro<T>(Form f, Func<Type, T> busca) where T : MemberInfo
-        {
-            for (var t = f.GetType(); t != null; t = t.BaseType) { var m = busca(t); if (m != null) return m; }
-            return null;
-        }
-        static T Campo<T>(Form f, string nome) => (T)Membro(f, t => t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic)).GetValue(f);
-
-        static List<string> Clicar(Form f, string handler, DialogResult resposta = DialogResult.None)
-        {
-            var msgs = new List<string>();
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
-                    if (m != f && m.GetType().Name.Contains("MessageBox"))
-                    {
-                        msgs.Add(m.Text + ": " + string.Join(" ", m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))));
-                        if (resposta == DialogResult.None) m.Close(); else m.DialogResult = resposta;
-                    }
-            };
-            t.Start();
-            try { Membro(f, x => x.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)).Invoke(f, new object[] { f, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-            return msgs;
-        }
-
         static frmCadJuncao AbrirJuncao(int empresa, string tipo)
         {
             Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
