@@ -23,16 +23,17 @@ namespace Enterprise.Tests.Grids
         public void RouteLosesItsLastCustomerWhileItIsFocused()
         {
             int empresa = NovaEmpresa();
+            var um = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Lua", SITUACAO = "AT" });
             var outro = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 2, NOME = "Padaria Sol", SITUACAO = "AT" });
             var f = Abrir<frmCadTecRota>(empresa);
             var picker = Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1");
-            foreach (int id in new[] { 1, outro.IDCLIENTE }) { picker.Get(id); Assert.Empty(Clicar(f, "btnAdicionar_Click")); }
+            foreach (int id in new[] { um.IDCLIENTE, outro.IDCLIENTE }) { picker.Get(id); Assert.Empty(Clicar(f, "btnAdicionar_Click")); }
             var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView2");
             Assert.Equal(2, ((List<tecROTACLIENTE>)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl2").DataSource).Count);
             Assert.Equal(2, view.RowCount);
             view.FocusedRowHandle = 1;
             Assert.Empty(Clicar(f, "btnRemover_Click"));
-            Assert.Equal(1, ((List<tecROTACLIENTE>)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl2").DataSource).Single().IDCLIENTE);
+            Assert.Equal(um.IDCLIENTE, ((List<tecROTACLIENTE>)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl2").DataSource).Single().IDCLIENTE);
             Assert.Equal(0, view.FocusedRowHandle);
             f.Close();
         }

@@ -31,10 +31,11 @@ namespace Enterprise.Tests.TecRoutes
         {
             int empresa = NovaEmpresa();
             var vend = NovoVendedor(empresa);
+            var cli = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Lua", SITUACAO = "AT" });
             var f = Abrir<frmCadTecRota>(empresa);
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtDescricao").Text = "Rota Centro";
             Campo<global::BrivoFen.Controls.ucPesVendedor>(f, "ucPesVendedor1").wIdVendedor = vend.IDVENDEDOR;
-            Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1").Get(1);
+            Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1").Get(cli.IDCLIENTE);
             Clicar(f, "btnAdicionar_Click");
             Assert.Empty(Clicar(f, "btnSalvar_Click"));
             f.Close();
@@ -45,7 +46,7 @@ namespace Enterprise.Tests.TecRoutes
             Assert.Equal(vend.IDVENDEDOR, rota.IDVENDEDOR);
             Assert.True(rota.CODROTA > 0);
             var clientes = (List<tecROTACLIENTE>)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl2").DataSource;
-            Assert.Equal(1, clientes.Single().IDCLIENTE);
+            Assert.Equal(cli.IDCLIENTE, clientes.Single().IDCLIENTE);
             f.Close();
         }
 
