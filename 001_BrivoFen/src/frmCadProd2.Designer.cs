@@ -561,6 +561,7 @@ namespace BrivoFen
             this.labelControl35.Text = "Fator Sai";
             this.xtraTabGeral.Controls.Add(this.labelControl35);
             this.txtFatorSai.Location = new System.Drawing.Point(140, 190);
+            this.txtFatorSai.EditValue = 1;
             this.txtFatorSai.Name = "txtFatorSai";
             this.txtFatorSai.Size = new System.Drawing.Size(300, 22);
             this.xtraTabGeral.Controls.Add(this.txtFatorSai);
@@ -596,6 +597,7 @@ namespace BrivoFen
             this.labelControl37.Text = "Fator Ent";
             this.xtraTabGeral.Controls.Add(this.labelControl37);
             this.txtFatorEnt.Location = new System.Drawing.Point(600, 190);
+            this.txtFatorEnt.EditValue = 1;
             this.txtFatorEnt.Name = "txtFatorEnt";
             this.txtFatorEnt.Size = new System.Drawing.Size(300, 22);
             this.xtraTabGeral.Controls.Add(this.txtFatorEnt);
@@ -610,6 +612,8 @@ namespace BrivoFen
             this.chkPromo.Name = "chkPromo";
             this.chkPromo.Size = new System.Drawing.Size(300, 22);
             this.chkPromo.Properties.Caption = "Promo";
+            this.chkPromo.Properties.ValueChecked = "S";
+            this.chkPromo.Properties.ValueUnchecked = "N";
             this.xtraTabGeral.Controls.Add(this.chkPromo);
             this.meObs.Location = new System.Drawing.Point(140, 285);
             this.meObs.Name = "meObs";

@@ -34,7 +34,6 @@ namespace BrivoFen.Controls
             // 
             // cbPesTipoProd
             // 
-            this.cbPesTipoProd.EditValue = "T";
             this.cbPesTipoProd.EnterMoveNextControl = true;
             this.cbPesTipoProd.Location = new System.Drawing.Point(48, 0);
             this.cbPesTipoProd.Name = "cbPesTipoProd";

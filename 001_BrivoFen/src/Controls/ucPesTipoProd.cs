@@ -10,7 +10,7 @@ namespace BrivoFen.Controls
     {
         public string wIdTipo
         {
-            get { return Convert.ToString(cbPesTipoProd.EditValue); }
+            get { return cbPesTipoProd.EditValue?.ToString(); }
             set { cbPesTipoProd.EditValue = value; }
         }
 

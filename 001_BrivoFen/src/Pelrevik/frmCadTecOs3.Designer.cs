@@ -21,7 +21,8 @@ namespace BrivoFen.Pelrevik
             this.btnNovo = new DevExpress.XtraEditors.SimpleButton { Name = "btnNovo", Text = "Novo Item", Location = new System.Drawing.Point(8, 28), Size = new System.Drawing.Size(90, 26) };
             this.btnAlterar = new DevExpress.XtraEditors.SimpleButton { Name = "btnAlterar", Text = "Alterar", Location = new System.Drawing.Point(104, 28), Size = new System.Drawing.Size(90, 26) };
             this.btnExcluir = new DevExpress.XtraEditors.SimpleButton { Name = "btnExcluir", Text = "Excluir", Location = new System.Drawing.Point(200, 28), Size = new System.Drawing.Size(90, 26) };
-                        this.btnSair = new DevExpress.XtraEditors.SimpleButton { Name = "btnSair", Text = "Sair", Location = new System.Drawing.Point(296, 28), Size = new System.Drawing.Size(90, 26) };
+            this.btnFecharOS = new DevExpress.XtraEditors.SimpleButton { Name = "btnFecharOS", Text = "Fechar OS", Location = new System.Drawing.Point(296, 28), Size = new System.Drawing.Size(90, 26) };
+            this.btnSair = new DevExpress.XtraEditors.SimpleButton { Name = "btnSair", Text = "Sair", Location = new System.Drawing.Point(392, 28), Size = new System.Drawing.Size(90, 26) };
             this.gridControl1 = new DevExpress.XtraGrid.GridControl { Name = "gridControl1", Dock = System.Windows.Forms.DockStyle.Fill };
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "gridView1" };
             this.colCODPRODUTO = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Código", FieldName = "CODPRODUTO", Name = "colCODPRODUTO", Visible = true, VisibleIndex = 0 };
@@ -37,8 +38,9 @@ namespace BrivoFen.Pelrevik
             this.btnNovo.Click += new System.EventHandler(this.btnNovo_Click);
             this.btnAlterar.Click += new System.EventHandler(this.btnAlterar_Click);
             this.btnExcluir.Click += new System.EventHandler(this.btnExcluir_Click);
-                        this.btnSair.Click += new System.EventHandler(this.btnSair_Click);
-            this.panelControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblOS, this.lblTotal, this.btnNovo, this.btnAlterar, this.btnExcluir, this.btnSair });
+            this.btnFecharOS.Click += new System.EventHandler(this.btnFecharOS_Click);
+            this.btnSair.Click += new System.EventHandler(this.btnSair_Click);
+            this.panelControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblOS, this.lblTotal, this.btnNovo, this.btnAlterar, this.btnExcluir, this.btnFecharOS, this.btnSair });
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colCODPRODUTO, this.colDescProd, this.colNomeFunc, this.colQUANT, this.colVLRUNIT, this.colVLRDESCONTO, this.colVlrTotal });
@@ -68,6 +70,7 @@ namespace BrivoFen.Pelrevik
         private DevExpress.XtraEditors.SimpleButton btnNovo;
         private DevExpress.XtraEditors.SimpleButton btnAlterar;
         private DevExpress.XtraEditors.SimpleButton btnExcluir;
+        private DevExpress.XtraEditors.SimpleButton btnFecharOS;
         private DevExpress.XtraEditors.SimpleButton btnSair;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;

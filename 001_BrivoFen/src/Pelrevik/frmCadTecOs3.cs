@@ -7,7 +7,8 @@ namespace BrivoFen.Pelrevik
 {
     /// <summary>
     /// Items (services and parts, tecOSITEM) of one technical-assistance order (IdOs): adds and
-    /// edits them through frmCadTecOs4 and deletes them while the order is not finished.
+    /// edits them through frmCadTecOs4, deletes them while the order is not finished, and closes
+    /// ("FC") or reopens the order.
     /// </summary>
     public partial class frmCadTecOs3 : DevExpress.XtraEditors.XtraForm
     {
@@ -30,6 +31,7 @@ namespace BrivoFen.Pelrevik
             gridControl1.DataSource = wItens;
             lblOS.Text = string.Format("OS Nº {0:000000} - {1} - Situação: {2}", wOS.CODOS, wOS.PRODUTO, wOS.SITUACAO);
             lblTotal.Text = string.Format("Total: {0:N2}", wItens.Sum(i => i.VlrTotal ?? 0));
+            btnFecharOS.Text = wOS.SITUACAO == "FC" ? "Reabrir OS" : "Fechar OS";
         }
 
         private void AbrirItem(int wIdItem)
@@ -61,6 +63,20 @@ namespace BrivoFen.Pelrevik
             if ("Deseja realmente excluir este item?".MsgPadrao("Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             BusinessTec.TecOSItemBo.Excluir(BusinessTec.TecOSItemBo.GetByID(wItem.IDOSITEM));
+            InitGrid();
+        }
+
+        private void btnFecharOS_Click(object sender, EventArgs e)
+        {
+            var wOS = BusinessTec.TecOSBo.GetByID(IdOs);
+            if (wOS.SITUACAO == "CA")
+            {
+                "OS Cancelada".MsgPadrao("Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            wOS.DTFECHA = wOS.SITUACAO == "FC" ? (DateTime?)null : DateTime.Now;
+            wOS.SITUACAO = wOS.SITUACAO == "FC" ? "AB" : "FC";
+            BusinessTec.TecOSBo.Alterar(wOS, false);
             InitGrid();
         }
 

@@ -180,8 +180,8 @@ namespace Enterprise.Tests.StockScreens
             Assert.DoesNotContain("Porca sem saldo", texto);
         }
 
-        // frmCadProd2 (frmCadProd's New and Edit): Save without a group gets the message; a saved product is listed by
-        // frmCadProd and an edit of its price is found again.
+        // frmCadProd2 (frmCadProd's New and Edit): Save without a group or a type gets the message; a saved product is
+        // listed by frmCadProd and an edit of its price is found again, its Promo tick stored as "S".
         [Fact]
         public void ProductIsSavedListedAndEdited()
         {
@@ -192,8 +192,12 @@ namespace Enterprise.Tests.StockScreens
             Assert.Contains(Clicar(f, "btnGravar_Click"), m => m.Contains("Campo grupo obrigatorio"));
             Campo<global::BrivoFen.Controls.ucPesGrupo>(f, "ucPesGrupo1").wIdGrupo = grupo.IDGRUPO;
             Campo<global::BrivoFen.Controls.ucPesUnidade>(f, "ucPesUnidade2").wUnidade = "UN";
+            var erros = new List<string>();
+            Clicar(f, "btnGravar_Click", (typeof(frmMensagem), m => { erros.AddRange(((frmMensagem)m).MSG); m.Close(); }));
+            Assert.Equal(new[] { "Informe o Tipo do Produto" }, erros);
             Campo<global::BrivoFen.Controls.ucPesTipoProd>(f, "ucPesTipoProd1").wIdTipo = "P";
             Campo<DevExpress.XtraEditors.BaseEdit>(f, "txtPrecoVenda").EditValue = 25m;
+            Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkPromo").Checked = true;
             Assert.Empty(Clicar(f, "btnGravar_Click"));
             Assert.Equal(DialogResult.OK, f.DialogResult);
 
@@ -209,6 +213,7 @@ namespace Enterprise.Tests.StockScreens
             Campo<DevExpress.XtraEditors.BaseEdit>(e, "txtPrecoVenda").EditValue = 27.5m;
             Assert.Empty(Clicar(e, "btnGravar_Click"));
             Assert.Equal(27.5m, EstEstoqueBo.GetByID(id).PREVENDA);
+            Assert.Equal("S", EstEstoqueBo.GetByID(id).EMPROMOCAO);
         }
 
         // frmCadOrdProducao: an item asked before the order is saved gets the message; once saved, an item with a

@@ -54,7 +54,7 @@ namespace Enterprise.Tests.Workshop
             TecVeiculoBo.Salvar(veiculo);
             Assert.Equal("ABC1D23", TecVeiculoBo.GetAllByEmpresa(empresa).Single().PLACA);
 
-            // frmCadOSMec2's Save, two items (frmCadOSMec4), closing in frmCadOSMec3.
+            // frmCadOSMec2's Save, two items (frmCadOSMec4, which stores VLRUNIT net of VLRDESCONTO), closing in frmCadOSMec3.
             var os = new tecOSMEC { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, IDVEICULO = veiculo.IDVEICULO, DTEMISSAO = new DateTime(2026, 3, 10), SITUACAO = "AB", TIPO = "OS" };
             tecOSMecBo.Salvar(os);
             TecOSMec1Bo.Salvar(new tecOSMEC1 { IDOS = os.IDOS, IDPRODUTO = 1, QUANT = 2, VLRUNIT = 50m, VLRDESCONTO = 10m, SITUACAO = "AB" }, 1);
@@ -66,7 +66,8 @@ namespace Enterprise.Tests.Workshop
 
             var rel = new BusinessTec.reports.relmovOsMec { IdEmpresa = empresa, DataIni = new DateTime(2026, 3, 1), DataFim = new DateTime(2026, 3, 31), TipoOS = "OS", SitFinalizada = "S" };
             var linha = rel.Dados().Cast<ViewTecOsMec>().Single();
-            Assert.Equal(170m, linha.ValorTotal);
+            Assert.Equal(180m, linha.ValorTotal);
+            Assert.Equal(1, linha.CodFilial);
             rel.SitFinalizada = null;
             rel.SitAberta = "S";
             Assert.Empty(rel.Dados());
@@ -74,7 +75,7 @@ namespace Enterprise.Tests.Workshop
             // frmRelAbcServiço: the closed order's items summed by product, all in class A.
             var abc = new BusinessTec.reports.relmovOsMecItens { IdEmpresa = empresa, DataIni = new DateTime(2026, 3, 1), DataFim = new DateTime(2026, 3, 31), Agrupamento = "P" };
             object produto = abc.Dados().Cast<object>().Single();
-            Assert.Equal(170m, produto.GetType().GetProperty("Valor").GetValue(produto));
+            Assert.Equal(180m, produto.GetType().GetProperty("Valor").GetValue(produto));
             Assert.Equal("A", produto.GetType().GetProperty("Classe").GetValue(produto));
         }
 

@@ -14,7 +14,8 @@ namespace Enterprise.Tests.Workshop
 {
     /// <summary>
     /// Oficina > OS (frmCadOSMec) under Xvfb: the order's in-cell button opens its items (frmCadOSMec3), Novo Item
-    /// (frmCadOSMec4) adds them and Fechar OS closes it; the commission report (frmRelComissao) then lists them.
+    /// (frmCadOSMec4) adds them and Fechar OS closes it; the commission report (frmRelComissao) then lists them. The
+    /// technical orders (frmCadTecOs, frmCadTecOs3, frmCadTecOs4) the same way.
     /// </summary>
     public class WorkshopOrderScreenTests
     {
@@ -56,13 +57,27 @@ namespace Enterprise.Tests.Workshop
                 d.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(d, new object[] { e });
         }
 
+        // The text of the report a report screen previews for today's orders.
+        static string Previa(Form rel)
+        {
+            Campo<global::BrivoFen.Controls.ucPeriodo>(rel, "ucPeriodo1").DataIni = DateTime.Today;
+            Campo<global::BrivoFen.Controls.ucPeriodo>(rel, "ucPeriodo1").DataFim = DateTime.Today;
+            Invocar(rel, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close();
+            rel.Close();
+            return texto;
+        }
+
         [Fact]
         public void OrderGetsTwoItemsIsClosedAndItsMechanicIsInTheCommissionReport()
         {
             int empresa = NovaEmpresa();
             var mecanico = Add(new FUNC { IDEMPRESA = empresa, NOME = "Mecânico Zeca", SITUACAO = "A" });
-            var oleo = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Troca de óleo", TIPOPROD = "S", SITUACAO = "AT", PREVENDA = 60m });
-            var filtro = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Filtro", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 25m });
+            var pecas = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Peças", COMISSAO = 5m });
+            var oleo = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Troca de óleo", TIPOPROD = "S", SITUACAO = "AT", PREVENDA = 60m, COMISSAO = 10m, IDGRUPO = pecas.IDGRUPO });
+            var filtro = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Filtro", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 25m, IDGRUPO = pecas.IDGRUPO });
             BusinessTec.tecOSMecBo.Salvar(new tecOSMEC { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, DTEMISSAO = DateTime.Today, SITUACAO = "AB", TIPO = "OS" });
 
             var f = Abrir<frmCadOSMec>(empresa);
@@ -93,17 +108,64 @@ namespace Enterprise.Tests.Workshop
             Assert.Empty(produtos);
             f.Close();
 
-            var rel = Abrir<frmRelComissao>(empresa);
-            var p2 = Campo<global::BrivoFen.Controls.ucPeriodo>(rel, "ucPeriodo1");
-            p2.DataIni = DateTime.Today;
-            p2.DataFim = DateTime.Today;
-            Invocar(rel, "btnVisualizar_Click");
-            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
-            string texto = previa.Controls.OfType<TextBox>().Single().Text;
-            previa.Close();
-            rel.Close();
+            string texto = Previa(Abrir<frmRelComissao>(empresa));
             Assert.Contains("Mecânico Zeca", texto);
             Assert.Contains(string.Format("{0:n2}", 110m), texto);
+            // The product's rate (10% of 60,00), else its group's (5% of 50,00).
+            Assert.Contains(string.Format("{0:n2}", 2.5m), texto);
+            Assert.Contains(string.Format("{0:n2}", 8.5m), texto);
+        }
+
+        // Assistência Técnica > OS (frmCadTecOs): the in-cell button opens the items (frmCadTecOs3), Novo Item
+        // (frmCadTecOs4) adds two and Fechar OS finishes the order, which the list then shows under Finalizados and the
+        // commission report (frmRelMovTecOs) with its rate and commission.
+        [Fact]
+        public void TechnicalOrderGetsTwoItemsIsClosedAndListedUnderFinalizados()
+        {
+            int empresa = NovaEmpresa();
+            var visita = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Visita técnica", TIPOPROD = "S", SITUACAO = "AT", PREVENDA = 90m });
+            var vend = Add(new VENDEDOR { IDEMPRESA = empresa, CODVENDEDOR = 1, NOME = "Vera", COMISSAO = 5m });
+            var os = new tecOS { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, DTEMISSAO = DateTime.Today, SITUACAO = "AB", TIPOOS = "NM", IDCONTRATO = 0, IDVENDEDOR = vend.IDVENDEDOR };
+            BusinessTec.TecOSBo.Salvar(os);
+
+            var f = Abrir<global::BrivoFen.Pelrevik.frmCadTecOs>(empresa);
+            Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataIni = DateTime.Today;
+            Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataFim = DateTime.Today;
+            var pesquisar = f.GetType().GetMethod("btnPesquisar_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            pesquisar.Invoke(f, new object[] { f, null });
+            var grade = Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+            var msgs = Enquanto(() => ClicarCelula(grade, 0, "gridColumn1"),
+                (typeof(global::BrivoFen.Pelrevik.frmCadTecOs3), itens =>
+                {
+                    Invocar(itens, "btnNovo_Click");
+                    Invocar(itens, "btnNovo_Click");
+                    Invocar(itens, "btnFecharOS_Click");
+                    itens.Close();
+                }),
+                (typeof(global::BrivoFen.Pelrevik.frmCadTecOs4), item =>
+                {
+                    Campo<global::BrivoFen.Controls.ucPesProdProd>(item, "ucPesProdProd1").wIdProd = visita.IDPRODUTO;
+                    Invocar(item, "ucPesProd1_Leave");
+                    Invocar(item, "btnGravar_Click");
+                    item.Close();
+                }));
+            Assert.Empty(msgs);
+            Assert.Equal(2, BusinessTec.TecOSItemBo.GetAllViewByOS(os.IDOS).Count);
+
+            Campo<DevExpress.XtraEditors.RadioGroup>(f, "rgSituacao").EditValue = "FC";
+            pesquisar.Invoke(f, new object[] { f, null });
+            var lida = ((List<ViewTecOS>)grade.DataSource).Single();
+            f.Close();
+            Assert.Equal(os.IDOS, lida.IDOS);
+            Assert.Equal(DateTime.Today, lida.DTFECHA?.Date);
+
+            // Relatório, tipo Comissão: the products have no rate, so the salesperson's 5% of 2 x 90,00.
+            var rel = Abrir<global::BrivoFen.Pelrevik.Relatorios.frmRelMovTecOs>(empresa);
+            Campo<DevExpress.XtraEditors.RadioGroup>(rel, "rgTipo").EditValue = "Com";
+            string texto = Previa(rel);
+            Assert.Contains("Vera", texto);
+            Assert.Contains(string.Format("{0:n2}", 5m), texto);
+            Assert.Contains(string.Format("{0:n2}", 9m), texto);
         }
     }
 }

@@ -125,17 +125,43 @@ namespace BusinessTec.reports
     }
 
     /// <summary>
-    /// The orders of relmovOs grouped by salesperson, the basis of the salesperson's commission.
+    /// The orders of relmovOs grouped by salesperson with the salesperson's commission: one row per
+    /// order and rate (relmovOsMecItens.TaxaComissao of each item), its value, rate and commission.
     /// </summary>
     public class relmovOsComissao : relmovOs
     {
         public relmovOsComissao() : base("Comissão de Ordens de Serviço por Vendedor", "NomeVend", "Vendedor: {0}")
         {
+            foreach (Band b in Bands)
+            {
+                if (b is PageHeaderBand) { Rotulo(b, "Taxa %", 750F, 60F, negrito: true); Rotulo(b, "Comissão", 810F, 90F, negrito: true); }
+                if (b is DetailBand) { Rotulo(b, null, 750F, 60F, "Taxa", "{0:n2}"); Rotulo(b, null, 810F, 90F, "Comissao", "{0:n2}"); }
+                if (b is GroupFooterBand) Rotulo(b, null, 810F, 90F, "Comissao", "{0:n2}", SummaryRunning.Group, true);
+                if (b is ReportFooterBand) Rotulo(b, null, 810F, 90F, "Comissao", "{0:n2}", SummaryRunning.Report, true);
+            }
         }
 
         public override IList Dados()
         {
-            return base.Dados().Cast<ViewTecOS>().OrderBy(o => o.NomeVend).ThenBy(o => o.CODOS).ToList();
+            var ordens = base.Dados().Cast<ViewTecOS>().OrderBy(o => o.NomeVend).ThenBy(o => o.CODOS).ToList();
+            var ids = ordens.Select(o => o.IDOS).ToList();
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                var itens = (from i in db.ViewTecOsItem
+                             where ids.Contains(i.IDOS)
+                             join e in db.EstEstoque on i.IDPRODUTO equals e.IDPRODUTO into es
+                             from e in es.DefaultIfEmpty()
+                             join g in db.EstGrupo on e.IDGRUPO equals (int?)g.IDGRUPO into gs
+                             from g in gs.DefaultIfEmpty()
+                             select new { i.IDOS, i.VlrTotal, Prod = e.COMISSAO, Grupo = g.COMISSAO }).ToList();
+                var idsVend = ordens.Where(o => o.IDVENDEDOR.HasValue).Select(o => o.IDVENDEDOR.Value).ToList();
+                var vendedores = db.VENDEDOR.Where(v => idsVend.Contains(v.IDVENDEDOR)).ToDictionary(v => v.IDVENDEDOR, v => v.COMISSAO);
+                return (from o in ordens
+                        let vend = o.IDVENDEDOR.HasValue && vendedores.ContainsKey(o.IDVENDEDOR.Value) ? vendedores[o.IDVENDEDOR.Value] : null
+                        from t in itens.Where(i => i.IDOS == o.IDOS).GroupBy(i => relmovOsMecItens.TaxaComissao(i.Prod, i.Grupo, vend))
+                            .Select(g => new { Taxa = g.Key, Valor = g.Sum(i => i.VlrTotal ?? 0) }).DefaultIfEmpty(new { Taxa = relmovOsMecItens.TaxaComissao(null, null, vend), Valor = 0m })
+                        select new { o.CODOS, o.DTEMISSAO, o.NomeCliente, o.PRODUTO, o.DescEvento, o.SITUACAO, o.NomeVend, TotalOS = t.Valor, t.Taxa, Comissao = t.Valor * t.Taxa / 100 }).ToList();
+            }
         }
     }
 }
