@@ -1589,7 +1589,7 @@ namespace BrivoFen
 
         private void btnSetores_Click(object sender, EventArgs e)
         {
-            frmCadSetor3 frm = new frmCadSetor3();
+            frmCadSetor frm = new frmCadSetor();
             AbrirForm(frm);
         }
 

@@ -957,7 +957,8 @@ END $$;
 
 -- ===================== Bordero and juncao =====================
 -- A bordero pays the listed payables (MDBorderoLista) through the bank: header BORDERO, a settlement (PAGDUPBX) of each
--- one's open value on DtEnvio with its debit on the account (CHQLANCADB), and the payable closed ('FC').
+-- one's open value on DtEnvio, paid by credit in the supplier's account (FRBAIXA '4'), with its debit on the account
+-- (CHQLANCADB), and the payable closed ('FC').
 CREATE OR REPLACE PROCEDURE INS_PAGDUPBX_SQL_BORDERO(IdEmpresa integer DEFAULT NULL, Descricao citext DEFAULT NULL, IdConta integer DEFAULT NULL, OpCad integer DEFAULT NULL,
   DtEnvio timestamp DEFAULT NULL, QtdeDoc integer DEFAULT NULL, ValorTotal numeric DEFAULT NULL, Situacao citext DEFAULT NULL, MDBorderoLista MDBorderoLista[] DEFAULT NULL,
   INOUT IdBordero integer DEFAULT NULL)
@@ -972,9 +973,9 @@ BEGIN
   RETURNING BORDERO.IDBORDERO INTO vId;
   WITH bx AS (
   INSERT INTO PAGDUPBX (IDPAGDUP, DTVCTO, DTPAGTO, VALORATUAL, VALORPAGO, TPBAIXA, VLRDESC, VLRJUROS, VLRMULTA, OPCAD, DTCADASTRO,
-                        IDBORDERO, IDCONTA)
+                        IDBORDERO, IDCONTA, FRBAIXA)
   SELECT d.IDPAGDUP, d.DTVCTO, INS_PAGDUPBX_SQL_BORDERO.DtEnvio, v.aberto, v.aberto, '1', 0, 0, 0, INS_PAGDUPBX_SQL_BORDERO.OpCad,
-         now(), vId, INS_PAGDUPBX_SQL_BORDERO.IdConta
+         now(), vId, INS_PAGDUPBX_SQL_BORDERO.IdConta, '4'
     FROM PAGDUP d JOIN (SELECT DISTINCT l.IdPagDup FROM unnest(INS_PAGDUPBX_SQL_BORDERO.MDBorderoLista) l) l ON l.IdPagDup = d.IDPAGDUP
     CROSS JOIN LATERAL (SELECT coalesce(d.VALOR, 0) - coalesce(d.DESCONTO, 0) - fnTotalPagoPD(d.IDPAGDUP) AS aberto) v
    ORDER BY d.IDPAGDUP

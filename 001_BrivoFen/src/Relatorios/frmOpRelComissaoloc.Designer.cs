@@ -102,7 +102,7 @@ namespace BrivoFen.Relatorios
             new DevExpress.XtraEditors.Controls.RadioGroupItem("T", "Todas"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem("AB", "Em Aberto"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem("EXE", "Em Execução"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("FC", "Fechadas")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("FT", "Fechadas")});
             this.RGSituacao.Size = new System.Drawing.Size(351, 25);
             this.RGSituacao.TabIndex = 47;
             // 

@@ -26,7 +26,7 @@ namespace BrivoFen.Relatorios
 
             rel.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;
             rel.IdCliente = ucPesClientePesq1.wIdCliente;
-            // EditValue is the item's value code (T, AB, EXE or FC), not its caption. The designer
+            // EditValue is the item's value code (T, AB, EXE or FT), not its caption. The designer
             // starts it at AB.
             rel.Situacao = RGSituacao.EditValue.ToString();
 

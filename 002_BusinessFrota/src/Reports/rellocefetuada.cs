@@ -25,6 +25,8 @@ namespace BusinessFrota.Reports
         private XRTable tabDetalhe;
         private XRTable tabTotal;
         private XRLabel lblPeriodo;
+        private SubBand sbTaxas;
+        private XRTable tabTaxas;
 
         public virtual int IdEmpresa { get; set; }
         /// <summary>0 or less: every branch; the same for IdVeiculo, IdCliente and IdMotorista.</summary>
@@ -39,7 +41,7 @@ namespace BusinessFrota.Reports
         public virtual int IdForn { get; set; }
         /// <summary>0 or less: any fee; else only rentals charged this fee (FrtLocTaxa).</summary>
         public virtual int IdTaxa { get; set; }
-        /// <summary>Kept for the caller; this layout lists no fee lines.</summary>
+        /// <summary>With it, each rental's fee lines (LocTaxaBo) print under it.</summary>
         public virtual bool MostrarTaxas { get; set; }
 
         public rellocefetuada()
@@ -64,6 +66,7 @@ namespace BusinessFrota.Reports
                 dados = q.OrderBy(l => l.DTFECHAMENTO).ThenBy(l => l.CODLOCACAO).ToList();
             }
             DataSource = dados.ToList();
+            sbTaxas.Visible = MostrarTaxas;
             lblPeriodo.Text = "Período: " + DataIni.ToString("dd/MM/yyyy") + " a " + DataFim.ToString("dd/MM/yyyy");
         }
 
@@ -136,6 +139,11 @@ namespace BusinessFrota.Reports
             tabDetalhe.Rows.Add(tabDetalheRow);
             Detail = new DetailBand { HeightF = 20F };
             Detail.Controls.Add(tabDetalhe);
+            tabTaxas = new XRTable { Name = "tabTaxas", LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F), SizeF = new SizeF(1000F, 20F) };
+            sbTaxas = new SubBand { Name = "sbTaxas", HeightF = 20F };
+            sbTaxas.Controls.Add(tabTaxas);
+            sbTaxas.BeforePrint += sbTaxas_BeforePrint;
+            Detail.SubBands.Add(sbTaxas);
             tabTotal = new XRTable { Name = "tabTotal", LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F), SizeF = new SizeF(1000F, 20F) };
             var tabTotalRow = new XRTableRow();
             var tabTotalCol0 = new XRTableCell { Name = "tabTotalCol0", Text = "Total", Weight = 0.9 };
@@ -166,6 +174,22 @@ namespace BusinessFrota.Reports
             Bands.AddRange(new Band[] { TopMargin, PageHeader, Detail, ReportFooter, BottomMargin });
             Landscape = true;
             Margins = new DevExpress.Drawing.DXMargins(40, 40, 40, 40);
+        }
+
+        // One line per fee of the rental above: its description, quantity, unit price and total (under the rental's value).
+        private void sbTaxas_BeforePrint(object sender, CancelEventArgs e)
+        {
+            tabTaxas.Rows.Clear();
+            foreach (var t in LocTaxaBo.GetAllViewByLocacao(GetCurrentColumnValue<int>("IDLOCACAO")))
+            {
+                var linha = new XRTableRow();
+                linha.Cells.AddRange(new XRTableCell { Weight = 1.6 }, new XRTableCell { Text = t.DescTaxa, Weight = 3.2 },
+                    new XRTableCell { Text = (t.QTD ?? 0m).ToString("n2"), Weight = 1.4 }, new XRTableCell { Text = (t.VLRUNIT ?? 0m).ToString("n2"), Weight = 1.4 },
+                    new XRTableCell { Weight = 1.9 }, new XRTableCell { Text = (t.VLRVENDATOT ?? 0m).ToString("n2"), Weight = 0.9 });
+                tabTaxas.Rows.Add(linha);
+            }
+            tabTaxas.HeightF = 20F * tabTaxas.Rows.Count;
+            e.Cancel = tabTaxas.Rows.Count == 0;
         }
 
         protected override void Dispose(bool disposing)

@@ -9,7 +9,7 @@ namespace BusinessFrota.Reports
     using System.Linq;
 
     /// <summary>
-    /// Rental commissions: the rentals marked to pay commission (COMISSIONAR "S", ViewFrtLocacao) closed in the period, with each commission (value x percentage) and the totals. Set the filters, then call ConfiguraReport.
+    /// Rental commissions: the rentals marked to pay commission (COMISSIONAR "S", ViewFrtLocacao) of the period, with each commission (value x percentage) and the totals. A returned rental counts on its closing date, one not yet returned on its event date. Set the filters, then call ConfiguraReport.
     /// </summary>
     [DesignerCategory("Report")]
     public class rellocomissao : XtraReport
@@ -34,7 +34,7 @@ namespace BusinessFrota.Reports
         public virtual DateTime DataFim { get; set; }
         public virtual int IdVeiculo { get; set; }
         public virtual int IdCliente { get; set; }
-        /// <summary>"AB" open, "EXE" running, "FC" closed; "T" or empty: all.</summary>
+        /// <summary>"AB" open, "EXE" running, "FT" returned; "T" or empty: all.</summary>
         public virtual string Situacao { get; set; }
 
         public rellocomissao()
@@ -49,12 +49,12 @@ namespace BusinessFrota.Reports
             using (var ctx = new WeldaraEntities())
             {
                 DateTime ini = DataIni.Date, fim = DataFim.Date.AddDays(1).AddTicks(-1);
-                var q = ctx.ViewFrtLocacao.Where(l => l.IDEMPRESA == IdEmpresa && l.DTFECHAMENTO >= ini && l.DTFECHAMENTO <= fim);
+                var q = ctx.ViewFrtLocacao.Where(l => l.IDEMPRESA == IdEmpresa && (l.DTFECHAMENTO ?? l.DTEVENTO) >= ini && (l.DTFECHAMENTO ?? l.DTEVENTO) <= fim);
                 if (IdFilial > 0) q = q.Where(l => l.IDFILIAL == IdFilial);
                 if (IdVeiculo > 0) q = q.Where(l => l.IDVEICULO == IdVeiculo);
                 if (IdCliente > 0) q = q.Where(l => l.IDCLIENTE == IdCliente);
                 if (!string.IsNullOrEmpty(Situacao) && Situacao != "T") q = q.Where(l => l.SITUACAO == Situacao);
-                dados = q.Where(l => l.COMISSIONAR == "S").OrderBy(l => l.DTFECHAMENTO).ToList().Select(l => new { l.DTFECHAMENTO, l.CODLOCACAO, l.NomeCliente, l.DescVeiculo, l.TotLocacao, l.PERCENTUAL_COMISSAO, COMISSAO = Math.Round((l.TotLocacao ?? 0m) * (l.PERCENTUAL_COMISSAO ?? 0m) / 100m, 2) }).ToList();
+                dados = q.Where(l => l.COMISSIONAR == "S").OrderBy(l => l.DTFECHAMENTO ?? l.DTEVENTO).ToList().Select(l => new { DATA = l.DTFECHAMENTO ?? l.DTEVENTO, l.CODLOCACAO, l.NomeCliente, l.DescVeiculo, l.TotLocacao, l.PERCENTUAL_COMISSAO, COMISSAO = Math.Round((l.TotLocacao ?? 0m) * (l.PERCENTUAL_COMISSAO ?? 0m) / 100m, 2) }).ToList();
             }
             DataSource = dados.ToList();
             lblPeriodo.Text = "Período: " + DataIni.ToString("dd/MM/yyyy") + " a " + DataFim.ToString("dd/MM/yyyy");
@@ -69,7 +69,7 @@ namespace BusinessFrota.Reports
             lblPeriodo = new XRLabel { Name = "lblPeriodo", LocationFloat = new DevExpress.Utils.PointFloat(0F, 26F), SizeF = new SizeF(750F, 18F) };
             tabCabecalho = new XRTable { Name = "tabCabecalho", LocationFloat = new DevExpress.Utils.PointFloat(0F, 48F), SizeF = new SizeF(750F, 20F) };
             var tabCabecalhoRow = new XRTableRow();
-            var colCab0 = new XRTableCell { Name = "colCab0", Text = "Fechamento", Weight = 0.9 };
+            var colCab0 = new XRTableCell { Name = "colCab0", Text = "Data", Weight = 0.9 };
             tabCabecalhoRow.Cells.Add(colCab0);
             var colCab1 = new XRTableCell { Name = "colCab1", Text = "Locação", Weight = 0.7 };
             tabCabecalhoRow.Cells.Add(colCab1);
@@ -91,7 +91,7 @@ namespace BusinessFrota.Reports
             tabDetalhe = new XRTable { Name = "tabDetalhe", LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F), SizeF = new SizeF(750F, 20F) };
             var tabDetalheRow = new XRTableRow();
             var colDet0 = new XRTableCell { Name = "colDet0", Text = "", Weight = 0.9 };
-            colDet0.DataBindings.Add(new XRBinding("Text", null, "DTFECHAMENTO", "{0:dd/MM/yyyy}"));
+            colDet0.DataBindings.Add(new XRBinding("Text", null, "DATA", "{0:dd/MM/yyyy}"));
             tabDetalheRow.Cells.Add(colDet0);
             var colDet1 = new XRTableCell { Name = "colDet1", Text = "", Weight = 0.7 };
             colDet1.DataBindings.Add(new XRBinding("Text", null, "CODLOCACAO"));

@@ -94,6 +94,73 @@ namespace Enterprise.Tests.Finance
             r.Close();
         }
 
+        // Contas a Pagar > Setores: Novo makes a sector, Membros opens its members (frmCadSetor3), whose Add Usuário puts a
+        // user in it (frmCadSetor4); the cost centre editor then offers the sector and saves it.
+        [Fact]
+        public void SectorIsMadeGetsAMemberAndACostCentreIsSavedWithIt()
+        {
+            int empresa = NovaEmpresa();
+            FuncBo.Salvar(new FUNC { IDEMPRESA = empresa, NOME = "Ana do Setor", SITUACAO = "A" });
+            var f = Abrir<frmCadSetor>(empresa);
+            Clicar(f, "btnNovo_Click", d => { Campo<Control>(d, "txtDescricao").Text = "Manutenção"; Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnSalvar").PerformClick(); });
+            var setor = (SETOR)Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").GetFocusedRow();
+            Assert.Equal("Manutenção", setor.DESCRICAO);
+            bool pedido = false;
+            Clicar(f, "btnMembros_Click", d =>
+            {
+                if (d is frmCadSetor4 p)
+                {
+                    Campo<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gridView1").SelectRow(0);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(p, "btnIncluir").PerformClick();
+                }
+                else if (!pedido) { pedido = true; d.BeginInvoke(new Action(Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnAddUser").PerformClick)); }
+                else if (!Application.OpenForms.OfType<frmCadSetor4>().Any()) d.Close();
+            });
+            f.Close();
+            Assert.Equal("Ana do Setor", FuncBo.GetAllBySetor(empresa, setor.IDSETOR).Single().NOME);
+
+            var c = Abrir<frmCadCCusto>(empresa);
+            Clicar(c, "btnNovo_Click", d =>
+            {
+                Campo<Control>(d, "txtCodigo").Text = "10";
+                Campo<Control>(d, "txtDescricao").Text = "Oficina";
+                Campo<global::BrivoFen.Controls.ucPesSetor>(d, "ucPesSetor1").IdSetor = setor.IDSETOR;
+                Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnSalvar").PerformClick();
+            });
+            c.Close();
+            Assert.Equal("Manutenção", CCustoBo.GetAllViewByEmpresaAlfa(empresa).Single().DescSetor);
+        }
+
+        // A batch (frmCadBordero2) pays a title by credit in account; Estorno de Débitos (frmEstPagDup) reverses it and the
+        // account's balance is back to nothing.
+        [Fact]
+        public void BatchPaidTitleIsReversedAndItsAccountCreditedBack()
+        {
+            int empresa = NovaEmpresa();
+            var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Banco do lote" });
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor do lote" });
+            PagDupBo.Salvar(new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, DUPLICATA = "L1", PARCELA = "1", VALOR = 40m,
+                JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(3), TIPODEB = "A" });
+            decimal Saldo() => ChqSaldoBancoBo.GetAllByEmpresa(empresa, DateTime.Today, DateTime.Today, 0, "N").Single(s => s.IDCONTA == conta.IDCONTA).SaldoAtual;
+
+            var b = Abrir<frmCadBordero2>(empresa);
+            Campo<Control>(b, "txtDescricao").Text = "Lote do dia";
+            Campo<global::BrivoFen.Controls.ucPesConta>(b, "ucPesConta1").wIdConta = conta.IDCONTA;
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(b, "gridView1").SelectRow(0);
+            Assert.Empty(Clicar(b, "btnGravar_Click"));
+            Assert.Equal(-40m, Saldo());
+
+            var e = Abrir<frmEstPagDup>(empresa);
+            Campo<DevExpress.XtraBars.BarButtonItem>(e, "btnPesquisar").PerformClick();
+            var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "gridView1");
+            Assert.Equal("4", ((System.Data.DataRowView)view.GetRow(0))["FRBAIXA"]);
+            view.SelectRow(0);
+            Campo<DevExpress.XtraBars.BarButtonItem>(e, "btnEstornar").PerformClick();
+            e.Close();
+            Assert.Equal(0m, Saldo());
+            Assert.Equal("AB", PagDupBo.GetAllByEmpresa(empresa).Single().SITUACAO);
+        }
+
         [Fact]
         public void EveryNewScreenOpensAndLoads()
         {

@@ -126,6 +126,48 @@ namespace Enterprise.Tests.Rental
             Assert.Equal(150m, Valor(((List<object>)comissao.DataSource).Single(), "COMISSAO"));
         }
 
+        static string Previa(Form f)
+        {
+            Clicar(f, "btnVisualizar_Click");
+            var p = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = p.Controls.OfType<TextBox>().Single().Text;
+            p.Close();
+            return texto;
+        }
+
+        // frmOpRelComissaoloc: a running rental (no closing date yet) under "Em Execução", a returned one under "Fechadas";
+        // frmOpRelLocEfetuada with "Mostrar Taxas" lists the returned rental's fee lines.
+        [Fact]
+        public void CommissionReportListsRunningAndReturnedRentalsAndTheCompletedOnesShowTheirFees()
+        {
+            int empresa = NovaEmpresa();
+            var t = new FrtTAXA { IDEMPRESA = empresa, DESCRICAO = "Pedágio da serra" };
+            TaxaBo.Salvar(t);
+            Add(new FrtLocacao { IDEMPRESA = empresa, IDFILIAL = 1, CODLOCACAO = 7001, SITUACAO = "EXE", DTEVENTO = DateTime.Today, COMISSIONAR = "S", PERCENTUAL_COMISSAO = 10m });
+            var fechada = Add(new FrtLocacao { IDEMPRESA = empresa, IDFILIAL = 1, CODLOCACAO = 7002, SITUACAO = "FT", DTEVENTO = DateTime.Today.AddDays(-3),
+                DTFECHAMENTO = DateTime.Today, COMISSIONAR = "S", PERCENTUAL_COMISSAO = 10m });
+            Add(new FrtLocTaxa { IDLOCACAO = fechada.IDLOCACAO, IDTAXA = t.IDTAXA, QTD = 2, VLRUNIT = 45m, VLRVENDATOT = 90m });
+
+            using (var f = Abrir<global::BrivoFen.Relatorios.frmOpRelComissaoloc>(empresa))
+            {
+                var situacao = Campo<RadioGroup>(f, "RGSituacao");
+                situacao.SelectedIndex = 2;
+                string texto = Previa(f);
+                Assert.Contains("7001", texto);
+                Assert.DoesNotContain("7002", texto);
+                situacao.SelectedIndex = 3;
+                texto = Previa(f);
+                Assert.Contains("7002", texto);
+                Assert.DoesNotContain("7001", texto);
+            }
+            using (var f = Abrir<global::BrivoFen.Relatorios.frmOpRelLocEfetuada>(empresa))
+            {
+                Assert.DoesNotContain("Pedágio da serra", Previa(f));
+                Campo<CheckEdit>(f, "chkTaxas").Checked = true;
+                Assert.Contains("Pedágio da serra", Previa(f));
+            }
+        }
+
         static object Valor(object linha, string nome) => linha.GetType().GetProperty(nome).GetValue(linha);
     }
 }
