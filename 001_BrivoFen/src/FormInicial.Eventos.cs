@@ -693,7 +693,7 @@ namespace BrivoFen
 
         private void btnClienteFonte_Click(object sender, EventArgs e)
         {
-            frmCadClienteFonte2 frm = new frmCadClienteFonte2();
+            frmCadClienteFonte frm = new frmCadClienteFonte();
             AbrirForm(frm);
         }
 
@@ -897,7 +897,7 @@ namespace BrivoFen
 
         private void btnEventoRota_Click(object sender, EventArgs e)
         {
-            frmCadTecEventoRota2 frm = new frmCadTecEventoRota2();
+            frmCadTecEventoRota frm = new frmCadTecEventoRota();
             AbrirForm(frm);
         }
 

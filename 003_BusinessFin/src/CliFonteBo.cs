@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using DAO;
 
@@ -8,6 +9,14 @@ namespace BusinessFin
     /// </summary>
     public class CliFonteBo
     {
+        public static List<CLIFONTE> GetAllByEmpresa(int IdEmpresa)
+        {
+            using (WeldaraEntities Cont = new WeldaraEntities())
+            {
+                return Cont.CLIFONTE.Where(e => e.IDEMPRESA == IdEmpresa).OrderBy(e => e.DESCRICAO).ToList();
+            }
+        }
+
         public static CLIFONTE getCliFonte(int IDCLIFONTE)
         {
             CLIFONTE objCliFonte;
@@ -37,6 +46,11 @@ namespace BusinessFin
         {
             ClasseBaseDao<CLIFONTE> objDao = new ClasseBaseDao<CLIFONTE>();
             objDao.Atualizar(objCLIFONTE, "");
+        }
+
+        public static void Excluir(CLIFONTE objCLIFONTE)
+        {
+            new ClasseBaseDao<CLIFONTE>().Excluir(objCLIFONTE, "");
         }
     }
 }

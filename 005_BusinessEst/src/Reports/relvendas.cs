@@ -428,6 +428,10 @@ namespace BusinessEst.reports
             base.MontaFiltros();
             Filtro("E.TIPOPROD = @TipoProd", "@TipoProd", TipoProd);
             Filtro("P.IDCCUSTO = @IdCCusto", "@IdCCusto", IdCCusto);
+            // A returned (DV) or cancelled (CA) order or requisition does not count.
+            Filtros.Add("coalesce(P.SITUACAO, '') not in (@Devolvido, @Cancelado)");
+            Parametros.Add(new SqlParameter("@Devolvido", "DV"));
+            Parametros.Add(new SqlParameter("@Cancelado", "CA"));
         }
 
         protected override string TipoDoc => TipoPDouRI == "RI" ? "RQ" : "PD";

@@ -85,6 +85,30 @@ namespace Enterprise.Tests.Purchasing2
             Assert.Equal("Luva de raspa", abc.Dados.Rows.Cast<DataRow>().Single()["DESCRICAO"]);
         }
 
+        // Curva ABC Almoxarifado: a requisition returned in frmReqInterna (Devolução) is left out; the one kept counts.
+        [Fact]
+        public void ReturnedRequisitionIsLeftOutOfTheAbcCurve()
+        {
+            int empresa = Sessao();
+            Func<string, EstPedido> requisicao = nome =>
+            {
+                var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = nome, FATORSAI = 1m, TIPOPROD = "P" });
+                var r = Add(new EstPedido { IDEMPRESA = empresa, IDFILIAL = 1, CODPEDIDO = 1, TIPO = "RQ", TPREVENDA = "RI", SITUACAO = "AT", DTEMISSAO = DateTime.Today });
+                Add(new EstPedidoItem { IDPEDIDO = r.IDPEDIDO, IDPRODUTO = prod.IDPRODUTO, QTDE = 2m, VLRUNIT = 5m, VLRVENDATOT = 10m });
+                return r;
+            };
+            var devolvida = requisicao("Capacete");
+            var lista = Abrir<global::BrivoFen.frmReqInterna>(empresa);
+            var devolucao = lista.GetType().GetMethod("btnDevolucao_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Clicar(lista, () => devolucao.Invoke(lista, new object[] { lista, new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarItem>(lista, "btnDevolucao"), null) }), resposta: DialogResult.Yes);
+            lista.Close();
+            Assert.Equal("DV", EstPedidoBo.GetByID(devolvida.IDPEDIDO).SITUACAO);
+            requisicao("Bota");
+            var abc = new BusinessEst.reports.relcurvaabcproduto { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today, TipoABC = "V", TipoPDouRI = "RI" };
+            abc.ConfiguraReport();
+            Assert.Equal("Bota", abc.Dados.Rows.Cast<DataRow>().Single()["DESCRICAO"]);
+        }
+
         [Fact]
         public void ApdEnteredInItsEditorWritesItsInstalmentsAsPayablesAndIsListedBySupplier()
         {

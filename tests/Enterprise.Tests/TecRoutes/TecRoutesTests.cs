@@ -136,5 +136,33 @@ namespace Enterprise.Tests.TecRoutes
             Assert.Equal("PD", servico["STATUS"]);
             f.Close();
         }
+
+        // Eventos de Rota and Forma de Contato: a row saved through its list's Novo is numbered, and Alterar reopens it with
+        // its description and saves the change over it.
+        [Fact]
+        public void RouteEventAndContactSourceAreReopenedAndEditedFromTheirLists()
+        {
+            int empresa = NovaEmpresa();
+            Reabrir<frmCadTecEventoRota, tecEVENTOROTA>(empresa, r => r.DESCRICAO, r => r.CODEVENTOROTA);
+            Reabrir<frmCadClienteFonte, CLIFONTE>(empresa, r => r.DESCRICAO, r => r.CODCLIFONTE);
+        }
+
+        static void Reabrir<F, T>(int empresa, Func<T, string> descricao, Func<T, int?> codigo) where F : Form, new()
+        {
+            var f = Abrir<F>(empresa);
+            Action<Form, string> gravar = (ed, texto) =>
+            {
+                Campo<DevExpress.XtraEditors.TextEdit>(ed, "txtDescricao").Text = texto;
+                ed.GetType().GetMethod("btnSalvar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ed, new object[] { ed, EventArgs.Empty });
+            };
+            Clicar(f, "btnNovo_Click", ed => gravar(ed, "Visita"));
+            Func<T> linha = () => ((IEnumerable<T>)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Single();
+            Assert.Equal(1, codigo(linha()));
+            string lido = null;
+            Clicar(f, "btnAlterar_Click", ed => { lido = Campo<DevExpress.XtraEditors.TextEdit>(ed, "txtDescricao").Text; gravar(ed, "Telefone"); });
+            Assert.Equal("Visita", lido);
+            Assert.Equal("Telefone", descricao(linha()));
+            f.Close();
+        }
     }
 }
