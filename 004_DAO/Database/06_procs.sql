@@ -69,11 +69,11 @@ BEGIN
     FROM unnest(pReceb) r WHERE r.IdTipPag IS NOT NULL;
   SELECT count(*) INTO vQt FROM unnest(pParc);
   INSERT INTO RECDUP (IDEMPRESA, CODRECDUP, DOCUMENTO, PARCELA, DTEMISSAO, DTVCTO, DTCADASTRO, VALOR, HISTORICO,
-                      SITUACAO, OPCAD, DESCONTO, IDCLIENTE, IDFILIAL, IDVENDEDOR, IDPEDIDO, TIPOMOV, IDMOV)
+                      SITUACAO, OPCAD, DESCONTO, IDCLIENTE, IDFILIAL, IDVENDEDOR, IDPEDIDO, TIPOMOV, IDMOV, IDPORT, IDFONREC, IDTIPDOC)
   SELECT p.IDEMPRESA, fnProximoNumero(p.IDEMPRESA, 'RECDUP'), p.CODPEDIDO::text, x.Parc || '/' || vQt, p.DTEMISSAO,
          x.Data, now(), coalesce(x.ValorCalc, x.Valor), 'PEDIDO ' || p.CODPEDIDO, 'AB', p.OPCAD, 0, p.IDCLIENTE,
-         p.IDFILIAL, p.IDVENDEDOR, pIdPedido, 'PD', pIdPedido
-    FROM unnest(pParc) x ORDER BY x.Parc;
+         p.IDFILIAL, p.IDVENDEDOR, pIdPedido, 'PD', pIdPedido, t.IDPORT, t.IDFONREC, t.IDTIPDOC
+    FROM unnest(pParc) x LEFT JOIN TIPPAG t ON t.IDTIPPAG = x.IdTipPag ORDER BY x.Parc;
 END $$;
 
 -- A new order: header EstPedido (CODPEDIDO the company's next), items from MDPeditoItem, stock out when TiraEstoque 'S',

@@ -87,7 +87,11 @@ namespace Enterprise.Tests.Sales
             int empresa = NovaEmpresa();
             var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 7, DESCRICAO = "Cadeira de escritório" });
             var cli = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Escritório Central" });
-            var tp = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Boleto 30/60", TIPO = "BB", BAIXAR = "N", QTPARC = 2, PERIODO = 30 });
+            var port = Add(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Banco" });
+            var fonte = Add(new FONREC { IDEMPRESA = empresa, CODFONREC = "1", DESCRICAO = "Vendas" });
+            var doc = Add(new TIPDOC { IDEMPRESA = empresa, CODTIPDOC = 1, DESCRICAO = "Boleto" });
+            var tp = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Boleto 30/60", TIPO = "BB", BAIXAR = "N", QTPARC = 2, PERIODO = 30,
+                IDPORT = port.IDPORT, IDFONREC = fonte.IDFONREC, IDTIPDOC = doc.IDTIPDOC });
 
             var itens = MDPedidoItem.CriaDataTable();
             var r = itens.NewRow();
@@ -116,6 +120,8 @@ namespace Enterprise.Tests.Sales
                 Assert.Equal(new[] { 150m, 150m }, dups.Select(d => d.VALOR ?? 0m));
                 Assert.Equal(DateTime.Today.AddDays(60), dups[1].DTVCTO);
                 Assert.Equal(cli.IDCLIENTE, dups[0].IDCLIENTE);
+                // Each instalment carries its payment form's portador, revenue source and document type.
+                Assert.All(dups, d => Assert.Equal((port.IDPORT, fonte.IDFONREC, doc.IDTIPDOC), (d.IDPORT ?? 0, d.IDFONREC ?? 0, d.IDTIPDOC ?? 0)));
             }
 
             var rel = new BusinessEst.Reports.relpedido { codpedido = id };
