@@ -1541,7 +1541,7 @@ namespace BrivoFen
 
         private void btnRelRetencao_Click(object sender, EventArgs e)
         {
-            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
+            frmRelRetencao frm = new frmRelRetencao();
             AbrirForm(frm);
         }
 
@@ -1559,7 +1559,7 @@ namespace BrivoFen
 
         private void btnRetencao_Click(object sender, EventArgs e)
         {
-            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
+            frmCadRetencao frm = new frmCadRetencao();
             AbrirForm(frm);
         }
 

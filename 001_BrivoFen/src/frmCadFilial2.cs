@@ -20,6 +20,9 @@ namespace BrivoFen
         private void frmCadFilial2_Load(object sender, EventArgs e)
         {
             cbSituacao.SelectedIndex = 0;
+            ucPesReceita1.getFonRec();
+            ucPesTipDoc1.getTipDoc();
+            ucPesPortador1.getPortador();
             if (CodFilial <= 0) return;
             DAO.FILIAL r = BusinessFin.FilialBo.getFilial(CodFilial);
             txtCodigo.EditValue = r.CODFILIAL;
@@ -36,6 +39,14 @@ namespace BrivoFen
             txtCodCidade.Text = r.CODCIDADE;
             txtFone.Text = r.FONE1;
             txtEmail.Text = r.EMAIL;
+            ucPesReceita1.wIdFonRec = Convert.ToInt32(r.IDFONREC);
+            ucPesTipDoc1.wIdTipDoc = Convert.ToInt32(r.IDTIPDOC);
+            ucPesPortador1.wIdPortador = Convert.ToInt32(r.IDPORT);
+            chkTipoAutorizaOc.Checked = r.TIPO_AUTORIZA_OC == "S";
+            chkCobrarJuros.Checked = r.COBRARJUROS == "S";
+            txtTaxaMora.EditValue = r.TAXAMORA;
+            chkCobrarMulta.Checked = r.COBRARMULTA == "S";
+            txtMultaMes.EditValue = r.MULTAMES;
         }
 
         private void btnSalvar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -56,6 +67,14 @@ namespace BrivoFen
             r.CODCIDADE = txtCodCidade.Text;
             r.FONE1 = txtFone.Text;
             r.EMAIL = txtEmail.Text;
+            r.IDFONREC = ucPesReceita1.wIdFonRec > 0 ? (int?)ucPesReceita1.wIdFonRec : null;
+            r.IDTIPDOC = ucPesTipDoc1.wIdTipDoc > 0 ? (int?)ucPesTipDoc1.wIdTipDoc : null;
+            r.IDPORT = ucPesPortador1.wIdPortador > 0 ? (int?)ucPesPortador1.wIdPortador : null;
+            r.TIPO_AUTORIZA_OC = chkTipoAutorizaOc.Checked ? "S" : "N";
+            r.COBRARJUROS = chkCobrarJuros.Checked ? "S" : "N";
+            r.TAXAMORA = Convert.ToDecimal(txtTaxaMora.EditValue);
+            r.COBRARMULTA = chkCobrarMulta.Checked ? "S" : "N";
+            r.MULTAMES = Convert.ToDecimal(txtMultaMes.EditValue);
             var msg = BusinessFin.FilialBo.Validar(r);
             if (msg.Count > 0)
             {

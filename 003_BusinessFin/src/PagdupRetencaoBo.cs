@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using DAO;
@@ -29,6 +30,22 @@ namespace BusinessFin
             using (var dc = new WeldaraEntities())
             {
                 var query = dc.ViewRetencaoPagar.Where(e => e.IDPAGDUP == wIDPagDup).OrderBy(e => e.IDRETENCAOPAGAR);
+                return query.ToList();
+            }
+        }
+
+        /// <summary>The company's payables withholdings whose payable was issued in the period, with the payable's
+        /// document, supplier and value, by withholding type and issue date.</summary>
+        public static IList GetAllViewByPeriodo(int wIdEmpresa, DateTime wDataIni, DateTime wDataFim)
+        {
+            DateTime fim = wDataFim.Date.AddDays(1);
+            using (var dc = new WeldaraEntities())
+            {
+                var query = from r in dc.ViewRetencaoPagar
+                            join p in dc.ViewPAGDUP on r.IDPAGDUP equals p.IDPAGDUP
+                            where p.IDEMPRESA == wIdEmpresa && p.DTEMISSAO >= wDataIni.Date && p.DTEMISSAO < fim
+                            orderby r.CODRETENCAO, p.DTEMISSAO, p.DUPLICATA
+                            select new { r.CODRETENCAO, r.DescRetencao, r.PERC_RET, r.ValorRetencao, p.DTEMISSAO, p.DTVCTO, p.DUPLICATA, p.PARCELA, p.NomeForn, p.VALOR };
                 return query.ToList();
             }
         }

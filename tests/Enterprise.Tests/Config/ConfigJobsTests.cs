@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using BusinessFin;
 using DAO;
 using Xunit;
@@ -85,6 +86,38 @@ namespace Enterprise.Tests.Config
             FilialBo.Salvar(new FILIAL { IDEMPRESA = empresa, CODFILIAL = 2, DESCRICAO = "Unidade Teste", SITUACAO = "AT", IDFILIALPAI = matriz.IDFILIAL });
             Assert.Single(FilialBo.GetAllByEmpresa(empresa));
             Assert.Equal(matriz.IDFILIAL, FilialBo.GetAllByEmpresa(empresa, true).Single(f => f.CODFILIAL == 2).IDFILIALPAI);
+        }
+
+        // frmCadFilial2: the receivable settings rental billing by period copies, the approval of requests, and
+        // interest and fine are stored with the branch and shown again when it is reopened.
+        [Fact]
+        public void BranchKeepsItsReceivableAndApprovalSettings()
+        {
+            int empresa = NovaEmpresa();
+            var fonte = Add(new FONREC { IDEMPRESA = empresa, CODFONREC = "1", DESCRICAO = "Locações" });
+            var td = Add(new TIPDOC { IDEMPRESA = empresa, DESCRICAO = "Boleto" });
+            var port = Add(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Banco" });
+            var f = Abrir<global::BrivoFen.frmCadFilial2>(empresa);
+            Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtCodigo").EditValue = 1;
+            Campo<DevExpress.XtraEditors.TextEdit>(f, "txtDescricao").Text = "Matriz";
+            Campo<global::BrivoFen.Controls.ucPesReceita>(f, "ucPesReceita1").wIdFonRec = fonte.IDFONREC;
+            Campo<global::BrivoFen.Controls.ucPesTipDoc>(f, "ucPesTipDoc1").wIdTipDoc = td.IDTIPDOC;
+            Campo<global::BrivoFen.Controls.ucPesPortador>(f, "ucPesPortador1").wIdPortador = port.IDPORT;
+            Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkTipoAutorizaOc").Checked = true;
+            Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkCobrarJuros").Checked = true;
+            Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtTaxaMora").EditValue = 0.33m;
+            Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtMultaMes").EditValue = 2m;
+            Assert.Empty(Clicar(f, "btnSalvar_ItemClick"));
+            FILIAL r = FilialBo.GetAllByEmpresa(empresa).Single();
+            Assert.Equal((fonte.IDFONREC, td.IDTIPDOC, port.IDPORT), (r.IDFONREC.Value, r.IDTIPDOC.Value, r.IDPORT.Value));
+            Assert.Equal(("S", "S", 0.33m, "N", 2m), (r.TIPO_AUTORIZA_OC, r.COBRARJUROS, r.TAXAMORA.Value, r.COBRARMULTA, r.MULTAMES.Value));
+
+            f = new global::BrivoFen.frmCadFilial2 { CodFilial = r.IDFILIAL };
+            f.Show();
+            Application.DoEvents();
+            Assert.Equal(port.IDPORT, Campo<global::BrivoFen.Controls.ucPesPortador>(f, "ucPesPortador1").wIdPortador);
+            Assert.True(Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkTipoAutorizaOc").Checked);
+            f.Close();
         }
     }
 }

@@ -94,6 +94,46 @@ namespace Enterprise.Tests.Finance
             r.Close();
         }
 
+        // btnRetencao: two withholding types registered in frmCadRetencao; one picked for an APD instalment (frmAPD4's
+        // frmCadRetencaoPagarMD) is stored with the payable, and btnRelRetencao's report lists it for the issue period.
+        [Fact]
+        public void WithholdingTypePickedForAnApdInstalmentIsListedByTheReport()
+        {
+            int empresa = NovaEmpresa();
+            var f = Abrir<frmCadRetencao>(empresa);
+            foreach (var (cod, desc, perc) in new[] { (1, "IRRF", 1.5m), (2, "ISS", 5m) })
+            {
+                Clicar(f, "btnNovo_Click");
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtCODRETENCAO")).EditValue = cod;
+                ((Control)Campo(f, "txtDESCRICAO")).Text = desc;
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtPERC_RET")).EditValue = perc;
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtDIA_REC")).EditValue = 20;
+                Clicar(f, "btnSalvar_Click");
+            }
+            Assert.Equal(2, ((List<RETENCAO>)((DevExpress.XtraGrid.GridControl)Campo(f, "gridControl1")).DataSource).Count);
+            f.Close();
+
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Serviços Gerais" });
+            var apd = new frmAPD4 { Fornecedor = forn.IDFORN, NumParcelas = 1, Valor = 1000m, DataEmissao = DateTime.Today, NotaFiscal = "77", oFilial = new FILIAL() };
+            apd.Show(); Application.DoEvents();
+            Clicar(apd, "btnIncluirRetencao_Click", d =>
+            {
+                ((DevExpress.XtraGrid.Views.Grid.GridView)Campo(d, "gridView1")).FocusedRowHandle = 1;
+                Clicar(d, "btnIncluir_Click");
+                d.Close();
+            });
+            apd.GeraPagar(new EstAPD { DTEMISSAO = DateTime.Today, IDFORN = forn.IDFORN });
+            apd.Close();
+
+            var csv = new System.IO.MemoryStream();
+            new BusinessFin.CPCR.reports.relretencaopag { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today }.ExportToCsv(csv);
+            string texto = System.Text.Encoding.UTF8.GetString(csv.ToArray());
+            Assert.Contains("Retenção: ISS", texto);
+            Assert.Contains("Serviços Gerais", texto);
+            Assert.Contains("50,00", texto.Replace("50.00", "50,00"));
+            Assert.DoesNotContain("IRRF", texto);
+        }
+
         [Fact]
         public void EveryNewScreenOpensAndLoads()
         {
