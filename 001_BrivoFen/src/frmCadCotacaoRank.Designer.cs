@@ -22,6 +22,7 @@ namespace BrivoFen
             this.gridControl2 = new DevExpress.XtraGrid.GridControl();
             this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.btnFechar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnOrdemCompra = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             this.lblRank.Location = new System.Drawing.Point(8, 8);
             this.lblRank.Name = "lblRank";
@@ -55,6 +56,12 @@ namespace BrivoFen
             this.btnFechar.Text = "Fechar";
             this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
             this.Controls.Add(this.btnFechar);
+            this.btnOrdemCompra.Location = new System.Drawing.Point(526, 442);
+            this.btnOrdemCompra.Name = "btnOrdemCompra";
+            this.btnOrdemCompra.Size = new System.Drawing.Size(130, 26);
+            this.btnOrdemCompra.Text = "Ordem de Compra";
+            this.btnOrdemCompra.Click += new System.EventHandler(this.btnOrdemCompra_Click);
+            this.Controls.Add(this.btnOrdemCompra);
             this.ClientSize = new System.Drawing.Size(760, 480);
             this.Name = "frmCadCotacaoRank";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -70,5 +77,6 @@ namespace BrivoFen
         private DevExpress.XtraGrid.GridControl gridControl2;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
         private DevExpress.XtraEditors.SimpleButton btnFechar;
+        private DevExpress.XtraEditors.SimpleButton btnOrdemCompra;
     }
 }

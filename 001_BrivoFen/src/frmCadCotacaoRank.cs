@@ -5,7 +5,8 @@ namespace BrivoFen
 {
     /// <summary>
     /// Ranking of a quotation's suppliers by quoted total (cheapest first) and the price map of each
-    /// supplier and product against the current cost, from EstCotacaoBo.GetAllByRank/GetMapa.
+    /// supplier and product against the current cost, from EstCotacaoBo.GetAllByRank/GetMapa; Ordem de Compra orders from the
+    /// focused supplier.
     /// </summary>
     public partial class frmCadCotacaoRank : DevExpress.XtraEditors.XtraForm
     {
@@ -26,6 +27,15 @@ namespace BrivoFen
             gridView2.OptionsBehavior.Editable = !EmConsulta;
             gridControl1.DataSource = EstCotacaoBo.GetAllByRank(IdCotação);
             gridControl2.DataSource = EstCotacaoBo.GetMapa(IdCotação);
+        }
+
+        /// <summary>Opens a new purchase order from the focused supplier's quotation (its items, prices and request links).</summary>
+        private void btnOrdemCompra_Click(object sender, EventArgs e)
+        {
+            if (gridView1.FocusedRowHandle < 0) return;
+            var f = new frmCadOrdCompra2 { CodCompra = 0, IdCotacaoForn = Convert.ToInt32(gridView1.GetFocusedRowCellValue("IDCOTACAOFORN")) };
+            f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnFechar_Click(object sender, EventArgs e)

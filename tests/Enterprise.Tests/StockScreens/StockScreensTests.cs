@@ -306,16 +306,36 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal("AT", nota.SITUACAO);
         }
 
-        // frmReceb2's Importar OC brings order 1's item (frmReceb3); the note, released, settles the order's item in full
-        // and is listed with the order's number; Importar OC then no longer offers the order.
+        // A request's item quoted by a supplier: the quotation ranking's Ordem de Compra (frmCadCotacaoRank) opens
+        // frmCadOrdCompra2 with the supplier's quoted item, saved as order 1 of the quotation. frmReceb2's Importar OC
+        // brings the order's item (frmReceb3); the note, released, settles the order's item in full and is listed with
+        // the order's number; Importar OC then no longer offers the order.
         [Fact]
         public void GoodsReceiptOfAPurchaseOrderClosesIt()
         {
             int empresa = Sessao();
             var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Verniz 3,6L", TIPOPROD = "P", SITUACAO = "AT", FATORENT = 1m });
             var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "TINTAS SUL", SITUACAO = "AT" });
-            var oc = Add(new EstCompra { IDEMPRESA = empresa, CODCOMPRA = 1, IDFORN = forn.IDFORN, IDFILIAL = 1, SITUACAO = "A", DTEMISSAO = DateTime.Today });
-            Add(new EstCompraItem { IDCOMPRA = oc.IDCOMPRA, IDPRODUTO = prod.IDPRODUTO, QTDPEDIDO = 4m, QTDRECEB = 0m, VLRUNIT = 60m });
+            var sol = Add(new EstSolicita { IDEMPRESA = empresa, IDFILIAL = 1, SITUACAO = "AT" });
+            var pedido = Add(new EstSolicitaItem { IDSOLICITA = sol.IDSOLICITA, IDPRODUTO = prod.IDPRODUTO, QTDE = 4m, SITUACAO = "AB" });
+            var cot = Add(new EstCotacao { IDEMPRESA = empresa, IDFILIAL = 1, IDSOLICITA = sol.IDSOLICITA, DTEMISSAO = DateTime.Today, SITUACAO = "AB" });
+            var cp = Add(new EstCotacaoProd { IDCOTACAO = cot.IDCOTACAO, IDPRODUTO = prod.IDPRODUTO, QTDE = 4m, IDSOLICITAITEM = pedido.IDSOLICITAITEM });
+            var cf = Add(new EstCotacaoForn { IDCOTACAO = cot.IDCOTACAO, IDFORN = forn.IDFORN });
+            Add(new EstCotacaoPreco { IDCOTACAO = cot.IDCOTACAO, IDCOTACAOFORN = cf.IDCOTACAOFORN, IDCOTACAOPROD = cp.IDCOTACAOPROD, VRLUNIT = 60m, VLRLIQUIDO = 60m,
+                VALORIPI = 0m, VALORST = 0m, VLRDESCONTO = 0m });
+            var rank = new frmCadCotacaoRank { IdCotação = cot.IDCOTACAO, EmConsulta = true };
+            rank.Show(); Application.DoEvents();
+            object descricao = null;
+            Clicar(rank, "btnOrdemCompra_Click", (typeof(frmCadOrdCompra2), d =>
+            {
+                descricao = ((DataTable)Campo<DevExpress.XtraGrid.GridControl>(d, "gridControl1").DataSource).Rows[0]["Descricao"];
+                Clicar(d, "btnGravar_Click");
+            }));
+            rank.Close();
+            Assert.Equal("Verniz 3,6L", descricao);
+            EstCompra oc;
+            using (var ctx = new WeldaraEntities()) oc = ctx.EstCompra.Single(c => c.IDCOTACAO == cot.IDCOTACAO);
+            Assert.Equal((1, forn.IDFORN), (oc.CODCOMPRA ?? 0, oc.IDFORN));
             Func<(frmReceb2, List<string>)> importar = () =>
             {
                 var n = new frmReceb2 { CodReceb = 0 };
@@ -336,7 +356,7 @@ namespace Enterprise.Tests.StockScreens
             lista.GetType().GetProperty("idReceb", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(lista, f.idRecebLib);
             Assert.Empty(Clicar(lista, "btnLiberar_ItemClick", (typeof(frmLiberaReceb), d => Invocar(d, "btnLiberar_Click"))));
             var item = EstCompraItemBo.GetAllByCompra(oc.IDCOMPRA).Single();
-            Assert.Equal(("F", 4m), (item.SITUACAO, item.QTDRECEB ?? 0));
+            Assert.Equal(("F", 4m, pedido.IDSOLICITAITEM), (item.SITUACAO, item.QTDRECEB ?? 0, item.IDSOLICITAITEM ?? 0));
             var nota = ((List<ViewEstReceb>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource).Single(n => n.IDRECEB == f.idRecebLib);
             Assert.Equal(1, nota.CODCOMPRA);
             Assert.Contains(importar().Item2, m => m.Contains("Ordem de Compra não encontrada"));
