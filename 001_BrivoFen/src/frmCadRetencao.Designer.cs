@@ -66,6 +66,7 @@ namespace BrivoFen
             this.lblCODRETENCAO.Text = "Código";
             this.txtCODRETENCAO.Location = new System.Drawing.Point(118, 10);
             this.txtCODRETENCAO.Name = "txtCODRETENCAO";
+            this.txtCODRETENCAO.Properties.IsFloatValue = false;
             this.txtCODRETENCAO.Size = new System.Drawing.Size(250, 20);
             this.panelEdit.Controls.Add(this.lblCODRETENCAO);
             this.panelEdit.Controls.Add(this.txtCODRETENCAO);
@@ -105,6 +106,7 @@ namespace BrivoFen
             this.lblDIA_REC.Text = "Dia Recolhimento";
             this.txtDIA_REC.Location = new System.Drawing.Point(494, 38);
             this.txtDIA_REC.Name = "txtDIA_REC";
+            this.txtDIA_REC.Properties.IsFloatValue = false;
             this.txtDIA_REC.Size = new System.Drawing.Size(250, 20);
             this.panelEdit.Controls.Add(this.lblDIA_REC);
             this.panelEdit.Controls.Add(this.txtDIA_REC);

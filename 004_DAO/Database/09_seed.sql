@@ -609,6 +609,7 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('frmCadOrdProducao','Ordens de Produção','MN'),
 ('frmCadPPEvento','Eventos de Pneus e Peças','MN'),
 ('frmCadProcesso','Processos','MN'),
+('frmCadRetencao','Tipos de Retenção','MN'),
 ('frmCadRomaneio','Romaneio','MN'),
 ('frmCadSolicitaCli','Solicitações de Clientes','MN'),
 ('frmCadTabRodizio','Planos de Rodízio','MN'),
@@ -628,6 +629,7 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('frmRelMovHonararios','Relatório de Movimento de Honorários','MN'),
 ('frmRelMovLicContrato','Movimento de Contratos','MN'),
 ('frmRelProdSemVenda','Produtos Sem Vendas','MN'),
+('frmRelRetencao','Relatório de Retenção','MN'),
 ('frmTecAgenda','Agenda Técnica','MN');
 -- Each screen in the module of the menu group that opens it (Configurações: module 1), as the profile screen lists them.
 UPDATE TAREFAS SET IDMODULO = 1 WHERE ABREV IN ('frmCadFilial', 'frmCadFunc', 'frmCadFuncao', 'frmCadPerfis',
@@ -641,7 +643,7 @@ UPDATE TAREFAS SET IDMODULO = 2 WHERE ABREV IN ('frmCadArqRemessa', 'frmCadArqRe
   'frmLancDb', 'FrmMapaFinanceiro', 'FrmMapaRetencaoReceber', 'frmMktEventos', 'frmMktLigacoes', 'frmReciboCliente',
   'frmReciboFornecedor', 'frmRelbanlancete', 'frmRelCheque', 'frmRelCred', 'frmRelCredCB', 'frmRelDeb', 'frmRelDebCB',
   'frmRelExtConta', 'frmRelMovContrato', 'frmRelMovHonararios', 'frmRelPagEfet', 'frmRelPrevPag', 'frmRelPrevReceb',
-  'frmRelRecebPer');
+  'frmRelRecebPer', 'frmCadRetencao', 'frmRelRetencao');
 UPDATE TAREFAS SET IDMODULO = 3 WHERE ABREV IN ('frmAcerto', 'frmAcertoEvento', 'frmCadAtualizaPreco', 'frmCadCFOP',
   'frmCadCompraTipPag', 'frmCadCotacao', 'frmCadFornecedor2', 'frmCadGrupo', 'frmCadInventario', 'frmCadNCM',
   'frmCadOrdCompra', 'frmCadPreco', 'frmCadProd', 'frmCadProdutoVarAtributo2', 'frmCadPromocao', 'frmCadRegInvent',
