@@ -148,6 +148,14 @@ namespace DevExpress.XtraEditors
         {
             Inner.TextChanged += (s, e) => { OnTextChanged(e); if (updating == 0) SetValueFromUser(ParseText(Inner.Text)); };
             Inner.Leave += (s, e) => { if (IsNumeric && editValue != null) { updating++; try { ShowValue(); } finally { updating--; } } };
+            Inner.KeyPress += (s, e) => { if (IsNumeric && !char.IsControl(e.KeyChar) && !FitsNumericMask(e.KeyChar)) e.Handled = true; };
+        }
+        // A numeric mask takes digits, the minus sign and, where the mask has decimals ("n2", not "f0" or "d"), the decimal separator.
+        bool FitsNumericMask(char c)
+        {
+            string f = Properties.NumericFormat ?? "";
+            bool inteiro = f.StartsWith("d", StringComparison.OrdinalIgnoreCase) || int.TryParse(f.Length > 1 ? f.Substring(1) : "", out var casas) && casas == 0;
+            return char.IsDigit(c) || c == '-' || !inteiro && c.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
@@ -159,8 +167,7 @@ namespace DevExpress.XtraEditors
             if (!IsNumeric) return text;
             if (string.IsNullOrWhiteSpace(text)) return null;
             string digits = new string(text.Where(c => char.IsDigit(c) || c == '-' || c.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator).ToArray());
-            bool pct = text.Contains("%");
-            if (decimal.TryParse(digits, NumberStyles.Number, CultureInfo.CurrentCulture, out var d)) return pct ? d / 100 : d;
+            if (decimal.TryParse(digits, NumberStyles.Number, CultureInfo.CurrentCulture, out var d)) return Properties.NumericFormat?.StartsWith("p") == true ? d / 100 : d;
             return text;
         }
 
@@ -469,7 +476,7 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             var p = Picker;
-            EventHandler tomar = (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            EventHandler tomar = (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)Tomado(p.Value) : null); };
             p.ValueChanged += tomar;
             // Mono's picker ticks its check box (mouse down, space) without a ValueChanged: the day it shows is taken then.
             p.MouseUp += (s, e) => tomar(s, e);
@@ -479,8 +486,8 @@ namespace DevExpress.XtraEditors
             p.Enter += (s, e) => typed = "";
             p.KeyPress += (s, e) =>
             {
-                if (char.IsDigit(e.KeyChar) || e.KeyChar == '/') typed += e.KeyChar;
-                if (DateTime.TryParseExact(typed, new[] { "d/M/yyyy", "M/yyyy" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) && d >= p.MinDate)
+                if (char.IsDigit(e.KeyChar) || e.KeyChar == '/' || ComHora && (e.KeyChar == ' ' || e.KeyChar == ':')) typed += e.KeyChar;
+                if (DateTime.TryParseExact(typed, new[] { "d/M/yyyy", "M/yyyy", "d/M/yyyy H:mm" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) && d >= p.MinDate)
                 { p.Checked = true; p.Value = d; SetValueFromUser(d); }
             };
         }
@@ -489,6 +496,9 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         protected override bool OwnDropButton => true;
         DateTimePicker Picker => (DateTimePicker)Inner;
+        // A mask with the time ("g") takes the hour and minute shown; any other the day alone.
+        bool ComHora => Picker.Format == DateTimePickerFormat.Custom && Picker.CustomFormat.IndexOfAny(new[] { 'H', 'h' }) >= 0;
+        DateTime Tomado(DateTime v) => ComHora ? v.AddTicks(-(v.Ticks % TimeSpan.TicksPerMinute)) : v.Date;
         public DateTime DateTime
         {
             get => EditValue is DateTime d ? d : DateTime.MinValue;
@@ -511,6 +521,7 @@ namespace DevExpress.XtraEditors
             Picker.Enabled = !Properties.ReadOnly;
             string mask = Properties.DisplayFormat.FormatString;
             if (string.IsNullOrEmpty(mask)) mask = Properties.MaskSettings.MaskExpression ?? Properties.Mask.EditMask;
+            if (mask == "g") mask = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
             if (!string.IsNullOrEmpty(mask) && mask.Length > 1) { Picker.Format = DateTimePickerFormat.Custom; Picker.CustomFormat = mask; }
         }
     }

@@ -91,10 +91,12 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowNullInput { get; set; }
         internal bool IsNumeric => Mask.MaskType == MaskType.Numeric || MaskSettings.IsNumeric;
         internal string NumericFormat => MaskSettings.MaskExpression ?? (Mask.MaskType == MaskType.Numeric ? Mask.EditMask : null);
+        // An upper-case "P" mask shows the value as it is stored (18 is 18%), a lower-case "p" the value times 100 (0,18 is 18%).
+        internal decimal PercentScale => NumericFormat?.StartsWith("P") == true ? 100 : 1;
         public override string GetDisplayText(object value)
         {
             if (value != null && !(value is DBNull) && string.IsNullOrEmpty(DisplayFormat.FormatString) && IsNumeric && !string.IsNullOrEmpty(NumericFormat))
-                try { return Convert.ToDecimal(value).ToString(NumericFormat); } catch { }
+                try { return (Convert.ToDecimal(value) / PercentScale).ToString(NumericFormat); } catch { }
             return base.GetDisplayText(value);
         }
     }

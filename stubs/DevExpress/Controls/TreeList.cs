@@ -56,7 +56,7 @@ namespace DevExpress.XtraTreeList
             Size = new Size(200, 200);
             Controls.Add(view);
             Columns = new TreeListColumnCollection(this);
-            view.AfterSelect += (s, e) => { var n = FocusedNode; FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(last, n)); last = n; };
+            view.AfterSelect += (s, e) => { var n = FocusedNode; Selecionar(n); FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(last, n)); last = n; };
             view.AfterCheck += (s, e) => { if (e.Node.Tag is TreeListNode n) n.Checked = e.Node.Checked; };
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.Click += (s, e) => OnClick(e);
@@ -83,7 +83,26 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsPrint OptionsPrint { get; } = new TreeListOptionsPrint();
         public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
-        public List<TreeListNode> Selection => FocusedNode == null ? new List<TreeListNode>() : new List<TreeListNode> { FocusedNode };
+        readonly List<TreeListNode> selection = new List<TreeListNode>();
+        public List<TreeListNode> Selection => selection.ToList();
+        // With MultiSelect a node focused with ctrl held (a ctrl+click) joins the selection; any other focus starts it anew.
+        void Selecionar(TreeListNode n)
+        {
+            if (!OptionsSelection.MultiSelect || ModifierKeys != Keys.Control) selection.Clear();
+            if (n != null && !selection.Contains(n)) selection.Add(n);
+            Pintar();
+        }
+        // The TreeView highlights the focused node alone: the other selected ones are painted so.
+        void Pintar()
+        {
+            if (!OptionsSelection.MultiSelect) return;
+            foreach (var n in AllNodes().Where(n => n.View != null))
+            {
+                bool sel = selection.Contains(n) && n.View != view.SelectedNode;
+                n.View.BackColor = sel ? SystemColors.Highlight : n.Style?.BackColor ?? Color.Empty;
+                n.View.ForeColor = sel ? SystemColors.HighlightText : n.Style?.ForeColor ?? Color.Empty;
+            }
+        }
         public TreeListNode FocusedNode { get => view.SelectedNode?.Tag as TreeListNode; set => view.SelectedNode = value?.View; }
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
@@ -111,6 +130,7 @@ namespace DevExpress.XtraTreeList
         public void RefreshDataSource()
         {
             Nodes.Clear();
+            selection.Clear();
             var rows = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit { DataSource = dataSource }.Rows();
             var byKey = new Dictionary<string, TreeListNode>();
             int id = 0;
