@@ -85,6 +85,7 @@ namespace BrivoFen
             this.txtCODCONTA.Location = new System.Drawing.Point(118, 10);
             this.txtCODCONTA.Name = "txtCODCONTA";
             this.txtCODCONTA.Size = new System.Drawing.Size(250, 20);
+            this.txtCODCONTA.Properties.ReadOnly = true;
             this.panelEdit.Controls.Add(this.lblCODCONTA);
             this.panelEdit.Controls.Add(this.txtCODCONTA);
             this.colCODCONTA.Caption = "Código";

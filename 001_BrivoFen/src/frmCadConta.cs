@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace BrivoFen
 {
     /// <summary>
-    /// Register of cash and bank accounts (CONTA): lists, adds, edits and deletes them through ContaBo.
+    /// Register of cash and bank accounts (CONTA): lists, adds, edits and deletes them through ContaBo; the code is numbered on save.
     /// </summary>
     public partial class frmCadConta : DevExpress.XtraEditors.XtraForm
     {
@@ -52,14 +52,13 @@ namespace BrivoFen
         private void btnNovo_Click(object sender, EventArgs e)
         {
             Mostrar(null);
-            txtCODCONTA.Focus();
+            txtDESCRICAO.Focus();
         }
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
             // An edit starts from the stored row so columns not on this screen keep their values.
             CONTA obj = atual != null ? ContaBo.getConta(atual.IDCONTA) : new CONTA { IDEMPRESA = Usuario.IdEmpresa, IDFILIAL = Usuario.IdFilial };
-            obj.CODCONTA = txtCODCONTA.Text == "" ? (int?)null : Convert.ToInt32(txtCODCONTA.Text);
             obj.DESCRICAO = txtDESCRICAO.Text.Trim();
             obj.BANCO = txtBANCO.Text.Trim();
             obj.CODFEBRABAN = txtCODFEBRABAN.Text.Trim();

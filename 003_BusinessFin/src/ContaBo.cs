@@ -101,6 +101,8 @@ namespace BusinessFin
 
        public static void Salvar(CONTA objCONTA)
         {
+            using (var context = new WeldaraEntities())
+                objCONTA.CODCONTA = context.GetId(objCONTA.IDEMPRESA, "CONTA", 1).Max();
             new ClasseBaseDao<CONTA>().Inserir(objCONTA);
         }
 

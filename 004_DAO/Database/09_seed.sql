@@ -722,6 +722,7 @@ INSERT INTO BANCOS (CODFEBRABAN, DESCRICAO, CODIGO_ACBRBOLETO) VALUES
 ('707','Banco Daycoval S.A.',NULL),
 ('745','Banco Citibank S.A.',NULL);
 INSERT INTO CONTA (IDEMPRESA, IDFILIAL, CODCONTA, DESCRICAO) VALUES (1, 1, 1, 'Caixa');
+INSERT INTO NUMERADOR (IDEMPRESA, TABELA, ULTIMO) VALUES (1,'CONTA',1);
 -- Fiscal reference rows: the CFOP codes the program sets by default (NF-e 5102, the codes the item and order rules
 -- turn it into, CT-e 2353, stock adjustment 1205), and the seeded branch's accountant for the SPED file (register 0100).
 INSERT INTO EstCFOP (CODCFOP, DESCRICAO, ENTRASAI) VALUES

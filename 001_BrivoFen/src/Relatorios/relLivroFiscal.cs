@@ -63,6 +63,10 @@ namespace BrivoFen.Relatorios
             foreach (DataRow r in tbl.Rows) r["Participante"] = Convert.ToString(r[Saidas ? "CODCLI" : "CODFORN"]);
             foreach (var c in new[] { "totbasesubst", "totst", "totipi" })
                 if (!tbl.Columns.Contains(c)) tbl.Columns.Add(c, typeof(decimal));
+            // A cancelled note stays listed, as SPED lists it, but adds nothing to the book's values.
+            if (Saidas)
+                foreach (DataRow r in tbl.Select("situacao = 'CA'"))
+                    foreach (var c in new[] { "TotalNota", "totbasecalc", "toticms", "totbasesubst", "totst", "totipi" }) r[c] = 0m;
             titulo.Text = string.Format("Livro de Registro de {0} - {1:dd/MM/yyyy} a {2:dd/MM/yyyy}", Saidas ? "Saídas" : "Entradas", DataIni, DataFim);
             DataSource = tbl;
         }

@@ -47,7 +47,8 @@ namespace DevExpress.XtraReports.UI
                 }
                 rows = sorted.ToList();
             }
-            var footers = Bands.OfType<GroupFooterBand>().ToList();
+            // Group levels count from 0 in order, headers and footers apart, so the n-th header pairs with the n-th footer.
+            var footers = Bands.OfType<GroupFooterBand>().OrderBy(f => f.Level).ToList();
             int last = rows.Count - 1;
             current = rows.Count > 0 ? 0 : -1;
             SetRange(0, last);
@@ -60,7 +61,7 @@ namespace DevExpress.XtraReports.UI
                 int open = 0;
                 if (i > 0) while (open < groups.Count && SameGroup(groups, open, i - 1, i)) open++;
                 if (i > 0)
-                    for (int g = groups.Count - 1; g >= open; g--) PrintGroupFooter(footers, groups[g].Level, starts[g], i - 1);
+                    for (int g = groups.Count - 1; g >= open; g--) PrintGroupFooter(footers, groups.Count - 1 - g, starts[g], i - 1);
                 for (int g = (i == 0 ? 0 : open); g < groups.Count; g++)
                 {
                     starts[g] = i;
@@ -74,7 +75,7 @@ namespace DevExpress.XtraReports.UI
                 foreach (var d in Bands.OfType<DetailBand>()) PrintBand(d);
             }
             if (rows.Count > 0)
-                for (int g = groups.Count - 1; g >= 0; g--) PrintGroupFooter(footers, groups[g].Level, starts[g], last);
+                for (int g = groups.Count - 1; g >= 0; g--) PrintGroupFooter(footers, groups.Count - 1 - g, starts[g], last);
             current = last; SetRange(0, last);
             PrintBand<ReportFooterBand>();
             PrintBand<PageFooterBand>();
@@ -93,7 +94,7 @@ namespace DevExpress.XtraReports.UI
         void PrintGroupFooter(List<GroupFooterBand> footers, int level, int start, int end)
         {
             current = end; SetRange(start, end);
-            foreach (var f in footers.Where(f => f.Level == level)) PrintBand(f);
+            if (level < footers.Count) PrintBand(footers[level]);
         }
 
         void SetRange(int start, int end) { rangeStart = start; rangeEnd = end; }

@@ -117,5 +117,41 @@ namespace Enterprise.Tests.Finance
             }
             Assert.True(falhas.Count == 0, string.Join("\n", falhas));
         }
+
+        // Extrato da Conta (frmRelExtConta): a credit of 350,00 and a debit of 120,00 give a subtotal and a total of 230,00.
+        [Fact]
+        public void StatementSumsTheSignedValuesPerAccountAndInAll()
+        {
+            int empresa = NovaEmpresa();
+            var conta = new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, DESCRICAO = "Banco do extrato" };
+            ContaBo.Salvar(conta);
+            Add(new CHQLANCACD { IDEMPRESA = empresa, IDFILIAL = 1, IDCONTA = conta.IDCONTA, DTEMISSAO = DateTime.Today, VALOR = 350m, SITUACAO = "AT", COMPLEMENTO = "Deposito" });
+            Add(new CHQLANCADB { IDEMPRESA = empresa, IDFILIAL = 1, IDCONTA = conta.IDCONTA, DTEMISSAO = DateTime.Today, VALOR = 120m, SITUACAO = "AT", COMPLEMENTO = "Tarifa" });
+            Usuario.DataInicial = Usuario.DataFinal = DateTime.Today;
+            var f = Abrir<frmRelExtConta>(empresa);
+            ((global::BrivoFen.Controls.ucPesConta)Campo(f, "ucPesConta1")).wIdConta = conta.IDCONTA;
+            Clicar(f, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close(); f.Close();
+            Assert.Matches("Subtotal +" + string.Format("{0:n2}", 230m), texto);
+            Assert.Matches("Total geral +" + string.Format("{0:n2}", 230m), texto);
+        }
+
+        // Contas (frmCadConta): new accounts get the next codes, shown in the list.
+        [Fact]
+        public void NewAccountsGetTheNextCodes()
+        {
+            int empresa = NovaEmpresa();
+            var f = Abrir<frmCadConta>(empresa);
+            foreach (var nome in new[] { "Caixa da loja", "Banco da loja" })
+            {
+                Clicar(f, "btnNovo_Click");
+                ((Control)Campo(f, "txtDESCRICAO")).Text = nome;
+                Assert.Empty(Clicar(f, "btnSalvar_Click"));
+            }
+            f.Close();
+            Assert.Equal(new int?[] { 2, 1 }, ContaBo.GetAllByEmpresaAlfa(empresa).Select(c => c.CODCONTA));
+        }
     }
 }

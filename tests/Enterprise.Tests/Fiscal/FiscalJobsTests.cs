@@ -157,5 +157,50 @@ namespace Enterprise.Tests.Fiscal
             Assert.Equal(new[] { "Data de Emissão Menor que 01/01/1990", "Informe Filial" },
                 EstCTEBo.Validar(new EstCTE { DTEMISSAO = new DateTime(1985, 5, 1), IDFILIAL = 0 }));
         }
+
+        // Notas Fiscais Emitidas (frmRelSaiCliNF): each note's footer prints its subtotal, and Total Geral is the notes' sum.
+        [Fact]
+        public void IssuedInvoicesReportPrintsEachNotesSubtotalAndTheirSumAsTotalGeral()
+        {
+            int empresa = NovaEmpresa();
+            var cli = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Central", SITUACAO = "AT" });
+            var g = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Ferragens" });
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Parafuso", IDGRUPO = g.IDGRUPO, IDUNIDADE = "UN", TIPOPROD = "P", SITUACAO = "AT" });
+            foreach (var (num, itens) in new[] { (71, new[] { 100m, 20m }), (72, new[] { 50m, 30.5m }) })
+            {
+                var nf = Add(new EstNF { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = DateTime.Today, SITUACAO = "AT", TIPO = "S", NFSERIE = "1", NFNUM = num });
+                foreach (var v in itens) Add(new EstNFItem { IDNFE = nf.IDNFE, IDPRODUTO = p.IDPRODUTO, QTDE = 1, VLRUNIT = v, VLRTOTAL = v, TOTALDESC = 0, VLRFRETE = 0, VLROUTRAS = 0, VLRST = 0, VLRICMS = 0 });
+            }
+            global::BrivoFen.Usuario.DataInicial = global::BrivoFen.Usuario.DataFinal = DateTime.Today;
+            var r = Abrir<global::BrivoFen.Relatorios.frmRelSaiCliNF>(empresa);
+            Click(r, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close(); r.Close();
+            Assert.Contains(string.Format("{0:n2}", 120m), texto);
+            Assert.Contains(string.Format("{0:n2}", 80.5m), texto);
+            Assert.Matches("Total Geral.*" + string.Format("{0:n2}", 200.5m), texto);
+        }
+
+        // Livro Fiscal de Saída (frmRelLFS): a month with an authorised and a cancelled NF-e totals the authorised one only.
+        [Fact]
+        public void ExitBookTotalsLeaveTheCancelledNoteOut()
+        {
+            int empresa = NovaEmpresa();
+            var cli = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Padaria Sol", SITUACAO = "AT" });
+            foreach (var (dia, situacao, valor) in new[] { (10, "AT", 100m), (11, "CA", 250m) })
+            {
+                var nf = Add(new EstNF { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = new DateTime(2026, 3, dia), SITUACAO = situacao, TIPO = "S", NFSERIE = "1", NFNUM = dia, NFESPECIE = "NFE" });
+                Add(new EstNFItem { IDNFE = nf.IDNFE, QTDE = 1, VLRUNIT = valor, VLRTOTAL = valor, BASECALC = valor, VLRICMS = valor * 0.18m });
+            }
+            global::BrivoFen.Usuario.DataInicial = new DateTime(2026, 3, 1);
+            global::BrivoFen.Usuario.DataFinal = new DateTime(2026, 3, 31);
+            var r = Abrir<global::BrivoFen.frmRelLFS>(empresa);
+            Click(r, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            var linhas = previa.Controls.OfType<TextBox>().Single().Lines;
+            previa.Close(); r.Close();
+            Assert.Equal(new[] { 100m, 100m, 18m }, linhas.Last(l => l.Trim() != "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Take(3).Select(decimal.Parse));
+        }
     }
 }

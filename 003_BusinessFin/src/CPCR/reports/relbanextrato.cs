@@ -83,7 +83,9 @@ namespace BusinessFin.CPCR.reports
             Rotulo(grupo, null, 0F, 400F, "DescConta", "Conta: {0}", negrito: true);
             var totalGrupo = new GroupFooterBand { HeightF = 20F };
             Rotulo(totalGrupo, "Subtotal", 0F, 100F, negrito: true);
+            Rotulo(totalGrupo, null, 580F, 100F, "ValorTit", "{0:n2}", SummaryRunning.Group, true);
             Rotulo(rodape, "Total geral", 0F, 100F, negrito: true);
+            Rotulo(rodape, null, 580F, 100F, "ValorTit", "{0:n2}", SummaryRunning.Report, true);
             Bands.AddRange(new Band[] { cabecalho, titulos, grupo, detalhe, totalGrupo, rodape });
             Landscape = true;
             BeforePrint += new BeforePrintEventHandler(relbanextrato_BeforePrint);
