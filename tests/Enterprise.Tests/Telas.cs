@@ -62,6 +62,16 @@ namespace Enterprise.Tests
             return msgs;
         }
 
+        internal static DevExpress.XtraEditors.SearchLookUpEdit Caixa(Control uc) => uc.Controls.OfType<DevExpress.XtraEditors.SearchLookUpEdit>().Single();
+
+        // The user types in a picker's box and leaves it.
+        internal static void Digitar(Control uc, string texto)
+        {
+            var combo = Caixa(uc).Controls.OfType<ComboBox>().Single();
+            combo.Text = texto;
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
         internal static T Abrir<T>(int empresa) where T : Form, new()
         {
             global::BrivoFen.Usuario.IdEmpresa = empresa;

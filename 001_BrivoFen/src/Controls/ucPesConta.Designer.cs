@@ -19,7 +19,8 @@ namespace BrivoFen.Controls
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.cbPesConta = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Conta", FieldName = "DESCRICAO", Name = "gridColumn1", Visible = true, VisibleIndex = 0 };
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Conta", FieldName = "DESCRICAO", Name = "gridColumn1", Visible = true, VisibleIndex = 1 };
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Código", FieldName = "CODCONTA", Name = "gridColumn2", Visible = true, VisibleIndex = 0 };
             ((System.ComponentModel.ISupportInitialize)(this.cbPesConta.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).BeginInit();
             this.SuspendLayout();
@@ -42,7 +43,7 @@ namespace BrivoFen.Controls
             this.cbPesConta.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.cbPesConta_Properties_ButtonClick);
             this.cbPesConta.Size = new System.Drawing.Size(250, 20);
             this.cbPesConta.TabIndex = 1;
-            this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1 });
+            this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn2, this.gridColumn1 });
             this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
             this.searchLookUpEdit1View.OptionsView.ShowGroupPanel = false;
             this.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -63,5 +64,6 @@ namespace BrivoFen.Controls
         private DevExpress.XtraEditors.SearchLookUpEdit cbPesConta;
         private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
     }
 }

@@ -365,11 +365,13 @@ namespace DevExpress.XtraEditors
             {
                 string shown = Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], Properties.DisplayMember));
                 if (part ? shown.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0
-                    : string.Equals(shown, text, StringComparison.CurrentCultureIgnoreCase)
+                    : SearchFields.Any(f => string.Equals(Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], f)), text, StringComparison.CurrentCultureIgnoreCase))
                       || string.Equals(Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], Properties.ValueMember)), text, StringComparison.CurrentCultureIgnoreCase)) return i;
             }
             return -1;
         }
+        // The fields a typed text is looked for in: the display text, and in a grid look-up the popup view's visible columns.
+        protected virtual IEnumerable<string> SearchFields => new[] { Properties.DisplayMember };
         void TakeText()
         {
             var cb = (ComboBox)Inner;
@@ -410,6 +412,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
         protected override void OnEditValueChanged() { ShowInView(); base.OnEditValueChanged(); }
         protected internal override void RefreshProperties() { base.RefreshProperties(); ShowInView(); }
+        protected override IEnumerable<string> SearchFields => base.SearchFields.Concat(Properties.View.VisibleColumns.Select(c => c.FieldName));
         // The popup view lists the editor's rows with the row of its value focused, as the code reads them from it.
         void ShowInView()
         {

@@ -258,7 +258,14 @@ namespace Enterprise.Tests.Finance
                 Assert.Empty(Clicar(f, "btnSalvar_Click"));
             }
             f.Close();
-            Assert.Equal(new int?[] { 2, 1 }, ContaBo.GetAllByEmpresaAlfa(empresa).Select(c => c.CODCONTA));
+            var contas = ContaBo.GetAllByEmpresaAlfa(empresa);
+            Assert.Equal(new int?[] { 2, 1 }, contas.Select(c => c.CODCONTA));
+            // found by its code in an account picker (Consulta de Saldo)
+            var saldo = Abrir<frmConsultaSaldo>(empresa);
+            var picker = Campo<global::BrivoFen.Controls.ucPesConta>(saldo, "ucPesConta1");
+            Digitar(picker, "2");
+            Assert.Equal(contas[0].IDCONTA, picker.wIdConta);
+            saldo.Close();
         }
     }
 }

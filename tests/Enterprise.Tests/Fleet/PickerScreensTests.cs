@@ -17,15 +17,6 @@ namespace Enterprise.Tests.Fleet
     /// </summary>
     public class PickerScreensTests
     {
-        static DevExpress.XtraEditors.SearchLookUpEdit Caixa(Control uc) => uc.Controls.OfType<DevExpress.XtraEditors.SearchLookUpEdit>().Single();
-
-        // The user types in the picker's box and leaves it.
-        static void Digitar(Control uc, string texto)
-        {
-            var combo = Caixa(uc).Controls.OfType<ComboBox>().Single();
-            combo.Text = texto;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
-        }
 
         // Frota > Movimentação de Pneus (frmCadBDMP3): leaving the tyre picker with a tyre chosen brings the tyre's vehicle
         // and position, read from the picker's popup view.
