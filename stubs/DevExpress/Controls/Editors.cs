@@ -194,7 +194,16 @@ namespace DevExpress.XtraEditors
                 if (Properties.PasswordChar != '\0') TextBox.PasswordChar = Properties.PasswordChar;
                 if (IsNumeric) TextBox.TextAlign = HorizontalAlignment.Right;
             }
+            // a value set before the mask is shown again in the mask's format
+            if (IsNumeric && editValue != null && !Inner.Focused) { updating++; try { ShowValue(); } finally { updating--; } }
+            // An advanced-mode editor shows its label above its text, in the room its designed height leaves.
+            if (Properties.UseAdvancedMode == DefaultBoolean.True && !string.IsNullOrEmpty(Properties.AdvancedModeOptions.Label))
+            {
+                if (label == null) Controls.Add(label = new Label { Dock = DockStyle.Top, Height = 14, Font = new Font(Font.FontFamily, 7f) });
+                label.Text = Properties.AdvancedModeOptions.Label;
+            }
         }
+        Label label;
 
         public int SelectionStart { get => TextBox?.SelectionStart ?? 0; set { if (TextBox != null) TextBox.SelectionStart = value; } }
         public int SelectionLength { get => TextBox?.SelectionLength ?? 0; set { if (TextBox != null) TextBox.SelectionLength = value; } }
