@@ -693,7 +693,7 @@ namespace BrivoFen
 
         private void btnClienteFonte_Click(object sender, EventArgs e)
         {
-            frmCadClienteFonte2 frm = new frmCadClienteFonte2();
+            frmCadClienteFonte frm = new frmCadClienteFonte();
             AbrirForm(frm);
         }
 
@@ -897,7 +897,7 @@ namespace BrivoFen
 
         private void btnEventoRota_Click(object sender, EventArgs e)
         {
-            frmCadTecEventoRota2 frm = new frmCadTecEventoRota2();
+            frmCadTecEventoRota frm = new frmCadTecEventoRota();
             AbrirForm(frm);
         }
 
@@ -1541,7 +1541,7 @@ namespace BrivoFen
 
         private void btnRelRetencao_Click(object sender, EventArgs e)
         {
-            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
+            frmRelRetencao frm = new frmRelRetencao();
             AbrirForm(frm);
         }
 
@@ -1559,7 +1559,7 @@ namespace BrivoFen
 
         private void btnRetencao_Click(object sender, EventArgs e)
         {
-            frmCadRetencaoPagarMD frm = new frmCadRetencaoPagarMD();
+            frmCadRetencao frm = new frmCadRetencao();
             AbrirForm(frm);
         }
 
@@ -1589,7 +1589,7 @@ namespace BrivoFen
 
         private void btnSetores_Click(object sender, EventArgs e)
         {
-            frmCadSetor3 frm = new frmCadSetor3();
+            frmCadSetor frm = new frmCadSetor();
             AbrirForm(frm);
         }
 

@@ -596,6 +596,7 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('frmCadCartao','Cartões','MN'),
 ('frmCadChequeReceb','Controle de Cheques Recebidos','MN'),
 ('frmCadCheckList','Check List','MN'),
+('frmCadClienteFonte','Fontes de Contato','MN'),
 ('frmCadCotacao','Cotações','MN'),
 ('frmCadDesenhoPneu','Desenhos de Pneu','MN'),
 ('frmCadHonorario','Honorários','MN'),
@@ -609,9 +610,12 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('frmCadOrdProducao','Ordens de Produção','MN'),
 ('frmCadPPEvento','Eventos de Pneus e Peças','MN'),
 ('frmCadProcesso','Processos','MN'),
+('frmCadRetencao','Tipos de Retenção','MN'),
 ('frmCadRomaneio','Romaneio','MN'),
 ('frmCadSolicitaCli','Solicitações de Clientes','MN'),
+('frmCadSetor','Setores','MN'),
 ('frmCadTabRodizio','Planos de Rodízio','MN'),
+('frmCadTecEventoRota','Eventos de Rota','MN'),
 ('frmCadTecRota','Rotas','MN'),
 ('frmCadTransportadora','Transportadoras','MN'),
 ('frmOpRelLocFatAnual','Faturamento Sintético','MN'),
@@ -628,6 +632,7 @@ INSERT INTO TAREFAS (ABREV, DESCRICAO, TIPO) VALUES
 ('frmRelMovHonararios','Relatório de Movimento de Honorários','MN'),
 ('frmRelMovLicContrato','Movimento de Contratos','MN'),
 ('frmRelProdSemVenda','Produtos Sem Vendas','MN'),
+('frmRelRetencao','Relatório de Retenção','MN'),
 ('frmTecAgenda','Agenda Técnica','MN');
 -- Each screen in the module of the menu group that opens it (Configurações: module 1), as the profile screen lists them.
 UPDATE TAREFAS SET IDMODULO = 1 WHERE ABREV IN ('frmCadFilial', 'frmCadFunc', 'frmCadFuncao', 'frmCadPerfis',
@@ -636,12 +641,12 @@ UPDATE TAREFAS SET IDMODULO = 2 WHERE ABREV IN ('frmCadArqRemessa', 'frmCadArqRe
   'frmCadBordero', 'frmCadCCusto2', 'frmCadCheque', 'frmCadChequeReceb2', 'frmCadConta', 'frmCadContaCorrente2',
   'frmCadDespesa', 'frmCadFonRec', 'frmCadHistPadrao', 'frmCadHonorario', 'frmCadJuncao', 'frmCadPagar',
   'frmCadPagDupSol', 'frmCadParBoleto', 'frmCadPortador', 'frmCadProcesso', 'frmCadReceber', 'frmCadRetencaoPagarMD',
-  'frmCadSetor3', 'frmCadTipDoc', 'frmCadTranfConta', 'frmCobContrato', 'frmConciliacaoBanc', 'frmConsultaSaldo',
+  'frmCadSetor', 'frmCadSetor3', 'frmCadTipDoc', 'frmCadTranfConta', 'frmCobContrato', 'frmConciliacaoBanc', 'frmConsultaSaldo',
   'FrmDashPagar', 'FrmDashReceber', 'frmDuplicata', 'frmDuplicataPag', 'frmEstPagDup', 'frmEstRecDup', 'frmLancCd',
   'frmLancDb', 'FrmMapaFinanceiro', 'FrmMapaRetencaoReceber', 'frmMktEventos', 'frmMktLigacoes', 'frmReciboCliente',
   'frmReciboFornecedor', 'frmRelbanlancete', 'frmRelCheque', 'frmRelCred', 'frmRelCredCB', 'frmRelDeb', 'frmRelDebCB',
   'frmRelExtConta', 'frmRelMovContrato', 'frmRelMovHonararios', 'frmRelPagEfet', 'frmRelPrevPag', 'frmRelPrevReceb',
-  'frmRelRecebPer');
+  'frmRelRecebPer', 'frmCadRetencao', 'frmRelRetencao');
 UPDATE TAREFAS SET IDMODULO = 3 WHERE ABREV IN ('frmAcerto', 'frmAcertoEvento', 'frmCadAtualizaPreco', 'frmCadCFOP',
   'frmCadCompraTipPag', 'frmCadCotacao', 'frmCadFornecedor2', 'frmCadGrupo', 'frmCadInventario', 'frmCadNCM',
   'frmCadOrdCompra', 'frmCadPreco', 'frmCadProd', 'frmCadProdutoVarAtributo2', 'frmCadPromocao', 'frmCadRegInvent',
@@ -650,12 +655,12 @@ UPDATE TAREFAS SET IDMODULO = 3 WHERE ABREV IN ('frmAcerto', 'frmAcertoEvento', 
   'frmRelListEtiqProd', 'frmRelListInvent', 'frmRelListProd', 'frmRelMapaEstoque', 'frmRelMovAcerto',
   'frmRelMovCompras', 'frmRelMovOC', 'frmRelProdSemVenda');
 UPDATE TAREFAS SET IDMODULO = 4 WHERE ABREV IN ('frmCadArea', 'frmCadCartao', 'frmCadCateg', 'frmCadClasse',
-  'frmCadCliente2', 'frmCadClienteAcompanha', 'frmCadClienteFonte2', 'frmCadEventos', 'frmCadOrcamento', 'frmCadPedido',
+  'frmCadCliente2', 'frmCadClienteAcompanha', 'frmCadClienteFonte', 'frmCadClienteFonte2', 'frmCadEventos', 'frmCadOrcamento', 'frmCadPedido',
   'frmCadPedido2', 'frmCadRomaneio', 'frmCadTipPag', 'frmCadTipPreco', 'frmCadVendedor', 'frmConsultaProduto',
   'FrmMapaFaturamento', 'frmRelAbc', 'frmRelComissaoProdutos', 'frmRelComissaoVendas', 'frmRelFatAnalitico',
   'frmRelListPedido', 'frmRelResumoVendas', 'frmRelSaiArma', 'frmRelSaiCcusto', 'frmRelSaiCli', 'FrmResumoCaixa');
 UPDATE TAREFAS SET IDMODULO = 5 WHERE ABREV IN ('frmCadCheckList', 'frmCadContrato', 'frmCadMarca', 'frmCadTecEvento',
-  'frmCadTecEventoRota2', 'frmCadTecOs', 'frmCadTecRota', 'frmRelComissaoOS', 'frmRelGarantia', 'frmRelMovTecOs',
+  'frmCadTecEventoRota', 'frmCadTecEventoRota2', 'frmCadTecOs', 'frmCadTecRota', 'frmRelComissaoOS', 'frmRelGarantia', 'frmRelMovTecOs',
   'frmTecAgenda');
 UPDATE TAREFAS SET IDMODULO = 6 WHERE ABREV IN ('frmCadAbastecimento', 'frmCadBanda', 'FrmCadBDME2', 'FrmCadBDMP2',
   'frmCadCategoriaVeiculo', 'frmCadCombustivel', 'frmCadDesenhoPneu', 'frmCadDestino', 'frmCadFrotaDocumentos',
@@ -722,6 +727,7 @@ INSERT INTO BANCOS (CODFEBRABAN, DESCRICAO, CODIGO_ACBRBOLETO) VALUES
 ('707','Banco Daycoval S.A.',NULL),
 ('745','Banco Citibank S.A.',NULL);
 INSERT INTO CONTA (IDEMPRESA, IDFILIAL, CODCONTA, DESCRICAO) VALUES (1, 1, 1, 'Caixa');
+INSERT INTO NUMERADOR (IDEMPRESA, TABELA, ULTIMO) VALUES (1,'CONTA',1);
 -- Fiscal reference rows: the CFOP codes the program sets by default (NF-e 5102, the codes the item and order rules
 -- turn it into, CT-e 2353, stock adjustment 1205), and the seeded branch's accountant for the SPED file (register 0100).
 INSERT INTO EstCFOP (CODCFOP, DESCRICAO, ENTRASAI) VALUES

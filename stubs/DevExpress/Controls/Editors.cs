@@ -148,6 +148,14 @@ namespace DevExpress.XtraEditors
         {
             Inner.TextChanged += (s, e) => { OnTextChanged(e); if (updating == 0) SetValueFromUser(ParseText(Inner.Text)); };
             Inner.Leave += (s, e) => { if (IsNumeric && editValue != null) { updating++; try { ShowValue(); } finally { updating--; } } };
+            Inner.KeyPress += (s, e) => { if (IsNumeric && !char.IsControl(e.KeyChar) && !FitsNumericMask(e.KeyChar)) e.Handled = true; };
+        }
+        // A numeric mask takes digits, the minus sign and, where the mask has decimals ("n2", not "f0" or "d"), the decimal separator.
+        bool FitsNumericMask(char c)
+        {
+            string f = Properties.NumericFormat ?? "";
+            bool inteiro = f.StartsWith("d", StringComparison.OrdinalIgnoreCase) || int.TryParse(f.Length > 1 ? f.Substring(1) : "", out var casas) && casas == 0;
+            return char.IsDigit(c) || c == '-' || !inteiro && c.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
@@ -159,8 +167,7 @@ namespace DevExpress.XtraEditors
             if (!IsNumeric) return text;
             if (string.IsNullOrWhiteSpace(text)) return null;
             string digits = new string(text.Where(c => char.IsDigit(c) || c == '-' || c.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator).ToArray());
-            bool pct = text.Contains("%");
-            if (decimal.TryParse(digits, NumberStyles.Number, CultureInfo.CurrentCulture, out var d)) return pct ? d / 100 : d;
+            if (decimal.TryParse(digits, NumberStyles.Number, CultureInfo.CurrentCulture, out var d)) return Properties.NumericFormat?.StartsWith("p") == true ? d / 100 : d;
             return text;
         }
 
@@ -187,7 +194,16 @@ namespace DevExpress.XtraEditors
                 if (Properties.PasswordChar != '\0') TextBox.PasswordChar = Properties.PasswordChar;
                 if (IsNumeric) TextBox.TextAlign = HorizontalAlignment.Right;
             }
+            // a value set before the mask is shown again in the mask's format
+            if (IsNumeric && editValue != null && !Inner.Focused) { updating++; try { ShowValue(); } finally { updating--; } }
+            // An advanced-mode editor shows its label above its text, in the room its designed height leaves.
+            if (Properties.UseAdvancedMode == DefaultBoolean.True && !string.IsNullOrEmpty(Properties.AdvancedModeOptions.Label))
+            {
+                if (label == null) Controls.Add(label = new Label { Dock = DockStyle.Top, Height = 14, Font = new Font(Font.FontFamily, 7f) });
+                label.Text = Properties.AdvancedModeOptions.Label;
+            }
         }
+        Label label;
 
         public int SelectionStart { get => TextBox?.SelectionStart ?? 0; set { if (TextBox != null) TextBox.SelectionStart = value; } }
         public int SelectionLength { get => TextBox?.SelectionLength ?? 0; set { if (TextBox != null) TextBox.SelectionLength = value; } }
@@ -358,11 +374,13 @@ namespace DevExpress.XtraEditors
             {
                 string shown = Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], Properties.DisplayMember));
                 if (part ? shown.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0
-                    : string.Equals(shown, text, StringComparison.CurrentCultureIgnoreCase)
+                    : SearchFields.Any(f => string.Equals(Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], f)), text, StringComparison.CurrentCultureIgnoreCase))
                       || string.Equals(Convert.ToString(RepositoryItemLookUpEditBase.Field(rows[i], Properties.ValueMember)), text, StringComparison.CurrentCultureIgnoreCase)) return i;
             }
             return -1;
         }
+        // The fields a typed text is looked for in: the display text, and in a grid look-up the popup view's visible columns.
+        protected virtual IEnumerable<string> SearchFields => new[] { Properties.DisplayMember };
         void TakeText()
         {
             var cb = (ComboBox)Inner;
@@ -403,6 +421,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
         protected override void OnEditValueChanged() { ShowInView(); base.OnEditValueChanged(); }
         protected internal override void RefreshProperties() { base.RefreshProperties(); ShowInView(); }
+        protected override IEnumerable<string> SearchFields => base.SearchFields.Concat(Properties.View.VisibleColumns.Select(c => c.FieldName));
         // The popup view lists the editor's rows with the row of its value focused, as the code reads them from it.
         void ShowInView()
         {
@@ -469,7 +488,7 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             var p = Picker;
-            EventHandler tomar = (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)p.Value.Date : null); };
+            EventHandler tomar = (s, e) => { if (updating == 0) SetValueFromUser(p.Checked ? (object)Tomado(p.Value) : null); };
             p.ValueChanged += tomar;
             // Mono's picker ticks its check box (mouse down, space) without a ValueChanged: the day it shows is taken then.
             p.MouseUp += (s, e) => tomar(s, e);
@@ -479,8 +498,8 @@ namespace DevExpress.XtraEditors
             p.Enter += (s, e) => typed = "";
             p.KeyPress += (s, e) =>
             {
-                if (char.IsDigit(e.KeyChar) || e.KeyChar == '/') typed += e.KeyChar;
-                if (DateTime.TryParseExact(typed, new[] { "d/M/yyyy", "M/yyyy" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) && d >= p.MinDate)
+                if (char.IsDigit(e.KeyChar) || e.KeyChar == '/' || ComHora && (e.KeyChar == ' ' || e.KeyChar == ':')) typed += e.KeyChar;
+                if (DateTime.TryParseExact(typed, new[] { "d/M/yyyy", "M/yyyy", "d/M/yyyy H:mm" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) && d >= p.MinDate)
                 { p.Checked = true; p.Value = d; SetValueFromUser(d); }
             };
         }
@@ -489,6 +508,9 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         protected override bool OwnDropButton => true;
         DateTimePicker Picker => (DateTimePicker)Inner;
+        // A mask with the time ("g") takes the hour and minute shown; any other the day alone.
+        bool ComHora => Picker.Format == DateTimePickerFormat.Custom && Picker.CustomFormat.IndexOfAny(new[] { 'H', 'h' }) >= 0;
+        DateTime Tomado(DateTime v) => ComHora ? v.AddTicks(-(v.Ticks % TimeSpan.TicksPerMinute)) : v.Date;
         public DateTime DateTime
         {
             get => EditValue is DateTime d ? d : DateTime.MinValue;
@@ -511,6 +533,7 @@ namespace DevExpress.XtraEditors
             Picker.Enabled = !Properties.ReadOnly;
             string mask = Properties.DisplayFormat.FormatString;
             if (string.IsNullOrEmpty(mask)) mask = Properties.MaskSettings.MaskExpression ?? Properties.Mask.EditMask;
+            if (mask == "g") mask = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
             if (!string.IsNullOrEmpty(mask) && mask.Length > 1) { Picker.Format = DateTimePickerFormat.Custom; Picker.CustomFormat = mask; }
         }
     }

@@ -94,6 +94,113 @@ namespace Enterprise.Tests.Finance
             r.Close();
         }
 
+        // Contas a Pagar > Setores: Novo makes a sector, Membros opens its members (frmCadSetor3), whose Add Usuário puts a
+        // user in it (frmCadSetor4); the cost centre editor then offers the sector and saves it.
+        [Fact]
+        public void SectorIsMadeGetsAMemberAndACostCentreIsSavedWithIt()
+        {
+            int empresa = NovaEmpresa();
+            FuncBo.Salvar(new FUNC { IDEMPRESA = empresa, NOME = "Ana do Setor", SITUACAO = "A" });
+            var f = Abrir<frmCadSetor>(empresa);
+            Clicar(f, "btnNovo_Click", d => { Campo<Control>(d, "txtDescricao").Text = "Manutenção"; Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnSalvar").PerformClick(); });
+            var setor = (SETOR)Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").GetFocusedRow();
+            Assert.Equal("Manutenção", setor.DESCRICAO);
+            bool pedido = false;
+            Clicar(f, "btnMembros_Click", d =>
+            {
+                if (d is frmCadSetor4 p)
+                {
+                    Campo<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gridView1").SelectRow(0);
+                    Campo<DevExpress.XtraEditors.SimpleButton>(p, "btnIncluir").PerformClick();
+                }
+                else if (!pedido) { pedido = true; d.BeginInvoke(new Action(Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnAddUser").PerformClick)); }
+                else if (!Application.OpenForms.OfType<frmCadSetor4>().Any()) d.Close();
+            });
+            f.Close();
+            Assert.Equal("Ana do Setor", FuncBo.GetAllBySetor(empresa, setor.IDSETOR).Single().NOME);
+
+            var c = Abrir<frmCadCCusto>(empresa);
+            Clicar(c, "btnNovo_Click", d =>
+            {
+                Campo<Control>(d, "txtCodigo").Text = "10";
+                Campo<Control>(d, "txtDescricao").Text = "Oficina";
+                Campo<global::BrivoFen.Controls.ucPesSetor>(d, "ucPesSetor1").IdSetor = setor.IDSETOR;
+                Campo<DevExpress.XtraEditors.SimpleButton>(d, "btnSalvar").PerformClick();
+            });
+            c.Close();
+            Assert.Equal("Manutenção", CCustoBo.GetAllViewByEmpresaAlfa(empresa).Single().DescSetor);
+        }
+
+        // A batch (frmCadBordero2) pays a title by credit in account; Estorno de Débitos (frmEstPagDup) reverses it and the
+        // account's balance is back to nothing.
+        [Fact]
+        public void BatchPaidTitleIsReversedAndItsAccountCreditedBack()
+        {
+            int empresa = NovaEmpresa();
+            var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Banco do lote" });
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor do lote" });
+            PagDupBo.Salvar(new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, DUPLICATA = "L1", PARCELA = "1", VALOR = 40m,
+                JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(3), TIPODEB = "A" });
+            decimal Saldo() => ChqSaldoBancoBo.GetAllByEmpresa(empresa, DateTime.Today, DateTime.Today, 0, "N").Single(s => s.IDCONTA == conta.IDCONTA).SaldoAtual;
+
+            var b = Abrir<frmCadBordero2>(empresa);
+            Campo<Control>(b, "txtDescricao").Text = "Lote do dia";
+            Campo<global::BrivoFen.Controls.ucPesConta>(b, "ucPesConta1").wIdConta = conta.IDCONTA;
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(b, "gridView1").SelectRow(0);
+            Assert.Empty(Clicar(b, "btnGravar_Click"));
+            Assert.Equal(-40m, Saldo());
+
+            var e = Abrir<frmEstPagDup>(empresa);
+            Campo<DevExpress.XtraBars.BarButtonItem>(e, "btnPesquisar").PerformClick();
+            var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "gridView1");
+            Assert.Equal("4", ((System.Data.DataRowView)view.GetRow(0))["FRBAIXA"]);
+            view.SelectRow(0);
+            Campo<DevExpress.XtraBars.BarButtonItem>(e, "btnEstornar").PerformClick();
+            e.Close();
+            Assert.Equal(0m, Saldo());
+            Assert.Equal("AB", PagDupBo.GetAllByEmpresa(empresa).Single().SITUACAO);
+        }
+
+        // btnRetencao: two withholding types registered in frmCadRetencao; one picked for an APD instalment (frmAPD4's
+        // frmCadRetencaoPagarMD) is stored with the payable, and btnRelRetencao's report lists it for the issue period.
+        [Fact]
+        public void WithholdingTypePickedForAnApdInstalmentIsListedByTheReport()
+        {
+            int empresa = NovaEmpresa();
+            var f = Abrir<frmCadRetencao>(empresa);
+            foreach (var (cod, desc, perc) in new[] { (1, "IRRF", 1.5m), (2, "ISS", 5m) })
+            {
+                Clicar(f, "btnNovo_Click");
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtCODRETENCAO")).EditValue = cod;
+                ((Control)Campo(f, "txtDESCRICAO")).Text = desc;
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtPERC_RET")).EditValue = perc;
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtDIA_REC")).EditValue = 20;
+                Clicar(f, "btnSalvar_Click");
+            }
+            Assert.Equal(2, ((List<RETENCAO>)((DevExpress.XtraGrid.GridControl)Campo(f, "gridControl1")).DataSource).Count);
+            f.Close();
+
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Serviços Gerais" });
+            var apd = new frmAPD4 { Fornecedor = forn.IDFORN, NumParcelas = 1, Valor = 1000m, DataEmissao = DateTime.Today, NotaFiscal = "77", oFilial = new FILIAL() };
+            apd.Show(); Application.DoEvents();
+            Clicar(apd, "btnIncluirRetencao_Click", d =>
+            {
+                ((DevExpress.XtraGrid.Views.Grid.GridView)Campo(d, "gridView1")).FocusedRowHandle = 1;
+                Clicar(d, "btnIncluir_Click");
+                d.Close();
+            });
+            apd.GeraPagar(new EstAPD { DTEMISSAO = DateTime.Today, IDFORN = forn.IDFORN });
+            apd.Close();
+
+            var csv = new System.IO.MemoryStream();
+            new BusinessFin.CPCR.reports.relretencaopag { IdEmpresa = empresa, DataIni = DateTime.Today, DataFim = DateTime.Today }.ExportToCsv(csv);
+            string texto = System.Text.Encoding.UTF8.GetString(csv.ToArray());
+            Assert.Contains("Retenção: ISS", texto);
+            Assert.Contains("Serviços Gerais", texto);
+            Assert.Contains("50,00", texto.Replace("50.00", "50,00"));
+            Assert.DoesNotContain("IRRF", texto);
+        }
+
         [Fact]
         public void EveryNewScreenOpensAndLoads()
         {
@@ -116,6 +223,49 @@ namespace Enterprise.Tests.Finance
                 catch (Exception ex) { falhas.Add(nome + ": " + (ex.InnerException ?? ex).GetType().Name + " " + (ex.InnerException ?? ex).Message); }
             }
             Assert.True(falhas.Count == 0, string.Join("\n", falhas));
+        }
+
+        // Extrato da Conta (frmRelExtConta): a credit of 350,00 and a debit of 120,00 give a subtotal and a total of 230,00.
+        [Fact]
+        public void StatementSumsTheSignedValuesPerAccountAndInAll()
+        {
+            int empresa = NovaEmpresa();
+            var conta = new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, DESCRICAO = "Banco do extrato" };
+            ContaBo.Salvar(conta);
+            Add(new CHQLANCACD { IDEMPRESA = empresa, IDFILIAL = 1, IDCONTA = conta.IDCONTA, DTEMISSAO = DateTime.Today, VALOR = 350m, SITUACAO = "AT", COMPLEMENTO = "Deposito" });
+            Add(new CHQLANCADB { IDEMPRESA = empresa, IDFILIAL = 1, IDCONTA = conta.IDCONTA, DTEMISSAO = DateTime.Today, VALOR = 120m, SITUACAO = "AT", COMPLEMENTO = "Tarifa" });
+            Usuario.DataInicial = Usuario.DataFinal = DateTime.Today;
+            var f = Abrir<frmRelExtConta>(empresa);
+            ((global::BrivoFen.Controls.ucPesConta)Campo(f, "ucPesConta1")).wIdConta = conta.IDCONTA;
+            Clicar(f, "btnVisualizar_Click");
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+            string texto = previa.Controls.OfType<TextBox>().Single().Text;
+            previa.Close(); f.Close();
+            Assert.Matches("Subtotal +" + string.Format("{0:n2}", 230m), texto);
+            Assert.Matches("Total geral +" + string.Format("{0:n2}", 230m), texto);
+        }
+
+        // Contas (frmCadConta): new accounts get the next codes, shown in the list.
+        [Fact]
+        public void NewAccountsGetTheNextCodes()
+        {
+            int empresa = NovaEmpresa();
+            var f = Abrir<frmCadConta>(empresa);
+            foreach (var nome in new[] { "Caixa da loja", "Banco da loja" })
+            {
+                Clicar(f, "btnNovo_Click");
+                ((Control)Campo(f, "txtDESCRICAO")).Text = nome;
+                Assert.Empty(Clicar(f, "btnSalvar_Click"));
+            }
+            f.Close();
+            var contas = ContaBo.GetAllByEmpresaAlfa(empresa);
+            Assert.Equal(new int?[] { 2, 1 }, contas.Select(c => c.CODCONTA));
+            // found by its code in an account picker (Consulta de Saldo)
+            var saldo = Abrir<frmConsultaSaldo>(empresa);
+            var picker = Campo<global::BrivoFen.Controls.ucPesConta>(saldo, "ucPesConta1");
+            Digitar(picker, "2");
+            Assert.Equal(contas[0].IDCONTA, picker.wIdConta);
+            saldo.Close();
         }
     }
 }
