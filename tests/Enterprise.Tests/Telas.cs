@@ -62,6 +62,22 @@ namespace Enterprise.Tests
             return msgs;
         }
 
+        // Each step of the mouse and keyboard goes to the screen (xdotool, under Xvfb) and is taken in before the next.
+        internal static void X(string passo)
+        {
+            System.Diagnostics.Process.Start("xdotool", passo).WaitForExit();
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        // A click on a point of the screen, with ctrl held when asked (a ctrl+click adds to a selection).
+        internal static void CliqueEm(System.Drawing.Point p, bool ctrl = false)
+        {
+            X("mousemove " + p.X + " " + p.Y);
+            if (ctrl) X("keydown ctrl");
+            X("click 1");
+            if (ctrl) X("keyup ctrl");
+        }
+
         internal static DevExpress.XtraEditors.SearchLookUpEdit Caixa(Control uc) => uc.Controls.OfType<DevExpress.XtraEditors.SearchLookUpEdit>().Single();
 
         // The user types in a picker's box and leaves it.

@@ -18,20 +18,8 @@ namespace Enterprise.Tests.Masks
     /// </summary>
     public class MaskScreensTests
     {
-        // Each step of the mouse and keyboard goes to the screen and is taken in before the next.
-        static void X(string passo)
-        {
-            System.Diagnostics.Process.Start("xdotool", passo).WaitForExit();
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-        }
-
         // A click on the middle of a control (the screen's keys go to the window under the mouse).
-        static void Clique(Control c, string botao = "click 1")
-        {
-            var p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
-            X("mousemove " + p.X + " " + p.Y);
-            X(botao);
-        }
+        static void Clique(Control c) => CliqueEm(c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2)));
 
         // frmCadNfe3 ("P" mask): the item's ICMS 18 shows as 18,00%; the rate changed to 12,00% is saved as 12.
         [Fact]
@@ -115,11 +103,7 @@ namespace Enterprise.Tests.Masks
                 foreach (var id in tarefas)
                 {
                     var no = nos.Single(n => Convert.ToInt32(((DevExpress.XtraTreeList.Nodes.TreeListNode)n.Tag)["ID"]) == id);
-                    var p = tree.PointToScreen(new System.Drawing.Point(no.Bounds.X + no.Bounds.Width / 2, no.Bounds.Y + no.Bounds.Height / 2));
-                    X("mousemove " + p.X + " " + p.Y);
-                    if (id != tarefas[0]) X("keydown ctrl");
-                    X("click 1");
-                    if (id != tarefas[0]) X("keyup ctrl");
+                    CliqueEm(tree.PointToScreen(new System.Drawing.Point(no.Bounds.X + no.Bounds.Width / 2, no.Bounds.Y + no.Bounds.Height / 2)), id != tarefas[0]);
                 }
                 Campo<DevExpress.XtraBars.BarButtonItem>(d, "btnAdicionar").PerformClick();
             });

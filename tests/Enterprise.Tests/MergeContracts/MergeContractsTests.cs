@@ -78,20 +78,10 @@ namespace Enterprise.Tests.MergeContracts
             Clicar(f, "btnTitulos_Click");
             var d = Campo<DevExpress.XtraGrid.GridControl>(f, "gridTitulos").Controls.OfType<DataGridView>().Single();
             decimal esperado = new[] { 0, 2 }.Sum(h => ((ViewPAGDUP)Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewTitulos").GetRow(h)).VALOR.Value);
-            // Each step of the mouse and keyboard goes to the screen and is taken in before the next.
-            void X(string passo)
-            {
-                System.Diagnostics.Process.Start("xdotool", passo).WaitForExit();
-                for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            }
             foreach (var (linha, ctrl) in new[] { (0, false), (2, true) })
             {
                 var r = d.GetCellDisplayRectangle(d.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, linha, false);
-                var p = d.PointToScreen(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
-                X("mousemove " + p.X + " " + p.Y);
-                if (ctrl) X("keydown ctrl");
-                X("click 1");
-                if (ctrl) X("keyup ctrl");
+                CliqueEm(d.PointToScreen(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2)), ctrl);
             }
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtDescricao").Text = "Acordo parcial";
             Assert.Empty(Clicar(f, "btnJuntar_Click"));
