@@ -124,6 +124,8 @@ namespace Enterprise.Tests.Workshop
         {
             int empresa = NovaEmpresa();
             var visita = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Visita técnica", TIPOPROD = "S", SITUACAO = "AT", PREVENDA = 90m });
+            var peca = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Peça", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 50m, COMISSAO = 10m });
+            var produtos = new Queue<int>(new[] { visita.IDPRODUTO, peca.IDPRODUTO });
             var vend = Add(new VENDEDOR { IDEMPRESA = empresa, CODVENDEDOR = 1, NOME = "Vera", COMISSAO = 5m });
             var os = new tecOS { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, DTEMISSAO = DateTime.Today, SITUACAO = "AB", TIPOOS = "NM", IDCONTRATO = 0, IDVENDEDOR = vend.IDVENDEDOR };
             BusinessTec.TecOSBo.Salvar(os);
@@ -144,7 +146,7 @@ namespace Enterprise.Tests.Workshop
                 }),
                 (typeof(global::BrivoFen.Pelrevik.frmCadTecOs4), item =>
                 {
-                    Campo<global::BrivoFen.Controls.ucPesProdProd>(item, "ucPesProdProd1").wIdProd = visita.IDPRODUTO;
+                    Campo<global::BrivoFen.Controls.ucPesProdProd>(item, "ucPesProdProd1").wIdProd = produtos.Dequeue();
                     Invocar(item, "ucPesProd1_Leave");
                     Invocar(item, "btnGravar_Click");
                     item.Close();
@@ -159,13 +161,15 @@ namespace Enterprise.Tests.Workshop
             Assert.Equal(os.IDOS, lida.IDOS);
             Assert.Equal(DateTime.Today, lida.DTFECHA?.Date);
 
-            // Relatório, tipo Comissão: the products have no rate, so the salesperson's 5% of 2 x 90,00.
+            // Relatório, tipo Comissão: the visit has no rate, so the salesperson's 5% of 90,00; the part its own 10% of
+            // 50,00. One row per rate, still one order under Subtotal and Total geral.
             var rel = Abrir<global::BrivoFen.Pelrevik.Relatorios.frmRelMovTecOs>(empresa);
             Campo<DevExpress.XtraEditors.RadioGroup>(rel, "rgTipo").EditValue = "Com";
             string texto = Previa(rel);
             Assert.Contains("Vera", texto);
-            Assert.Contains(string.Format("{0:n2}", 5m), texto);
-            Assert.Contains(string.Format("{0:n2}", 9m), texto);
+            Assert.Contains(string.Format("{0:n2}", 4.5m), texto);
+            Assert.Contains(string.Format("{0:n2}", 9.5m), texto);
+            Assert.Equal(2, texto.Split(new[] { " 1 OS" }, StringSplitOptions.None).Length - 1);
         }
     }
 }

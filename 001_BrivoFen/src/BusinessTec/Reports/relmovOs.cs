@@ -101,10 +101,10 @@ namespace BusinessTec.reports
             Rotulo(grupo, null, 0F, 400F, campoGrupo, formatoGrupo, negrito: true);
             var totalGrupo = new GroupFooterBand { HeightF = 20F };
             Rotulo(totalGrupo, "Subtotal", 0F, 100F, negrito: true);
-            Rotulo(totalGrupo, null, 100F, 100F, "CODOS", "{0} OS", SummaryRunning.Group, true, SummaryFunc.Count);
+            Rotulo(totalGrupo, null, 100F, 100F, "CODOS", "{0} OS", SummaryRunning.Group, true, SummaryFunc.DCount);
             Rotulo(totalGrupo, null, 660F, 90F, "TotalOS", "{0:n2}", SummaryRunning.Group, true);
             Rotulo(rodape, "Total geral", 0F, 100F, negrito: true);
-            Rotulo(rodape, null, 100F, 100F, "CODOS", "{0} OS", SummaryRunning.Report, true, SummaryFunc.Count);
+            Rotulo(rodape, null, 100F, 100F, "CODOS", "{0} OS", SummaryRunning.Report, true, SummaryFunc.DCount);
             Rotulo(rodape, null, 660F, 90F, "TotalOS", "{0:n2}", SummaryRunning.Report, true);
             Bands.AddRange(new Band[] { cabecalho, titulos, grupo, detalhe, totalGrupo, rodape });
             Landscape = true;
