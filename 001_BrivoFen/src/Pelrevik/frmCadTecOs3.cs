@@ -44,7 +44,10 @@ namespace BrivoFen.Pelrevik
 
         private void btnNovo_Click(object sender, EventArgs e)
         {
-            AbrirItem(0);
+            if (BusinessTec.TecOSBo.GetByID(IdOs).SITUACAO == "FC")
+                "OS Finalizada".MsgPadrao("Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else
+                AbrirItem(0);
         }
 
         private void btnAlterar_Click(object sender, EventArgs e)

@@ -140,6 +140,7 @@ namespace Enterprise.Tests.Workshop
                     Invocar(itens, "btnNovo_Click");
                     Invocar(itens, "btnNovo_Click");
                     Invocar(itens, "btnFecharOS_Click");
+                    Invocar(itens, "btnNovo_Click");
                     itens.Close();
                 }),
                 (typeof(global::BrivoFen.Pelrevik.frmCadTecOs4), item =>
@@ -149,7 +150,8 @@ namespace Enterprise.Tests.Workshop
                     Invocar(item, "btnGravar_Click");
                     item.Close();
                 }));
-            Assert.Empty(msgs);
+            // Novo Item on the closed order is refused and saves nothing.
+            Assert.Contains("OS Finalizada", Assert.Single(msgs));
             Assert.Equal(2, BusinessTec.TecOSItemBo.GetAllViewByOS(os.IDOS).Count);
 
             Campo<DevExpress.XtraEditors.RadioGroup>(f, "rgSituacao").EditValue = "FC";
