@@ -59,9 +59,13 @@ namespace BrivoFen
             this.chkCobrarJuros = new DevExpress.XtraEditors.CheckEdit();
             this.txtTaxaMora = new DevExpress.XtraEditors.SpinEdit();
             this.lblTaxaMora = new DevExpress.XtraEditors.LabelControl();
+            this.txtJurosApos = new DevExpress.XtraEditors.SpinEdit();
+            this.lblJurosApos = new DevExpress.XtraEditors.LabelControl();
             this.chkCobrarMulta = new DevExpress.XtraEditors.CheckEdit();
             this.txtMultaMes = new DevExpress.XtraEditors.SpinEdit();
             this.lblMultaMes = new DevExpress.XtraEditors.LabelControl();
+            this.txtMultaApos = new DevExpress.XtraEditors.SpinEdit();
+            this.lblMultaApos = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             this.SuspendLayout();
             this.ribbon.ExpandCollapseItem.Id = 0;
@@ -256,9 +260,20 @@ namespace BrivoFen
             this.chkCobrarJuros.Location = new System.Drawing.Point(118, 260);
             this.chkCobrarJuros.Name = "chkCobrarJuros";
             this.chkCobrarJuros.Properties.Caption = "Cobrar Juros";
-            this.chkCobrarJuros.Size = new System.Drawing.Size(270, 20);
+            this.chkCobrarJuros.Size = new System.Drawing.Size(110, 20);
             this.chkCobrarJuros.TabIndex = 18;
             this.panelControl1.Controls.Add(this.chkCobrarJuros);
+            this.lblJurosApos.Location = new System.Drawing.Point(240, 263);
+            this.lblJurosApos.Name = "lblJurosApos";
+            this.lblJurosApos.Text = "Após (dias)";
+            this.panelControl1.Controls.Add(this.lblJurosApos);
+            this.txtJurosApos.EnterMoveNextControl = true;
+            this.txtJurosApos.Location = new System.Drawing.Point(310, 260);
+            this.txtJurosApos.Name = "txtJurosApos";
+            this.txtJurosApos.Properties.IsFloatValue = false;
+            this.txtJurosApos.Size = new System.Drawing.Size(80, 20);
+            this.txtJurosApos.TabIndex = 19;
+            this.panelControl1.Controls.Add(this.txtJurosApos);
             this.lblTaxaMora.Location = new System.Drawing.Point(420, 263);
             this.lblTaxaMora.Name = "lblTaxaMora";
             this.lblTaxaMora.Text = "Taxa Mora (% dia)";
@@ -267,14 +282,25 @@ namespace BrivoFen
             this.txtTaxaMora.Location = new System.Drawing.Point(530, 260);
             this.txtTaxaMora.Name = "txtTaxaMora";
             this.txtTaxaMora.Size = new System.Drawing.Size(270, 20);
-            this.txtTaxaMora.TabIndex = 19;
+            this.txtTaxaMora.TabIndex = 20;
             this.panelControl1.Controls.Add(this.txtTaxaMora);
             this.chkCobrarMulta.Location = new System.Drawing.Point(118, 288);
             this.chkCobrarMulta.Name = "chkCobrarMulta";
             this.chkCobrarMulta.Properties.Caption = "Cobrar Multa";
-            this.chkCobrarMulta.Size = new System.Drawing.Size(270, 20);
-            this.chkCobrarMulta.TabIndex = 20;
+            this.chkCobrarMulta.Size = new System.Drawing.Size(110, 20);
+            this.chkCobrarMulta.TabIndex = 21;
             this.panelControl1.Controls.Add(this.chkCobrarMulta);
+            this.lblMultaApos.Location = new System.Drawing.Point(240, 291);
+            this.lblMultaApos.Name = "lblMultaApos";
+            this.lblMultaApos.Text = "Após (dias)";
+            this.panelControl1.Controls.Add(this.lblMultaApos);
+            this.txtMultaApos.EnterMoveNextControl = true;
+            this.txtMultaApos.Location = new System.Drawing.Point(310, 288);
+            this.txtMultaApos.Name = "txtMultaApos";
+            this.txtMultaApos.Properties.IsFloatValue = false;
+            this.txtMultaApos.Size = new System.Drawing.Size(80, 20);
+            this.txtMultaApos.TabIndex = 22;
+            this.panelControl1.Controls.Add(this.txtMultaApos);
             this.lblMultaMes.Location = new System.Drawing.Point(420, 291);
             this.lblMultaMes.Name = "lblMultaMes";
             this.lblMultaMes.Text = "Multa (%)";
@@ -283,7 +309,7 @@ namespace BrivoFen
             this.txtMultaMes.Location = new System.Drawing.Point(530, 288);
             this.txtMultaMes.Name = "txtMultaMes";
             this.txtMultaMes.Size = new System.Drawing.Size(270, 20);
-            this.txtMultaMes.TabIndex = 21;
+            this.txtMultaMes.TabIndex = 23;
             this.panelControl1.Controls.Add(this.txtMultaMes);
             // 
             // frmCadFilial2
@@ -346,8 +372,12 @@ namespace BrivoFen
         private DevExpress.XtraEditors.CheckEdit chkCobrarJuros;
         private DevExpress.XtraEditors.SpinEdit txtTaxaMora;
         private DevExpress.XtraEditors.LabelControl lblTaxaMora;
+        private DevExpress.XtraEditors.SpinEdit txtJurosApos;
+        private DevExpress.XtraEditors.LabelControl lblJurosApos;
         private DevExpress.XtraEditors.CheckEdit chkCobrarMulta;
         private DevExpress.XtraEditors.SpinEdit txtMultaMes;
         private DevExpress.XtraEditors.LabelControl lblMultaMes;
+        private DevExpress.XtraEditors.SpinEdit txtMultaApos;
+        private DevExpress.XtraEditors.LabelControl lblMultaApos;
     }
 }

@@ -44,8 +44,10 @@ namespace BrivoFen
             ucPesPortador1.wIdPortador = Convert.ToInt32(r.IDPORT);
             chkTipoAutorizaOc.Checked = r.TIPO_AUTORIZA_OC == "S";
             chkCobrarJuros.Checked = r.COBRARJUROS == "S";
+            txtJurosApos.EditValue = r.JUROSAPOS;
             txtTaxaMora.EditValue = r.TAXAMORA;
             chkCobrarMulta.Checked = r.COBRARMULTA == "S";
+            txtMultaApos.EditValue = r.MULTAAPOS;
             txtMultaMes.EditValue = r.MULTAMES;
         }
 
@@ -72,8 +74,10 @@ namespace BrivoFen
             r.IDPORT = ucPesPortador1.wIdPortador > 0 ? (int?)ucPesPortador1.wIdPortador : null;
             r.TIPO_AUTORIZA_OC = chkTipoAutorizaOc.Checked ? "S" : "N";
             r.COBRARJUROS = chkCobrarJuros.Checked ? "S" : "N";
+            r.JUROSAPOS = Convert.ToInt32(txtJurosApos.EditValue);
             r.TAXAMORA = Convert.ToDecimal(txtTaxaMora.EditValue);
             r.COBRARMULTA = chkCobrarMulta.Checked ? "S" : "N";
+            r.MULTAAPOS = Convert.ToInt32(txtMultaApos.EditValue);
             r.MULTAMES = Convert.ToDecimal(txtMultaMes.EditValue);
             var msg = BusinessFin.FilialBo.Validar(r);
             if (msg.Count > 0)

@@ -89,7 +89,8 @@ namespace Enterprise.Tests.Config
         }
 
         // frmCadFilial2: the receivable settings rental billing by period copies, the approval of requests, and
-        // interest and fine are stored with the branch and shown again when it is reopened.
+        // interest and fine with the days after the due date they start from are stored with the branch and shown again
+        // when it is reopened.
         [Fact]
         public void BranchKeepsItsReceivableAndApprovalSettings()
         {
@@ -107,16 +108,20 @@ namespace Enterprise.Tests.Config
             Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkCobrarJuros").Checked = true;
             Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtTaxaMora").EditValue = 0.33m;
             Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtMultaMes").EditValue = 2m;
+            Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtJurosApos").EditValue = 3m;
+            Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtMultaApos").EditValue = 5m;
             Assert.Empty(Clicar(f, "btnSalvar_ItemClick"));
             FILIAL r = FilialBo.GetAllByEmpresa(empresa).Single();
             Assert.Equal((fonte.IDFONREC, td.IDTIPDOC, port.IDPORT), (r.IDFONREC.Value, r.IDTIPDOC.Value, r.IDPORT.Value));
             Assert.Equal(("S", "S", 0.33m, "N", 2m), (r.TIPO_AUTORIZA_OC, r.COBRARJUROS, r.TAXAMORA.Value, r.COBRARMULTA, r.MULTAMES.Value));
+            Assert.Equal((3, 5), (r.JUROSAPOS.Value, r.MULTAAPOS.Value));
 
             f = new global::BrivoFen.frmCadFilial2 { CodFilial = r.IDFILIAL };
             f.Show();
             Application.DoEvents();
             Assert.Equal(port.IDPORT, Campo<global::BrivoFen.Controls.ucPesPortador>(f, "ucPesPortador1").wIdPortador);
             Assert.True(Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkTipoAutorizaOc").Checked);
+            Assert.Equal(5m, Campo<DevExpress.XtraEditors.SpinEdit>(f, "txtMultaApos").EditValue);
             f.Close();
         }
     }
