@@ -102,9 +102,8 @@ namespace BrivoFen.Oficina
                 DAO.tecOSMEC1 objOsMec1 = BusinessTec.TecOSMec1Bo.GetByID(CodOS1);
 
                 objOsMec1.IDPRODUTO = ucPesProdProd1.wIdProd;
-                // The quantity mask allows three decimals, but Convert.ToInt32 rounds them away,
-                // e.g. 2.5 becomes 2.
-                objOsMec1.QUANT = Convert.ToInt32(txtQtde.EditValue);
+                // The quantity mask allows three decimals, and they are kept as entered.
+                objOsMec1.QUANT = Convert.ToDecimal(txtQtde.EditValue);
                 // The checkbox stores "S" or "N" rather than a bool.
                 objOsMec1.FATURAR = this.chkFaturar.EditValue.ToString();
                 objOsMec1.VLRUNIT = Convert.ToDecimal(this.txtVlrUnit.EditValue);
@@ -127,7 +126,7 @@ namespace BrivoFen.Oficina
                 if (CodOSPneus > 0)
                     objOsMec1.IDOSPNEU = CodOSPneus;
                 objOsMec1.IDPRODUTO = ucPesProdProd1.wIdProd;
-                objOsMec1.QUANT = Convert.ToInt32(txtQtde.EditValue);
+                objOsMec1.QUANT = Convert.ToDecimal(txtQtde.EditValue);
                 objOsMec1.FATURAR = this.chkFaturar.EditValue.ToString();
                 objOsMec1.VLRUNIT = Convert.ToDecimal(this.txtVlrUnit.EditValue);
                 objOsMec1.PREVENDA = Convert.ToDecimal(this.txtPreVenda.EditValue);

@@ -86,7 +86,7 @@ namespace Enterprise.Tests.Workshop
             periodo.DataFim = DateTime.Today.AddHours(23.9);
             f.GetType().GetMethod("btnPesquisar_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null });
             var grade = Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
-            var produtos = new Queue<(EstEstoque, int)>(new[] { (oleo, 1), (filtro, 2) });
+            var produtos = new Queue<(EstEstoque, decimal)>(new[] { (oleo, 1m), (filtro, 2.4m) });
             var msgs = Enquanto(() => ClicarCelula(grade, 0, "gridColumn1"),
                 (typeof(frmCadOSMec3), itens =>
                 {
@@ -110,10 +110,10 @@ namespace Enterprise.Tests.Workshop
 
             string texto = Previa(Abrir<frmRelComissao>(empresa));
             Assert.Contains("Mecânico Zeca", texto);
-            Assert.Contains(string.Format("{0:n2}", 110m), texto);
-            // The product's rate (10% of 60,00), else its group's (5% of 50,00).
-            Assert.Contains(string.Format("{0:n2}", 2.5m), texto);
-            Assert.Contains(string.Format("{0:n2}", 8.5m), texto);
+            Assert.Contains(string.Format("{0:n2}", 120m), texto);
+            // The product's rate (10% of 60,00), else its group's (5% of 2,4 × 25,00).
+            Assert.Contains(string.Format("{0:n2}", 3m), texto);
+            Assert.Contains(string.Format("{0:n2}", 9m), texto);
         }
 
         // Assistência Técnica > OS (frmCadTecOs): the in-cell button opens the items (frmCadTecOs3), Novo Item
