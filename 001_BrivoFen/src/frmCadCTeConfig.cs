@@ -41,10 +41,10 @@ namespace BrivoFen
                 txtSchemas.Text = ConfigCte.DIR_SCHEMAS;
                 txtXml.Text = ConfigCte.DIR_SALVAXML;
                 txtTimeout.EditValue = ConfigCte.TIMEOUT;
-                txtCertificado.EditValue = oFilial.CERTIFICADO;
                 // A null emission type is shown as the enum member with value 0.
                 cbTipoEmissao.EditValue = (ACBrLib.Core.DFe.TipoEmissao)(!ConfigCte.TIPOEMISSAO.HasValue ? 0 : ConfigCte.TIPOEMISSAO.Value);
             }
+            txtCertificado.EditValue = oFilial?.CERTIFICADO;
 
         }
 
