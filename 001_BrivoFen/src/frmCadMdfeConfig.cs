@@ -34,8 +34,8 @@ namespace BrivoFen
                 txtSchemas.Text = ConfigMdfe.DIR_SCHEMAS;
                 txtXml.Text = ConfigMdfe.DIR_SALVAXML;
                 txtTimeout.EditValue = ConfigMdfe.TIMEOUT;
-                txtCertificado.EditValue = oFilial.CERTIFICADO;
             }
+            txtCertificado.EditValue = oFilial?.CERTIFICADO;
         }
 
         private void btnSchemas_Click(object sender, EventArgs e)

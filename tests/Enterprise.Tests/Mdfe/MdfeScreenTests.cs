@@ -110,5 +110,21 @@ namespace Enterprise.Tests.Mdfe
             Assert.Null(mdfe.RETORNOWS);
             f.Close();
         }
+
+        // The MDF-e settings (frmCadMdfeConfig, the screen's Configurações) saved for the first time at a branch keep the
+        // certificate the branch already has.
+        [Fact]
+        public void FirstSettingsKeepTheBranchCertificate()
+        {
+            var filial = Add(new FILIAL { IDEMPRESA = NovaEmpresa(), CODFILIAL = 1, DESCRICAO = "Filial", SITUACAO = "AT", CERTIFICADO = "A1B2C3" });
+            Usuario.IdFilial = filial.IDFILIAL;
+            var f = new frmCadMdfeConfig();
+            f.Show();
+            Application.DoEvents();
+            foreach (var nome in new[] { "cbTipoAmbiente", "cbVersaoServicos" })
+                Set(f, nome, ((Array)Campo<DevExpress.XtraEditors.LookUpEdit>(f, nome).Properties.DataSource).GetValue(0));
+            Assert.Empty(Clicar(f, "btnSalvar_Click"));
+            Assert.Equal("A1B2C3", BusinessFin.FilialBo.getFilial(filial.IDFILIAL).CERTIFICADO);
+        }
     }
 }
