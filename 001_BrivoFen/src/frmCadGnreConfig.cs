@@ -66,8 +66,8 @@ namespace BrivoFen
                 cbDfe.EditValue = (VersaoGNRe)ConfigGnre.VERSAODFE.Value;
                 txtSchemas.Text = ConfigGnre.PATHSCHEMAS;
                 txtXml.Text = ConfigGnre.PATHSALVAR;
-                txtCertificado.EditValue = oFilial.CERTIFICADO;
             }
+            txtCertificado.EditValue = oFilial?.CERTIFICADO;
         }
 
         private void BtnSchemas_Click(object sender, EventArgs e)
