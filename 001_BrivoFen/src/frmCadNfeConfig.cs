@@ -84,8 +84,6 @@ namespace BrivoFen
                 this.txtTimeout.EditValue = ConfigNfe.TIMEOUT;
                 // oFilial is read without a null check even though ConfigNfe was checked, so a
                 // branch row must exist whenever its NFe row does.
-                this.txtCertificado.Text = oFilial.CERTIFICADO;
-
                 this.txtEmail.Text = oFilial.COBEMAIL;
                 this.txtSMTP.Text = oFilial.COBSMTP;
                 this.txtLogin.Text = oFilial.COBLOGIN;
@@ -109,6 +107,7 @@ namespace BrivoFen
                         break;
                 }
             }
+            this.txtCertificado.Text = oFilial?.CERTIFICADO;
 
         }
 
