@@ -74,12 +74,12 @@ namespace BrivoFen
                 txtTributacao.Text = ConfigNfse.CODIGOTRIBUTACAO;
                 txtItemServ.Text = ConfigNfse.ITEMSERVICO;
                 txtAliquota.EditValue = ConfigNfse.ISS;
-                txtCertificado.EditValue = oFilial.CERTIFICADO;
                 // A stored value beyond the last item in the list is outside the valid
                 // SelectedIndex range.
                 cbModoEnvio.SelectedIndex = Convert.ToInt32(ConfigNfse.TIPO_SINC);
                 txtNBS.Text = ConfigNfse.CODNBS;
             }
+            txtCertificado.EditValue = oFilial?.CERTIFICADO;
 
         }
 
