@@ -520,7 +520,7 @@ namespace BrivoFen
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.DefaultExt = "xlsx";
             saveFileDialog.Filter = "*.xlsx|";
-            if (((CommonDialog)saveFileDialog).ShowDialog() != DialogResult.OK)
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             this.gridView1.ExportToXlsx(saveFileDialog.FileName);
             ProcessStartInfo processStartInfo = new ProcessStartInfo(saveFileDialog.FileName);
@@ -532,7 +532,7 @@ namespace BrivoFen
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.DefaultExt = "pdf";
             saveFileDialog.Filter = "*.pdf|";
-            if (((CommonDialog)saveFileDialog).ShowDialog() != DialogResult.OK)
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             this.gridView1.ExportToPdf(saveFileDialog.FileName);
             ProcessStartInfo processStartInfo = new ProcessStartInfo(saveFileDialog.FileName);

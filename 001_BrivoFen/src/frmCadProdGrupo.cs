@@ -27,7 +27,7 @@ namespace BrivoFen
     private SeparatorControl separatorControl1;
     private ucPesGrupo ucPesGrupo1;
     public List<int> IDs = new List<int>();
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
 
     public frmCadProdGrupo() => this.InitializeComponent();
 
@@ -79,7 +79,7 @@ namespace BrivoFen
       this.separatorControl1.BeginInit();
       this.SuspendLayout();
       this.btnSalvar.ButtonStyle = BorderStyles.HotFlat;
-      this.btnSalvar.ImageOptions.Image = (Image) Resources.Gravar;
+      this.btnSalvar.ImageOptions.Image = Resources.Gravar;
       this.btnSalvar.ImageOptions.Location = ImageLocation.MiddleLeft;
       this.btnSalvar.Location = new Point(64, 124);
       this.btnSalvar.Margin = new Padding(4);
@@ -89,7 +89,7 @@ namespace BrivoFen
       this.btnSalvar.Text = "Salvar";
       this.btnSalvar.Click += new EventHandler(this.btnSalvar_Click);
       this.btnDesistir.ButtonStyle = BorderStyles.HotFlat;
-      this.btnDesistir.ImageOptions.Image = (Image) Resources.editdelete;
+      this.btnDesistir.ImageOptions.Image = Resources.editdelete;
       this.btnDesistir.ImageOptions.Location = ImageLocation.MiddleLeft;
       this.btnDesistir.Location = new Point(205, 124);
       this.btnDesistir.Margin = new Padding(4);
@@ -102,7 +102,7 @@ namespace BrivoFen
       this.ribbonControl1.ExpandCollapseItem.Id = 0;
       this.ribbonControl1.Items.AddRange(new BarItem[1]
       {
-        (BarItem) this.ribbonControl1.ExpandCollapseItem
+        this.ribbonControl1.ExpandCollapseItem
       });
       this.ribbonControl1.Location = new Point(0, 0);
       this.ribbonControl1.Margin = new Padding(4);
@@ -141,11 +141,11 @@ namespace BrivoFen
       this.AutoScaleDimensions = new SizeF(7f, 16f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.ClientSize = new Size(391, 165);
-      this.Controls.Add((Control) this.ucPesGrupo1);
-      this.Controls.Add((Control) this.separatorControl1);
-      this.Controls.Add((Control) this.btnDesistir);
-      this.Controls.Add((Control) this.btnSalvar);
-      this.Controls.Add((Control) this.ribbonControl1);
+      this.Controls.Add(this.ucPesGrupo1);
+      this.Controls.Add(this.separatorControl1);
+      this.Controls.Add(this.btnDesistir);
+      this.Controls.Add(this.btnSalvar);
+      this.Controls.Add(this.ribbonControl1);
       this.Margin = new Padding(4);
       this.MaximizeBox = false;
       this.MinimizeBox = false;

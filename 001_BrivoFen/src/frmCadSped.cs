@@ -105,7 +105,7 @@ namespace BrivoFen
                 // cbTipo and cbPerfil are filled with enum values in CarregarComboBox, so
                 // EditValue boxes an enum member. Unboxing it straight to the enum type works only
                 // because that item type is used.
-                bloco.Reg0000.CodFin = (IndCodFinalidadeArquivo)(object)this.cbTipo.EditValue;
+                bloco.Reg0000.CodFin = (IndCodFinalidadeArquivo)this.cbTipo.EditValue;
                 bloco.Reg0000.CodMun = this.filial.CODCIDADE;
                 // The radio group mixes item values: null, ints and numeric strings.
                 // Convert.ToInt32 turns the strings into numbers, and the default EditValue "20"
@@ -115,7 +115,7 @@ namespace BrivoFen
                 bloco.Reg0000.DtFin = spedFiscalBo.DataFim;
                 bloco.Reg0000.Ie = this.filial.INSCEST;
                 bloco.Reg0000.IndAtiv = FiscalBr.Common.Sped.Enums.TipoAtivSpedFiscal.OUTROS;
-                bloco.Reg0000.IndPerfil = (IndPerfilArquivo)(object)this.cbPerfil.EditValue;
+                bloco.Reg0000.IndPerfil = (IndPerfilArquivo)this.cbPerfil.EditValue;
                 bloco.Reg0000.Nome = this.filial.DESCRICAO;
                 bloco.Reg0000.Uf = this.filial.IDUF;
                 string text;

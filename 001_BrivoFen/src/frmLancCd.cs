@@ -64,7 +64,7 @@ namespace BrivoFen
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption)) return;
             GridView pLine = (GridView)gridControl1.MainView;
             int id = (int)pLine.GetRowCellValue(pLine.FocusedRowHandle, "IDLANCACD");
-            DAO.CHQLANCACD doc = (DAO.CHQLANCACD)BusinessFin.ChqLancaCdBo.GetByID(id);
+            DAO.CHQLANCACD doc = BusinessFin.ChqLancaCdBo.GetByID(id);
 
             // The reconciled state is read from the freshly loaded record, not the grid row, so a
             // reconciliation done after the last load still blocks the edit.
@@ -95,7 +95,7 @@ namespace BrivoFen
                 // selected rows untouched and the grid unchanged.
                 if (doc == null) return;
 
-                DAO.CHQLANCACD entitie = (DAO.CHQLANCACD)BusinessFin.ChqLancaCdBo.GetByID(doc.IDLANCACD);
+                DAO.CHQLANCACD entitie = BusinessFin.ChqLancaCdBo.GetByID(doc.IDLANCACD);
 
                 if (entitie.DTCONCILIA != null)
                 {
@@ -175,7 +175,7 @@ namespace BrivoFen
                             return;
                         }
 
-                        DAO.CHQLANCACD olanca = (DAO.CHQLANCACD)ChqLancaCdBo.GetByID(lanca.IDLANCACD);
+                        DAO.CHQLANCACD olanca = ChqLancaCdBo.GetByID(lanca.IDLANCACD);
                         // Undoing a reconciliation clears its date, operator and transaction
                         // together, so these three fields are always null at the same time.
                         olanca.DTCONCILIA = null;
@@ -190,7 +190,7 @@ namespace BrivoFen
                     // The field is read as "IDLancaCD" while other handlers use "IDLANCACD"; the
                     // unboxing cast expects an int to come back.
                     int SelecLinha = (int)pView.GetRowCellValue(pView.FocusedRowHandle, "IDLancaCD");
-                    DAO.CHQLANCACD olanca = (DAO.CHQLANCACD)ChqLancaCdBo.GetByID(SelecLinha);
+                    DAO.CHQLANCACD olanca = ChqLancaCdBo.GetByID(SelecLinha);
 
                     if (olanca.DTCONCILIA == null)
                     {

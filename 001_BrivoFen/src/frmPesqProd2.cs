@@ -128,7 +128,7 @@ namespace BrivoFen
                 {
                     // Callers read the chosen row through sProduto after the dialog returns OK.
                     // Setting DialogResult closes a modal form, so sProd has to be filled first.
-                    sProd = (DataRow)gridView1.GetFocusedDataRow();
+                    sProd = gridView1.GetFocusedDataRow();
                     DialogResult = DialogResult.OK;
                 }
             }
@@ -172,7 +172,7 @@ namespace BrivoFen
                     // dialog with OK.
                     if (IDPROD > 0)
                     {
-                        sProd = (DataRow)gridView1.GetFocusedDataRow();
+                        sProd = gridView1.GetFocusedDataRow();
                         DialogResult = DialogResult.OK;
                     }
                 }
