@@ -167,25 +167,25 @@ namespace BrivoFen{
                 // FRBAIXA stays unset.
                 switch (cbFormaBx.SelectedIndex){
                     case 0:
-                        vRecDupBx.FRBAIXA = "1";
+                        vRecDupBx.FRBAIXA = RecdupbxBo.FmDinheiro;
                         break;
                     case 1:
-                        vRecDupBx.FRBAIXA = "2";
+                        vRecDupBx.FRBAIXA = RecdupbxBo.FmCheque;
                         break;
                     case 2:
-                        vRecDupBx.FRBAIXA = "3";
+                        vRecDupBx.FRBAIXA = RecdupbxBo.FmChequePre;
                         break;
                     case 3:
-                        vRecDupBx.FRBAIXA = "4";
+                        vRecDupBx.FRBAIXA = RecdupbxBo.FmCreditoConta;
                         break;
                     case 4:
-                        vRecDupBx.FRBAIXA = "5";
+                        vRecDupBx.FRBAIXA = RecdupbxBo.FmCartaoCredito;
                         break;
                     case 5:
-                        vRecDupBx.FRBAIXA = "6";
+                        vRecDupBx.FRBAIXA = RecdupbxBo.FmPermuta;
                         break;
                     case 6:
-                        vRecDupBx.FRBAIXA = "7";
+                        vRecDupBx.FRBAIXA = RecdupbxBo.FmCreditoBoleto;
                         break;
                 }
                 // The receivable is marked "FC" and saved before its settlement record. No

@@ -195,7 +195,7 @@ namespace BrivoFen
                                         objBX1.VLRATUAL = objRD.ValorAberto;
                                         objBX1.VALORPAGO = vlrBaixa;
                                         objBX1.TPBAIXA = "1";
-                                        objBX1.FRBAIXA = "7";
+                                        objBX1.FRBAIXA = RecdupbxBo.FmCreditoBoleto;
                                         objBX1.VLRJUROS = vlr_juros;
                                         objBX1.VLRDESC = vlr_descontos;
                                         objBX1.IDCONTA = objBX.IDCONTA;
