@@ -58,7 +58,7 @@ namespace BrivoFen
         {
             try
             {
-                List<string> list = new();
+                List<string> erros = new();
                 int j = 0;
                 int i = 0;
                 int k = 0;
@@ -66,7 +66,7 @@ namespace BrivoFen
                 int m = 0;
                 int n = 0;
                 int o = 0;
-                List<string> list2 = new();
+                List<string> linhas = new();
                 string[] lst = [".", ",", "-", ":", "/", "\\"];
                 ArquivoEFDFiscal arquivoEFDFiscal = new();
                 FILIALSPED filialSped = BusinessFin.FilialSpedBo.getFilial(this.ucPesFilial1.wIdFilial);
@@ -118,24 +118,24 @@ namespace BrivoFen
                 bloco.Reg0000.IndPerfil = (IndPerfilArquivo)this.cbPerfil.EditValue;
                 bloco.Reg0000.Nome = this.filial.DESCRICAO;
                 bloco.Reg0000.Uf = this.filial.IDUF;
-                string text;
-                list2.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0000, out text));
+                string erro;
+                linhas.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0000, out erro));
                 i++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 bloco.Reg0001 = new Bloco0.Registro0001();
                 bloco.Reg0001.IndMov = indCodTipoMovimento;
                 bloco.Reg0001.Reg0005 = new Bloco0.Registro0005();
                 bloco.Reg0001.Reg0100s = [];
-                list2.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0001, out erro));
                 i++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 bloco.Reg0001.Reg0005.Bairro = this.filial.BAIRRO;
                 bloco.Reg0001.Reg0005.Cep = this.filial.CEP.Replace("-", "");
@@ -145,12 +145,12 @@ namespace BrivoFen
                 bloco.Reg0001.Reg0005.Fantasia = this.filial.FANTASIA;
                 bloco.Reg0001.Reg0005.Fone = this.filial.FONE1;
                 bloco.Reg0001.Reg0005.Num = this.filial.ENDNUMERO;
-                list2.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0001.Reg0005, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0001.Reg0005, out erro));
                 i++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 Bloco0.Registro0100 registro = new();
                 // The contact document goes into the Cpf field only when it does not validate as a
@@ -164,12 +164,12 @@ namespace BrivoFen
                 registro.Email = filialSped.CONT_EMAIL;
                 registro.Nome = filialSped.CONT_NOME;
                 bloco.Reg0001.Reg0100s.Add(registro);
-                list2.Add(EscreverCamposSped.EscreverCampos(registro, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(registro, out erro));
                 i++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 this.lblMensagem.Text = "Gerando Bloco 0 - registro 150";
                 Application.DoEvents();
@@ -178,18 +178,18 @@ namespace BrivoFen
                 if (indCodTipoMovimento == IndMovimento.Com)
                 {
                     DataTable clientes = spedFiscalBo.GetClientes();
-                    List<Bloco0.Registro0150> list3 = new();
-                    foreach (DataRow item in clientes.Rows)
+                    List<Bloco0.Registro0150> registros0150 = new();
+                    foreach (DataRow cliente in clientes.Rows)
                     {
                         Bloco0.Registro0150 registro0150 = new()
                         {
-                            Bairro = item["BAIRRO"].ToString()
+                            Bairro = cliente["BAIRRO"].ToString()
                         };
-                        if (ValidaCNPJ.IsCnpj(item["CGC"].ToString()))
-                            registro0150.Cnpj = item["CGC"].ToString();
+                        if (ValidaCNPJ.IsCnpj(cliente["CGC"].ToString()))
+                            registro0150.Cnpj = cliente["CGC"].ToString();
                         else
-                            registro0150.Cpf = item["CGC"].ToString();
-                        registro0150.CodMun = item["CODCIDADE"].ToString();
+                            registro0150.Cpf = cliente["CGC"].ToString();
+                        registro0150.CodMun = cliente["CODCIDADE"].ToString();
                         // The same country code is used for every participant, so foreign
                         // customers or suppliers get the same value.
                         registro0150.CodPais = "1058";
@@ -197,91 +197,91 @@ namespace BrivoFen
                         // suppliers, so a customer and a supplier with the same numeric id stay
                         // distinct. Every C100, C500, D100, D500 and 1601 built later must use the
                         // same prefix to point at these 0150 rows.
-                        registro0150.CodPart = "C" + item["CODCLI"].ToString();
-                        registro0150.End = item["ENDERECO"].ToString();
+                        registro0150.CodPart = "C" + cliente["CODCLI"].ToString();
+                        registro0150.End = cliente["ENDERECO"].ToString();
                         // Exempt customers store the word "ISENTO", which is left out of the IE
                         // field. Any other value has its punctuation from lst stripped, for
                         // example "123.456-7" becomes "1234567".
-                        if (item["INSCEST"].ToString() != "ISENTO")
-                            registro0150.Ie = MetodosAuxiliares.DeletarCaracteres(item["INSCEST"].ToString(), lst);
-                        registro0150.Nome = item["NOME"].ToString();
-                        registro0150.Num = item["NUMERO"].ToString();
-                        list3.Add(registro0150);
-                        list2.Add(EscreverCamposSped.EscreverCampos(registro0150, out text));
+                        if (cliente["INSCEST"].ToString() != "ISENTO")
+                            registro0150.Ie = MetodosAuxiliares.DeletarCaracteres(cliente["INSCEST"].ToString(), lst);
+                        registro0150.Nome = cliente["NOME"].ToString();
+                        registro0150.Num = cliente["NUMERO"].ToString();
+                        registros0150.Add(registro0150);
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registro0150, out erro));
                         i++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
                     }
                     DataTable fornecedores = spedFiscalBo.GetFornecedores();
-                    foreach (DataRow item2 in fornecedores.Rows)
+                    foreach (DataRow fornecedor in fornecedores.Rows)
                     {
                         Bloco0.Registro0150 registro0150 = new()
                         {
-                            Bairro = item2["BAIRRO"].ToString()
+                            Bairro = fornecedor["BAIRRO"].ToString()
                         };
-                        if (ValidaCNPJ.IsCnpj(item2["CGC"].ToString()))
-                            registro0150.Cnpj = item2["CGC"].ToString();
+                        if (ValidaCNPJ.IsCnpj(fornecedor["CGC"].ToString()))
+                            registro0150.Cnpj = fornecedor["CGC"].ToString();
                         else
-                            registro0150.Cpf = item2["CGC"].ToString();
-                        registro0150.CodMun = item2["CODCIDADE"].ToString();
+                            registro0150.Cpf = fornecedor["CGC"].ToString();
+                        registro0150.CodMun = fornecedor["CODCIDADE"].ToString();
                         registro0150.CodPais = "1058";
-                        registro0150.CodPart = "F" + item2["CODFORN"].ToString();
-                        registro0150.End = item2["ENDERECO"].ToString();
+                        registro0150.CodPart = "F" + fornecedor["CODFORN"].ToString();
+                        registro0150.End = fornecedor["ENDERECO"].ToString();
                         // Supplier IEs are always stripped and never checked for "ISENTO", so an
                         // exempt supplier keeps the literal text.
-                        registro0150.Ie = MetodosAuxiliares.DeletarCaracteres(item2["INSCEST"].ToString(), lst);
-                        registro0150.Nome = item2["NOME"].ToString();
-                        registro0150.Num = item2["NUMERO"].ToString();
-                        list3.Add(registro0150);
-                        list2.Add(EscreverCamposSped.EscreverCampos(registro0150, out text));
+                        registro0150.Ie = MetodosAuxiliares.DeletarCaracteres(fornecedor["INSCEST"].ToString(), lst);
+                        registro0150.Nome = fornecedor["NOME"].ToString();
+                        registro0150.Num = fornecedor["NUMERO"].ToString();
+                        registros0150.Add(registro0150);
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registro0150, out erro));
                         i++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
                     }
-                    bloco.Reg0001.Reg0150s = list3;
+                    bloco.Reg0001.Reg0150s = registros0150;
                     DataTable unidades = spedFiscalBo.GetUnidades();
-                    List<Bloco0.Registro0190> list4 = new();
+                    List<Bloco0.Registro0190> registros0190 = new();
                     this.lblMensagem.Text = "Gerando Bloco 0 - registro 190";
                     Application.DoEvents();
-                    foreach (DataRow item3 in unidades.Rows)
+                    foreach (DataRow unidade in unidades.Rows)
                     {
                         Bloco0.Registro0190 registro0190 = new()
                         {
-                            Descr = item3["DescUnd"].ToString(),
-                            Unid = item3["UnidSai"].ToString()
+                            Descr = unidade["DescUnd"].ToString(),
+                            Unid = unidade["UnidSai"].ToString()
                         };
-                        list4.Add(registro0190);
-                        list2.Add(EscreverCamposSped.EscreverCampos(registro0190, out text));
+                        registros0190.Add(registro0190);
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registro0190, out erro));
                         i++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
                     }
-                    bloco.Reg0001.Reg0190s = list4;
+                    bloco.Reg0001.Reg0190s = registros0190;
                     DataTable estoque = spedFiscalBo.GetEstoque();
-                    List<Bloco0.Registro0200> list5 = [];
+                    List<Bloco0.Registro0200> registros0200 = [];
                     this.lblMensagem.Text = "Gerando Bloco 0 - registro 200";
                     Application.DoEvents();
-                    foreach (DataRow item4 in estoque.Rows)
+                    foreach (DataRow produto in estoque.Rows)
                     {
                         Bloco0.Registro0200 registro0200 = new()
                         {
-                            AliqIcms = Convert.ToDecimal(item4["ICMSNORMAL"])
+                            AliqIcms = Convert.ToDecimal(produto["ICMSNORMAL"])
                         };
                         // The CEST is looked up only when IDCEST is present and positive. It is
                         // written only when the stored code parses to a number greater than zero,
                         // and a non-numeric code makes Convert.ToInt64 throw.
-                        if (!DBNull.Value.Equals(item4["IDCEST"]) && Convert.ToInt32(item4["IDCEST"]) > 0)
+                        if (!DBNull.Value.Equals(produto["IDCEST"]) && Convert.ToInt32(produto["IDCEST"]) > 0)
                         {
-                            DAO.TABCEST ceST = BusinessEst.EstTabCESTBo.GetCESTByID(Convert.ToInt32(item4["IDCEST"]));
+                            DAO.TABCEST ceST = BusinessEst.EstTabCESTBo.GetCESTByID(Convert.ToInt32(produto["IDCEST"]));
                             if (Convert.ToInt64(ceST.CODCEST) > 0L)
                             {
                                 registro0200.Cest = ceST.CODCEST;
@@ -289,50 +289,50 @@ namespace BrivoFen
                         }
                         // The placeholder "SEM GTIN" leaves the barcode empty instead of writing
                         // it.
-                        if (item4["CODBARRA"].ToString() != "SEM GTIN")
+                        if (produto["CODBARRA"].ToString() != "SEM GTIN")
                         {
-                            registro0200.CodBarra = item4["CODBARRA"].ToString();
+                            registro0200.CodBarra = produto["CODBARRA"].ToString();
                         }
-                        registro0200.CodItem = item4["CODPRODUTO"].ToString();
-                        registro0200.CodNcm = item4["CODNCM"].ToString();
-                        registro0200.DescrItem = item4["DESCRICAO"].ToString();
-                        registro0200.UnidInv = item4["IDUNIDADE"].ToString();
+                        registro0200.CodItem = produto["CODPRODUTO"].ToString();
+                        registro0200.CodNcm = produto["CODNCM"].ToString();
+                        registro0200.DescrItem = produto["DESCRICAO"].ToString();
+                        registro0200.UnidInv = produto["IDUNIDADE"].ToString();
                         registro0200.TipoItem = IndTipoItem.ProdutoAcabado;
                         // A 0220 conversion entry is added only when the entry unit differs from
                         // the inventory unit. FATORENT is the factor from the entry unit, so a box
                         // of 12 units gives UnidConv "CX" and FatConv 12.
-                        if (!item4["IDUNIDADE"].ToString().Equals(item4["IDUNIDADEENT"].ToString()))
+                        if (!produto["IDUNIDADE"].ToString().Equals(produto["IDUNIDADEENT"].ToString()))
                         {
                             registro0200.Reg0220s = new();
                             Bloco0.Registro0220 registro0222 = new()
                             {
-                                UnidConv = item4["IDUNIDADEENT"].ToString(),
-                                FatConv = Convert.ToDecimal(item4["FATORENT"])
+                                UnidConv = produto["IDUNIDADEENT"].ToString(),
+                                FatConv = Convert.ToDecimal(produto["FATORENT"])
                             };
                             registro0200.Reg0220s.Add(registro0222);
                         }
-                        list5.Add(registro0200);
-                        list2.Add(EscreverCamposSped.EscreverCampos(registro0200, out text));
+                        registros0200.Add(registro0200);
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registro0200, out erro));
                         i++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
                     }
-                    bloco.Reg0001.Reg0200s = list5;
-                    Bloco0.Registro0460 registro0600 = new();
-                    List<Bloco0.Registro0460> list6 = new();
+                    bloco.Reg0001.Reg0200s = registros0200;
+                    Bloco0.Registro0460 registro0460 = new();
+                    List<Bloco0.Registro0460> registros0460 = new();
                     // A single fixed observation is always emitted. C190, C590 and the other
                     // summaries later reference it through CodObs "002", so that code and this
                     // register must change together.
-                    registro0600.CodObs = "002";
-                    registro0600.Txt = "OUTRAS";
-                    list6.Add(registro0600);
-                    bloco.Reg0001.Reg0460s = list6;
-                    foreach (Bloco0.Registro0460 item5 in list6)
+                    registro0460.CodObs = "002";
+                    registro0460.Txt = "OUTRAS";
+                    registros0460.Add(registro0460);
+                    bloco.Reg0001.Reg0460s = registros0460;
+                    foreach (Bloco0.Registro0460 observacao in registros0460)
                     {
-                        list2.Add(EscreverCamposSped.EscreverCampos(item5, out text));
+                        linhas.Add(EscreverCamposSped.EscreverCampos(observacao, out erro));
                         i++;
                         j++;
                     }
@@ -342,11 +342,11 @@ namespace BrivoFen
                 // The stored count is independent of what the library computes when it generates
                 // the lines.
                 bloco.Reg0990.QtdLin0 = i++;
-                list2.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0990, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(bloco.Reg0990, out erro));
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 arquivoEFDFiscal.Bloco0 = bloco;
                 this.lblMensagem.Text = "Gerando Bloco 1";
@@ -380,49 +380,49 @@ namespace BrivoFen
                 registro1010.IndUsina = SimOuNao.Nao;
                 registro1010.IndVa = SimOuNao.Nao;
                 bloco2.Reg1001.Reg1010 = registro1010;
-                list2.Add(EscreverCamposSped.EscreverCampos(bloco2.Reg1001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(bloco2.Reg1001, out erro));
                 i++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
-                list2.Add(EscreverCamposSped.EscreverCampos(bloco2.Reg1001.Reg1010, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(bloco2.Reg1001.Reg1010, out erro));
                 i++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 DataTable totEletronicos = spedFiscalBo.GetTotEletronicos();
                 bloco2.Reg1001.Reg1601s = [];
                 // Each 1601 row totals electronic payment amounts per supplier "F" participant,
                 // with ISS and other amounts fixed at zero.
-                foreach (DataRow item6 in totEletronicos.Rows)
+                foreach (DataRow totEletronico in totEletronicos.Rows)
                 {
                     Bloco1.Registro1601 registro1601 = new()
                     {
-                        CodPartIp = "F" + item6["codforn"].ToStringSafe(),
-                        TotVs = Convert.ToDecimal(item6["Total"]),
+                        CodPartIp = "F" + totEletronico["codforn"].ToStringSafe(),
+                        TotVs = Convert.ToDecimal(totEletronico["Total"]),
                         TotIss = decimal.Zero,
                         TotOutros = decimal.Zero
                     };
                     bloco2.Reg1001.Reg1601s.Add(registro1601);
-                    list2.Add(EscreverCamposSped.EscreverCampos(registro1601, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(registro1601, out erro));
                     i++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                 }
                 // k is never incremented before this line, so QtdLin1 is 0 here.
                 bloco2.Reg1990.QtdLin1 = k++;
-                list2.Add(EscreverCamposSped.EscreverCampos(bloco2.Reg1990, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(bloco2.Reg1990, out erro));
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 arquivoEFDFiscal.Bloco1 = bloco2;
                 this.lblMensagem.Text = "Gerando Bloco B";
@@ -436,11 +436,11 @@ namespace BrivoFen
                         IndDad = IndMovimento.Sem
                     }
                 };
-                list2.Add(EscreverCamposSped.EscreverCampos(blocoB.RegB001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(blocoB.RegB001, out erro));
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 blocoB.RegB990 = new BlocoB.RegistroB990
                 {
@@ -453,12 +453,12 @@ namespace BrivoFen
                 BlocoC blocoC = new();
                 blocoC.RegC001 = new BlocoC.RegistroC001();
                 blocoC.RegC001.IndMov = indCodTipoMovimento;
-                list2.Add(EscreverCamposSped.EscreverCampos(blocoC.RegC001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(blocoC.RegC001, out erro));
                 l++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 // Invoice detail is built only for a file with movement. Otherwise RegC990 is
                 // never assigned.
@@ -466,22 +466,22 @@ namespace BrivoFen
                 {
                     DataTable entradas = spedFiscalBo.GetEntradas();
                     blocoC.RegC001.RegC100s = [];
-                    foreach (DataRow item7 in entradas.Rows)
+                    foreach (DataRow nfEntrada in entradas.Rows)
                     {
                         BlocoC.RegistroC100 registroC = new()
                         {
                             IndOper = IndTipoOperacaoProduto.Compra,
-                            ChvNfe = item7["NFECHAVE"].ToString(),
+                            ChvNfe = nfEntrada["NFECHAVE"].ToString(),
                             CodMod = IndCodMod.ModeloNFeNFe,
-                            CodPart = "F" + item7["CODFORN"].ToString(),
+                            CodPart = "F" + nfEntrada["CODFORN"].ToString(),
                             CodSit = IndCodSitDoc.DocumentoRegular,
-                            DtDoc = Convert.ToDateTime(item7["NFDATA"]),
-                            DtEs = Convert.ToDateTime(item7["DTEMISSAO"]),
+                            DtDoc = Convert.ToDateTime(nfEntrada["NFDATA"]),
+                            DtEs = Convert.ToDateTime(nfEntrada["DTEMISSAO"]),
                             IndEmit = IndEmitente.Outros,
                             IndFrt = IndTipoFrete._9SemCobrancaDeFrete,
                             IndPgto = IndTipoPagamento.Outros,
-                            NumDoc = item7["NFNUM"].ToString(),
-                            Ser = item7["NFSerie"].ToString()
+                            NumDoc = nfEntrada["NFNUM"].ToString(),
+                            Ser = nfEntrada["NFSerie"].ToString()
                         };
                         if (spedFiscalBo.Simples)
                         {
@@ -496,59 +496,59 @@ namespace BrivoFen
                         }
                         else
                         {
-                            registroC.VlBcIcms = Convert.ToDecimal(item7["totbasecalc"]);
+                            registroC.VlBcIcms = Convert.ToDecimal(nfEntrada["totbasecalc"]);
                             registroC.VlBcIcmsSt = 0m;
                             registroC.VlCofins = 0m;
                             registroC.VlCofinsSt = 0m;
-                            registroC.VlIcms = Convert.ToDecimal(item7["toticms"]);
+                            registroC.VlIcms = Convert.ToDecimal(nfEntrada["toticms"]);
                             registroC.VlIcmsSt = 0m;
                             registroC.VlPis = 0m;
                             registroC.VlPisSt = 0m;
                         }
-                        registroC.VlDesc = Convert.ToDecimal(item7["totaldesc"]);
-                        registroC.VlDoc = Convert.ToDecimal(item7["TotalNota"]);
-                        registroC.VlFrt = Convert.ToDecimal(item7["totfrete"]);
-                        registroC.VlIpi = Convert.ToDecimal(item7["totipi"]);
+                        registroC.VlDesc = Convert.ToDecimal(nfEntrada["totaldesc"]);
+                        registroC.VlDoc = Convert.ToDecimal(nfEntrada["TotalNota"]);
+                        registroC.VlFrt = Convert.ToDecimal(nfEntrada["totfrete"]);
+                        registroC.VlIpi = Convert.ToDecimal(nfEntrada["totipi"]);
                         // For purchases, the ST amount is folded into the merchandise value, and
                         // in the non-Simples branch each C170 item value is VLRTOTAL plus VLRST.
                         // For example, products of 100 with ST of 12 give VlMerc 112.
-                        registroC.VlMerc = Convert.ToDecimal(item7["TotalProdutos"]) + Convert.ToDecimal(item7["TOTST"]);
-                        registroC.VlOutDa = Convert.ToDecimal(item7["totoutras"]);
-                        registroC.VlSeg = Convert.ToDecimal(item7["totseguro"]);
-                        list2.Add(EscreverCamposSped.EscreverCampos(registroC, out text));
+                        registroC.VlMerc = Convert.ToDecimal(nfEntrada["TotalProdutos"]) + Convert.ToDecimal(nfEntrada["TOTST"]);
+                        registroC.VlOutDa = Convert.ToDecimal(nfEntrada["totoutras"]);
+                        registroC.VlSeg = Convert.ToDecimal(nfEntrada["totseguro"]);
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registroC, out erro));
                         l++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
-                        DataTable entradaItens = spedFiscalBo.GetEntradaItens(Convert.ToInt32(item7["IdReceb"]));
+                        DataTable entradaItens = spedFiscalBo.GetEntradaItens(Convert.ToInt32(nfEntrada["IdReceb"]));
                         registroC.RegC170s = [];
-                        foreach (DataRow item8 in entradaItens.Rows)
+                        foreach (DataRow entradaItem in entradaItens.Rows)
                         {
                             BlocoC.RegistroC170 registroC2 = new()
                             {
-                                Cfop = Convert.ToInt32(item8["CODCFOP"]),
+                                Cfop = Convert.ToInt32(entradaItem["CODCFOP"]),
                                 CodCta = "000",
                                 CodEnq = "",
-                                CodItem = Convert.ToString(item8["CODPRODUTO"]),
+                                CodItem = Convert.ToString(entradaItem["CODPRODUTO"]),
                                 CodNat = "",
-                                DescrCompl = Convert.ToString(item8["DESCRICAO"]),
+                                DescrCompl = Convert.ToString(entradaItem["DESCRICAO"]),
                                 IndApur = IndPeriodoApuracaoIpi.Decendial
                             };
                             // Every purchase item is flagged as having no physical movement and
                             // decennial IPI calculation. PIS and COFINS use CST 99 with zero
                             // values.
                             registroC2.IndMov = IndMovFisicaItem.Sem;
-                            registroC2.NumItem = Convert.ToInt32(item8["SEQITEM"]);
-                            registroC2.Qtd = Convert.ToDecimal(item8["QTRECEB"]);
-                            registroC2.Unid = Convert.ToString(item8["IDUNIDADEENT"]);
-                            registroC2.VlDesc = Convert.ToDecimal(item8["TOTALDESC"]);
+                            registroC2.NumItem = Convert.ToInt32(entradaItem["SEQITEM"]);
+                            registroC2.Qtd = Convert.ToDecimal(entradaItem["QTRECEB"]);
+                            registroC2.Unid = Convert.ToString(entradaItem["IDUNIDADEENT"]);
+                            registroC2.VlDesc = Convert.ToDecimal(entradaItem["TOTALDESC"]);
                             if (spedFiscalBo.Simples)
                             {
-                                registroC2.VlItem = Convert.ToDecimal(item8["VLRTOTAL"]);
+                                registroC2.VlItem = Convert.ToDecimal(entradaItem["VLRTOTAL"]);
                                 registroC2.AliqIcms = decimal.Zero;
-                                registroC2.CstIcms = Convert.ToInt32(item8["CSTFISCAL"]);
+                                registroC2.CstIcms = Convert.ToInt32(entradaItem["CSTFISCAL"]);
                                 registroC2.VlBcIcms = 0m;
                                 registroC2.VlIcms = decimal.Zero;
                                 registroC2.AliqSt = decimal.Zero;
@@ -557,12 +557,12 @@ namespace BrivoFen
                                 // IPI fields are filled only when the item has a positive IPI
                                 // rate, with CST "02". The IPI base reuses the ICMS BASECALC
                                 // column.
-                                if (Convert.ToDecimal(item8["IPI"]) > decimal.Zero)
+                                if (Convert.ToDecimal(entradaItem["IPI"]) > decimal.Zero)
                                 {
-                                    registroC2.AliqIpi = Convert.ToDecimal(item8["IPI"]);
+                                    registroC2.AliqIpi = Convert.ToDecimal(entradaItem["IPI"]);
                                     registroC2.CstIpi = "02";
-                                    registroC2.VlBcIpi = Convert.ToDecimal(item8["BASECALC"]);
-                                    registroC2.VlIpi = Convert.ToDecimal(item8["VLRIPI"]);
+                                    registroC2.VlBcIpi = Convert.ToDecimal(entradaItem["BASECALC"]);
+                                    registroC2.VlIpi = Convert.ToDecimal(entradaItem["VLRIPI"]);
                                 }
                                 registroC2.AliqPis = decimal.Zero;
                                 registroC2.AliqPisReais = decimal.Zero;
@@ -579,20 +579,20 @@ namespace BrivoFen
                             }
                             else
                             {
-                                registroC2.VlItem = Convert.ToDecimal(item8["VLRTOTAL"]) + Convert.ToDecimal(item8["VLRST"]);
-                                registroC2.AliqIcms = Convert.ToDecimal(item8["ICMSORIG"]);
-                                registroC2.CstIcms = Convert.ToInt32(item8["CSTFISCAL"]);
-                                registroC2.VlBcIcms = Convert.ToDecimal(item8["BASECALC"]);
-                                registroC2.VlIcms = Convert.ToDecimal(item8["VLRICMS"]);
+                                registroC2.VlItem = Convert.ToDecimal(entradaItem["VLRTOTAL"]) + Convert.ToDecimal(entradaItem["VLRST"]);
+                                registroC2.AliqIcms = Convert.ToDecimal(entradaItem["ICMSORIG"]);
+                                registroC2.CstIcms = Convert.ToInt32(entradaItem["CSTFISCAL"]);
+                                registroC2.VlBcIcms = Convert.ToDecimal(entradaItem["BASECALC"]);
+                                registroC2.VlIcms = Convert.ToDecimal(entradaItem["VLRICMS"]);
                                 registroC2.AliqSt = decimal.Zero;
                                 registroC2.VlBcIcmsSt = decimal.Zero;
                                 registroC2.VlIcmsSt = decimal.Zero;
-                                if (Convert.ToDecimal(item8["IPI"]) > decimal.Zero)
+                                if (Convert.ToDecimal(entradaItem["IPI"]) > decimal.Zero)
                                 {
-                                    registroC2.AliqIpi = Convert.ToDecimal(item8["IPI"]);
+                                    registroC2.AliqIpi = Convert.ToDecimal(entradaItem["IPI"]);
                                     registroC2.CstIpi = "02";
-                                    registroC2.VlBcIpi = Convert.ToDecimal(item8["BASECALC"]);
-                                    registroC2.VlIpi = Convert.ToDecimal(item8["VLRIPI"]);
+                                    registroC2.VlBcIpi = Convert.ToDecimal(entradaItem["BASECALC"]);
+                                    registroC2.VlIpi = Convert.ToDecimal(entradaItem["VLRIPI"]);
                                 }
                                 registroC2.AliqPis = decimal.Zero;
                                 registroC2.AliqPisReais = decimal.Zero;
@@ -608,17 +608,17 @@ namespace BrivoFen
                                 registroC2.VlCofins = decimal.Zero;
                             }
                             registroC.RegC170s.Add(registroC2);
-                            list2.Add(EscreverCamposSped.EscreverCampos(registroC2, out text));
+                            linhas.Add(EscreverCamposSped.EscreverCampos(registroC2, out erro));
                             l++;
                             j++;
-                            if (!string.IsNullOrEmpty(text))
+                            if (!string.IsNullOrEmpty(erro))
                             {
-                                list.Add(text);
+                                erros.Add(erro);
                             }
                         }
-                        DataTable entrada = spedFiscalBo.GetEntrada190(Convert.ToInt32(item7["IdReceb"]));
+                        DataTable entrada = spedFiscalBo.GetEntrada190(Convert.ToInt32(nfEntrada["IdReceb"]));
                         registroC.RegC190s = [];
-                        foreach (DataRow item9 in entrada.Rows)
+                        foreach (DataRow entrada190 in entrada.Rows)
                         {
                             BlocoC.RegistroC190 registroC3 = new()
                             {
@@ -628,87 +628,87 @@ namespace BrivoFen
                             {
                                 registroC3.AliqIcms = decimal.Zero;
                                 registroC3.CodObs = "002";
-                                registroC3.CstIcms = Convert.ToInt32(item9["CST"]);
+                                registroC3.CstIcms = Convert.ToInt32(entrada190["CST"]);
                                 registroC3.VlBcIcms = 0m;
-                                registroC3.Cfop = Convert.ToInt32(item9["codcfop"]);
+                                registroC3.Cfop = Convert.ToInt32(entrada190["codcfop"]);
                                 registroC3.VlBcIcmsSt = decimal.Zero;
                                 registroC3.VlIcms = decimal.Zero;
                                 registroC3.VlIcmsSt = decimal.Zero;
-                                registroC3.VlIpi = Convert.ToDecimal(item9["totalipi"]);
-                                registroC3.VlOpr = Convert.ToDecimal(item9["total"]);
+                                registroC3.VlIpi = Convert.ToDecimal(entrada190["totalipi"]);
+                                registroC3.VlOpr = Convert.ToDecimal(entrada190["total"]);
                                 registroC3.VlRedBc = decimal.Zero;
                             }
                             else
                             {
-                                registroC3.AliqIcms = Convert.ToDecimal(item9["icmsorig"]);
+                                registroC3.AliqIcms = Convert.ToDecimal(entrada190["icmsorig"]);
                                 registroC3.CodObs = "002";
-                                registroC3.CstIcms = Convert.ToInt32(item9["CST"]);
-                                registroC3.VlBcIcms = Convert.ToDecimal(item9["basecalc"]);
-                                registroC3.Cfop = Convert.ToInt32(item9["codcfop"]);
+                                registroC3.CstIcms = Convert.ToInt32(entrada190["CST"]);
+                                registroC3.VlBcIcms = Convert.ToDecimal(entrada190["basecalc"]);
+                                registroC3.Cfop = Convert.ToInt32(entrada190["codcfop"]);
                                 registroC3.VlBcIcmsSt = decimal.Zero;
-                                registroC3.VlIcms = Convert.ToDecimal(item9["totalicms"]);
+                                registroC3.VlIcms = Convert.ToDecimal(entrada190["totalicms"]);
                                 registroC3.VlIcmsSt = decimal.Zero;
-                                registroC3.VlIpi = Convert.ToDecimal(item9["totalipi"]);
-                                registroC3.VlOpr = Convert.ToDecimal(item9["total"]);
+                                registroC3.VlIpi = Convert.ToDecimal(entrada190["totalipi"]);
+                                registroC3.VlOpr = Convert.ToDecimal(entrada190["total"]);
                                 registroC3.VlRedBc = decimal.Zero;
                             }
                             registroC.RegC190s.Add(registroC3);
-                            list2.Add(EscreverCamposSped.EscreverCampos(registroC3, out text));
+                            linhas.Add(EscreverCamposSped.EscreverCampos(registroC3, out erro));
                             l++;
                             j++;
-                            if (!string.IsNullOrEmpty(text))
+                            if (!string.IsNullOrEmpty(erro))
                             {
-                                list.Add(text);
+                                erros.Add(erro);
                             }
                         }
                         blocoC.RegC001.RegC100s.Add(registroC);
                     }
                     DataTable saidas = spedFiscalBo.GetSaidas();
-                    foreach (DataRow item10 in saidas.Rows)
+                    foreach (DataRow nfSaida in saidas.Rows)
                     {
                         BlocoC.RegistroC100 registroC4 = new()
                         {
-                            IndOper = ((item10["Tipo"].ToString() == "S") ? IndTipoOperacaoProduto.Venda : IndTipoOperacaoProduto.Compra),
-                            ChvNfe = item10["NFECHAVE"].ToString(),
-                            CodMod = ((Convert.ToInt32(item10["NFESPECIE"]) == 65) ? IndCodMod.ModeloNFCe : IndCodMod.ModeloNFeNFe),
-                            NumDoc = item10["NFNUM"].ToString(),
-                            Ser = item10["NFSerie"].ToString(),
+                            IndOper = ((nfSaida["Tipo"].ToString() == "S") ? IndTipoOperacaoProduto.Venda : IndTipoOperacaoProduto.Compra),
+                            ChvNfe = nfSaida["NFECHAVE"].ToString(),
+                            CodMod = ((Convert.ToInt32(nfSaida["NFESPECIE"]) == 65) ? IndCodMod.ModeloNFCe : IndCodMod.ModeloNFeNFe),
+                            NumDoc = nfSaida["NFNUM"].ToString(),
+                            Ser = nfSaida["NFSerie"].ToString(),
                             IndEmit = IndEmitente.Propria
                         };
                         // RETORNOWS is the authorization status: 100 is authorized, and only those
                         // rows get dates, values and C190 lines. 101 is cancelled. 205, 301, 302
                         // and 303 are reported as denied. Any other status is skipped entirely, so
                         // the note never appears in the file.
-                        if (Convert.ToInt32(item10["RETORNOWS"]) == 100)
+                        if (Convert.ToInt32(nfSaida["RETORNOWS"]) == 100)
                         {
                             registroC4.CodSit = IndCodSitDoc.DocumentoRegular;
-                            registroC4.DtDoc = Convert.ToDateTime(item10["DTEMISSAO"]);
-                            registroC4.DtEs = Convert.ToDateTime(item10["DTEMISSAO"]);
+                            registroC4.DtDoc = Convert.ToDateTime(nfSaida["DTEMISSAO"]);
+                            registroC4.DtEs = Convert.ToDateTime(nfSaida["DTEMISSAO"]);
                             registroC4.IndFrt = IndTipoFrete._9SemCobrancaDeFrete;
                             registroC4.IndPgto = IndTipoPagamento.Outros;
-                            registroC4.VlBcIcms = Convert.ToDecimal(item10["totbasecalc"]);
-                            registroC4.VlDesc = Convert.ToDecimal(item10["totaldesc"]);
-                            registroC4.VlDoc = Convert.ToDecimal(item10["TotalNota"]);
-                            registroC4.VlFrt = Convert.ToDecimal(item10["totfrete"]);
-                            registroC4.VlIcms = Convert.ToDecimal(item10["toticms"]);
-                            registroC4.VlMerc = Convert.ToDecimal(item10["TotalProdutos"]);
-                            registroC4.VlOutDa = Convert.ToDecimal(item10["totoutras"]);
-                            registroC4.VlSeg = Convert.ToDecimal(item10["totseguro"]);
+                            registroC4.VlBcIcms = Convert.ToDecimal(nfSaida["totbasecalc"]);
+                            registroC4.VlDesc = Convert.ToDecimal(nfSaida["totaldesc"]);
+                            registroC4.VlDoc = Convert.ToDecimal(nfSaida["TotalNota"]);
+                            registroC4.VlFrt = Convert.ToDecimal(nfSaida["totfrete"]);
+                            registroC4.VlIcms = Convert.ToDecimal(nfSaida["toticms"]);
+                            registroC4.VlMerc = Convert.ToDecimal(nfSaida["TotalProdutos"]);
+                            registroC4.VlOutDa = Convert.ToDecimal(nfSaida["totoutras"]);
+                            registroC4.VlSeg = Convert.ToDecimal(nfSaida["totseguro"]);
                             // Participant, IPI and PIS/COFINS are filled only for NF-e. NFC-e rows
                             // carry no participant.
                             if (registroC4.CodMod == IndCodMod.ModeloNFeNFe)
                             {
-                                registroC4.CodPart = "C" + item10["CODCLI"].ToString();
-                                registroC4.VlIpi = Convert.ToDecimal(item10["totipi"]);
+                                registroC4.CodPart = "C" + nfSaida["CODCLI"].ToString();
+                                registroC4.VlIpi = Convert.ToDecimal(nfSaida["totipi"]);
                                 registroC4.VlBcIcmsSt = decimal.Zero;
                                 registroC4.VlIcmsSt = decimal.Zero;
-                                registroC4.VlCofins = Convert.ToDecimal(item10["vlrcofins"]);
+                                registroC4.VlCofins = Convert.ToDecimal(nfSaida["vlrcofins"]);
                                 registroC4.VlCofinsSt = decimal.Zero;
-                                registroC4.VlPis = Convert.ToDecimal(item10["vlrpis"]);
+                                registroC4.VlPis = Convert.ToDecimal(nfSaida["vlrpis"]);
                                 registroC4.VlPisSt = decimal.Zero;
                             }
                         }
-                        else if (Convert.ToInt32(item10["RETORNOWS"]) == 101)
+                        else if (Convert.ToInt32(nfSaida["RETORNOWS"]) == 101)
                         {
                             registroC4.CodSit = IndCodSitDoc.DocumentoCancelado;
                             // Frete -1 is an out-of-range enum value, so cancelled and denied
@@ -717,53 +717,53 @@ namespace BrivoFen
                         }
                         else
                         {
-                            if (Convert.ToInt32(item10["RETORNOWS"]) != 101 && Convert.ToInt32(item10["RETORNOWS"]) != 301 && Convert.ToInt32(item10["RETORNOWS"]) != 302 && Convert.ToInt32(item10["RETORNOWS"]) != 303 && Convert.ToInt32(item10["RETORNOWS"]) != 205)
+                            if (Convert.ToInt32(nfSaida["RETORNOWS"]) != 101 && Convert.ToInt32(nfSaida["RETORNOWS"]) != 301 && Convert.ToInt32(nfSaida["RETORNOWS"]) != 302 && Convert.ToInt32(nfSaida["RETORNOWS"]) != 303 && Convert.ToInt32(nfSaida["RETORNOWS"]) != 205)
                             {
                                 continue;
                             }
                             registroC4.CodSit = IndCodSitDoc.DocumentoDenegado;
                             registroC4.IndFrt = (IndTipoFrete)(-1);
                         }
-                        list2.Add(EscreverCamposSped.EscreverCampos(registroC4, out text));
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registroC4, out erro));
                         l++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
                         if (registroC4.CodSit == IndCodSitDoc.DocumentoRegular)
                         {
-                            DataTable saida = spedFiscalBo.GetSaida190(Convert.ToInt32(item10["IDNFE"]));
+                            DataTable saida = spedFiscalBo.GetSaida190(Convert.ToInt32(nfSaida["IDNFE"]));
                             registroC4.RegC190s = [];
-                            foreach (DataRow item11 in saida.Rows)
+                            foreach (DataRow saida190 in saida.Rows)
                             {
                                 BlocoC.RegistroC190 registroC5 = new()
                                 {
-                                    AliqIcms = Convert.ToDecimal(item11["ALIQICMS"]),
+                                    AliqIcms = Convert.ToDecimal(saida190["ALIQICMS"]),
                                     CodObs = "002"
                                 };
                                 // A four-character CST is assumed to start with the origin digit,
                                 // so only the last three digits are kept. For example, "0060"
                                 // becomes 60 and "102" stays 102.
-                                if (item11["CST"].ToString().Length == 4)
-                                    registroC5.CstIcms = Convert.ToInt32(item11["CST"].ToString().Substring(1, 3));
+                                if (saida190["CST"].ToString().Length == 4)
+                                    registroC5.CstIcms = Convert.ToInt32(saida190["CST"].ToString().Substring(1, 3));
                                 else
-                                    registroC5.CstIcms = Convert.ToInt32(item11["CST"].ToString());
-                                registroC5.Cfop = Convert.ToInt32(item11["codcfop"]);
-                                registroC5.VlBcIcms = Convert.ToDecimal(item11["BASEICMS"]);
-                                registroC5.VlBcIcmsSt = Convert.ToDecimal(item11["BASESUBST"]);
-                                registroC5.VlIcms = Convert.ToDecimal(item11["TOTALICMS"]);
-                                registroC5.VlIcmsSt = Convert.ToDecimal(item11["TOTALSUBST"]);
-                                registroC5.VlIpi = Convert.ToDecimal(item11["TOTALIPI"]);
-                                registroC5.VlOpr = Convert.ToDecimal(item11["total"]);
+                                    registroC5.CstIcms = Convert.ToInt32(saida190["CST"].ToString());
+                                registroC5.Cfop = Convert.ToInt32(saida190["codcfop"]);
+                                registroC5.VlBcIcms = Convert.ToDecimal(saida190["BASEICMS"]);
+                                registroC5.VlBcIcmsSt = Convert.ToDecimal(saida190["BASESUBST"]);
+                                registroC5.VlIcms = Convert.ToDecimal(saida190["TOTALICMS"]);
+                                registroC5.VlIcmsSt = Convert.ToDecimal(saida190["TOTALSUBST"]);
+                                registroC5.VlIpi = Convert.ToDecimal(saida190["TOTALIPI"]);
+                                registroC5.VlOpr = Convert.ToDecimal(saida190["total"]);
                                 registroC5.VlRedBc = decimal.Zero;
                                 registroC4.RegC190s.Add(registroC5);
-                                list2.Add(EscreverCamposSped.EscreverCampos(registroC5, out text));
+                                linhas.Add(EscreverCamposSped.EscreverCampos(registroC5, out erro));
                                 l++;
                                 j++;
-                                if (!string.IsNullOrEmpty(text))
+                                if (!string.IsNullOrEmpty(erro))
                                 {
-                                    list.Add(text);
+                                    erros.Add(erro);
                                 }
                             }
                         }
@@ -775,57 +775,57 @@ namespace BrivoFen
                     // NFNATOPE and the CST is fixed at 0.
                     if (entradaEnergia.Rows.Count > 0)
                     {
-                        foreach (DataRow item12 in entradaEnergia.Rows)
+                        foreach (DataRow entradaEnergiaItem in entradaEnergia.Rows)
                         {
                             BlocoC.RegistroC500 registroC6 = new()
                             {
                                 CodCons = IndClasseConsumoEnergiaOuGas.Comercial,
                                 CodMod = "06",
                                 TpLigacao = IndCodTipoLigacao.MonofasicaNormal,
-                                CodPart = "F" + item12["CODFORN"].ToString(),
+                                CodPart = "F" + entradaEnergiaItem["CODFORN"].ToString(),
                                 CodSit = IndCodSitDoc.DocumentoRegular,
-                                DtDoc = Convert.ToDateTime(item12["DTEMISSAO"]),
-                                DtEs = Convert.ToDateTime(item12["DTEMISSAO"]),
+                                DtDoc = Convert.ToDateTime(entradaEnergiaItem["DTEMISSAO"]),
+                                DtEs = Convert.ToDateTime(entradaEnergiaItem["DTEMISSAO"]),
                                 IndEmit = IndEmitente.Propria,
                                 IndOper = IndTipoOperacaoProduto.Compra,
-                                NumDoc = item12["NFNUM"].ToString(),
-                                Ser = item12["NFSERIE"].ToString(),
-                                Sub = item12["SRVSUBSERIE"].ToString(),
-                                VlBcIcms = Convert.ToDecimal(item12["SRVVLRBASE"]),
+                                NumDoc = entradaEnergiaItem["NFNUM"].ToString(),
+                                Ser = entradaEnergiaItem["NFSERIE"].ToString(),
+                                Sub = entradaEnergiaItem["SRVSUBSERIE"].ToString(),
+                                VlBcIcms = Convert.ToDecimal(entradaEnergiaItem["SRVVLRBASE"]),
                                 VlBcIcmsSt = decimal.Zero,
-                                VlCofins = Convert.ToDecimal(item12["SRVVLRCOFINS"]),
-                                VlDa = Convert.ToDecimal(item12["SRVVLROUTRAS"]),
-                                VlDesc = Convert.ToDecimal(item12["SRVVLRBASE"]),
-                                VlDoc = Convert.ToDecimal(item12["SRVVALORTOTAL"]),
-                                VlForn = Convert.ToDecimal(item12["SRVVALORTOTAL"]),
-                                VlIcms = Convert.ToDecimal(item12["SRVVLRICMS"]),
+                                VlCofins = Convert.ToDecimal(entradaEnergiaItem["SRVVLRCOFINS"]),
+                                VlDa = Convert.ToDecimal(entradaEnergiaItem["SRVVLROUTRAS"]),
+                                VlDesc = Convert.ToDecimal(entradaEnergiaItem["SRVVLRBASE"]),
+                                VlDoc = Convert.ToDecimal(entradaEnergiaItem["SRVVALORTOTAL"]),
+                                VlForn = Convert.ToDecimal(entradaEnergiaItem["SRVVALORTOTAL"]),
+                                VlIcms = Convert.ToDecimal(entradaEnergiaItem["SRVVLRICMS"]),
                                 VlIcmsSt = decimal.Zero,
-                                VlPis = Convert.ToDecimal(item12["SRVVLRPIS"]),
-                                VlServNt = Convert.ToDecimal(item12["SRVVLRPRESTANAOTRIB"]),
-                                VlTerc = Convert.ToDecimal(item12["SRVVLRTERCEIROS"])
+                                VlPis = Convert.ToDecimal(entradaEnergiaItem["SRVVLRPIS"]),
+                                VlServNt = Convert.ToDecimal(entradaEnergiaItem["SRVVLRPRESTANAOTRIB"]),
+                                VlTerc = Convert.ToDecimal(entradaEnergiaItem["SRVVLRTERCEIROS"])
                             };
 
                             registroC6.RegC590s = [];
                             BlocoC.RegistroC590 registroC7 = new()
                             {
-                                AliqIcms = Convert.ToDecimal(item12["SRVALIQ"]),
-                                Cfop = Convert.ToInt32(item12["NFNATOPE"]),
+                                AliqIcms = Convert.ToDecimal(entradaEnergiaItem["SRVALIQ"]),
+                                Cfop = Convert.ToInt32(entradaEnergiaItem["NFNATOPE"]),
                                 CodObs = "002",
-                                VlBcIcms = Convert.ToDecimal(item12["SRVVLRBASE"]),
+                                VlBcIcms = Convert.ToDecimal(entradaEnergiaItem["SRVVLRBASE"]),
                                 VlBcIcmsSt = decimal.Zero,
-                                VlIcms = Convert.ToDecimal(item12["SRVVLRICMS"]),
+                                VlIcms = Convert.ToDecimal(entradaEnergiaItem["SRVVLRICMS"]),
                                 VlIcmsSt = decimal.Zero,
-                                VlOpr = Convert.ToDecimal(item12["SRVVALORTOTAL"]),
+                                VlOpr = Convert.ToDecimal(entradaEnergiaItem["SRVVALORTOTAL"]),
                                 CstIcms = 0
                             };
                             registroC6.RegC590s.Add(registroC7);
                             blocoC.RegC001.RegC500s.Add(registroC6);
-                            list2.Add(EscreverCamposSped.EscreverCampos(registroC6, out text));
+                            linhas.Add(EscreverCamposSped.EscreverCampos(registroC6, out erro));
                             l++;
                             j++;
-                            if (!string.IsNullOrEmpty(text))
+                            if (!string.IsNullOrEmpty(erro))
                             {
-                                list.Add(text);
+                                erros.Add(erro);
                             }
                         }
                     }
@@ -833,11 +833,11 @@ namespace BrivoFen
                     {
                         QtdLinC = l++
                     };
-                    list2.Add(EscreverCamposSped.EscreverCampos(blocoC.RegC990, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(blocoC.RegC990, out erro));
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                 }
                 arquivoEFDFiscal.BlocoC = blocoC;
@@ -853,12 +853,12 @@ namespace BrivoFen
                 if (entradaCTE.Rows.Count > 0 || entradaTelecom.Rows.Count > 0)
                 {
                     blocoD.RegD001.IndMov = IndMovimento.Com;
-                    list2.Add(EscreverCamposSped.EscreverCampos(blocoD.RegD001, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(blocoD.RegD001, out erro));
                     m++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                     if (entradaCTE.Rows.Count > 0)
                     {
@@ -886,12 +886,12 @@ namespace BrivoFen
                                 CodMunOrig = entradaCTEItem["CTECODCIDADEORIG"].ToString(),
                                 CodMunDest = entradaCTEItem["CTECODCIDADEDEST"].ToString()
                             };
-                            list2.Add(EscreverCamposSped.EscreverCampos(registroD, out text));
+                            linhas.Add(EscreverCamposSped.EscreverCampos(registroD, out erro));
                             m++;
                             j++;
-                            if (!string.IsNullOrEmpty(text))
+                            if (!string.IsNullOrEmpty(erro))
                             {
-                                list.Add(text);
+                                erros.Add(erro);
                             }
 
                             registroD.RegD190s = [];
@@ -907,71 +907,71 @@ namespace BrivoFen
                             };
                             registroD.RegD190s.Add(registroD2);
                             blocoD.RegD001.RegD100s.Add(registroD);
-                            list2.Add(EscreverCamposSped.EscreverCampos(registroD2, out text));
+                            linhas.Add(EscreverCamposSped.EscreverCampos(registroD2, out erro));
                             m++;
                             j++;
-                            if (!string.IsNullOrEmpty(text))
+                            if (!string.IsNullOrEmpty(erro))
                             {
-                                list.Add(text);
+                                erros.Add(erro);
                             }
                         }
                     }
                     blocoD.RegD001.RegD500s = [];
                     if (entradaTelecom.Rows.Count > 0)
                     {
-                        foreach (DataRow item13 in entradaTelecom.Rows)
+                        foreach (DataRow entradaTelecomItem in entradaTelecom.Rows)
                         {
                             BlocoD.RegistroD500 registroD3 = new()
                             {
                                 CodMod = IndCodMod.Comunicacao,
-                                CodPart = "F" + item13["CODFORN"].ToString(),
+                                CodPart = "F" + entradaTelecomItem["CODFORN"].ToString(),
                                 CodSit = IndCodSitDoc.DocumentoRegular,
-                                DtDoc = Convert.ToDateTime(item13["DTEMISSAO"]),
-                                DtAP = Convert.ToDateTime(item13["DTEMISSAO"]),
+                                DtDoc = Convert.ToDateTime(entradaTelecomItem["DTEMISSAO"]),
+                                DtAP = Convert.ToDateTime(entradaTelecomItem["DTEMISSAO"]),
                                 TpAssinante = "1",
                                 IndEmit = IndEmitente.Propria,
                                 IndOper = IndTipoOperacaoServico.Contratacao,
-                                NumDoc = Convert.ToInt64(item13["NFNUM"]),
-                                Ser = item13["NFSERIE"].ToString(),
-                                Sub = item13["SRVSUBSERIE"].ToString(),
-                                VlBcIcms = Convert.ToDecimal(item13["SRVVLRBASE"]),
-                                VlCofins = Convert.ToDecimal(item13["SRVVLRCOFINS"]),
-                                VlDa = Convert.ToDecimal(item13["SRVVLROUTRAS"]),
-                                VlDesc = Convert.ToDecimal(item13["SRVVLRBASE"]),
-                                VlDoc = Convert.ToDecimal(item13["SRVVALORTOTAL"]),
-                                VlIcms = Convert.ToDecimal(item13["SRVVLRICMS"]),
-                                VlPis = Convert.ToDecimal(item13["SRVVLRPIS"]),
-                                VlServNt = Convert.ToDecimal(item13["SRVVLRPRESTANAOTRIB"]),
-                                VlTerc = Convert.ToDecimal(item13["SRVVLRTERCEIROS"])
+                                NumDoc = Convert.ToInt64(entradaTelecomItem["NFNUM"]),
+                                Ser = entradaTelecomItem["NFSERIE"].ToString(),
+                                Sub = entradaTelecomItem["SRVSUBSERIE"].ToString(),
+                                VlBcIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRBASE"]),
+                                VlCofins = Convert.ToDecimal(entradaTelecomItem["SRVVLRCOFINS"]),
+                                VlDa = Convert.ToDecimal(entradaTelecomItem["SRVVLROUTRAS"]),
+                                VlDesc = Convert.ToDecimal(entradaTelecomItem["SRVVLRBASE"]),
+                                VlDoc = Convert.ToDecimal(entradaTelecomItem["SRVVALORTOTAL"]),
+                                VlIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRICMS"]),
+                                VlPis = Convert.ToDecimal(entradaTelecomItem["SRVVLRPIS"]),
+                                VlServNt = Convert.ToDecimal(entradaTelecomItem["SRVVLRPRESTANAOTRIB"]),
+                                VlTerc = Convert.ToDecimal(entradaTelecomItem["SRVVLRTERCEIROS"])
                             };
-                            list2.Add(EscreverCamposSped.EscreverCampos(registroD3, out text));
+                            linhas.Add(EscreverCamposSped.EscreverCampos(registroD3, out erro));
                             m++;
                             j++;
-                            if (!string.IsNullOrEmpty(text))
+                            if (!string.IsNullOrEmpty(erro))
                             {
-                                list.Add(text);
+                                erros.Add(erro);
                             }
 
                             registroD3.RegD590s = [];
                             BlocoD.RegistroD590 registroD4 = new()
                             {
-                                AliqIcms = Convert.ToDecimal(item13["SRVVLRPRESTANAOTRIB"]),
+                                AliqIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRPRESTANAOTRIB"]),
                                 Cfop = 2303,
                                 CstIcms = 0,
-                                VlBcIcms = Convert.ToDecimal(item13["SRVVLRBASE"]),
+                                VlBcIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRBASE"]),
                                 VlBcIcmsUf = decimal.Zero,
-                                VlIcms = Convert.ToDecimal(item13["SRVVLRICMS"]),
-                                VlOpr = Convert.ToDecimal(item13["SRVVALORTOTAL"]),
+                                VlIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRICMS"]),
+                                VlOpr = Convert.ToDecimal(entradaTelecomItem["SRVVALORTOTAL"]),
                                 VlRedBc = decimal.Zero
                             };
                             registroD3.RegD590s.Add(registroD4);
                             blocoD.RegD001.RegD500s.Add(registroD3);
-                            list2.Add(EscreverCamposSped.EscreverCampos(registroD4, out text));
+                            linhas.Add(EscreverCamposSped.EscreverCampos(registroD4, out erro));
                             m++;
                             j++;
-                            if (!string.IsNullOrEmpty(text))
+                            if (!string.IsNullOrEmpty(erro))
                             {
-                                list.Add(text);
+                                erros.Add(erro);
                             }
                         }
                     }
@@ -979,23 +979,23 @@ namespace BrivoFen
                 else
                 {
                     blocoD.RegD001.IndMov = IndMovimento.Sem;
-                    list2.Add(EscreverCamposSped.EscreverCampos(blocoD.RegD001, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(blocoD.RegD001, out erro));
                     m++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                 }
                 BlocoD.RegistroD990 registroD5 = new()
                 {
                     QtdLinD = m++
                 };
-                list2.Add(EscreverCamposSped.EscreverCampos(registroD5, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(registroD5, out erro));
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 arquivoEFDFiscal.BlocoD = blocoD;
                 this.lblMensagem.Text = "Gerando Bloco E";
@@ -1005,12 +1005,12 @@ namespace BrivoFen
                     RegE001 = new BlocoE.RegistroE001()
                 };
                 blocoE.RegE001.IndMov = IndMovimento.Com;
-                list2.Add(EscreverCamposSped.EscreverCampos(blocoE.RegE001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(blocoE.RegE001, out erro));
                 n++;
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 if (blocoE.RegE001.IndMov == IndMovimento.Com)
                 {
@@ -1046,12 +1046,12 @@ namespace BrivoFen
                         DtIni = this.dtMes.DateTime.FirstDayOfMonth(),
                         DtFin = this.dtMes.DateTime.LastDayOfMonth()
                     };
-                    list2.Add(EscreverCamposSped.EscreverCampos(registroE, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(registroE, out erro));
                     n++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                     BlocoE.RegistroE110 registroE2 = new()
                     {
@@ -1070,12 +1070,12 @@ namespace BrivoFen
                         VlTotDebitos = totalIcmsSaida,
                         VlTotDed = decimal.Zero
                     };
-                    list2.Add(EscreverCamposSped.EscreverCampos(registroE2, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(registroE2, out erro));
                     n++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                     // A payment obligation (E116) is added only for a positive balance. It uses a
                     // fixed revenue code and today's date as the due date.
@@ -1091,12 +1091,12 @@ namespace BrivoFen
                         };
                         registroE2.RegE116s = [];
                         registroE2.RegE116s.Add(registroE3);
-                        list2.Add(EscreverCamposSped.EscreverCampos(registroE3, out text));
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registroE3, out erro));
                         n++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
                     }
                     registroE.RegE110 = registroE2;
@@ -1108,12 +1108,12 @@ namespace BrivoFen
                         DtFin = this.dtMes.DateTime.LastDayOfMonth(),
                         Uf = this.filial.IDUF
                     };
-                    list2.Add(EscreverCamposSped.EscreverCampos(registroE4, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(registroE4, out erro));
                     n++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                     BlocoE.RegistroE210 registroE5 = new()
                     {
@@ -1124,23 +1124,23 @@ namespace BrivoFen
                     };
                     registroE4.RegE210 = registroE5;
                     blocoE.RegE001.RegE200s.Add(registroE4);
-                    list2.Add(EscreverCamposSped.EscreverCampos(registroE5, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(registroE5, out erro));
                     n++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                 }
                 blocoE.RegE990 = new BlocoE.RegistroE990
                 {
                     QtdLinE = n++
                 };
-                list2.Add(EscreverCamposSped.EscreverCampos(blocoE.RegE990, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(blocoE.RegE990, out erro));
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 arquivoEFDFiscal.BlocoE = blocoE;
                 this.lblMensagem.Text = "Gerando Bloco H";
@@ -1153,12 +1153,12 @@ namespace BrivoFen
                 {
                     DataTable blocoH2 = spedFiscalBo.GetBlocoH();
                     blocoH.RegH001.IndMov = IndMovimento.Com;
-                    list2.Add(EscreverCamposSped.EscreverCampos(blocoH.RegH001, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(blocoH.RegH001, out erro));
                     o++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                     BlocoH.RegistroH005 registroH = new()
                     {
@@ -1167,40 +1167,40 @@ namespace BrivoFen
                     blocoH.RegH001.RegH005s = [];
                     // Compute returns DBNull on an empty table, and Rows[0] then throws. Choosing
                     // an inventory with no rows aborts the whole build.
-                    decimal num = Convert.ToDecimal(blocoH2.Compute("Sum(totestoque)", string.Empty));
+                    decimal totalEstoque = Convert.ToDecimal(blocoH2.Compute("Sum(totestoque)", string.Empty));
                     // The inventory date is taken from the first row only, so all rows are
                     // expected to share it. MotInv 1 is fixed as the reason.
                     registroH.DtInv = Convert.ToDateTime(blocoH2.Rows[0]["Data"]);
-                    registroH.VlInv = num;
+                    registroH.VlInv = totalEstoque;
                     registroH.MotInv = 1;
-                    list2.Add(EscreverCamposSped.EscreverCampos(registroH, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(registroH, out erro));
                     o++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
-                    foreach (DataRow item14 in blocoH2.Rows)
+                    foreach (DataRow inventarioItem in blocoH2.Rows)
                     {
                         BlocoH.RegistroH010 registroH2 = new()
                         {
-                            CodItem = item14["CODPRODUTO"].ToString(),
-                            Unid = item14["UnidSai"].ToString(),
-                            VlUnit = Convert.ToDecimal(item14["prevenda"]),
-                            VlItem = Convert.ToDecimal(item14["totestoque"]),
-                            Qtd = Convert.ToDecimal(item14["estoque"])
+                            CodItem = inventarioItem["CODPRODUTO"].ToString(),
+                            Unid = inventarioItem["UnidSai"].ToString(),
+                            VlUnit = Convert.ToDecimal(inventarioItem["prevenda"]),
+                            VlItem = Convert.ToDecimal(inventarioItem["totestoque"]),
+                            Qtd = Convert.ToDecimal(inventarioItem["estoque"])
                         };
                         registroH2.IndProp = 0;
                         registroH2.CodPart = "";
                         registroH2.TxtCompl = "";
                         registroH2.CodCta = "000";
                         registroH.RegH010s.Add(registroH2);
-                        list2.Add(EscreverCamposSped.EscreverCampos(registroH2, out text));
+                        linhas.Add(EscreverCamposSped.EscreverCampos(registroH2, out erro));
                         o++;
                         j++;
-                        if (!string.IsNullOrEmpty(text))
+                        if (!string.IsNullOrEmpty(erro))
                         {
-                            list.Add(text);
+                            erros.Add(erro);
                         }
                     }
                     blocoH.RegH001.RegH005s.Add(registroH);
@@ -1208,28 +1208,28 @@ namespace BrivoFen
                 else
                 {
                     blocoH.RegH001.IndMov = IndMovimento.Sem;
-                    list2.Add(EscreverCamposSped.EscreverCampos(blocoH.RegH001, out text));
+                    linhas.Add(EscreverCamposSped.EscreverCampos(blocoH.RegH001, out erro));
                     o++;
                     j++;
-                    if (!string.IsNullOrEmpty(text))
+                    if (!string.IsNullOrEmpty(erro))
                     {
-                        list.Add(text);
+                        erros.Add(erro);
                     }
                 }
                 blocoH.RegH990 = new BlocoH.RegistroH990
                 {
                     QtdLinH = o++
                 };
-                // This line serializes H001 a second time instead of H990, and the entry in list2
+                // This line serializes H001 a second time instead of H990, and the entry in linhas
                 // has no effect on the saved file.
-                list2.Add(EscreverCamposSped.EscreverCampos(blocoH.RegH001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(blocoH.RegH001, out erro));
                 j++;
 
                 arquivoEFDFiscal.BlocoH = blocoH;
 
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 this.lblMensagem.Text = "Gerando Bloco K";
                 Application.DoEvents();
@@ -1241,11 +1241,11 @@ namespace BrivoFen
                     }
                 };
                 // This line serializes B001 instead of K001. It also has no effect on the output.
-                list2.Add(EscreverCamposSped.EscreverCampos(blocoB.RegB001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(blocoB.RegB001, out erro));
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 blocoK.RegK990 = new BlocoK.RegistroK990
                 {
@@ -1262,11 +1262,11 @@ namespace BrivoFen
                         IndMov = IndMovimento.Sem
                     }
                 };
-                list2.Add(EscreverCamposSped.EscreverCampos(blocoG.RegG001, out text));
+                linhas.Add(EscreverCamposSped.EscreverCampos(blocoG.RegG001, out erro));
                 j++;
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(erro))
                 {
-                    list.Add(text);
+                    erros.Add(erro);
                 }
                 blocoG.RegG990 = new BlocoG.RegistroG990
                 {
@@ -1275,7 +1275,7 @@ namespace BrivoFen
                 j++;
                 arquivoEFDFiscal.BlocoG = blocoG;
                 // GerarLinhas and CalcularBloco9 rebuild the file from the block objects attached
-                // to arquivoEFDFiscal, so the strings collected in list2 and the counters i, j, k,
+                // to arquivoEFDFiscal, so the strings collected in linhas and the counters i, j, k,
                 // l, m, n and o never reach the saved file. What is written depends only on which
                 // registers were attached to each block.
                 arquivoEFDFiscal.GerarLinhas();
