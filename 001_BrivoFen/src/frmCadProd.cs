@@ -174,8 +174,8 @@ namespace BrivoFen
         private void InitGrid()
         {
             int rowHandle = this.gridView1.FocusedRowHandle;
-            string str = EstEstoqueBo.MontaSQL_EstoqueCC(Usuario.IdEmpresa, this.txtDescricao.Text, this.ucPesGrupo1.wIdGrupo, this.ucPesFornPesq1.wIdForn, this.ucPesTipoProd1.wIdTipo, this.ucSituacaoProd1.wIdSituacaoProd, "0", Usuario.IdFilial, 0, this.txtLocal.Text, "T", this.txtNumNota.Text);
-            this.lstProduto = EstEstoqueBo.GetAllByQuery_DT(str);
+            string sql = EstEstoqueBo.MontaSQL_EstoqueCC(Usuario.IdEmpresa, this.txtDescricao.Text, this.ucPesGrupo1.wIdGrupo, this.ucPesFornPesq1.wIdForn, this.ucPesTipoProd1.wIdTipo, this.ucSituacaoProd1.wIdSituacaoProd, "0", Usuario.IdFilial, 0, this.txtLocal.Text, "T", this.txtNumNota.Text);
+            this.lstProduto = EstEstoqueBo.GetAllByQuery_DT(sql);
             BindingSource bindingSource1 = new BindingSource();
             bindingSource1.DataSource = this.lstProduto;
             this.gridControl1.DataSource = bindingSource1;
@@ -211,8 +211,8 @@ namespace BrivoFen
 
             if (e.RowHandle < 0)
                 return;
-            string text = gridView.GetRowCellDisplayText(e.RowHandle, gridView.Columns["SITUACAO"]);
-            switch (text)
+            string situacao = gridView.GetRowCellDisplayText(e.RowHandle, gridView.Columns["SITUACAO"]);
+            switch (situacao)
             {
                 case "IN":
                     e.Appearance.ForeColor = System.Drawing.Color.DarkGray;
@@ -687,8 +687,8 @@ namespace BrivoFen
             {
                 int selectedRow = this.gridView1.GetSelectedRows()[rowHandle];
                 DevExpress.XtraGrid.Views.Grid.GridView mainView = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
-                int num = (int)mainView.GetRowCellValue(selectedRow, "IDPRODUTO");
-                IDs.Add(num);
+                int idProduto = (int)mainView.GetRowCellValue(selectedRow, "IDPRODUTO");
+                IDs.Add(idProduto);
             }
             frmCadProdGrupo frmCadProdGrupo = new frmCadProdGrupo();
             frmCadProdGrupo.IDs = IDs;
@@ -723,8 +723,8 @@ namespace BrivoFen
                     {
                         int selectedRow = this.gridView1.GetSelectedRows()[rowHandle];
                         DevExpress.XtraGrid.Views.Grid.GridView mainView = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
-                        int num = (int)mainView.GetRowCellValue(selectedRow, "IDPRODUTO");
-                        selecteds.Add(num);
+                        int idProduto = (int)mainView.GetRowCellValue(selectedRow, "IDPRODUTO");
+                        selecteds.Add(idProduto);
                     }
 
                     var results = EstProdutoVarBo.GerarVariaçõesPorAtributo(
