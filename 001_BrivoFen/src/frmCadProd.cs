@@ -229,15 +229,13 @@ namespace BrivoFen
 
             try
             {
-                bool flag = e.Column.FieldName == "ESTOQUE";
-                if (!flag)
+                if (e.Column.FieldName != "ESTOQUE")
                 {
                     return;
                 }
 
                 decimal total = Convert.ToDecimal(gridView.GetRowCellValue(e.RowHandle, gridView.Columns["ESTOQUE"]));
-                Boolean flag2 = total > 0;
-                if (flag2)
+                if (total > 0)
                 {
                     e.Appearance.ForeColor = System.Drawing.Color.Blue;
                 }
@@ -411,8 +409,7 @@ namespace BrivoFen
                         EstoqueCompBo.Salvar(estEstoqueComp);
                     }
                 }
-                int codigo = clone.IDPRODUTO;
-                this.alterar(codigo);
+                this.alterar(clone.IDPRODUTO);
             }
             catch (Exception ex)
             {
@@ -523,8 +520,7 @@ namespace BrivoFen
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             this.gridView1.ExportToXlsx(saveFileDialog.FileName);
-            ProcessStartInfo processStartInfo = new ProcessStartInfo(saveFileDialog.FileName);
-            Process.Start(processStartInfo);
+            Process.Start(new ProcessStartInfo(saveFileDialog.FileName));
         }
 
         private void btnPdf_ItemClick(object sender, ItemClickEventArgs e)
@@ -535,8 +531,7 @@ namespace BrivoFen
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             this.gridView1.ExportToPdf(saveFileDialog.FileName);
-            ProcessStartInfo processStartInfo = new ProcessStartInfo(saveFileDialog.FileName);
-            Process.Start(processStartInfo);
+            Process.Start(new ProcessStartInfo(saveFileDialog.FileName));
         }
 
         private void btnCodBarra_ItemClick(object sender, ItemClickEventArgs e)
