@@ -16,7 +16,7 @@ namespace BrivoFen
     /// <summary>
     /// Code of the main window: the accordion's elements open their screens as tabs of the tabbed
     /// MDI area, after the profile check; the status bar shows the session. Its designer parts are
-    /// FormInicial.cs, .2.cs, _v5.cs, .Designer.cs and .2.Designer.cs.
+    /// FormInicial.cs, .MenuOperacoes.cs, .MenuFiscalFrota.cs, .Designer.cs and .Ribbon.Designer.cs.
     /// </summary>
     public partial class FormInicial : DevExpress.XtraBars.Ribbon.RibbonForm
     {
