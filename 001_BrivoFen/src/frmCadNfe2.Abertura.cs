@@ -196,7 +196,7 @@ namespace BrivoFen
                     if (wItem.TOTALDESC > 0)
                     {
                         NewRow["PreVenda"] = wItem.VLRUNIT;
-                        NewRow["VlrUnit"] = (decimal)wItem.VLRUNIT - ((decimal)wItem.TOTALDESC / wItem.QTDE);
+                        NewRow["VlrUnit"] = wItem.VLRUNIT - ((decimal)wItem.TOTALDESC / wItem.QTDE);
                     }
                     else
                     {

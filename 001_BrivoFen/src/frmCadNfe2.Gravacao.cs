@@ -183,13 +183,13 @@ namespace BrivoFen
                     {
                         if (rgTipo.EditValue.ToString() == "PD")
                         {
-                            var Ped = BusinessEst.EstPedidoBo.GetByPedido(Convert.ToInt32(txtPedido.EditValue), (int)Usuario.IdEmpresa);
+                            var Ped = BusinessEst.EstPedidoBo.GetByPedido(Convert.ToInt32(txtPedido.EditValue), Usuario.IdEmpresa);
                             ucNFV.IDPEDIDO = Ped.IDPEDIDO;
                             ucNFV.TPMOV = rgTipo.EditValue.ToString();
                         }
                         else if (rgTipo.EditValue.ToString() == "OS")
                         {
-                            var Os = BusinessTec.tecOSMecBo.getByCodOS(Convert.ToInt32(txtPedido.EditValue), (int)Usuario.IdEmpresa);
+                            var Os = BusinessTec.tecOSMecBo.getByCodOS(Convert.ToInt32(txtPedido.EditValue), Usuario.IdEmpresa);
                             ucNFV.IDPEDIDO = Os.IDOS;
                             ucNFV.TPMOV = rgTipo.EditValue.ToString();
                         }
