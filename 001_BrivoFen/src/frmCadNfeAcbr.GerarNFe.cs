@@ -388,7 +388,7 @@ namespace BrivoFen
                     // notes get a fixed CST 6.
                     if (NFe.Emitente.CRT != (ACBrLib.Core.NFe.CRT)1 || NFe.Identificacao.finNFe == (ACBrLib.NFe.FinalidadeNFe)4)
                     {
-                        oProd.COFINS.CST = (ACBrLib.Core.DFe.CSTCofins)(int?)item.CSTPISCOFINS;
+                        oProd.COFINS.CST = (ACBrLib.Core.DFe.CSTCofins)item.CSTPISCOFINS;
                         oProd.COFINS.pCOFINS = Convert.ToDecimal(item.COFINS);
                         oProd.COFINS.vBC = Convert.ToDecimal(item.BASECOFINS);
                         oProd.COFINS.vCOFINS = Convert.ToDecimal(item.VLRCOFINS);
@@ -399,7 +399,7 @@ namespace BrivoFen
                     }
                     if (NFe.Emitente.CRT != (ACBrLib.Core.NFe.CRT)1 || NFe.Identificacao.finNFe == (ACBrLib.NFe.FinalidadeNFe)4)
                     {
-                        oProd.PIS.CST = (ACBrLib.Core.DFe.CSTPIS)(int?)item.CSTPISCOFINS;
+                        oProd.PIS.CST = (ACBrLib.Core.DFe.CSTPIS)item.CSTPISCOFINS;
                         oProd.PIS.pPIS = Convert.ToDecimal(item.PIS);
                         oProd.PIS.vBC = Convert.ToDecimal(item.BASEPIS);
                         oProd.PIS.vPIS = Convert.ToDecimal(item.VLRPIS);
