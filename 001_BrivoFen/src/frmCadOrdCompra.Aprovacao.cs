@@ -465,7 +465,7 @@ namespace BrivoFen
                             }
                             // The signature records the logged-in employee, not whoever confirmed
                             // in frmLiberaGerente.
-                            var ordCompra = EstCompraBo.GetByID((int)compra.IDCOMPRA);
+                            var ordCompra = EstCompraBo.GetByID(compra.IDCOMPRA);
                             ordCompra.IDASSINA = Usuario.IdFunc;
                             ordCompra.DTASSINA = DateTime.Now;
                             EstCompraBo.Alterar(ordCompra);
@@ -518,7 +518,7 @@ namespace BrivoFen
                             }
                             // Release and signature are written in one Alterar call, so the status
                             // change, first authorizer and signer are saved together.
-                            var ordCompra = EstCompraBo.GetByID((int)compra.IDCOMPRA);
+                            var ordCompra = EstCompraBo.GetByID(compra.IDCOMPRA);
                             ordCompra.SITUACAO = "A";
                             ordCompra.IDAUTORIZA1 = Usuario.IdFunc;
                             ordCompra.DTAUTORIZA1 = DateTime.Now;
@@ -584,7 +584,7 @@ namespace BrivoFen
                             {
                                 return;
                             }
-                            var ordCompra = EstCompraBo.GetByID((int)compra.IDCOMPRA);
+                            var ordCompra = EstCompraBo.GetByID(compra.IDCOMPRA);
                             // Clearing both the signer and the date leaves the order unsigned
                             // while keeping its status.
                             ordCompra.IDASSINA = null;
