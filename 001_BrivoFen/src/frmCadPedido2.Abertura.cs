@@ -58,7 +58,7 @@ namespace BrivoFen
                 ucPesClientePesq1.CodCliente = oCliente.CODCLI;
                 ucPesClientePesq1.wIdCliente = oCliente.IDCLIENTE;
                 ucPesClientePesq1.NomeCliente = oCliente.NOME;
-                ((BaseEdit)dtEmissao).EditValue = DateTime.Today;
+                dtEmissao.EditValue = DateTime.Today;
                 Origem = "JC";
                 totalizador();
             }
@@ -77,12 +77,12 @@ namespace BrivoFen
                     ucPesClientePesq1.wIdCliente = oCliente.IDCLIENTE;
                     ucPesClientePesq1.NomeCliente = oCliente.NOME;
 
-                    ((BaseEdit)txtBairro).EditValue = oCliente.BAIRRO;
-                    ((BaseEdit)txtCidade).EditValue = oCliente.DescCidade;
-                    ((BaseEdit)txtEndereco).EditValue = oCliente.ENDERECO;
-                    ((BaseEdit)txtCnpj).EditValue = oCliente.CGC;
-                    ((BaseEdit)txtTelefone).EditValue = oCliente.FONE1;
-                    ((BaseEdit)txtLimite).EditValue =
+                    txtBairro.EditValue = oCliente.BAIRRO;
+                    txtCidade.EditValue = oCliente.DescCidade;
+                    txtEndereco.EditValue = oCliente.ENDERECO;
+                    txtCnpj.EditValue = oCliente.CGC;
+                    txtTelefone.EditValue = oCliente.FONE1;
+                    txtLimite.EditValue =
                         string.Format("{0:C2}", Extensoes.LimiteDisponivel(ucPesClientePesq1.wIdCliente));
                     // The price table is stored 1-based while the combo is 0-based. A missing
                     // value maps to the first entry.
@@ -108,13 +108,13 @@ namespace BrivoFen
                     if ((oPedido.IDOS ?? 0) > 0 && Origem != "OSM")
                     {
                         var oOS = OSBo.GetByID(Convert.ToInt32(oPedido.IDOS));
-                        ((BaseEdit)txtOsFrota).EditValue = oOS.CODOS;
+                        txtOsFrota.EditValue = oOS.CODOS;
                     }
 
                     // Quotes are reissued with today's date; other orders keep their original
                     // issue date.
-                    if (oPedido.TIPO == "ORC") ((BaseEdit)dtEmissao).EditValue = DateTime.Today;
-                    else ((BaseEdit)dtEmissao).EditValue = oPedido.DTEMISSAO;
+                    if (oPedido.TIPO == "ORC") dtEmissao.EditValue = DateTime.Today;
+                    else dtEmissao.EditValue = oPedido.DTEMISSAO;
                     // Any TPREVENDA not listed leaves the type combo as it was.
                     switch (oPedido.TPREVENDA)
                     {
@@ -384,8 +384,8 @@ namespace BrivoFen
                         ucPesClientePesq1.NomeCliente = oCliente.NOME;
                     }
 
-                    ((BaseEdit)dtEmissao).EditValue = DateTime.Today;
-                    ((BaseEdit)dtEntrega).EditValue = DateTime.Today;
+                    dtEmissao.EditValue = DateTime.Today;
+                    dtEntrega.EditValue = DateTime.Today;
                     cbTipo.SelectedIndex = 0;
                     // New orders only total the grid when rows were added before the form loaded.
                     if (gridView1.RowCount > 0)
