@@ -12,7 +12,7 @@ namespace BrivoFen
         /// Matches a certificate by exact serial number equality with the branch's configured
         /// CERTIFICADO.
         /// </summary>
-        bool cr(InfoCertificado e)
+        bool CertificadoDaFilial(InfoCertificado e)
         {
             // Comparison is ordinal and case-sensitive; differing letter case or spacing fails.
             return e.NumeroSerie == oFilial.CERTIFICADO;
