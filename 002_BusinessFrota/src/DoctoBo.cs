@@ -64,7 +64,7 @@ namespace BusinessFrota
             int CodGerado;
             using (WeldaraEntities ctx = new WeldaraEntities())
             {
-                CodGerado = (int)(ctx.GetId(objFrtOSDOCTO.IDEMPRESA, "FrtOsDocto", 1).Max()).Value;
+                CodGerado = (ctx.GetId(objFrtOSDOCTO.IDEMPRESA, "FrtOsDocto", 1).Max()).Value;
             }
 
             objFrtOSDOCTO.CODDOCTO = CodGerado;

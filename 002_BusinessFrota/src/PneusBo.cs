@@ -173,7 +173,7 @@ namespace BusinessFrota
             {
                 // The code comes from the GetId database function for this company and table; the
                 // highest value it returns is used, and an empty result makes Max throw.
-                CodGerado = (int)(ctx.GetId(objFrtPNEUS.IDEMPRESA, "FrtPneus", 1).Max()).Value;
+                CodGerado = (ctx.GetId(objFrtPNEUS.IDEMPRESA, "FrtPneus", 1).Max()).Value;
             }
 
             objFrtPNEUS.CODPNEU = CodGerado;

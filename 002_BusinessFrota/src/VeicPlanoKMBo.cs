@@ -74,7 +74,7 @@ namespace BusinessFrota
                                                 e.IDVEICULO == IDVeiculo
                                                 && e.IDOSSERVICO == IDServico).Select(e => e.KM);
                 if (wVlKM != null)
-                    return (int)Convert.ToInt32(wVlKM.FirstOrDefault());
+                    return Convert.ToInt32(wVlKM.FirstOrDefault());
                 else
                     return 0;
             }

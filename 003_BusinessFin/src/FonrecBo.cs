@@ -21,7 +21,7 @@ namespace BusinessFin
         }
         public static FONREC GetByID(int IDFonRec)
         {
-            return ((FONREC)new ClasseBaseDao<FONREC>().GetByID("IDFONREC", IDFonRec));
+            return new ClasseBaseDao<FONREC>().GetByID("IDFONREC", IDFonRec);
         }
         public static List<FONREC> GetAllByPai(int wIdPai)
         {

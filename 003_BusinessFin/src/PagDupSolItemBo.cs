@@ -109,7 +109,7 @@ namespace BusinessFin
                 {
                     var total = dc.PagDupSolItem
                                   .Where(i => i.IDPAGDUPSOL == idSol)
-                                  .Select(i => (decimal?)i.VALOR)
+                                  .Select(i => i.VALOR)
                                   .Sum().GetValueOrDefault();
                     cab.VALORTOTAL = total;
                     // A second save that commits on its own, so a failure here leaves the item

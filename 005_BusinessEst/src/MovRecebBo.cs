@@ -127,7 +127,7 @@ namespace BusinessEst
                 // apply to them whenever the branch setting is on.
                 mNFEntrada = Convert.ToInt32(objPed.IDNF);
             }
-            objRecDup.IDRECEB = (int)objMOVRECEB.IDRECEB;
+            objRecDup.IDRECEB = objMOVRECEB.IDRECEB;
             objRecDup.IDEMPRESA = mFilial.IDEMPRESA;
             objRecDup.IDFILIAL = mFilial.IDFILIAL;
             objRecDup.IDFONREC = mTipPag.IDFONREC;

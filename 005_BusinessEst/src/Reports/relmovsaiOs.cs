@@ -58,7 +58,7 @@ namespace BusinessEst.reports
                         join i in ctx.EstPedidoItem on p.IDPEDIDO equals i.IDPEDIDO
                         join e in ctx.EstEstoque on i.IDPRODUTO equals e.IDPRODUTO
                         join o in ctx.FrtOS on p.IDOS.Value equals o.IDOS
-                        join v in ctx.FrtVEICULO on o.IDVEICULO equals (int?)v.IDVEICULO into vs
+                        join v in ctx.FrtVEICULO on o.IDVEICULO equals v.IDVEICULO into vs
                         from v in vs.DefaultIfEmpty()
                         where p.IDEMPRESA == empresa && p.SITUACAO == "AT"
                             && (i.SITUACAO == null || i.SITUACAO != "CA") && p.DTEMISSAO >= ini && p.DTEMISSAO < fim

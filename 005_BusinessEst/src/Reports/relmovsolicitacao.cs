@@ -73,7 +73,7 @@ namespace BusinessEst.reports
                             && (grupo == 0 || e.IDGRUPO == grupo) && (situacao == "T" || s.SITUACAO.StartsWith(situacao))
                         orderby s.CODSOLICITA, i.IDSOLICITAITEM
                         select new { s.CODSOLICITA, s.DTEMISSAO, s.SITUACAO, s.OBS, CodCC = (int?)c.CODCCUSTO, DescCC = c.DESCRICAO,
-                            CODPRODUTO = (int?)e.CODPRODUTO, Produto = e.DESCRICAO, i.ITEM, e.IDUNIDADE, i.QTDE, i.PRCUNIT, SitItem = i.SITUACAO };
+                            CODPRODUTO = e.CODPRODUTO, Produto = e.DESCRICAO, i.ITEM, e.IDUNIDADE, i.QTDE, i.PRCUNIT, SitItem = i.SITUACAO };
                 bool obs = MostrarObs;
                 DataSource = q.ToList().Select(r => new Linha
                 {
