@@ -66,7 +66,7 @@ namespace BusinessFin
 
             // Both cheque forms ("2" and "3") require a cheque number, matching FmCheque and
             // FmChequePre.
-            if(((objPagDupbx.FRBAIXA == "2") || (objPagDupbx.FRBAIXA == "3")) && !objPagDupbx.NUMCHEQUE.HasValue)
+            if(((objPagDupbx.FRBAIXA == FmCheque) || (objPagDupbx.FRBAIXA == FmChequePre)) && !objPagDupbx.NUMCHEQUE.HasValue)
             {
                 lRetorno.Add("Baixa em Cheque: Informe o número do cheque");
             }            
@@ -237,17 +237,17 @@ namespace BusinessFin
             {
                 // Only FRBAIXA "3" creates a CHEQUE. Form "2" falls through to GeraDebito with
                 // ESPECIE "CH".
-                if (objPAGDUPBX.FRBAIXA == "3")
+                if (objPAGDUPBX.FRBAIXA == FmChequePre)
                 {
                     //CHEQUE
                     GeraCheque(objPAGDUPBX);
                 }
-                else if (objPAGDUPBX.FRBAIXA == "8")
+                else if (objPAGDUPBX.FRBAIXA == FmContaCorrente)
                 {
                     //CONTA CORRENTE
                     GeraContaCorrente(objPAGDUPBX);
                 }
-                else if (objPAGDUPBX.FRBAIXA != "6")
+                else if (objPAGDUPBX.FRBAIXA != FmPermuta)
                 {
                     // Covers forms "1", "2", "4", "5" and "7". Permuta ("6") creates no bank
                     // entry.
@@ -301,9 +301,9 @@ namespace BusinessFin
 
             // Forms 1, 4 and 7 are posted as "DI", form 5 as "CT", and all others as "CH".
             // GeraExtornoDeb uses the same mapping, so the two must stay in sync.
-            if (objPAGDUPBX.FRBAIXA == "1" || objPAGDUPBX.FRBAIXA == "7" || objPAGDUPBX.FRBAIXA == "4")
+            if (objPAGDUPBX.FRBAIXA == FmDinheiro || objPAGDUPBX.FRBAIXA == FmDebitoBoleto || objPAGDUPBX.FRBAIXA == FmDebitoConta)
                 objChqLancaDb.ESPECIE = "DI";
-            else if (objPAGDUPBX.FRBAIXA == "5")
+            else if (objPAGDUPBX.FRBAIXA == FmCartaoCredito)
                 objChqLancaDb.ESPECIE = "CT";
             else
                 objChqLancaDb.ESPECIE = "CH";
@@ -331,9 +331,9 @@ namespace BusinessFin
             objChqLancaCd.SITUACAO = "A";
             objChqLancaCd.TIPO = "EX";
             objChqLancaCd.COMPLEMENTO = "EXTORNO baixa: doc.: " + objDupPag.DUPLICATA;
-            if (objPAGDUPBX.FRBAIXA == "1" || objPAGDUPBX.FRBAIXA == "7" || objPAGDUPBX.FRBAIXA == "4")
+            if (objPAGDUPBX.FRBAIXA == FmDinheiro || objPAGDUPBX.FRBAIXA == FmDebitoBoleto || objPAGDUPBX.FRBAIXA == FmDebitoConta)
                 objChqLancaCd.ESPECIE = "DI";
-            else if (objPAGDUPBX.FRBAIXA == "5")
+            else if (objPAGDUPBX.FRBAIXA == FmCartaoCredito)
                 objChqLancaCd.ESPECIE = "CT";
             else
                 objChqLancaCd.ESPECIE = "CH";
@@ -404,16 +404,16 @@ namespace BusinessFin
             {
                 if (objPAGDUPBX.IDCONTA.HasValue)
                 {
-                    if (objPAGDUPBX.FRBAIXA == "2")
+                    if (objPAGDUPBX.FRBAIXA == FmCheque)
                     {
                         //Cancela o Cheque
                         PagdupbxBo.CancelaCheque(objPAGDUPBX.IDPAGDUPBX);
                     }
-                    else if (objPAGDUPBX.FRBAIXA == "8")
+                    else if (objPAGDUPBX.FRBAIXA == FmContaCorrente)
                     {
                         GeraExtornoContaCorrente(objPAGDUPBX);
                     }
-                    else if (objPAGDUPBX.FRBAIXA == "1" || objPAGDUPBX.FRBAIXA == "4" || objPAGDUPBX.FRBAIXA == "5")
+                    else if (objPAGDUPBX.FRBAIXA == FmDinheiro || objPAGDUPBX.FRBAIXA == FmDebitoConta || objPAGDUPBX.FRBAIXA == FmCartaoCredito)
                     {
                         GeraExtornoDeb(objPAGDUPBX);
                     }

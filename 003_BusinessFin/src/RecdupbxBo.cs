@@ -305,7 +305,7 @@ namespace BusinessFin
             // The ledger entry is written after the insert because GeraCredito copies IDRECDUPBX
             // into the cash entry, and that key is only known once the payment is saved. Form 8
             // goes to the customer's current account instead of a cash or bank credit.
-            if (objRECDUPBX.FRBAIXA == "8")
+            if (objRECDUPBX.FRBAIXA == FmContaCorrente)
             {
                 GeraContaCorrente(objRECDUPBX);
             }
@@ -340,16 +340,16 @@ namespace BusinessFin
             // other form, including 4, 6 and 7, is recorded as DI.
             switch (Convert.ToString(objRECDUPBX.FRBAIXA))
             {
-                case ("1"):
+                case (FmDinheiro):
                     x.ESPECIE = "DI";
                     break;
-                case ("2"):
+                case (FmCheque):
                     x.ESPECIE = "CH";
                     break;
-                case ("3"):
+                case (FmChequePre):
                     x.ESPECIE = "CH";
                     break;
-                case ("5"):
+                case (FmCartaoCredito):
                     x.ESPECIE = "CT";
                     break;
                 default:
@@ -382,16 +382,16 @@ namespace BusinessFin
             //pagamentos 
             switch (Convert.ToString(objRECDUPBX.FRBAIXA))
             {
-                case ("1"): //'DINHEIRO'
+                case (FmDinheiro): //'DINHEIRO'
                     objChqLancaDb.ESPECIE = "DI";
                     break;
-                case ("2"): //'CHEQUE'
+                case (FmCheque): //'CHEQUE'
                     objChqLancaDb.ESPECIE = "CH";
                     break;
-                case ("3"): //'CHQPRE'
+                case (FmChequePre): //'CHQPRE'
                     objChqLancaDb.ESPECIE = "CH";
                     break;
-                case ("5"): //'CARTAO'
+                case (FmCartaoCredito): //'CARTAO'
                     objChqLancaDb.ESPECIE = "CT";
                     break;
                 default:
@@ -464,13 +464,13 @@ namespace BusinessFin
             // Only forms 1 and 4 post a debit reversal, and form 8 posts a current-account credit.
             // Payments with other forms are deleted with no reversing entry, even though Salvar
             // posted a credit for every form except 8.
-            if ((objRECDUPBX.FRBAIXA == "1") || (objRECDUPBX.FRBAIXA == "4"))
+            if ((objRECDUPBX.FRBAIXA == FmDinheiro) || (objRECDUPBX.FRBAIXA == FmCreditoConta))
             {
                 //Debito = Estorno
                 GeraExtornoCredito(objRECDUPBX);
                 
             }
-            else if (objRECDUPBX.FRBAIXA == "8")
+            else if (objRECDUPBX.FRBAIXA == FmContaCorrente)
             {
                 GeraExtornoContaCorrente(objRECDUPBX);
             }
