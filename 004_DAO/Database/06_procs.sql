@@ -1,4 +1,4 @@
--- Stored procedures and user functions the program calls (issue 11): writers of orders, receipts, invoices and
+-- Stored procedures and user functions the program calls: writers of orders, receipts, invoices and
 -- romaneios, stock moves and reservations, bank balances, hierarchy walks and the totals used in raw SQL.
 -- Conventions: stubs/SqlServer/README.md and the sql-conventions note (INOUT = OUTPUT, rsN refcursor = result set N).
 
