@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 
 using DAO;
-using B = BusinessFin;
 using System.Linq.Dynamic.Core;
 
 namespace BusinessEst
@@ -104,8 +103,8 @@ namespace BusinessEst
         {
         //============ carrega conta a receber e baixa se tiver pre definido no cadastro de tipo de documento
             RECDUP objRecDup = new RECDUP();
-            TIPPAG mTipPag = B.TipPagBo.getTipPag(objMOVRECEB.IDTIPPAG);
-            FILIAL mFilial = B.FilialBo.getFilial(IdFilial);
+            TIPPAG mTipPag = BusinessFin.TipPagBo.getTipPag(objMOVRECEB.IDTIPPAG);
+            FILIAL mFilial = BusinessFin.FilialBo.getFilial(IdFilial);
             int mDocumento = 0; int mNFEntrada = 0; DateTime mDtEmissao = DateTime.Today;
             if (CodMov > 0)
             {
@@ -173,7 +172,7 @@ namespace BusinessEst
             }
             // Saving must come before the settlement because IDRECDUP is read from objRecDup
             // afterwards.
-            B.RecDupBo.Salvar(objRecDup);
+            BusinessFin.RecDupBo.Salvar(objRecDup);
 
         //================= gera a baixa do receber pelo contas do tipo de documento
             if (mTipPag.BAIXAR == "S")
@@ -224,13 +223,13 @@ namespace BusinessEst
                     }
                     else
                     {
-                        IdConta = B.ContaBo.getIdCaixaPadrao((int)objRecDup.IDEMPRESA, (int)objRecDup.IDFILIAL);
+                        IdConta = BusinessFin.ContaBo.getIdCaixaPadrao((int)objRecDup.IDEMPRESA, (int)objRecDup.IDFILIAL);
                     }
                 }
                 objReceb.IDCONTA = IdConta;
                 objReceb.DTCADASTRO = DateTime.Now.Date;
                 objReceb.OPCAD = objRecDup.OPCAD;
-                B.RecdupbxBo.Salvar(objReceb);
+                BusinessFin.RecdupbxBo.Salvar(objReceb);
             }
         }
 
