@@ -41,7 +41,7 @@ namespace BrivoFen.Relatorios
                 rel.TipoProduto = ucPesTipoProd1.wIdTipo;
                 // Codes come from the CODCFOP value member. With none checked the list is empty.
                 // Cast throws if a checked value is not a string.
-                rel.CFOP = chkcbCFOP.Properties.Items.GetCheckedValues().Cast<string>().Select(s => (string)s).ToList();
+                rel.CFOP = chkcbCFOP.Properties.Items.GetCheckedValues().Cast<string>().ToList();
                 // Status codes are "AT", "CA" and "PD". "AT" starts checked. With none checked the
                 // list is empty.
                 rel.Situacao = Verifica();
@@ -68,7 +68,7 @@ namespace BrivoFen.Relatorios
                 rel.Situacao = Verifica();
                 rel.IdCCusto = ucPesCusto1.wIdCCusto;
                 rel.IdSolicitante = ucPesFunc2.wIdFunc;
-                rel.CFOP = chkcbCFOP.Properties.Items.GetCheckedValues().Cast<string>().Select(s => (string)s).ToList();
+                rel.CFOP = chkcbCFOP.Properties.Items.GetCheckedValues().Cast<string>().ToList();
                
                 rel.ConfiguraReport();
 

@@ -16,7 +16,7 @@ namespace BrivoFen.Utils
     /// </summary>
     public static string GetDescription(this Enum enumValue)
     {
-      string description = (string) null;
+      string description = null;
       FieldInfo field = enumValue.GetType().GetField(enumValue.ToString());
       if (field.GetCustomAttributes(typeof (DescriptionAttribute), false) is DescriptionAttribute[] customAttributes && customAttributes.Length != 0)
         description = customAttributes[0].Description;

@@ -13,7 +13,7 @@ namespace BrivoFen.Utils
     /// <summary>
     /// Starts null and is not set anywhere here.
     /// </summary>
-    internal DataTable Tbl = (DataTable) null;
+    internal DataTable Tbl = null;
 
     public int Seq { get; set; }
 
