@@ -39,8 +39,7 @@ namespace BrivoFen.Controls
         public rodHORARIO objHorario()
         {
             // Returns the listed row whose IDHORARIO equals the selected value.
-            rodHORARIO obj = (rodHORARIO)cbHorarios.Properties.GetRowByKeyValue(cbHorarios.EditValue);
-            return obj;
+            return (rodHORARIO)cbHorarios.Properties.GetRowByKeyValue(cbHorarios.EditValue);
         }
     }
 }

@@ -249,8 +249,7 @@ namespace BrivoFen.FrotaNet
             var veiculo = BusinessFrota.VeiculoBo.getByID(Convert.ToInt32(ohorario.IDVEICULO));
             int nPassagDisp = Convert.ToInt32(veiculo.QTPASSAG);
             int nLugaresLivres = nPassagDisp - nPassagTot;
-            var valor = new Tuple<int,int>(nPassagDisp, nLugaresLivres);
-            return valor;
+            return new Tuple<int,int>(nPassagDisp, nLugaresLivres);
         }
 
         private IContainer components = null;

@@ -177,8 +177,7 @@ namespace BrivoFen.Utils
             {
                 WebClient request = new WebClient();
                 request.Credentials = new NetworkCredential("<FTP_USER>", "<FTP_PASSWORD>");
-                string fileString = request.DownloadString("ftp://ftp.atualizacao.example/produto/" + arquivo);
-                return fileString;
+                return request.DownloadString("ftp://ftp.atualizacao.example/produto/" + arquivo);
             }
             catch
             {

@@ -191,8 +191,7 @@ namespace BrivoFen.Zap
         public static PropertyInfo[] RetrieveProperties(object o)
         {
             var type = o.GetType();
-            var properties = type.GetProperties();
-            return properties;
+            return type.GetProperties();
             
         }
 
@@ -201,8 +200,7 @@ namespace BrivoFen.Zap
             var ent = new DAO.ViewLabCertificado();
             
             var type = ent.GetType();
-            var properties = type.GetProperties();
-            return properties;
+            return type.GetProperties();
 
         }
         public static PropertyInfo[] RetrievePropertiesProtocolo()
@@ -210,8 +208,7 @@ namespace BrivoFen.Zap
             var ent = new DAO.ViewLabProtocolo();
 
             var type = ent.GetType();
-            var properties = type.GetProperties();
-            return properties;
+            return type.GetProperties();
 
         }
         private void lstCampos_DoubleClick(object sender, EventArgs e)
