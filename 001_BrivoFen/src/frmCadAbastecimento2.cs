@@ -365,10 +365,8 @@ namespace BrivoFen
 
         void MostrarConsumeMedio()
         {
-            int litros = Convert.ToInt32(txtQtdLitros.EditValue);
-            // The litres are truncated to an int before dividing, so 40.9 litres counts as 40 and
-            // anything under 1 litre shows 0 instead of dividing by zero. Example: 500 km over 40
-            // litres shows 12,50.
+            decimal litros = Convert.ToDecimal(txtQtdLitros.EditValue);
+            // No litres shows 0 instead of dividing by zero. Example: 500 km over 40 litres shows 12,50.
             lblConsumo.Text = "Consumo Médio: " + string.Format("{0:n2}", litros == 0 ? 0m : KmRodado / litros);
         }
 
