@@ -4,7 +4,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using ValueType = ACBrLib.Core.DFe.TipoAmbiente;
 
 namespace BrivoFen
 {
@@ -20,7 +19,7 @@ namespace BrivoFen
 
         private void frmCadMdfeConfig_Load(object sender, EventArgs e)
         {
-            cbTipoAmbiente.Properties.DataSource = Enum.GetValues(typeof(ValueType));
+            cbTipoAmbiente.Properties.DataSource = Enum.GetValues(typeof(ACBrLib.Core.DFe.TipoAmbiente));
             cbVersaoServicos.Properties.DataSource = Enum.GetValues(typeof(VersaoMDFe));
             // Both records are read for the user's current branch; the fields are filled only when
             // a saved MDF-e setup with a key exists, so a first visit keeps the designer defaults
@@ -29,7 +28,7 @@ namespace BrivoFen
             oFilial = BusinessFin.FilialBo.getFilial(Usuario.IdFilial);
             if (ConfigMdfe?.IDFILIALMDFE > 0)
             {
-                cbTipoAmbiente.EditValue = (ValueType)ConfigMdfe.AMBIENTE.Value;
+                cbTipoAmbiente.EditValue = (ACBrLib.Core.DFe.TipoAmbiente)ConfigMdfe.AMBIENTE.Value;
                 cbVersaoServicos.EditValue = (VersaoMDFe)ConfigMdfe.VERSAOWS.Value;
                 txtSchemas.Text = ConfigMdfe.DIR_SCHEMAS;
                 txtXml.Text = ConfigMdfe.DIR_SALVAXML;
