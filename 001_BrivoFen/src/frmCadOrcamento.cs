@@ -62,7 +62,7 @@ namespace BrivoFen
         /// </summary>
         private void frmCadPedido2_Load(object sender, EventArgs e)
         {
-            const int vlorIcmsDivisor = 100;
+            const int divisorPercentual = 100;
 
             oFilial = BusinessFin.FilialBo.getFilial(Usuario.IdFilial);
             ucPesClientePesq1.Situacao = "AT";
@@ -124,7 +124,7 @@ namespace BrivoFen
                     dr["pIPI"] = item.IPI;
                     // vIPI is recomputed as VLRVENDATOT × IPI / 100 rather than read from the
                     // stored item.
-                    dr["vIPI"] = (item.VLRVENDATOT * (item.IPI / vlorIcmsDivisor));
+                    dr["vIPI"] = (item.VLRVENDATOT * (item.IPI / divisorPercentual));
                     dr["vOutro"] = item.VLROUTROS;
                     dr["vSeguro"] = item.VLRSEGURO;
                     dr["vFrete"] = item.VLRFRETE;
