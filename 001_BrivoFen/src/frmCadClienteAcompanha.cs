@@ -260,7 +260,7 @@ namespace BrivoFen
             // Zeros and empty strings leave the remaining filters of the search unset. The branch
             // and period come from the form's filters.
             string pSql = RecDupBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa),
-                (int)ucPesFilial1.wIdFilial, ucPeriodo1.DataIni, ucPeriodo1.DataFim, "0", IdCliente, 0, 0, 0, 0, 0, 0, Situacao, "", "", ref pParam, "", "", "", 0, 0, "", 0, 0, 0);
+                ucPesFilial1.wIdFilial, ucPeriodo1.DataIni, ucPeriodo1.DataFim, "0", IdCliente, 0, 0, 0, 0, 0, 0, Situacao, "", "", ref pParam, "", "", "", 0, 0, "", 0, 0, 0);
             // Titles are listed by due date.
             string pOrderby = "DTVCTO";
             var allUser = RecDupBo.GetAllByQuery(pSql, pParam, pOrderby);

@@ -276,7 +276,7 @@ namespace BrivoFen
                                 // VlrTot 200 with a reduction of 30 gives vBC 140. At pICMS 12
                                 // that makes vICMS 16.80, which is not rounded here.
                                 rw["vBC"] = Convert.ToDecimal(rw["VlrTot"]) - Convert.ToDecimal(rw["VlrTot"]) * Convert.ToDecimal(trib.ICMSRBCALC / SimplesNacional);
-                                rw["vBC"] = Math.Round((decimal)Convert.ToDecimal(rw["vBC"]), 2);
+                                rw["vBC"] = Math.Round(Convert.ToDecimal(rw["vBC"]), 2);
 
                                 rw["vICMS"] = Convert.ToDecimal(rw["pICMS"]) / 100 * Convert.ToDecimal(rw["vBC"]);
                                 rw["vBCST"] = 0m;
