@@ -10,7 +10,7 @@ using Xunit;
 using Usuario = global::BrivoFen.Usuario;
 using static Enterprise.Tests.Telas;
 
-namespace Enterprise.Tests.Purchasing2
+namespace Enterprise.Tests.Warehouse
 {
     /// <summary>
     /// The warehouse jobs through their editors on the database: an internal requisition entered in frmReqInterna2
