@@ -9,7 +9,7 @@ using DAO;
 using Xunit;
 using static Enterprise.Tests.Telas;
 
-namespace Enterprise.Tests.SalesScreens2
+namespace Enterprise.Tests.SalesWorkshopScreens
 {
     /// <summary>
     /// The sales and workshop screens as their menu elements open them: an order entered in frmCadPedido2 (item
@@ -17,7 +17,7 @@ namespace Enterprise.Tests.SalesScreens2
     /// stock; a workshop order is closed in frmCadOSMec3; a report screen's radio choice reaches its report.
     /// Message boxes are read and closed; other dialogs are handed to the test.
     /// </summary>
-    public class SalesScreens2Tests
+    public class SalesWorkshopScreensTests
     {
         const BindingFlags Membros = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
