@@ -1,8 +1,8 @@
 namespace BrivoFen.Controls
 {
     /// <summary>
-    /// The product tables a product lookup (Tabela) searches: 0 the stock products, Sped (1) the
-    /// fiscal product table.
+    /// The price table a product lookup (Tabela) shows, as EstEstoqueBo.GetAllByEmpresaCC4's TabPreco:
+    /// Sped (1) is the sale price PREVENDA, a higher n is PREVENDA_n.
     /// </summary>
     public static class TClassTabela
     {
