@@ -146,15 +146,18 @@ namespace BrivoFen.Cobranca
         }
 
         /// <summary>
-        /// Opens the detail dialog for the focused member's IDCLIENTE. The cast requires a focused
-        /// data row.
+        /// Opens the detail dialog for the focused member's IDCLIENTE. With no focused data row it
+        /// does nothing.
         /// </summary>
         private void btnAlterar_ItemClick(object sender, ItemClickEventArgs e)
         {
             var frmCadEfet = new frmCadAssociado2();
 
             GridView gv = (GridView)gridControl1.MainView;
-            frmCadEfet.CodCliente = (int)gv.GetRowCellValue(gv.FocusedRowHandle, "IDCLIENTE");
+            object idCliente = gv.GetRowCellValue(gv.FocusedRowHandle, "IDCLIENTE");
+            if (idCliente == null)
+                return;
+            frmCadEfet.CodCliente = (int)idCliente;
             frmCadEfet.IdCategoria = IdCategoria;
             frmCadEfet.ShowDialog();
             frmCadEfet.Close();
@@ -166,7 +169,8 @@ namespace BrivoFen.Cobranca
         /// Deletes every checked row, one at a time, through ClienteBo. If a member can no longer
         /// be found, the wait form is closed and the method returns. Members already deleted stay
         /// deleted, and the grid is not refreshed. If one delete throws, the grid is reloaded, a
-        /// warning is shown, and the loop goes on with the next index.
+        /// warning is shown, and the method returns. Any other error closes the wait form and is
+        /// shown.
         /// </summary>
         private void btnExcluir_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -199,6 +203,7 @@ namespace BrivoFen.Cobranca
                         splashScreenManager1.CloseWaitForm();
 
                         Extensoes.MsgPadrao("Erro ao Excluir ou Associado Com Movimentação", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
                     }
                 }
                 // Removes the checked rows from the grid view only. The database deletes happened
@@ -206,7 +211,12 @@ namespace BrivoFen.Cobranca
                 splashScreenManager1.CloseWaitForm();
                 this.gridView1.DeleteSelectedRows();
             }
-            catch {}
+            catch (Exception ex)
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+                Extensoes.MsgPadrao(ex.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
         }
 
         private void btnArea_ItemClick(object sender, ItemClickEventArgs e)
