@@ -224,7 +224,7 @@ namespace BrivoFen.Cobranca
                 if (RecDupBo.QtdBaixas(qId, "CB") > 0)
                 {
                     Extensoes.MsgPadrao("Contrato Com Recebimentos Quitados", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
+                    break;
                 }
                 CONDCONTRATO ocontrato = ContratoBo.GetByID(qId);
 
@@ -245,6 +245,7 @@ namespace BrivoFen.Cobranca
 
                 }
             }
+            InitGrid();
         }
 
         private void btnCancelar_ItemClick(object sender, ItemClickEventArgs e)
