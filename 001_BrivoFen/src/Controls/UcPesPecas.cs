@@ -80,13 +80,12 @@ namespace BrivoFen.Controls
             DevExpress.XtraEditors.Controls.CustomDisplayTextEventArgs e)
         {
             var lookUpEdit = sender as DevExpress.XtraEditors.SearchLookUpEdit;
-            var index = lookUpEdit.Properties.GetIndexByKeyValue(lookUpEdit.EditValue);
-            // With no data loaded or a key that matches no row, the index is not a data row, so
+            // With no data loaded or a key that matches no row, no row is found, so
             // the default text stays.
-            if (!lookUpEdit.Properties.View.IsDataRow(index)) return;
-            // The index comes from the editor's Properties but the row is read from
-            // searchLookUpEdit1View; both refer to the same view because it is the PopupView.
-            var row = (DAO.ViewFrtPecas)this.searchLookUpEdit1View.GetRow(index);
+            // The row is read from the editor's data source by key, independent of the popup
+            // view's sorting, filtering or population state.
+            var row = lookUpEdit.Properties.GetRowByKeyValue(lookUpEdit.EditValue) as DAO.ViewFrtPecas;
+            if (row == null) return;
             e.DisplayText = string.Format("{0} - {1}", (object)row.DESCRICAO, (object)row.CODFROTA);
         }
 
