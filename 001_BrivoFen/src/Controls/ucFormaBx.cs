@@ -36,16 +36,16 @@ namespace BrivoFen.Controls
 
 
         /// <summary>
-        /// Returns the text of each selected (highlighted) row, such as "Dinheiro", not the check
-        /// state. MultiSimple mode toggles selection per click; with nothing selected the list is
-        /// empty.
+        /// Returns the text of each checked row, such as "Dinheiro". Selection (highlight) is
+        /// ignored; with nothing checked the list is empty.
         /// </summary>
         protected List<string> Verifica()
         {
             List<string> parat = new List<string>();
-            for (int i = 0; i < clbFormaBx.SelectedItems.Count; i++)
+            for (int i = 0; i < clbFormaBx.ItemCount; i++)
             {
-                parat.Add(clbFormaBx.SelectedItems[i].ToString());
+                if (clbFormaBx.GetItemChecked(i))
+                    parat.Add(clbFormaBx.GetItemText(i));
             }
 
 

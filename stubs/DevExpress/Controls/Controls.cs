@@ -232,6 +232,9 @@ namespace DevExpress.XtraEditors
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
         public new SelectionMode SelectionMode { get; set; }
         public int CheckedItemsCount => Items.Count(i => i.CheckState == CheckState.Checked);
+        public int ItemCount => Items.Count;
+        public new bool GetItemChecked(int index) => Items[index].CheckState == CheckState.Checked;
+        public string GetItemText(int index) => Items[index].ToString();
         protected override void OnCreateControl() { base.OnCreateControl(); Sync(); }
         void Sync()
         {
