@@ -53,8 +53,8 @@ namespace BrivoFen.Controls
             }
             else
             {
-                // Fallback covers today only, both ends at midnight.
-                DataFim = DateTime.Today;
+                // Fallback covers today only, from 00:00 to 23:59.
+                DataFim = DateTime.Today.AddHours(23).AddMinutes(59);
                 DataIni = DateTime.Today;
             }
         }
