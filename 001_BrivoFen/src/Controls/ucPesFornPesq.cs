@@ -143,10 +143,12 @@ namespace BrivoFen.Controls
             // An empty code becomes 0 so the conversion below does not throw.
             if (string.IsNullOrEmpty(txtCodigo.Text)) txtCodigo.EditValue = 0;
 
-            // A code of 0 or less does nothing and raises no event.
-            if (Convert.ToInt32(txtCodigo.EditValue) > 0)
+            // A code of 0 or less does nothing and raises no event. Text that is no number finds
+            // no supplier, as an unknown code does.
+            bool numero = int.TryParse(Convert.ToString(txtCodigo.EditValue), out int codigo);
+            if (codigo > 0 || !numero)
             {
-                var veiculo = BusinessFin.FornecedorBo.GetByCODFORN(Convert.ToInt32(txtCodigo.EditValue), Usuario.IdEmpresa);
+                var veiculo = numero ? BusinessFin.FornecedorBo.GetByCODFORN(codigo, Usuario.IdEmpresa) : null;
 
                 if (veiculo != null)
                 {
