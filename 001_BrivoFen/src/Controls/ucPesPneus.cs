@@ -48,9 +48,9 @@ namespace BrivoFen.Controls
             var lkpEdit = (sender as SearchLookUpEdit);
             int row = lkpEdit.Properties.GetIndexByKeyValue(lkpEdit.EditValue);
             // Keys not found in the list keep the default text.
-            if (lkpEdit.Properties.View.IsDataRow(row))
+            if (row >= 0)
             {
-                ViewFrtPneus r = (ViewFrtPneus)(searchLookUpEdit1View).GetRow(row);
+                ViewFrtPneus r = (ViewFrtPneus)lkpEdit.Properties.GetRowByKeyValue(lkpEdit.EditValue);
                 // Shows "description - number", e.g. "Dianteiro - 1203".
                 e.DisplayText = string.Format("{0} - {1}", r.DESCRICAO, r.NUMFERRO);
             }
