@@ -88,9 +88,9 @@ public static class CorrecaoHelper
         grupos.Add(grupoDest);
 
         var grupoTomador = new GrupoCorrigivel { NomeAmigavel = "Dados do Tomador" };
-        // The taker entries use the "toma3" and "enderToma" technical groups.
-        grupoTomador.Campos.Add(new CampoCorrigivel { NomeAmigavel = "Nome/Razão Social", GrupoTecnico = "toma3", CampoTecnico = "xNome" });
-        grupoTomador.Campos.Add(new CampoCorrigivel { NomeAmigavel = "Telefone", GrupoTecnico = "toma3", CampoTecnico = "fone" });
+        // The taker entries use the "toma4" and "enderToma" technical groups.
+        grupoTomador.Campos.Add(new CampoCorrigivel { NomeAmigavel = "Nome/Razão Social", GrupoTecnico = "toma4", CampoTecnico = "xNome" });
+        grupoTomador.Campos.Add(new CampoCorrigivel { NomeAmigavel = "Telefone", GrupoTecnico = "toma4", CampoTecnico = "fone" });
         grupoTomador.Campos.Add(new CampoCorrigivel { NomeAmigavel = "Logradouro", GrupoTecnico = "enderToma", CampoTecnico = "xLgr" });
         grupoTomador.Campos.Add(new CampoCorrigivel { NomeAmigavel = "Número", GrupoTecnico = "enderToma", CampoTecnico = "nro" });
         grupoTomador.Campos.Add(new CampoCorrigivel { NomeAmigavel = "Complemento", GrupoTecnico = "enderToma", CampoTecnico = "xCpl" });
