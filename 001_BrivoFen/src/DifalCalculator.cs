@@ -53,9 +53,8 @@ public static class DifalCalculator
         difaMonetario = Math.Round(difa, 2);
 
         baseFCP = Math.Round(baseCalculo, 2);
-        // FCP is taken on the product value, while its reported base is the possibly composite
-        // base.
-        valorFCP = Math.Round(valorProduto * aliquotaFCPDecimal, 2);
+        // FCP is taken on the same base that is reported as its base (possibly composite).
+        valorFCP = Math.Round(baseCalculo * aliquotaFCPDecimal, 2);
 
         return new ResultadoICMSUFDest
         {
