@@ -50,12 +50,14 @@ namespace BrivoFen
         private void btnNovo_Click(object sender, EventArgs e)
         {
             var view = (GridView)gridControl1.MainView;
+            // With no service row focused there is no service to record the work against, so
+            // nothing opens.
+            if (view.FocusedRowHandle < 0)
+                return;
           
             var frm = new frmCadOsExecuta2();
 
             frm.IdOs = IdOs;
-            // The direct cast throws when no service row holds focus, since the cell value is then
-            // null.
             frm.IdOsItem = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDOSITEM");
 
             frm.ShowDialog();
