@@ -28,6 +28,8 @@ namespace BrivoFen.Frota.Net
             // The cast to int requires a focused data row, because an unfocused view returns null
             // and unboxing it throws.
             GridView tView = (GridView)gridControl1.MainView;
+            if (tView.FocusedRowHandle < 0)
+                return;
             int wCod = (int)tView.GetRowCellValue(tView.FocusedRowHandle, "IDOS");
             // A zero id skips the status lookup, but the editor below still opens with CodOS set
             // to that id.
@@ -60,6 +62,8 @@ namespace BrivoFen.Frota.Net
         {
 
             GridView tView = (GridView)gridControl1.MainView;
+            if (tView.FocusedRowHandle < 0)
+                return;
             int wCod = (int)tView.GetRowCellValue(tView.FocusedRowHandle, "IDOS");
 
             if (wCod != 0)
@@ -126,6 +130,8 @@ namespace BrivoFen.Frota.Net
         private void btnExecutar(object sender, ItemClickEventArgs e)
         {
             GridView wView = (GridView)gridControl1.MainView;
+            if (wView.FocusedRowHandle < 0)
+                return;
             int wIdOs = (int)wView.GetRowCellValue(wView.FocusedRowHandle, "IDOS");
 
             FrtOS wos = OSBo.GetByID(wIdOs);
@@ -172,6 +178,8 @@ namespace BrivoFen.Frota.Net
         private void btnFinalizar(object sender, ItemClickEventArgs e)
         {
             GridView wView = (GridView)gridControl1.MainView;
+            if (wView.FocusedRowHandle < 0)
+                return;
             int wCodOS = (int)wView.GetRowCellValue(wView.FocusedRowHandle, "IDOS");
             FrtOS wos = OSBo.GetByID(wCodOS);
             // The checks run in this order: cancelled, then already finalized, then not yet
@@ -244,6 +252,8 @@ namespace BrivoFen.Frota.Net
         private void ImprimirOs(bool ComFoto)
         {
             GridView tView = (GridView)gridControl1.MainView;
+            if (tView.FocusedRowHandle < 0)
+                return;
             int wCod = (int)tView.GetRowCellValue(tView.FocusedRowHandle, "IDOS");
             FrtOS wos = OSBo.GetByID(wCod);
             // Open orders print with relos and every other status uses relosfinal. The photo flag
@@ -276,6 +286,8 @@ namespace BrivoFen.Frota.Net
         private void barButtonItem11_ItemClick(object sender, ItemClickEventArgs e)
         {
             GridView tView = (GridView)gridControl1.MainView;
+            if (tView.FocusedRowHandle < 0)
+                return;
             int wCod = (int)tView.GetRowCellValue(tView.FocusedRowHandle, "IDOS");
             FrtOS wos = OSBo.GetByID(wCod);
             // Like the other cancel action, this works only from AB.
@@ -317,7 +329,8 @@ namespace BrivoFen.Frota.Net
 
         private void btnSolicitacao_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The id comes from CODOS, unlike the other actions, which use IDOS.
+            // frmCadSolicita2 takes the order number (CODOS) in IdOS: it shows it in the OS field
+            // and looks the order's id up by that number.
             int wIdOs = (int)gridView1.GetFocusedRowCellValue("CODOS");
             DateTime wData = (DateTime)gridView1.GetFocusedRowCellValue("DTABERTURA");
             int wIdFunc = (int)gridView1.GetFocusedRowCellValue("IDFUNC");
