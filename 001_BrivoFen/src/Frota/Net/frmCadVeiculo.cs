@@ -101,10 +101,11 @@ namespace BrivoFen.Frota.Net
             var frm = new frmKM();
             frm.CodVeiculoKM = (int)view.GetRowCellValue(view.FocusedRowHandle,
                 colIDVEICULO.FieldName);
-            // The cast to int requires the row to have a non-null IDOSPLANO, meaning the vehicle
-            // must already have a plan.
-            frm.CodPlanoKm = (int)view.GetRowCellValue(view.FocusedRowHandle,
-                colIDOSPLANO.FieldName);
+            // A vehicle without a plan (null IDOSPLANO) has no plan services to edit, so nothing
+            // opens.
+            var plano = view.GetRowCellValue(view.FocusedRowHandle, colIDOSPLANO.FieldName);
+            if (plano == null || plano == DBNull.Value) return;
+            frm.CodPlanoKm = (int)plano;
 
             List<FrtOSPLANOSERV> listaServicos =
                 OsPlanoServBo.GetAllByPlano(frm.CodPlanoKm);
