@@ -97,10 +97,10 @@ namespace BrivoFen.Frota.Net
 
             BindingSource _bindAniv = new BindingSource();
 
-            // The birthday window is fixed at ten days from DataIni, not the chosen end date. Only
-            // day numbers are passed, with the same month twice. A start near month end gives an
-            // end day smaller than the start day: 25 + 10 days gives day 4.
-            DataTable dt = ClienteBo.GetAllByEmpresaAniversario_DT(Usuario.IdEmpresa, ucPeriodo1.DataIni.Day, ucPeriodo1.DataIni.AddDays(10).Day, ucPeriodo1.DataIni.Month, ucPeriodo1.DataIni.Month, "AT");
+            // The birthday window is fixed at ten days from DataIni, not the chosen end date. The
+            // start and end day numbers are passed with their own months, so a start near month
+            // end ends in the next month: 25 + 10 days gives day 4 of that month.
+            DataTable dt = ClienteBo.GetAllByEmpresaAniversario_DT(Usuario.IdEmpresa, ucPeriodo1.DataIni.Day, ucPeriodo1.DataIni.AddDays(10).Day, ucPeriodo1.DataIni.Month, ucPeriodo1.DataIni.AddDays(10).Month, "AT");
 
             _bindAniv.DataSource = dt;
 
@@ -180,8 +180,11 @@ namespace BrivoFen.Frota.Net
             GridView gridManutPreventivaView = (GridView)gridControl1.MainView;
 
             // The cast needs a focused data row. With an empty grid, GetRowCellValue gives null
-            // and the unboxing throws.
-            int idveiculo = (int)gridManutPreventivaView.GetRowCellValue(gridManutPreventivaView.FocusedRowHandle, "IdVeiculo");
+            // and nothing is done.
+            object valorIdVeiculo = gridManutPreventivaView.GetRowCellValue(gridManutPreventivaView.FocusedRowHandle, "IdVeiculo");
+            if (valorIdVeiculo == null)
+                return;
+            int idveiculo = (int)valorIdVeiculo;
             string veiculo = (string)gridManutPreventivaView.GetRowCellValue(gridManutPreventivaView.FocusedRowHandle, "NomeVeiculo");
 
             DialogResult result = MessageBox.Show("Confirma Abertura de OS para Veiculo " + veiculo + "?", "FrotaNet", MessageBoxButtons.YesNo);
@@ -237,7 +240,10 @@ namespace BrivoFen.Frota.Net
 
 
             GridView gridManutCorretivaView = (GridView)gridControl2.MainView;
-            int idos = (int)gridManutCorretivaView.GetRowCellValue(gridManutCorretivaView.FocusedRowHandle, "IDOS");
+            object valorIdOs = gridManutCorretivaView.GetRowCellValue(gridManutCorretivaView.FocusedRowHandle, "IDOS");
+            if (valorIdOs == null)
+                return;
+            int idos = (int)valorIdOs;
             FrtOS os = OSBo.GetByID(idos);
 
             // Only orders in "AB" can be executed. Any other status is reported as already
