@@ -124,15 +124,15 @@ namespace BrivoFen.Frota.Net
 
             BindingSource bs = new BindingSource();
 
-            // The birthday window runs ten days from DataIni and ignores DataFim. Both month
-            // arguments are DataIni's month. For example, 10 Mar gives days 10 to 20 of month 3.
-            // Near month end the end day wraps: 25 Jan gives days 25 to 4, still month 1.
+            // The birthday window runs from DataIni to DataFim. The month arguments are DataIni's
+            // month and DataFim's month. For example, 10 Mar to 15 Mar gives days 10 to 15 of month 3.
+            // Near month end the window crosses months: 25 Jan to 4 Feb gives day 25 of month 1 to day 4 of month 2.
             DataTable dt = ClienteBo.GetAllByEmpresaAniversario_DT(
                 Usuario.IdEmpresa,
                 ucPeriodo1.DataIni.Day,
-                ucPeriodo1.DataIni.AddDays(10).Day,
+                ucPeriodo1.DataFim.Day,
                 ucPeriodo1.DataIni.Month,
-                ucPeriodo1.DataIni.Month,
+                ucPeriodo1.DataFim.Month,
                 "AT"
                 );
 
