@@ -78,8 +78,14 @@ namespace BrivoFen.Frota.Net
             frmOrcamento2 frmProduto = new frmOrcamento2();
             var View = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             // Takes the key from the focused row. With no rows, GetRowCellValue returns null and
-            // the int cast throws.
-            frmProduto.CodOrcamento = (int)View.GetRowCellValue(View.FocusedRowHandle, "IDORCAMENTO");
+            // nothing is opened.
+            object valorId = View.GetRowCellValue(View.FocusedRowHandle, "IDORCAMENTO");
+            if (valorId == null)
+            {
+                frmProduto.Dispose();
+                return;
+            }
+            frmProduto.CodOrcamento = (int)valorId;
             frmProduto.ShowDialog();
             frmProduto.Close();
             InitGrid();
@@ -91,7 +97,10 @@ namespace BrivoFen.Frota.Net
             if (result == DialogResult.Yes)
             {
                 var View = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
-                int nQuinhao = (int)View.GetRowCellValue(View.FocusedRowHandle, "IDORCAMENTO");
+                object valorId = View.GetRowCellValue(View.FocusedRowHandle, "IDORCAMENTO");
+                if (valorId == null)
+                    return;
+                int nQuinhao = (int)valorId;
 
                 // Loads the full entity by key before deleting it. The list is then refreshed so
                 // the removed row disappears.
