@@ -87,8 +87,7 @@ public partial class frmPagamento2 : DevExpress.XtraBars.Ribbon.RibbonForm
         // Payment type "PX" is exempt from the rule that a due date cannot be earlier than today.
         if (TipoPag != "PX")
         {
-            var data = (DateTime)gridView1.GetRowCellValue(e.RowHandle, "Data");
-            if (data < DateTime.Today)
+            if (gridView1.GetRowCellValue(e.RowHandle, "Data") is DateTime data && data < DateTime.Today)
             {
                 MessageBox.Show(
                     "Vencimento não pode ser menor que a data atual", "Aviso",
