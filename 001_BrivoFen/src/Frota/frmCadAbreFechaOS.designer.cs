@@ -147,7 +147,7 @@ namespace BrivoFen.Frota
 
         private void CalculaPeriodo()
         {
-            System.DateTime StartAt = this.DtReferencia;
+            System.DateTime StartAt = this.DtReferencia.Date;
             System.DateTime EndAt = this.dteData.DateTime;
 
             // Get the time difference in years
