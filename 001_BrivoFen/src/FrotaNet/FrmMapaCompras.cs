@@ -93,7 +93,7 @@ namespace BrivoFen.FrotaNet
             sql = sql + " LEFT OUTER JOIN EstPedido pd ON pdi.IDPEDIDO = pd.IDPEDIDO";
             sql = sql + " AND (pd.SITUACAO <> 'CA' OR pd.SITUACAO is null)";
             sql = sql + " where es.IDEMPRESA = " + Usuario.IdEmpresa;
-            sql = sql + " AND es.DTEMISSAO BETWEEN '" + ucPeriodo1.DataIni.ToShortDateString() + "' AND '" + ucPeriodo1.DataFim.ToShortDateString() + "'";
+            sql = sql + " AND es.DTEMISSAO >= '" + ucPeriodo1.DataIni.ToShortDateString() + "' AND es.DTEMISSAO < '" + ucPeriodo1.DataFim.AddDays(1).ToShortDateString() + "'";
             sql = sql + " AND (es.SITUACAO <> 'C' OR es.SITUACAO is null)";
             // Zero in the branch or sector picker means no restriction on that field.
             if (ucPesFilial1.wIdFilial > 0)
@@ -152,9 +152,10 @@ namespace BrivoFen.FrotaNet
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            // The PDF is written to a fixed path and overwritten on every export. It is then
-            // opened with the program the shell associates with the file type.
-            string localFilename = "c:\\temp\\maparesultados.pdf";
+            // The PDF is written under a fixed name in the user's temp folder and overwritten on
+            // every export. It is then opened with the program the shell associates with the file
+            // type.
+            string localFilename = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparesultados.pdf");
             gridControl1.ExportToPdf(localFilename);
             System.Diagnostics.Process.Start(localFilename);
         }
@@ -176,9 +177,9 @@ namespace BrivoFen.FrotaNet
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            // The Excel file also goes to a fixed path and is overwritten each time. WYSIWYG
-            // export keeps the grid's grouping and formatting.
-            string localFilename = "c:\\temp\\mapaveiculo.xlsx";
+            // The Excel file also goes under a fixed name in the user's temp folder and is
+            // overwritten each time. WYSIWYG export keeps the grid's grouping and formatting.
+            string localFilename = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mapaveiculo.xlsx");
             DevExpress.XtraPivotGrid.PivotXlsxExportOptions opt = new DevExpress.XtraPivotGrid.PivotXlsxExportOptions();
             opt.ExportType = DevExpress.Export.ExportType.WYSIWYG;
             gridControl1.ExportToXlsx(localFilename, opt);
