@@ -104,6 +104,12 @@ namespace BrivoFen.FrotaNet
                 }
 
 
+                if (vList.Count == 0)
+                {
+                    Extensoes.MsgPadrao("Selecione ao menos uma Locação", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+
                 var frtLocPeriodo = new FrtLocPeriodo();
 
                 frtLocPeriodo.DTINI = ucPeriodo1.DataIni;
