@@ -79,9 +79,10 @@ namespace BrivoFen.FrotaNet
                     var locacao = BusinessFrota.LocacaoBo.GetByViewID(idLocacao);
                     locacoes.Add(locacao);
                 }
+                if (locacoes.Count == 0) return;
 
                 // VALOR is the sum of the selected rentals' TotLocacao. For example, 150.00 +
-                // 250.00 gives 400.00. With no rows ticked, it is still saved with VALOR 0.
+                // 250.00 gives 400.00. With no rows ticked, nothing is saved.
                 var periodo = new DAO.FrtLocPeriodo()
                 {
                     DTINI = ucPeriodo1.DataIni,
