@@ -310,6 +310,8 @@ namespace BrivoFen.FrotaNet
         private void btnImprimir_ElementClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var Grd = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
+            if (Grd.FocusedRowHandle < 0 || !(Grd.GetRowCellValue(Grd.FocusedRowHandle, "IDOS") is int))
+                return;
             FrtOS Os = BusinessFrota.OSBo.GetByID((int)Grd.GetRowCellValue(Grd.FocusedRowHandle, "IDOS"));
 
             var ordem = new BusinessFrota.Reports.relos();
