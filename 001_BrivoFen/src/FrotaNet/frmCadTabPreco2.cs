@@ -46,9 +46,11 @@ namespace BrivoFen.FrotaNet
         {
             try
             {
+                FrtTABPRECO atual = IdTabPreco > 0 ? TabPrecoBo.getByID(IdTabPreco) : null;
+                bool mesmaChave = atual != null && atual.IDTAXA == IdTaxa && atual.IDCATEGVEIC == ucPesCategVeic1.wIdCategVeic && atual.IDCLIENTE == IdCliente;
                 // Lifted comparison: a null IdCliente compares false, so a dialog with no client
                 // takes the general check below, and so does a value of zero or less.
-                if (IdCliente > 0)
+                if (!mesmaChave && IdCliente > 0)
                 {
                     // Convert.ToInt32 is needed because JaExisteTaxa takes a plain int; this
                     // branch is reached only when IdCliente has a value above zero.
@@ -58,10 +60,10 @@ namespace BrivoFen.FrotaNet
                         return;
                     }
                 }
-                else
+                else if (!mesmaChave)
                 {
-                    // The duplicate check also runs when editing (IdTabPreco > 0), so saving an
-                    // existing price without changes can still be reported as a duplicate.
+                    // When editing (IdTabPreco > 0), the duplicate check runs only if the tax,
+                    // category or client differ from the stored record.
                     if (TabPrecoBo.JaExisteTaxa(IdTaxa, ucPesCategVeic1.wIdCategVeic))
                     {
                         "Já existe tabela com esses parametros".MsgPadrao("Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
