@@ -78,9 +78,8 @@ namespace BrivoFen.FrotaNet
         }
 
         /// <summary>
-        /// Reloads the grid and redraws the diagram for the vehicle. The diagram is only added to:
-        /// editors shown earlier are not hidden again, so a tyre that has been removed stays drawn
-        /// until the form is reopened.
+        /// Reloads the grid and redraws the diagram for the vehicle. Editors shown earlier are
+        /// hidden before drawing, so a tyre that has been removed is no longer drawn.
         /// </summary>
         void InitGrid(int IdVeic)
         {
@@ -153,6 +152,8 @@ namespace BrivoFen.FrotaNet
 
         void MostraPosicoes(List<ViewFrtPneus> lstPneus)
         {
+            foreach (PictureEdit p in vpneus)
+                p.Visible = false;
             foreach (ViewFrtPneus pneu in lstPneus)
             {
                 // Looks up the position once per tyre, so drawing a vehicle with n tyres costs n
@@ -210,6 +211,8 @@ namespace BrivoFen.FrotaNet
             // below gets a null code.
             string CodPosicao = (string)gridView1.GetFocusedRowCellValue("CODPOSICAO");
                 FrtPosicao posicao = PosicaoBo.getByID(CodPosicao);
+                if (posicao == null)
+                    return;
                 string lado = posicao.LADO == "E" ? "1" : "2";
                 DestacaPneu(posicao.EIXO.Value, lado, posicao.TIPO_IE);
         }
@@ -269,8 +272,13 @@ namespace BrivoFen.FrotaNet
             f.IdBDMP = 0;
             f.Tipo = 0;
             DataRow row = f.Tabela.NewRow();
-            // A null focused row makes view.IDPNEU throw, so a tyre must be selected first.
+            // With no focused row nothing is sent, so a tyre must be selected first.
             ViewFrtPneus view = (ViewFrtPneus)gridView1.GetFocusedRow();
+            if (view == null)
+            {
+                f.Dispose();
+                return;
+            }
             row["ORDEM"] = 1;
             row["IDVEICULO"] = this.IdVeic;
             row["IDPNEU"] = view.IDPNEU;
@@ -302,6 +310,11 @@ namespace BrivoFen.FrotaNet
             f.Tipo = 1;
             DataRow row = f.Tabela.NewRow();
             ViewFrtPneus view = (ViewFrtPneus)gridView1.GetFocusedRow();
+            if (view == null)
+            {
+                f.Dispose();
+                return;
+            }
             row["ORDEM"] = 1;
             row["IDVEICULO"] = this.IdVeic;
             row["IDPNEU"] = view.IDPNEU;
