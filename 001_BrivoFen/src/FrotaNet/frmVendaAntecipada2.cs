@@ -96,7 +96,7 @@ namespace BrivoFen.FrotaNet
                 return false;
             }
             // Convert.ToInt32 of a null EditValue is 0, so an empty field counts as missing.
-            if (Convert.ToInt32(txtQtde.EditValue) == 0)
+            if (Convert.ToInt32(txtQtde.EditValue) <= 0)
             {
                 MessageBox.Show("Informe a quantidade de bilhetes");
                 return false;
@@ -231,7 +231,7 @@ namespace BrivoFen.FrotaNet
             {
                 Extensoes.MsgPadrao("Quantidade maior que lugares disponíveis", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Puts the free count into the field as the quantity. This is zero or negative
-                // when the bus is full, and ValidarCampos only rejects zero.
+                // when the bus is full, and ValidarCampos rejects both.
                 txtQtde.EditValue = lugares.Item2;
                 txtQtde.Focus();
             }
