@@ -380,13 +380,19 @@ namespace BrivoFen.Importar
 				else
 					EstNFState.IDDEST = 1;
 
+				// The item links to the product whose product code is ItemServico. It is looked up
+				// before the header is saved, so an unknown code leaves no invoice behind.
+				EstEstoque oEstoque = BusinessEst.EstEstoqueBo.GetByCodProduto(Convert.ToInt32(row["ItemServico"]), Usuario.IdEmpresa);
+				if (oEstoque == null)
+				{
+					MessageBox.Show("Código de produto não cadastrado: " + Convert.ToString(row["ItemServico"]));
+					continue;
+				}
+
 				BusinessEst.EstNFBo.Salvar(EstNFState);
 			
 
 				EstNFItem EstNFItem = new EstNFItem();
-				// The item links to the product whose product code is ItemServico. oEstoque is
-				// dereferenced without a check, so that code must exist for the company.
-				EstEstoque oEstoque = BusinessEst.EstEstoqueBo.GetByCodProduto(Convert.ToInt32(row["ItemServico"]), Usuario.IdEmpresa);
 
 				EstNFItem.IDNFE = EstNFState.IDNFE;//int IDNFE >> int
 				EstNFItem.SEQITEM = 1;//int? SEQITEM >> int?
@@ -603,6 +609,16 @@ namespace BrivoFen.Importar
 					continue;
 				}
 
+				// The second product reference is checked too when that item would be added.
+				string RefCheck2 = Convert.ToString(row["CODPRODUTO2"]).Trim();
+				if (!string.IsNullOrEmpty(RefCheck2)
+					&& Convert.ToDecimal(Convert.ToString(row["R$ UNIT PRODUTO 2"]).Trim().Replace("\"", "").Replace(",", sep)) > 0.00M
+					&& BusinessEst.EstEstoqueBo.GetByRefForn(RefCheck2, Usuario.IdEmpresa) == null)
+				{
+					MessageBox.Show("Referência de produto não cadastrada: " + RefCheck2);
+					continue;
+				}
+
 				// There is no check for an existing order, so each run of the same file creates
 				// new orders.
 				EstPedido oPedido = new EstPedido();
@@ -638,9 +654,9 @@ namespace BrivoFen.Importar
 				{
 					string RefProduto1 = Convert.ToString(row["CODPRODUTO1"]).Trim();
 					string ValorUnit1 = Convert.ToString(row["R$ UNIT PRODUTO 1"]).Replace("\"", "");
-					// The first unit price is parsed with the current culture after quotes are
-					// removed, with no comma swap, unlike the second price below.
-					decimal ValorUnit = Convert.ToDecimal(ValorUnit1);
+					// The first unit price is parsed after quotes are removed, with the comma
+					// swapped for the local separator, like the second price below.
+					decimal ValorUnit = Convert.ToDecimal(ValorUnit1.Replace(",", sep));
 					IncluirPedidoItem(oPedido.IDPEDIDO, SeqItem, RefProduto1, VOLUME, ValorUnit);
 					
 				}
@@ -654,9 +670,7 @@ namespace BrivoFen.Importar
                 if (ValorUnitFinal2 > 0.00M && !string.IsNullOrEmpty(Convert.ToString(row["CODPRODUTO2"]).Trim()))
 					{
 					string RefProduto2 = Convert.ToString(row["CODPRODUTO2"]).Trim();
-					// The second product reference is not checked in advance. If it is not
-					// registered, IncluirPedidoItem fails after the order and the first item have
-					// already been saved.
+					// The second product reference was checked before the order was saved.
 					IncluirPedidoItem(oPedido.IDPEDIDO, 2, RefProduto2, VOLUME, ValorUnitFinal2);
 				}
 
@@ -716,12 +730,12 @@ namespace BrivoFen.Importar
 			openArq = openFileDialog.ShowDialog();
 			if (openArq == DialogResult.OK)
 			{
-				dtVenda = new DataTable();
+				dtProduto = new DataTable();
 				lblArquivoProduto.Text = openFileDialog.FileName;
 
-				// The product grid is loaded into the table object that the sales and orders tabs
-				// also use, and it replaces their data.
-				dtProduto = ConvertCSVtoDataTable(openFileDialog.FileName, dtVenda);
+				// The product grid is loaded into its own table, leaving the sales and orders data
+				// untouched.
+				dtProduto = ConvertCSVtoDataTable(openFileDialog.FileName, dtProduto);
 				gridProdutos.DataSource = dtProduto;
 			}
 		}
