@@ -131,7 +131,9 @@ namespace BrivoFen.Oficina
             frmCadOSMec2 wFrm = new frmCadOSMec2();
 
             GridView view = (GridView)gridControl1.MainView;
-            wFrm.CodOS = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDOS");
+            object wIdOs = view.GetRowCellValue(view.FocusedRowHandle, "IDOS");
+            if (wIdOs == null) { wFrm.Dispose(); return; }
+            wFrm.CodOS = (int)wIdOs;
 
             wFrm.ShowDialog();
             wFrm.Dispose();
@@ -167,7 +169,7 @@ namespace BrivoFen.Oficina
                     }
                 }
             }
-            this.gridView1.DeleteSelectedRows();
+            this.MontaPesquisa();
         }
 
         private void btnCancelar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -245,7 +247,9 @@ namespace BrivoFen.Oficina
             
             // The order id is read before the type check, and the dialog opens for budgets ("ORC")
             // too, after the notice.
-            wFrm.IdOs = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "IDOS");
+            object wIdOs = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "IDOS");
+            if (wIdOs == null) { wFrm.Dispose(); return; }
+            wFrm.IdOs = (int)wIdOs;
 
             if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "TIPO").ToString() == "ORC")
             {
