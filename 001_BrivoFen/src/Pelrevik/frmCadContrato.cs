@@ -76,10 +76,12 @@ namespace BrivoFen.Pelrevik
 
         private void btnAlterar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // The focused row must exist. With no row focused, the cell value is null and nothing
+            // is opened.
+            object wValor = gridView1.GetFocusedRowCellValue("IDCONTRATO");
+            if (wValor == null) return;
             var wFrm = new frmCadContrato2();
-            // The focused row must exist. With no row focused, the cast of a null cell value
-            // throws.
-            wFrm.IdContrato = (int)gridView1.GetFocusedRowCellValue("IDCONTRATO");
+            wFrm.IdContrato = (int)wValor;
             wFrm.ShowDialog();
             if (wFrm.DialogResult == System.Windows.Forms.DialogResult.OK)
                 InitGrid();
@@ -238,7 +240,9 @@ namespace BrivoFen.Pelrevik
             {
                 // The document is built for the focused contract only, even when several rows are
                 // checked.
-                int wIdContrato = (int)gridView1.GetFocusedRowCellValue("IDCONTRATO");
+                object wValor = gridView1.GetFocusedRowCellValue("IDCONTRATO");
+                if (wValor == null) return;
+                int wIdContrato = (int)wValor;
                 DAO.TECCONTRATO wTecContrato = BusinessTec.ContratoBo.GetByID(wIdContrato);
                 DAO.viewCliente wCliente = BusinessFin.ClienteBo.GetByIDView(wTecContrato.IDCLIENTE);
                 DAO.ViewFilial wFilial = BusinessFin.FilialBo.getViewFilial(wTecContrato.IDFILIAL);
