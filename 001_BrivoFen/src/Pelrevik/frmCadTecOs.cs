@@ -409,7 +409,7 @@ namespace BrivoFen.Pelrevik
                     OS = gridView1.GetRow(rowHandle) as DAO.ViewTecOS;                                  // get clicked row  
                     string MensagemTexto = newform.Mensagem;
                     DAO.viewCliente cliente = BusinessFin.ClienteBo.GetByIDView(OS.IDCLIENTE);
-                    string Telefone = cliente.FONE2.Trim();
+                    string Telefone = cliente.FONE2?.Trim() ?? "";
                     // Each message is awaited and its result shown before the next row, so sending
                     // to many selected rows asks for one confirmation per row. The phone is taken
                     // from FONE2 of the client record.
