@@ -215,10 +215,13 @@ namespace BrivoFen.Pelrevik
                     objOS.IDTECAGENDA2 = ucPesTecnico2.wIdFuncionario;
                 // Round-tripping through the short date string drops the time part, which is
                 // stored separately in HRAGENDA.
-                objOS.DTAGENDA = Convert.ToDateTime(dtAtendimento.DateTime.ToShortDateString());
+                if (dtAtendimento.EditValue != null && dtAtendimento.DateTime != DateTime.MinValue)
+                {
+                    objOS.DTAGENDA = Convert.ToDateTime(dtAtendimento.DateTime.ToShortDateString());
                 
-                if (!string.IsNullOrEmpty(dtAtendimento.DateTime.ToShortTimeString()))
-                    objOS.HRAGENDA = dtAtendimento.DateTime.ToShortTimeString();
+                    if (!string.IsNullOrEmpty(dtAtendimento.DateTime.ToShortTimeString()))
+                        objOS.HRAGENDA = dtAtendimento.DateTime.ToShortTimeString();
+                }
 
                 // Shows CODOS padded to six digits, e.g. 42 becomes "000042".
                 txtNumDoc.Text = string.Format("{0:000000}", objOS.CODOS);
