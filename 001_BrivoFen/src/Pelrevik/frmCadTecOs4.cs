@@ -116,13 +116,20 @@ namespace BrivoFen.Pelrevik
             // The check box's ValueChecked and ValueUnchecked make this "S" or "N".
             oOsItem.FATURAR = this.chkFaturar.EditValue.ToString();
             oOsItem.IDOS = OS.IDOS;
-            oOsItem.GARANTIA = Convert.ToInt32(this.txtGarantia.EditValue);
+            int garantia;
+            if (!int.TryParse(Convert.ToString(this.txtGarantia.EditValue), out garantia))
+            {
+                Extensoes.MsgPadrao("Garantia deve ser um número inteiro", "Mensagem", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                return;
+            }
+            oOsItem.GARANTIA = garantia;
             oOsItem.VLRBONUS = Convert.ToDecimal(this.txtValorBonus.EditValue);
             oOsItem.VLRONUS = Convert.ToDecimal(this.txtValorOnus.EditValue);
 
             if (IdOsItem > 0)
             {
                 TecOSItemBo.Alterar(oOsItem);
+                IdOsItem = 0;
             }
             else
             {
