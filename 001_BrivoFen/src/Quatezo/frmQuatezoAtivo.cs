@@ -201,9 +201,9 @@ namespace BrivoFen.Quatezo
                 int rowHandle = gridView1.GetSelectedRows()[i];
                 ViewQuatezoAtivo row = gridView1.GetRow(rowHandle) as ViewQuatezoAtivo;
 
-                // A row that is not a ViewQuatezoAtivo ends the whole method, so the rows after it are
-                // neither deleted nor removed from the grid.
-                if (row == null) return;
+                // A row that is not a ViewQuatezoAtivo, such as a group row, is skipped and the
+                // remaining checked rows are still processed.
+                if (row == null) continue;
 
                 ATPATIVO obj = QuatezoAtivoBo.getByID(row.IDATIVO);
                 QuatezoAtivoBo.Excluir(obj);
