@@ -93,6 +93,7 @@ namespace BrivoFen.Quatezo
         private void btnAlterar_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
+            if (treeList1.FocusedNode == null) return;
             var frm3 = new frmQuatezoLocal2();
             var node = treeList1.FocusedNode;
             frm3.IdEquipe = (int)node.GetValue("IDEQUIPE");
@@ -148,6 +149,7 @@ namespace BrivoFen.Quatezo
         private void btnNovoSubLocal_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
+            if (treeList1.FocusedNode == null) return;
             var frm3 = new frmQuatezoLocal2();
             var node = treeList1.FocusedNode;
             // A new team whose parent is the focused team.
@@ -161,6 +163,7 @@ namespace BrivoFen.Quatezo
         private void btnMembros_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Only the member list is opened, so the tree is not reloaded afterwards.
+            if (treeList1.FocusedNode == null) return;
             var frm3 = new frmQuatezoEquipeMembro();
             var node = treeList1.FocusedNode;
             frm3.IdEquipe = (int)node.GetValue("IDEQUIPE");
