@@ -112,6 +112,15 @@ namespace BrivoFen.Quatezo
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true))
                 return;
 
+            foreach (int rh in gridView1.GetSelectedRows())
+            {
+                if (Convert.ToString(gridView1.GetRowCellValue(rh, "SITUACAO")).Equals("AT"))
+                {
+                    Extensoes.MsgPadrao("Transferência não pode ser excluída depois de Liberada", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+            }
+
             // Every checked row is processed, not only the focused one.
             for (int i = 0; i < gridView1.SelectedRowsCount; i++)
             {
@@ -173,6 +182,7 @@ namespace BrivoFen.Quatezo
                     wTransf.SITUACAO = "AT";
                     wTransf.IDFUNC_AUTORIZA = Usuario.IdFunc;
                     BusinessAtivo.QuatezoTransfBo.Alterar(wTransf);
+                    InitGrid();
                 }
             }
         }
