@@ -642,7 +642,8 @@ namespace BrivoFen.Relatorios
         private void simpleButton2_Click(object sender, EventArgs e)
         {
             string arquivopdf = @"c:\temp\maparetencao.pdf";
-            gridMapa.ExportToPdf(arquivopdf);
+            DevExpress.XtraGrid.GridControl grid = tabPane1.SelectedPage == tab2 ? gridMapa2 : tabPane1.SelectedPage == tab3 ? gridMapa3 : gridMapa;
+            grid.ExportToPdf(arquivopdf);
             System.Diagnostics.Process.Start(arquivopdf);
         }
 
@@ -677,7 +678,8 @@ namespace BrivoFen.Relatorios
 
             PivotXlsxExportOptions options2 = new PivotXlsxExportOptions();
             options2.ExportType = DevExpress.Export.ExportType.WYSIWYG;
-            gridMapa.ExportToXlsx(arquivopdf, options2);
+            DevExpress.XtraGrid.GridControl grid = tabPane1.SelectedPage == tab2 ? gridMapa2 : tabPane1.SelectedPage == tab3 ? gridMapa3 : gridMapa;
+            grid.ExportToXlsx(arquivopdf, options2);
 
             System.Diagnostics.Process.Start(arquivopdf);
         }
