@@ -266,12 +266,12 @@ namespace BrivoFen.Relatorios
         }
 
         /// <summary>
-        /// Exports to a fixed path, overwriting the previous file, then opens it with the
+        /// Exports to a new file in the user's temp folder, then opens it with the
         /// application associated with .pdf.
         /// </summary>
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            string pdfFile = @"c:\temp\maparetencao.pdf";
+            string pdfFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparetencao_" + Guid.NewGuid().ToString("N") + ".pdf");
 
             gridMapa.ExportToPdf(pdfFile);
 
@@ -302,12 +302,12 @@ namespace BrivoFen.Relatorios
         }
 
         /// <summary>
-        /// Same fixed-path pattern as the PDF export, with a WYSIWYG xlsx export opened in the
+        /// Same temp-file pattern as the PDF export, with a WYSIWYG xlsx export opened in the
         /// associated spreadsheet program.
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            string planilha = @"c:\temp\maparetencao.xlsx";
+            string planilha = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparetencao_" + Guid.NewGuid().ToString("N") + ".xlsx");
 
 
             PivotXlsxExportOptions options1 = new PivotXlsxExportOptions();
