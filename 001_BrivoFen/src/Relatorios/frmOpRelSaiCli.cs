@@ -51,9 +51,11 @@ namespace BrivoFen.Relatorios
             rel.IdEmpresa = Usuario.IdEmpresa;
             rel.IdFilial = ucPesFilial1.wIdFilial;
             rel.IdProduto = ucPesProdProd1.wIdProd;
-            // A null EditValue converts to 0. Text that is not an integer throws FormatException
-            // out of this handler.
-            rel.CodPedido = Convert.ToInt32(txtNumPedido.EditValue);
+            // A null EditValue converts to 0. Empty text or text that is not an integer also
+            // gives 0.
+            int codPedido;
+            int.TryParse(Convert.ToString(txtNumPedido.EditValue), out codPedido);
+            rel.CodPedido = codPedido;
             rel.DataIni = ucPeriodo1.DataIni;
             rel.DataFim = ucPeriodo1.DataFim;
             rel.IdCCusto = ucPesCusto1.wIdCCusto;
