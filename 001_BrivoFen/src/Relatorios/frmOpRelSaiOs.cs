@@ -19,7 +19,7 @@ namespace BrivoFen.Relatorios
         {
             relmovsaiOs rel = new relmovsaiOs();
             rel.IdEmpresa = Usuario.IdEmpresa;
-            rel.IdFilial = Usuario.IdFilial;
+            rel.IdFilial = ucPesFilial1.wIdFilial;
             rel.IdProduto = ucPesProdProd1.wIdProd;
             // An empty (null) value converts to 0. Text that is not an integer throws
             // FormatException.
