@@ -33,6 +33,7 @@ namespace BrivoFen.Relatorios
             LstPreco.IdGrupo = ucPesGrupo2.wIdGrupo;
             LstPreco.IdProduto = ucPesProdProd1.wIdProd;
 
+            Produtos.Clear();
             foreach(DataRow l in MdPed.Rows)
             {
                 // The list holds whatever rows MdPed has, duplicates included, in the order they
@@ -48,15 +49,21 @@ namespace BrivoFen.Relatorios
             else
             {
                 LstPreco.TipoQtde = "1";
-                // With "Informada" checked, an empty or cleared box makes Convert.ToInt32 throw.
-                LstPreco.Qtde = Convert.ToInt32(txtQtde.Text);
+                // With "Informada" checked, an empty or non-numeric box stops the preview.
+                int qtde;
+                if (!int.TryParse(txtQtde.Text, out qtde))
+                {
+                    XtraMessageBox.Show("Informe uma quantidade válida.");
+                    return;
+                }
+                LstPreco.Qtde = qtde;
             }
             LstPreco.ConfiguraReport();
 
             ReportPrintTool ptFunc = new ReportPrintTool(LstPreco, false);
             ptFunc.ShowRibbonPreview();
-            // Produtos is a field, so it is emptied only after the preview call returns; if the
-            // report or preview throws, the IDs stay and the next click adds them again.
+            // Produtos is a field; it is emptied at the start of each click and again after the
+            // preview call returns.
             Produtos.Clear();
         }
 
