@@ -33,14 +33,21 @@ namespace BrivoFen.Relatorios
         }
         private void btnVisualizar_Click(object sender, System.EventArgs e)
         {
+            int codPedido = 0;
+            string textoPedido = System.Convert.ToString(txtNumPedido.EditValue);
+            if (!string.IsNullOrWhiteSpace(textoPedido) && !int.TryParse(textoPedido, out codPedido))
+            {
+                XtraMessageBox.Show("Número do pedido inválido.");
+                return;
+            }
             BusinessEst.reports.relmovsaipedido rpt = new BusinessEst.reports.relmovsaipedido();
             rpt.IdEmpresa = BrivoFen.Usuario.IdEmpresa;
             rpt.IdFilial = BrivoFen.Usuario.IdFilial;
             rpt.IdCliente = ucPesClientePesq1.wIdCliente;
             rpt.IdProduto = ucPesProdProd1.wIdProd;
-            // A null EditValue converts to 0; text that is not an integer throws a
-            // FormatException.
-            rpt.CodPedido = System.Convert.ToInt32(txtNumPedido.EditValue);
+            // A null or blank EditValue becomes 0; text that is not an integer is rejected
+            // above with a message.
+            rpt.CodPedido = codPedido;
             rpt.DataIni = this.ucPeriodo1.DataIni;
             rpt.DataFim = this.ucPeriodo1.DataFim;
             // Passes the item values, not the captions: "T", "COM" or "SEM" here and "T", "AT" or
