@@ -22,8 +22,12 @@ namespace BrivoFen.Relatorios
         {
             int CodOC = 0;
             // An empty box gives 0, the same value as no order number. Text that is not a whole
-            // number makes Convert.ToInt32 throw a FormatException before the report is built.
-            if (!string.IsNullOrEmpty(txtNumNF.Text)) CodOC = Convert.ToInt32(txtNumNF.EditValue);
+            // number stops the click with a message before the report is built.
+            if (!string.IsNullOrEmpty(txtNumNF.Text) && !int.TryParse(txtNumNF.Text.Trim(), out CodOC))
+            {
+                MessageBox.Show("Número da ordem de compra inválido.");
+                return;
+            }
 
             relmovordemcompra report = new relmovordemcompra();
 
