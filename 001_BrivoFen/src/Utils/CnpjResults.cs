@@ -363,8 +363,8 @@ namespace BrivoFen.Utils
         {
             try
             {
-                // Added to the shared default headers on each call, so the header accumulates
-                // across calls.
+                // Set on the shared default headers on each call, replacing any earlier value.
+                this._httpClient.DefaultRequestHeaders.Remove("appToken");
                 this._httpClient.DefaultRequestHeaders.Add("appToken", "YOUR_SEFAZ_APP_TOKEN");
 
                 HttpResponseMessage response ;
@@ -424,7 +424,8 @@ namespace BrivoFen.Utils
             try
             {
 
-                // Same accumulating appToken header as ConsultaContribuinte.
+                // Same appToken header as ConsultaContribuinte.
+                this._httpClient.DefaultRequestHeaders.Remove("appToken");
                 this._httpClient.DefaultRequestHeaders.Add("appToken", "YOUR_SEFAZ_APP_TOKEN");
 
                 var jsonebjecto = new
