@@ -276,8 +276,8 @@ namespace BrivoFen.Utils
         }
 
         oRecdup = RecDupBo.GetByID(item.IDRECDUP);
-        // Only the first emission stamps the number, the date and the next remessa id. Reprints
-        // keep the values already saved.
+        // Only the first emission stamps the number, the date and the remessa id, the one after
+        // the bearer's last. Reprints keep the values already saved.
         if (item.DTBLOQUETE == null)
         {
           oRecdup.NUMBLOQUETE = titulos[i].NossoNumero;
@@ -285,9 +285,6 @@ namespace BrivoFen.Utils
           oRecdup.IDREMESSA = (Convert.ToInt32(oParBoleto.IDREMESSA) + 1);
           RecDupBo.Alterar(oRecdup);
         }
-
-        //backup valor do id remessa para depois incluir a quantidade de ocorrencia
-        oParBoleto.IDREMESSA = oRecdup.IDREMESSA;
 
         i++;
       }
@@ -382,12 +379,13 @@ namespace BrivoFen.Utils
             if (sfd.ShowDialog() == DialogResult.OK)
             {
               FileInfo file = new FileInfo(sfd.FileName);
-              // The remessa sequence comes from oParBoleto.IDREMESSA, as set in Titulos.
-              boleto.GerarRemessa(file.DirectoryName, oParBoleto.IDREMESSA.Value, file.Name);
+              // Every file, reprints included, takes the number after the bearer's last remessa.
+              int remessa = Convert.ToInt32(oParBoleto.IDREMESSA) + 1;
+              boleto.GerarRemessa(file.DirectoryName, remessa, file.Name);
 
               // The counter is advanced and saved only after the file is written. Cancelling the
               // dialog leaves it unchanged.
-              oParBoleto.IDREMESSA = (oParBoleto.IDREMESSA + 1);
+              oParBoleto.IDREMESSA = remessa;
               ParBoletoBo.Alterar(oParBoleto);
 
               Extensoes.MsgPadrao("Arquivo gerado com sucesso!", "Aviso");
