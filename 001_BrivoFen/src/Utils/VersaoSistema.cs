@@ -67,7 +67,8 @@ namespace BrivoFen.Utils
 
                 Text = ReadFromFTP("o que há de novo!!.txt");
 
-                downloadFile("Setup BrivoFen " + Versao + ".exe", "ftp://ftp.atualizacao.example/produto/", @"C:\Temp\");
+                if (downloadFile("Setup BrivoFen " + Versao + ".exe", "ftp://ftp.atualizacao.example/produto/", @"C:\Temp\") == null)
+                    throw new IOException("Não foi possível baixar o instalador");
 
                 return true;
             }
