@@ -56,6 +56,7 @@ namespace BrivoFen.Variacao.Controls
 		{
             // Fires on every attribute change, including changes made in code, so the options
             // always follow the current attribute.
+            cbPesOpcao.EditValue = null;
             getOpcao();
 		}
 
