@@ -47,13 +47,13 @@ namespace BrivoFen
             // Splits the total evenly across the instalments, e.g. 300.00 over 3 gives 100.00
             // each. A NumParcelas of zero throws DivideByZeroException, because decimal division
             // does not yield infinity.
-            decimal valorParcela = Valor / NumParcelas;
+            decimal valorParcela = Math.Round(Valor / NumParcelas, 2);
             
             for (int i = 1; i <= NumParcelas; i++)
             {
                 DataRow dr = dt.NewRow();
                 dr["PARCELA"] = i;
-                dr["VALOR"] = valorParcela;
+                dr["VALOR"] = i == NumParcelas ? Valor - valorParcela * (NumParcelas - 1) : valorParcela;
                 // The first instalment falls due on the emission date and each later one a month
                 // after it. AddMonths clamps to the month's end, so 31 Jan plus one month gives 28
                 // or 29 Feb.
@@ -111,7 +111,7 @@ namespace BrivoFen
                 int TEM_ERROS = MSG.Count;
                 if (TEM_ERROS == 0)
                 {
-                    DialogResult = DialogResult.OK;
+                    continue;
                 }
                 else
                 {
@@ -123,6 +123,7 @@ namespace BrivoFen
                     return;
                 }
             }
+            DialogResult = DialogResult.OK;
             Close();
         }
 
@@ -216,10 +217,15 @@ namespace BrivoFen
 
         private void btnExcluirItem_Click(object sender, EventArgs e)
         {
+            List<DataRow> linhas = new List<DataRow>();
             for (int i = 0; i < gridView2.SelectedRowsCount; i++)
             {
                 int selecinado = gridView2.GetSelectedRows()[i];
-                mdRetencao.Rows[selecinado].Delete();
+                linhas.Add(gridView2.GetDataRow(selecinado));
+            }
+            foreach (DataRow linha in linhas)
+            {
+                linha.Delete();
             }
             gridControl2.DataSource = mdRetencao;
             // Re-syncs the checkbox after removal, in the same way as adding does.
