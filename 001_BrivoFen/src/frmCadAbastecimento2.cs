@@ -101,14 +101,13 @@ namespace BrivoFen
                 txtObservacao.EditValue = obj.OBS;
                 cbCombustivel.EditValue = obj.IDCOMBUSTIVEL;
 
-                // An existing fill-up keeps its quantity fixed; the distance must be read before
-                // LerUltKm refreshes UltKm, so the label shows the distance from the UltKm value
-                // at this point.
+                // An existing fill-up keeps its quantity fixed; LerUltKm refreshes UltKm before
+                // the distance is read, so the label shows the distance from the previous reading.
                 txtQtdLitros.ReadOnly = true;
                 // This order is relied on by MostrarConsumeMedio, which uses whatever KmRodado
                 // holds when it runs.
-                LerKmRodado();
                 LerUltKm();              
+                LerKmRodado();
                 MostrarConsumeMedio();
             }
             else
@@ -130,10 +129,14 @@ namespace BrivoFen
             var binding = new BindingSource();
             binding.DataSource = entityCOMBUSTIVEL;
 
+            object combustivelAtual = cbCombustivel.EditValue;
             this.cbCombustivel.Properties.DataSource = binding;
-            // Selects the first fuel in the list, which can replace a fuel the user had already
-            // chosen each time the vehicle control is left.
-            cbCombustivel.ItemIndex = 0;
+            // Selects the first fuel in the list only when no fuel has been chosen yet; a fuel
+            // already chosen is kept.
+            if (combustivelAtual == null || combustivelAtual == DBNull.Value || Convert.ToInt32(combustivelAtual) == 0)
+                cbCombustivel.ItemIndex = 0;
+            else
+                cbCombustivel.EditValue = combustivelAtual;
         }
 
         private void ListarVeiculo()
@@ -201,6 +204,7 @@ namespace BrivoFen
                 abastece.DATA = Convert.ToDateTime(cbDataAbastecimento.EditValue);
                 abastece.QTDE = Quantidade;
                 abastece.VLRUNIT = Convert.ToDecimal(txtValorUnitario.EditValue);
+                txtValorTotal.EditValue = Convert.ToDecimal(txtValorUnitario.EditValue) * Quantidade;
                 abastece.VLRTOTAL = Convert.ToDecimal(txtValorTotal.EditValue);
                 abastece.VLRDESCONTO = 0.00m;
                 abastece.OBS = txtObservacao.Text;
@@ -381,8 +385,11 @@ namespace BrivoFen
         void LerUltKm()
         {
             // The previous reading depends on vehicle, fill date and fuel together, so it is
-            // re-read whenever the vehicle or the fuel changes.
-            UltKm = VeiculoBo.UltKm(ucPesVeiculoFrota1.wIdVeiculo, cbDataAbastecimento.DateTime, Convert.ToInt32(cbCombustivel.EditValue));
+            // re-read whenever the vehicle or the fuel changes. A stored fill-up is itself the
+            // latest reading of its day, so for one the previous reading is read as of the day
+            // before.
+            DateTime dataRef = CodAbastecimento > 0 ? cbDataAbastecimento.DateTime.AddDays(-1) : cbDataAbastecimento.DateTime;
+            UltKm = VeiculoBo.UltKm(ucPesVeiculoFrota1.wIdVeiculo, dataRef, Convert.ToInt32(cbCombustivel.EditValue));
             lblUltKm.Text = "Km Anterior: " + UltKm.ToString();
         }
     }
