@@ -246,7 +246,7 @@ namespace BrivoFen
                         // The instalment dialog opens with the due date, total and vehicle; its
                         // expense, document type, holder and cost centre choices feed GeraAPagar.
                         frmParcelasPagar objFrmPagar = new frmParcelasPagar(Convert.ToDateTime(CbPagoEm.EditValue), ValorTotal, IDVeiculo);
-                        objFrmPagar.ShowDialog();
+                        if (objFrmPagar.ShowDialog() == DialogResult.Cancel) return;
                         bool AVista = false;
                         // Cash payment is only offered when the fuelling date equals the due date;
                         // any other date is always billed on term.
@@ -266,7 +266,7 @@ namespace BrivoFen
                                            Convert.ToInt32(objFrmPagar.IdTipDoc),
                                            objFrmPagar.IdPortador,
                                            objFrmPagar.IdCCusto,
-                                           Convert.ToDateTime(CbPagoEm.EditValue), "1", "ABA", objAbastecimentoExterno.IDABASTECE, AVista, 0);
+                                           Convert.ToDateTime(CbPagoEm.EditValue), "1", "ABA", objAbastecimentoExterno.IDABASTECE, AVista, objFrmPagar.IdConta);
                     }
 
                     AbasteceBo.Alterar(objAbastecimentoExterno);
@@ -298,7 +298,7 @@ namespace BrivoFen
                     if (checkFinanceiro.Checked)
                     {
                         frmParcelasPagar objFrmPagar = new frmParcelasPagar(Convert.ToDateTime(CbPagoEm.EditValue), ValorTotal, IDVeiculo);
-                        objFrmPagar.ShowDialog();
+                        if (objFrmPagar.ShowDialog() == DialogResult.Cancel) return;
                         // Salvar runs before GeraAPagar, which reads
                         // objAbastecimentoExterno.IDABASTECE to link the payable to this fuelling.
                         AbasteceBo.Salvar(objAbastecimentoExterno);
