@@ -228,8 +228,8 @@ namespace BrivoFen
             this.gridViewAniv.OptionsView.ShowGroupPanel = false;
             this.gridViewAniv.OptionsView.ShowHorizontalLines = DevExpress.Utils.DefaultBoolean.False;
             this.gridViewAniv.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
-            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colDiaAniv, DevExpress.Data.ColumnSortOrder.Ascending),
-            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colMesAniv, DevExpress.Data.ColumnSortOrder.Ascending)});
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colMesAniv, DevExpress.Data.ColumnSortOrder.Ascending),
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colDiaAniv, DevExpress.Data.ColumnSortOrder.Ascending)});
             // 
             // colIDCLIENTE
             // 
