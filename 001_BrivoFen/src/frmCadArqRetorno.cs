@@ -126,9 +126,9 @@ namespace BrivoFen
             {
                 foreach (var titulo in arquivoRetorno.Titulos)
                 {
-                    // Only slips whose occurrence description contains "6" are settled. Every
+                    // Only slips whose occurrence description starts with "06" are settled. Every
                     // other slip is skipped without a message.
-                    if (titulo.DescricaoTipoOcorrencia.Contains("6") || titulo.DescricaoTipoOcorrencia.Contains("06"))
+                    if (titulo.DescricaoTipoOcorrencia.StartsWith("06", StringComparison.Ordinal))
                     {
                         // The receivable code is the last five characters of NossoNumero read as
                         // an integer, so "0000012345" gives 12345. A NossoNumero shorter than five
