@@ -92,6 +92,13 @@ namespace BrivoFen
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
+            int codigo;
+            if (!int.TryParse(txtCodigo.Text, out codigo))
+            {
+                XtraMessageBox.Show("Informe um código numérico válido.");
+                return;
+            }
+
             CCUSTO ctt = new CCUSTO();
             if (CodCCusto > 0)
             {
@@ -99,9 +106,9 @@ namespace BrivoFen
                 // IDEMPRESA, keep their values.
                 ctt = BusinessFin.CCustoBo.getCCusto(CodCCusto);
                 ctt.DESCRICAO = txtDescricao.Text;
-                // Convert.ToInt32 throws on empty or non-numeric text, so the save stops before
+                // The code text was checked above, so empty or non-numeric text never reaches
                 // Alterar.
-                ctt.CODCCUSTO = Convert.ToInt32(txtCodigo.Text);
+                ctt.CODCCUSTO = codigo;
                 ctt.CODCONTAB = txtCodContabil.Text.Trim();
                 
                 switch (cbSituação.SelectedIndex)
@@ -123,7 +130,7 @@ namespace BrivoFen
             else
             {
                 ctt.IDEMPRESA = Usuario.IdEmpresa;
-                ctt.CODCCUSTO = Convert.ToInt32(txtCodigo.Text);
+                ctt.CODCCUSTO = codigo;
                 ctt.DESCRICAO = txtDescricao.Text;
                 // A new entry is placed under the parent set through IdPai before the form is
                 // shown.
