@@ -1404,9 +1404,11 @@ namespace BrivoFen
             catch (Exception ex)
             {
                 // On any error, including no focused row, the user is asked to pick an XML file.
-                // Cancelling that dialog still passes the result on to ImprimirCTe.
+                // Cancelling that dialog prints nothing.
                 Utils.Log.log(ex.ToString());
                 string Xml = Utils.Funcoes.BuscarArquivoXml("Arquivo XML (.xml)|*.xml");
+                if (String.IsNullOrEmpty(Xml))
+                    return;
                 ImprimirCTe(Xml);
             }
         }
@@ -1761,10 +1763,10 @@ if (cst == CSTCTe.Cst20)
     oCTe.InformacoesRelativasImpostos.ICMS20.vICMS = Convert.ToDecimal(objEstCTE.IMPOSTO_VLRICMS);
     oCTe.InformacoesRelativasImpostos.ICMS20.pRedBC = Convert.ToDecimal(objEstCTE.IMPOSTO_VALORRED);
 }
-if (cst == CSTCTe.Cst41)
+if (cst == CSTCTe.Cst40 || cst == CSTCTe.Cst41 || cst == CSTCTe.Cst51)
 {
     //sem incidencia
-    oCTe.InformacoesRelativasImpostos.ICMS45.CST = CSTCTe.Cst41;
+    oCTe.InformacoesRelativasImpostos.ICMS45.CST = cst;
 }
 if (cst == CSTCTe.Cst60)
 {
@@ -2002,30 +2004,37 @@ pesquisa();
                 // Cancellation is accepted on CStat 135. The key is then queried again, and the
                 // local row is marked "CA" and the event stored only when that query returns 101.
                 // Any other result leaves the database unchanged.
-                CancelamentoCTeResposta retorno = this.ACBrCTe.Cancelar(objCte.CHAVE_EstCTE, Justificativa, ofilial.CGC, 1);
-                if (retorno.CStat == 135)
+                try
                 {
-                    //procurar no sefaz
-                    var consulta = this.ACBrCTe.Consultar(retorno.chCTe, false);
-                    if (consulta.CStat == 101)
+                    CancelamentoCTeResposta retorno = this.ACBrCTe.Cancelar(objCte.CHAVE_EstCTE, Justificativa, ofilial.CGC, 1);
+                    if (retorno.CStat == 135)
                     {
-                        objCte.NUMPROTOCOLO = consulta.NProt;
-                        objCte.RETORNOWS = consulta.CStat.ToString();
-                        objCte.RETORNOWS_DESC = consulta.XMotivo;
-                        objCte.SITUACAO = "CA";
-                        BusinessEst.EstCTEBo.Alterar(objCte);
-                        SalvarEvento(retorno, objCte, Justificativa);
-                        Extensoes.MsgPadrao(consulta.CStat.ToString() + " - " + consulta.XMotivo, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        //procurar no sefaz
+                        var consulta = this.ACBrCTe.Consultar(retorno.chCTe, false);
+                        if (consulta.CStat == 101)
+                        {
+                            objCte.NUMPROTOCOLO = consulta.NProt;
+                            objCte.RETORNOWS = consulta.CStat.ToString();
+                            objCte.RETORNOWS_DESC = consulta.XMotivo;
+                            objCte.SITUACAO = "CA";
+                            BusinessEst.EstCTEBo.Alterar(objCte);
+                            SalvarEvento(retorno, objCte, Justificativa);
+                            Extensoes.MsgPadrao(consulta.CStat.ToString() + " - " + consulta.XMotivo, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
+                        else
+                        {
+                            Extensoes.MsgPadrao(consulta.CStat.ToString() + " - " + consulta.XMotivo, "Rejeição", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
                     }
                     else
                     {
-                        Extensoes.MsgPadrao(consulta.CStat.ToString() + " - " + consulta.XMotivo, "Rejeição", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        //rejeição
+                        Extensoes.MsgPadrao(retorno.CStat.ToString() + " - " + retorno.XMotivo, "Rejeição", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
-                else
+                catch (Exception ex)
                 {
-                    //rejeição
-                    Extensoes.MsgPadrao(retorno.CStat.ToString() + " - " + retorno.XMotivo, "Rejeição", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    Extensoes.TratarExcecao(ex, "Aviso");
                 }
 
                 //pesquisar novamente
