@@ -98,11 +98,13 @@ namespace BrivoFen
         {
             if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption, true)) return;
 
+            IOverlaySplashScreenHandle ovHandle = null;
+            bool falhou = false;
             try
             {
                 // The overlay blocks the form while rows are deleted. Every exit path below closes
                 // it.
-                IOverlaySplashScreenHandle ovHandle = SplashScreenManager.ShowOverlayForm(this);
+                ovHandle = SplashScreenManager.ShowOverlayForm(this);
                 for (int i = 0; i < gridView1.SelectedRowsCount; i++)
                 {
                     // GetSelectedRows is read again on each pass, so the loop assumes the
@@ -128,8 +130,7 @@ namespace BrivoFen
                     }
                     catch (Exception)
                     {
-                        InitGrid();
-                        ovHandle.Close();
+                        falhou = true;
                         Extensoes.MsgPadrao("Erro ao Excluir ou Cliente Com Movimentação", "",MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     
@@ -137,13 +138,15 @@ namespace BrivoFen
 
                 ovHandle.Close();
 
-                // This only removes the selected rows from the view, after the database deletes
-                // above. The data source is not reloaded here.
+                // This removes the selected rows from the view, after the database deletes
+                // above. The data source is reloaded only when a delete failed.
                 gridView1.DeleteSelectedRows();
+                if (falhou) InitGrid();
                 
             }
             catch
             {
+                if (ovHandle != null) ovHandle.Close();
 
             }
         }
@@ -342,9 +345,10 @@ namespace BrivoFen
                     int Id = (int)view.GetRowCellValue(row, "IDCLIENTE");
 
                     cliente = ClienteBo.GetByIDView(Id);
+                    if (cliente == null || string.IsNullOrWhiteSpace(cliente.FONE2)) continue;
                     string MensagemTexto = frm.Mensagem;
-                    // FONE2 is the column captioned "Celular" in the grid. A customer with a null
-                    // FONE2 throws here.
+                    // FONE2 is the column captioned "Celular" in the grid. A customer without
+                    // FONE2 is skipped above.
                     string Telefone = cliente.FONE2.Trim();
 
                     // Sends go one at a time. Each result is shown in its own message box before
