@@ -37,6 +37,7 @@ namespace BrivoFen
                 DAO.MOVCC mov = BusinessFin.MovCCBo.GetByID(IdMovCC);
 
                 deDTMov.EditValue = mov.DATALANC;
+                ucPesFilial1.wIdFilial = Convert.ToInt32(mov.IDFILIAL);
                 txtValor.EditValue = mov.VALOR;
                 ucPesHistPadrao1.wIdHistoPadrao = Convert.ToInt32(mov.IDHISTO);
                 txtComplmento.Text = mov.HISTORICO;
