@@ -187,7 +187,7 @@ namespace BrivoFen
             this.ribbonPageGroup1.Name = "ribbonPageGroup1";
             this.ribbonPageGroup1.Text = "ribbonPageGroup1";
             this.btnConfirmar.ButtonStyle = BorderStyles.HotFlat;
-            this.btnConfirmar.DialogResult = DialogResult.OK;
+            this.btnConfirmar.DialogResult = DialogResult.None;
             this.btnConfirmar.ImageOptions.Location = ImageLocation.MiddleLeft;
             this.btnConfirmar.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btnConfirmar.ImageOptions.SvgImage");
             this.btnConfirmar.ImageOptions.SvgImageSize = new Size(width: 24, height: 24);
