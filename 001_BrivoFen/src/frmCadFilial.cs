@@ -223,10 +223,11 @@ namespace BrivoFen
 
         /// <summary>
         /// Adds a sub-unit under the focused node. This uses its own quota, separate from the
-        /// branch count, and unlike the other buttons it calls no access check.
+        /// branch count, and like the other buttons it calls the access check first.
         /// </summary>
         private void btnAddUc_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
             if (BusinessFin.FilialBo.QtdUCDisponiveis(Usuario.IdEmpresa) > 0)
             {
                 frmCadFilial2 frm = new frmCadFilial2();
