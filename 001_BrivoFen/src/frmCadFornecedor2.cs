@@ -135,19 +135,19 @@ namespace BrivoFen
                 sbl.Append("http://maps.google.com/maps?q=");
                 if (!string.IsNullOrEmpty(p.ENDERECO))
                 {
-                    // Spaces become '+' for the query string. The number is appended with no
-                    // separator, so "Rua A" and 10 give "Rua+A10".
-                    strEndereco = p.ENDERECO.Replace(' ', '+') + p.NUMERO;
+                    // The street and the number are joined with a space and escaped for the
+                    // query string.
+                    strEndereco = Uri.EscapeDataString(p.ENDERECO + " " + p.NUMERO);
                     sbl.Append(strEndereco + ",+");
                 }
                 if (!string.IsNullOrEmpty(p.DescCidade))
                 {
-                    strCidade = p.DescCidade.Replace(' ', '+');
+                    strCidade = Uri.EscapeDataString(p.DescCidade);
                     sbl.Append(strCidade + ",+");
                 }
                 if (!string.IsNullOrEmpty(p.IDUF))
                 {
-                    strEstado = p.IDUF.Replace(' ', '+');
+                    strEstado = Uri.EscapeDataString(p.IDUF);
                     sbl.Append(strEstado + ",+");
                 }
                 if (!string.IsNullOrEmpty(p.CEP))
