@@ -14,9 +14,11 @@ namespace BrivoFen
 
         private byte[] ImgFoto { get; set; }
         private byte[] ImgAssina { get; set; }
+        private bool carregando;
 
         private void frmCadFunc2_Load(object sender, EventArgs e)
         {
+            carregando = true;
             chkGerente.EditValue = "N";
             dtAdmissao.EditValue = DateTime.Today;
             ucPesFuncao1.getFuncao();
@@ -68,6 +70,7 @@ namespace BrivoFen
                 if (ImgAssina != null)
                     picAssinatura.Image = Usuario.byteArrayToImage(ImgAssina);
             }
+            carregando = false;
         }
 
         private void btnDesistir_Click(object sender, EventArgs e)
@@ -85,6 +88,7 @@ namespace BrivoFen
 
         private void chkGerente_CheckedChanged(object sender, EventArgs e)
         {
+            if (carregando) return;
             DAO.FUNC regSolicitante = BusinessFin.FuncBo.getbyId(Usuario.IdFunc);
             if (regSolicitante.NIVSEG != "0")
             {
@@ -95,6 +99,11 @@ namespace BrivoFen
 
         private void btnSalvar_Click_1(object sender, EventArgs e)
         {
+            if (txtConfirmaSenha.Text != txtSenha.Text)
+            {
+                Extensoes.MsgPadrao("Senha Diferente do Campo Senha", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             DAO.FUNC registro = new DAO.FUNC();
             if (CodFunc > 0)
             {
@@ -169,6 +178,7 @@ namespace BrivoFen
                         break;
                 }
                 BusinessFin.FuncBo.Salvar(registro);
+                CodFunc = registro.IDFUNC;
             }
             if (ImgFoto != null)
             {
