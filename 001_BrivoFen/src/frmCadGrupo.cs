@@ -56,6 +56,7 @@ namespace BrivoFen
             if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption, true)) return;
             // A focused node is required; its IDGRUPO becomes the parent of the new subgroup.
             var no = treeList1.FocusedNode;
+            if (no == null) return;
             var f = new frmCadGrupo2
             {
                 CodGrupo = 0,
@@ -70,6 +71,7 @@ namespace BrivoFen
         private void btnAlterar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (!Usuario.VerAcesso(Name, e.Item.Name, e.Item.Caption, true)) return;
+            if (treeList1.FocusedNode == null) return;
             var f = new frmCadGrupo2();
             var node = treeList1.FocusedNode;
             f.CodGrupo = (int)node.GetValue("IDGRUPO" );
