@@ -144,11 +144,11 @@ namespace BrivoFen
             // Net value is the service value minus deductions and other withholdings; the federal
             // taxes are not subtracted. Example: 1000 - 100 - 50 = 850.
             txtValorNfse.EditValue = Convert.ToDecimal(txtVlrServPrestado.EditValue) - Convert.ToDecimal(txtVlrDeducoes.EditValue) - Convert.ToDecimal(txtVlrRentencoes.EditValue);
-            // The tax base is the full service value, with deductions not taken off.
-            txtBaseCalculo.EditValue = Convert.ToDecimal(txtVlrServPrestado.EditValue);
-            // The rate is read as percentage points, so a service value of 1000 at a rate of 5
+            // The tax base is the service value minus deductions.
+            txtBaseCalculo.EditValue = Convert.ToDecimal(txtVlrServPrestado.EditValue) - Convert.ToDecimal(txtVlrDeducoes.EditValue);
+            // The rate is read as percentage points, so a tax base of 1000 at a rate of 5
             // gives an ISS of 50.
-            txtIss.EditValue = Convert.ToDecimal(txtVlrServPrestado.EditValue) * Convert.ToDecimal(txtAliquota.EditValue) / 100;
+            txtIss.EditValue = Convert.ToDecimal(txtBaseCalculo.EditValue) * Convert.ToDecimal(txtAliquota.EditValue) / 100;
         }
 
         private void TxtVlrServPrestado_Leave(object sender, EventArgs e)
