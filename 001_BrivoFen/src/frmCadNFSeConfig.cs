@@ -63,6 +63,7 @@ namespace BrivoFen
             cbTipoProvedor.Properties.DataSource = Enum.GetValues(typeof(LayoutNFSe));
             ConfigNfse = FILIALNFSEBo.getFilialNFSE(Usuario.IdFilial);
             oFilial = FilialBo.getFilial(Usuario.IdFilial);
+            txtCertificado.EditValue = oFilial?.CERTIFICADO;
             // When no record exists yet, the designer defaults stay on screen: the first enum
             // value, "Automático" and a rate of 0.
             if (ConfigNfse?.IDFILIALNFSE > 0)
@@ -79,7 +80,6 @@ namespace BrivoFen
                 cbModoEnvio.SelectedIndex = Convert.ToInt32(ConfigNfse.TIPO_SINC);
                 txtNBS.Text = ConfigNfse.CODNBS;
             }
-            txtCertificado.EditValue = oFilial?.CERTIFICADO;
 
         }
 
