@@ -191,9 +191,9 @@ namespace BrivoFen
 
         private void btnPesquisarNFeSai_Click(object sender, EventArgs e)
         {
-            // A null number becomes 0 before Convert.ToInt32, so an untouched field searches with
-            // 0. Text that is not an integer still makes Convert.ToInt32 throw.
-            if (txtNumNf.EditValue == null) txtNumNf.EditValue = 0;
+            // A null or blank number becomes 0 before Convert.ToInt32, so an untouched or cleared
+            // field searches with 0. Text that is not an integer still makes Convert.ToInt32 throw.
+            if (string.IsNullOrWhiteSpace(Convert.ToString(txtNumNf.EditValue))) txtNumNf.EditValue = 0;
 
             List<object> fPar = new List<object>();
             // MontaPesquisa fills fPar through ref with the parameter values for the SQL it
