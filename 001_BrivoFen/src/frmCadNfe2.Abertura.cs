@@ -341,8 +341,13 @@ namespace BrivoFen
             if (Convert.ToInt32(txtPedido.EditValue) > 0) frm.TpMov = rgTipo.EditValue.ToString();
 
             GridView View = (GridView)gridControl1.MainView;
-            // The casts need a focused row with non-null ID and SeqItem. Otherwise they throw
-            // before the dialog opens.
+            // The casts need a focused row with non-null ID and SeqItem. Otherwise the dialog
+            // is not opened.
+            if (View.GetRowCellValue(View.FocusedRowHandle, "ID") == null || View.GetRowCellValue(View.FocusedRowHandle, "SeqItem") == null)
+            {
+                frm.Dispose();
+                return;
+            }
             frm.CodProd = (int)View.GetRowCellValue(View.FocusedRowHandle, "ID");
             frm.SeqItem = (int)View.GetRowCellValue(View.FocusedRowHandle, "SeqItem");
             frm.idCliente = ucPesClientePesq1.wIdCliente;
