@@ -107,7 +107,7 @@ namespace BrivoFen
                             // 5xxx code does not stay on the invoice.
                             cbIdDest.EditValue = DestinoOperacao.doInterestadual;
                             //Volta uma casa para não ficar 5.xxx
-                            if (ucPesCFOP1.CodCFOP.StartsWith("5")) ucPesCFOP1.CodCFOP = ucPesCFOP1.CodCFOP.Replace("5", "6");
+                            if (ucPesCFOP1.CodCFOP.StartsWith("5")) ucPesCFOP1.CodCFOP = "6" + ucPesCFOP1.CodCFOP.Substring(1);
                         }
 
                         Cupom = txtPedido.EditValue.ToInt();
@@ -310,8 +310,8 @@ namespace BrivoFen
                                 }
                                 else
                                 {
-                                    row["CST"] = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(first["CST"].ToString(), oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
                                     row["CFOP"] = Extensoes.retornaCFOP(ucPesCFOP1.CodCFOP, oTrib.CST.ToString(), Convert.ToDecimal(row["vST"]), first["IPPT"].ToString());
+                                    row["CST"] = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(first["CST"].ToString(), oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
 
                                     row["pPIS"] = 0;
                                     row["vPIS"] = 0;
@@ -372,8 +372,8 @@ namespace BrivoFen
                                 }
                                 else
                                 {
-                                    row["CST"] = first["ORIGEM"].ToString() + Extensoes.CSTtoCSOSN(first["CST"].ToString(), oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
                                     row["CFOP"] = Extensoes.retornaCFOP(ucPesCFOP1.CodCFOP, first["CST"].ToString(), Convert.ToDecimal(row["vST"]), first["IPPT"].ToString());
+                                    row["CST"] = first["ORIGEM"].ToString() + Extensoes.CSTtoCSOSN(first["CST"].ToString(), oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
 
                                     row["pPIS"] = 0;
                                     row["vPIS"] = 0;
