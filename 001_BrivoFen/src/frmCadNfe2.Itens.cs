@@ -85,9 +85,9 @@ namespace BrivoFen
                         else
                         {
 
-                            // In this branch the CST passed to the conversion comes from the stock
-                            // view, while the origin comes from the tax profile.
-                            odel = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(resEst.CST, oCliente.INSCEST_IND, Convert.ToDecimal(oFilial.SIMPLES_CRED), cbFinalidade.SelectedIndex, CFOP);
+                            // In this branch both the CST passed to the conversion and the origin
+                            // come from the tax profile.
+                            odel = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(oTrib.CST, oCliente.INSCEST_IND, Convert.ToDecimal(oFilial.SIMPLES_CRED), cbFinalidade.SelectedIndex, CFOP);
 
                         }
                     }
@@ -411,14 +411,14 @@ namespace BrivoFen
                         row["vICMS"] = 0m;
                     }
 
-                    // --- CÁLCULO DO PIS PROPRIO SOBRE A BASE DO ICMS ---
+                    // --- CÁLCULO DO PIS PROPRIO SOBRE A BASE DO ICMS (OU TOTAL DO ITEM SEM ICMS) ---
                     decimal aliqPIS = Convert.ToDecimal(row["pPIS"]);
                     // When the PIS rate is 0, vBCPIS and vPIS are left unchanged rather than
                     // zeroed, unlike the ICMS and FCP values.
                     if (aliqPIS > 0)
                     {
-                        row["vBCPIS"] = novaBase;
-                        row["vPIS"] = Math.Round(novaBase * (aliqPIS / 100.0m), 2);
+                        row["vBCPIS"] = novaBase > 0 ? novaBase : novoTotalItem;
+                        row["vPIS"] = Math.Round((novaBase > 0 ? novaBase : novoTotalItem) * (aliqPIS / 100.0m), 2);
                     }
 
                     // --- OUTROS IMPOSTOS (CÁLCULO PROPORCIONAL AO DESCONTO) ---
@@ -427,8 +427,8 @@ namespace BrivoFen
                     decimal aliqCOFINS = Convert.ToDecimal(row["pCOFINS"]);
                     if (aliqCOFINS > 0)
                     {
-                        row["vBCCOFINS"] = novaBase;
-                        row["vCOFINS"] = Math.Round(novaBase * (aliqCOFINS / 100.0m), 2);
+                        row["vBCCOFINS"] = novaBase > 0 ? novaBase : novoTotalItem;
+                        row["vCOFINS"] = Math.Round((novaBase > 0 ? novaBase : novoTotalItem) * (aliqCOFINS / 100.0m), 2);
                     }
 
                     // FCP
@@ -447,7 +447,7 @@ namespace BrivoFen
 
                     if (AliqCBS > 0 || AliqIBSUF > 0)
                     {
-                        row["BaseCBS"] = novaBase > 0 ? novaBase : novaBase;
+                        row["BaseCBS"] = novaBase > 0 ? novaBase : novoTotalItem;
 
                         row["vCBS"] = Math.Round(Convert.ToDecimal(row["BaseCBS"]) * (AliqCBS / 100), 2);
 
