@@ -232,7 +232,7 @@ namespace BrivoFen
 
             // The ICMS base is rebuilt only when the product has a positive ICMSNORMAL. Otherwise
             // txtBaseCalculo keeps its previous value.
-            if (Convert.ToDecimal(tProduto["ICMSNORMAL"]) > 0) // não é ST
+            if (tProduto != null && Convert.ToDecimal(tProduto["ICMSNORMAL"]) > 0) // não é ST
             {
 
                 // A positive pRedBC reduces the base by that percentage. Example: total 25.00 with
@@ -355,6 +355,8 @@ namespace BrivoFen
             this.txtBcCofins.EditValue = 0m;
             this.txtAliqCofins.EditValue = 0m;
             this.txtAliqPis.EditValue = 0m;
+            this.txtValorPis.EditValue = 0m;
+            this.txtValorCofins.EditValue = 0m;
             this.txtSeguro.EditValue = 0m;
             this.txtPDevol.EditValue = 0m;
 
