@@ -253,7 +253,7 @@ namespace BrivoFen
         /// </summary>
         private void ProdutoChanged(DataRow Produto)
         {
-            string chkCFOP_ST = "0";
+            string chkCFOP_ST = string.Empty;
 
             if (ucPesProdProd1.wIdProd > 0)
             {
@@ -389,10 +389,9 @@ namespace BrivoFen
                     }
 
 
-                  // chkCFOP_ST starts as "0" and is never empty here, so the CFOP is recomputed
-                  // from the product row's CST whenever Cupom > 0. This replaces the CFOP set
-                  // earlier from the tax record.
-                  if (!string.IsNullOrEmpty(chkCFOP_ST)) ucPesCFOP1.CodCFOP = Extensoes.retornaCFOP(frmCadNfe2.wCodCfop, Produto["CST"].ToString(), Convert.ToDecimal(txtVlrST.EditValue), Produto["IPPT"].ToString());
+                  // chkCFOP_ST starts empty and is only set for a "PD" movement. Then the CFOP is
+                  // recomputed from the same CST source used above (tax record or product row).
+                  if (!string.IsNullOrEmpty(chkCFOP_ST)) ucPesCFOP1.CodCFOP = Extensoes.retornaCFOP(frmCadNfe2.wCodCfop, Convert.ToInt32(Produto["IDTRIBUTACAO"]) > 0 ? Trib.CST : Produto["CST"].ToString(), Convert.ToDecimal(txtVlrST.EditValue), Produto["IPPT"].ToString());
                 }
 
             }
