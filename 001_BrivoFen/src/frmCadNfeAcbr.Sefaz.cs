@@ -181,7 +181,8 @@ namespace BrivoFen
                 if (string.IsNullOrEmpty(documento))
                     throw new Exception("O Documento(IE/CNPJ/CPF) deve ser informado!");
 
-                var resp = ACBrNFe.ConsultaCadastro(uf, documento, false);
+                var resp = ACBrNFe.ConsultaCadastro(uf, documento, oTipo == 0);
+                Extensoes.MsgPadrao(resp.Resposta, "Resposta Consulta Cadastro", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exception)
             {
@@ -369,9 +370,9 @@ namespace BrivoFen
                 if (jus.Length < 15)
                     throw new Exception("Justificativa precisa ter no minimo 15 posições!");
 
-                // The model is always sent as 55, so whatever is typed in the Modelo prompt is not
-                // passed to the service.
-                var retorno = ACBrNFe.Inutilizar(oFilial.CGC, jus.Trim(), Convert.ToInt16(AnoIni), 55, Convert.ToInt16(ses),
+                // The model typed in the Modelo prompt is passed to the service and stored with the
+                // voided range.
+                var retorno = ACBrNFe.Inutilizar(oFilial.CGC, jus.Trim(), Convert.ToInt16(AnoIni), modelo, Convert.ToInt16(ses),
                                     Convert.ToInt32(numIni), Convert.ToInt32(numFim));
 
                 // 102 is the only status treated as an accepted voiding of the range. Any other
@@ -381,7 +382,7 @@ namespace BrivoFen
                     EstNFInutilizada objINu = new EstNFInutilizada();
                     objINu.DTEVENTO = retorno.DhRecbto;
                     objINu.IDEMPRESA = Usuario.IdEmpresa;
-                    objINu.MODELO = "55";
+                    objINu.MODELO = modelo.ToString();
                     objINu.IDFILIAL = Usuario.IdFilial;
                     objINu.MOTIVO = retorno.XMotivo;
                     objINu.NUMERO_INI = Convert.ToInt32(numIni);
@@ -433,14 +434,14 @@ namespace BrivoFen
             ACBrNFe.LimparListaEventos();
 
             EstNFXML nFXML = BusinessEst.EstNFEXMLBo.GetByIdNFE(oNF.IDNFE);
-            // An XML stored in the database takes priority. The key to query is read back from the
-            // loaded note through ObterIni(0).
+            // An XML stored in the database takes priority. The key to query is the note's stored
+            // access key.
             if (nFXML != null)
             {
                 cArq = nFXML.XML;
                 ACBrNFe.CarregarXML(cArq);
 
-                resposta = ACBrNFe.Consultar(ACBrNFe.ObterIni(0), false);
+                resposta = ACBrNFe.Consultar(oNF.NFECHAVE, false);
             }
             else
             {
