@@ -795,13 +795,20 @@ namespace BrivoFen
                     var total = 1;
                     // Status 105 means the batch is still being processed. The receipt is queried
                     // at most three more times with no wait between calls, so the result can still
-                    // be 105. Items[0] is then read without checking that any item came back.
+                    // be 105. When no item came back, the receipt status and reason are stored.
                     while (ret.CStat == 105 && total <= 3)
                     {
                         ret = ACBrNFe.ConsultarRecibo(retEnv.Retorno.nRec);
                         total++;
                     }
-                    if (ret.Items[0].cStat == 100)
+                    if (ret.Items == null || !ret.Items.Any())
+                    {
+                        NF.RETORNOWS = ret.CStat.ToString();
+                        NF.RETORNOWS_DESC = ret.XMotivo;
+                        BrivoFen.Extensoes.MsgPadrao(NF.RETORNOWS + " - " + NF.RETORNOWS_DESC, "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        BusinessEst.EstNFBo.Alterar(NF);
+                    }
+                    else if (ret.Items[0].cStat == 100)
                     {
                         NF.NFECHAVE = ret.Items[0].chDFe;
                         NF.RETORNOWS = ret.Items[0].cStat.ToString();
@@ -823,9 +830,10 @@ namespace BrivoFen
                 }
                 else
                 {
-                    // A synchronous send that returns no item response is treated as a batch-level
-                    // rejection, and its status and reason are stored instead.
-                    if (retEnv.Envio.ItemResposta != null)
+                    // A synchronous send is stored as authorized only when its item response has
+                    // status 100. Otherwise the item's status and reason, or the batch's when no
+                    // item came back, are stored instead.
+                    if (retEnv.Envio.ItemResposta != null && retEnv.Envio.ItemResposta.cStat == 100)
                     {
                         NF.NFECHAVE = retEnv.Envio.ItemResposta.chDFe;
                         NF.RETORNOWS = retEnv.Envio.ItemResposta.cStat.ToString();
@@ -847,8 +855,8 @@ namespace BrivoFen
                     else
                     {
                         NF.NFECHAVE = retEnv.Envio.ItemResposta?.chDFe;
-                        NF.RETORNOWS = retEnv.Envio.CStat.ToString();
-                        NF.RETORNOWS_DESC = retEnv.Envio.XMotivo;
+                        NF.RETORNOWS = (retEnv.Envio.ItemResposta != null ? retEnv.Envio.ItemResposta.cStat : retEnv.Envio.CStat).ToString();
+                        NF.RETORNOWS_DESC = retEnv.Envio.ItemResposta != null ? retEnv.Envio.ItemResposta.xMotivo : retEnv.Envio.XMotivo;
                         BrivoFen.Extensoes.MsgPadrao(NF.RETORNOWS + " - " + NF.RETORNOWS_DESC, "Rejeição", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         BusinessEst.EstNFBo.Alterar(NF);
                         string xml = ACBrNFe.ObterXml();
