@@ -62,6 +62,7 @@ namespace BrivoFen
 
                 // The PDF is rendered into the stream before the dialog opens, so the same stream
                 // is sent once the user confirms.
+                ACBrNFe.LimparLista();
                 ACBrNFe.CarregarXML(pXml);
                 ACBrNFe.ImprimirPDF(stream);
 
@@ -77,7 +78,7 @@ namespace BrivoFen
                     viewCliente oCliente = BusinessFin.ClienteBo.GetByIDView((int)oNF.IDCLIENTE);
                     // The customer's second phone number is offered as the default, and the user
                     // may change it before sending.
-                    string Telefone = Funcoes.InpuBox(this, "Telefone", "Telefone", oCliente.FONE2.Trim());
+                    string Telefone = Funcoes.InpuBox(this, "Telefone", "Telefone", oCliente.FONE2?.Trim() ?? "");
                     var msg = await Extensoes.EnviarZapAsync(Telefone, "", NomeArquivo, ".pdf", MensagemTexto, oNF, stream);
 
                     Extensoes.MsgPadrao(msg, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
