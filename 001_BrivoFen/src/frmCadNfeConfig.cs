@@ -291,7 +291,7 @@ namespace BrivoFen
                 this.cbRetRecepcao.EditValue = ACBrLib.Core.NFe.VersaoNFe.ve310;
                 // The protocol combo is bound to SecurityProtocolType, so these presets are enum
                 // members of that type, not NFe versions.
-                this.cbProtocoloSeg.EditValue = System.Net.SecurityProtocolType.Ssl3;
+                this.cbProtocoloSeg.EditValue = System.Net.SecurityProtocolType.Tls12;
             }
             else
             {
