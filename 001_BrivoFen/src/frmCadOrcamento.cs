@@ -251,8 +251,8 @@ namespace BrivoFen
                     frm.DataPedido = dtEmissao.DateTime;
                     frm.IdPedido = IdPedido;
                     frm.idClasse = Convert.ToInt32(cliente.IDCLASSE??0);
-                    // This reads "CODPEDIDO" from the focused grid row.
-                    frm.NumPed = Convert.ToInt32(gridView1.GetFocusedRowCellValue("CODPEDIDO"));
+                    // This passes the quote's own CODPEDIDO as the order number.
+                    frm.NumPed = Convert.ToInt32(pedido.CODPEDIDO);
 
 
                     if (frm.ShowDialog() != DialogResult.OK)
@@ -505,7 +505,10 @@ namespace BrivoFen
                     if (Convert.ToBoolean(gridView1.GetRowCellValue(i, "Promocao")))
                     {
                         if (FPreco == false)
+                        {
+                            ValorDesconto -= Math.Round((taxa / 100) * Convert.ToDecimal(gridView1.GetRowCellValue(i, "PreVenda")) * Convert.ToDecimal(gridView1.GetRowCellValue(i, "Qtde")), 2);
                             continue;
+                        }
                     }
 
                     decimal pRedBC = Convert.ToDecimal(gridView1.GetRowCellValue(i, "pRedBC"));
@@ -681,8 +684,13 @@ namespace BrivoFen
                 }
                 else
                 {
-                    // This divides by the selected total, so it fails if no rows are selected or
-                    // the total is zero.
+                    // This divides by the selected total, so nothing is applied if no rows are
+                    // selected or the total is zero.
+                    if (GetValorTotal() == 0)
+                    {
+                        frm.Dispose();
+                        return;
+                    }
                     decimal taxa = (desconto / GetValorTotal()) * 100;
 
                     if (oFilial.MAXDESCONTO > 0)
@@ -797,7 +805,7 @@ namespace BrivoFen
         }
 
         /// <summary>
-        /// Spreads the freight typed in txtVlrFrete across every row of MDPed2 in proportion to
+        /// Spreads the freight typed in txtVlrFrete across every row of MDPed2 not marked Excluir in proportion to
         /// VlrTot. The base is the current total minus the freight already spread, which avoids
         /// counting freight twice. Example: base 300, freight 30 gives a rate of 0.1, so a row of
         /// 100 gets 10.00. The last row takes the rounding difference so the rows add up exactly to
@@ -813,14 +821,19 @@ namespace BrivoFen
             decimal percentual = Convert.ToDecimal(txtVlrFrete.EditValue) / vlrSemFrete;
             decimal totalRateado = 0;
 
-            // This loop runs over all rows in MDPed2, including rows marked Excluir, unlike the
-            // totals, which skip them.
+            // This loop skips rows marked Excluir, like the totals do.
+            int ultima = -1;
+            for (int i = 0; i < MDPed2.Rows.Count; i++)
+                if (Convert.ToString(MDPed2.Rows[i]["Excluir"]) != "S")
+                    ultima = i;
             for (int i = 0; i < MDPed2.Rows.Count; i++)
             {
+                if (Convert.ToString(MDPed2.Rows[i]["Excluir"]) == "S")
+                    continue;
                 decimal valorRateado = Math.Round(percentual * Convert.ToDecimal(MDPed2.Rows[i]["VlrTot"]), 2);
 
                 // Ajusta a última linha com a diferença
-                if (i + 1 == MDPed2.Rows.Count)
+                if (i == ultima)
                 {
                     // With zero freight the last row is not adjusted. Each row then simply gets 0.
                     if (Convert.ToDecimal(txtVlrFrete.EditValue) > 0)
