@@ -548,9 +548,9 @@ namespace BrivoFen
                 var compra = gridView1.GetFocusedRow() as ViewEstCompra;
                 FUNC funcionario = FuncBo.getbyId(Usuario.IdFunc);
 
-                // Unsigning is checked only on orders with status "P"; on any other status the
+                // Unsigning is checked only on orders with status "A"; on any other status the
                 // button does nothing.
-                if (compra.SITUACAO == "P")
+                if (compra.SITUACAO == "A")
                 {
                     if (compra.IDASSINA == null)
                     {
