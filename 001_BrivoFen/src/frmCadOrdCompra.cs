@@ -242,7 +242,9 @@ namespace BrivoFen
                 var view = gridControl1.MainView as GridView;
 
                 // Same cancellation steps as the authorised branch, without the manager step.
-                int idcompra = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDCOMPRA");
+                object idValue = view.GetRowCellValue(view.FocusedRowHandle, "IDCOMPRA");
+                if (idValue == null) return;
+                int idcompra = (int)idValue;
                 EstCompra ocomp = EstCompraBo.GetByID(idcompra);
 
                 ocomp.SITUACAO = "C";
