@@ -36,8 +36,8 @@ namespace BrivoFen
         /// <param name="e"></param>
         private void btnGravar_Click(object sender, EventArgs e)
         {
-            // In consulta mode only the branch and the notes are written back. Close does not
-            // leave this method, so the full save below still runs afterwards.
+            // In consulta mode only the branch and the notes are written back, and the method
+            // returns after closing the form.
             if (ModoConsulta == true)
             {
                 var compraAlterar = BusinessEst.EstCompraBo.GetByID(CodCompra);
@@ -45,6 +45,7 @@ namespace BrivoFen
                 compraAlterar.OBS = meObs.Text;
                 EstCompraBo.Alterar(compraAlterar);
                 Close();
+                return;
             }
             try
             {
@@ -264,8 +265,14 @@ namespace BrivoFen
             frm.Receb2 = MDRec2;
             DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             // The cast expects the focused row to have an int "ID". With no focused row, the value
-            // is null and the cast throws.
-            frm.CodProd = (int)view.GetRowCellValue(view.FocusedRowHandle, "ID");
+            // is null and nothing is opened.
+            object idProd = view.GetRowCellValue(view.FocusedRowHandle, "ID");
+            if (idProd == null)
+            {
+                frm.Dispose();
+                return;
+            }
+            frm.CodProd = (int)idProd;
             frm.ShowDialog();
             frm.Dispose();
 
