@@ -173,6 +173,11 @@ namespace BrivoFen
                 }
                 else// Incluir
                 {
+                    if (ucPesProdProd1.wIdProd <= 0)
+                    {
+                        XtraMessageBox.Show("Selecione um produto.");
+                        return;
+                    }
                     EstEstoque estoque = EstEstoqueBo.GetByID(ucPesProdProd1.wIdProd);
                     ret.IDPRODUCAOITEM = idProducaoItem;
                     ret.IDPRODUTO = ucPesProdProd1.wIdProd;
