@@ -293,9 +293,9 @@ namespace BrivoFen
                 ViewPagDupSol solicita = gridView1.GetFocusedRow() as ViewPagDupSol;
                 frm.CodigoSol = (int)gridView1.GetFocusedRowCellValue("IDPAGDUPSOL");
 
-                // This compares the status with "CA", but cancelling stores "C". A request
-                // cancelled through this form does not match this check.
-                if (solicita.SITUACAO == "CA")
+                // This matches both "CA" and "C", the status that cancelling through this form
+                // stores.
+                if (solicita.SITUACAO == "CA" || solicita.SITUACAO == "C")
                 {
                     Extensoes.MsgPadrao("Solicitação Cancelada, Não é Possivel Alterar", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -335,6 +335,7 @@ namespace BrivoFen
         {
             if (!Usuario.VerAcesso( this.Name, e.Item.Name, e.Item.Caption, true)) return;
             GridView view = (GridView)gridControl1.MainView;
+            if (view.FocusedRowHandle < 0) return;
             int codsol = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPAGDUPSOL");
             PagDupSol vendsol = BusinessFin.PagDupSolBo.GetByID(codsol);
 
@@ -389,8 +390,8 @@ namespace BrivoFen
         {
             GridView view = (GridView)gridControl1.MainView;
             BusinessEst.Reports.relsolicitapag rel = new BusinessEst.Reports.relsolicitapag();
-            // There is no focused-row guard here. With an empty grid the lookup returns null and
-            // the int cast throws.
+            // With an empty grid there is no focused row, so nothing is printed.
+            if (view.FocusedRowHandle < 0) return;
             rel.codpedido = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPAGDUPSOL");
 
             ReportPrintTool pt = new ReportPrintTool(rel, false);
