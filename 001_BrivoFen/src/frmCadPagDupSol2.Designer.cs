@@ -287,6 +287,7 @@ namespace BrivoFen
                     cab.IDFUNC = idFunc;
                     cab.DTSOLICITA = dtSolicita;
                     cab.PRIORIDADE = prioridade;
+                    cab.MOTIVO = motivo;
                     cab.OBS = obs;
 
                     ClasseBaseDao<DAO.PagDupSol> dao = new DAO.ClasseBaseDao<DAO.PagDupSol>();
@@ -471,12 +472,15 @@ namespace BrivoFen
 
             if (frm.DialogResult == DialogResult.OK)
             {
-                for (int i = 0; i < this.gridView1.SelectedRowsCount; i++)
+                DataRow[] selecionadas = this.gridView1.GetSelectedRows()
+                    .Select(h => this.gridView1.GetDataRow(h))
+                    .Where(r => r != null)
+                    .ToArray();
+                foreach (DataRow linha in selecionadas)
                 {
-                    int row = this.gridView1.GetSelectedRows()[i];
-                    string situ = Convert.ToString(this.gridView1.GetRowCellValue(row, "Situacao"));
+                    string situ = Convert.ToString(linha["Situacao"]);
                     // alterna entre AT e CA para permitir cancelar/reativar
-                    this.gridView1.SetRowCellValue(row, "Situacao", situ == "AT" ? "CA" : "AT");
+                    linha["Situacao"] = situ == "AT" ? "CA" : "AT";
                 }
                 this.gridView1.RefreshData();
                 this.Totalizar();
