@@ -154,14 +154,15 @@ namespace BrivoFen
                         R["PreVendaOrig"] = item.PREVENDA;
                         R["PreVenda"] = item.PREVENDA;
                         // Quotes are repriced for tax from current stock and tax data, so the
-                        // values shown reflect today's rules. Other order types keep the tax
-                        // values that were saved with each item.
-                        if (oPedido.TIPO == "ORC")
+                        // values shown reflect today's rules. Other order types, and quote items
+                        // with no stock row, keep the tax values that were saved with each item.
+                        var rows = oPedido.TIPO == "ORC"
+                            ? EstEstoqueBo.GetAllByEmpresaCC3(Usuario.IdEmpresa, Usuario.IdFilial, "AT", 1, "T",
+                                "", 0, item.IDPRODUTO, null, false, false, false, 0)
+                            : null;
+                        if (rows != null && rows.Rows.Count > 0)
                         {
-                            var rows = EstEstoqueBo.GetAllByEmpresaCC3(Usuario.IdEmpresa, Usuario.IdFilial, "AT", 1, "T",
-                                "", 0, item.IDPRODUTO, null, false, false, false, 0);
-                            // This assumes the stock query returns at least one row for the
-                            // product; an empty result throws here.
+                            // The first stock row returned for the product is used.
                             var row = rows.Rows[0];
 
                             if (row["TIPOPROD"].ToString() != "S")
@@ -212,12 +213,12 @@ namespace BrivoFen
                                     {
                                         if (oTrib.ICMSRBCALC > 0)
                                         {
-                                            // The reduction is subtracted from VLRVENDATOT, the
-                                            // stored item total, but is computed on VlrTot, which
-                                            // may already be capped to stock. For example, with
+                                            // The reduction is computed on VlrTot, which may
+                                            // already be capped to stock, and subtracted from it.
+                                            // For example, with
                                             // VLRVENDATOT 100, VlrTot 100 and ICMSRBCALC 20, vBC
                                             // is 100 − 100 × 20 / 100 = 80.
-                                            R["vBC"] = Math.Round(Convert.ToDecimal(item.VLRVENDATOT -
+                                            R["vBC"] = Math.Round(Convert.ToDecimal(Convert.ToDecimal(R["VlrTot"]) -
                                                                                     Convert.ToDecimal(R["VlrTot"]) *
                                                                                     oTrib.ICMSRBCALC /
                                                                                     aliquotaBasica), 2);
@@ -238,10 +239,9 @@ namespace BrivoFen
                                             R["pICMS"] = oTrib.ICMS;
                                         }
 
-                                        // vICMS always uses oTrib.ICMS, even when pICMS shows 12
-                                        // for an interstate customer. For example, vBC 80 at 18%
-                                        // gives 14.4.
-                                        R["vICMS"] = Convert.ToDecimal(R["vBC"]) * oTrib.ICMS / aliquotaBasica;
+                                        // vICMS uses the rate shown in pICMS. For example, vBC 80
+                                        // at 18% gives 14.4.
+                                        R["vICMS"] = Convert.ToDecimal(R["vBC"]) * Convert.ToDecimal(R["pICMS"]) / aliquotaBasica;
 
                                         // CBS and IBS values are only filled when the CBS rate is
                                         // positive, and they use the ICMS base. For example, with
@@ -262,7 +262,7 @@ namespace BrivoFen
                                 {
                                     if (Convert.ToDecimal(row["ICMSRBCALC"]) > 0)
                                     {
-                                        R["vBC"] = Math.Round(Convert.ToDecimal(item.VLRVENDATOT -
+                                        R["vBC"] = Math.Round(Convert.ToDecimal(Convert.ToDecimal(R["VlrTot"]) -
                                                                                 Convert.ToDecimal(R["VlrTot"]) *
                                                                                 Convert.ToDecimal(row["ICMSRBCALC"]) /
                                                                                 aliquotaBasica), 2);
@@ -282,7 +282,7 @@ namespace BrivoFen
                                     }
 
                                     R["vICMS"] = Convert.ToDecimal(R["vBC"]) *
-                                                 (Convert.ToDecimal(row["ICMSNORMAL"]) / aliquotaBasica);
+                                                 (Convert.ToDecimal(R["pICMS"]) / aliquotaBasica);
                                     if (Convert.ToDecimal(row["ALIQ_CBS"]) > 0)
                                     {
                                         R["BaseCBS"] = R["vBC"];
@@ -409,7 +409,12 @@ namespace BrivoFen
             oFrmItens.Tabela = cbTabelaPreco.SelectedIndex + 1;
             oFrmItens.Pedido2 = MDPed2;
             var drv = (GridView)gridControl1.MainView;
-            // Needs a focused row; an empty grid makes these casts fail.
+            // Needs a focused row; without one nothing is changed.
+            if (drv.GetRowCellValue(drv.FocusedRowHandle, "ID") == null)
+            {
+                oFrmItens.Dispose();
+                return;
+            }
             oFrmItens.CodProd = (int)drv.GetRowCellValue(drv.FocusedRowHandle, "ID");
             oFrmItens.IdProdutoVar = Convert.ToInt32(drv.GetRowCellValue(drv.FocusedRowHandle, "IdProdutoVar"));
             if (CodPedido > 0)
