@@ -176,11 +176,12 @@ namespace BrivoFen
                         if (Valid == 0)
                         {
                             // Items are required once more here, counting only rows not flagged
-                            // for removal. An order with only removed rows is rejected here. Note
-                            // that the overlay is not closed before this return.
+                            // for removal. An order with only removed rows is rejected here. The
+                            // overlay is closed before this return.
                             var rows = MDPed2.Select("Excluir <> 'S'");
                             if (rows.Length == 0)
                             {
+                                _handle.Close();
                                 Extensoes.MsgPadrao("Requisição Não Possui Items", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
@@ -219,7 +220,10 @@ namespace BrivoFen
                                     // An id of zero means the insert did not happen, so the form
                                     // stays open without a message.
                                     if (EstPedidoBo.Transacao.IdPedido == 0)
+                                    {
+                                        _handle.Close();
                                         return;
+                                    }
 
                                     Extensoes.SaveMov(EstPedidoBo.Transacao.IdPedido, EstPedidoBo.Transacao.CodPedido, "PD", "JUNÇÃO");
 
@@ -232,6 +236,7 @@ namespace BrivoFen
                                         EstPedidoBo.Transacao.OpCad = Usuario.IdFunc;
                                         EstPedidoBo.Transacao.DevolverSQLJuncao(IdPedido);
                                     }
+                                    EstPedidoBo.Transacao.IdPedido = IdPedido;
                                 }
                                 else
                                 {
@@ -240,7 +245,10 @@ namespace BrivoFen
                                 }
 
                                 if (EstPedidoBo.Transacao.IdPedido == 0)
+                                {
+                                    _handle.Close();
                                     return;
+                                }
 
                                 CodPedido = EstPedidoBo.Transacao.IdPedido;
                                 NumPedido = EstPedidoBo.Transacao.CodPedido;
