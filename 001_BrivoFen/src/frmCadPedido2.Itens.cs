@@ -50,11 +50,11 @@ namespace BrivoFen
                     }
                     else { DescontoNew(desconto, DescVlr); }
                 }
-                else
+                else if (GetValorTotal() != 0)
                 {
                     // A value discount is turned into the matching percentage so that DescontoNew
                     // always gets both forms. This divides by the order total, so an empty order
-                    // with a zero total throws here.
+                    // with a zero total gets no value discount.
                     decimal DescPerc = (desconto / GetValorTotal()) * 100;
                     if (oFilial.MAXDESCONTO > 0)
                     {
