@@ -168,6 +168,11 @@ namespace BrivoFen
         {
             frmCadProdSimilar frm = new frmCadProdSimilar();
             frm.form = "pedido";
+            if (gridView1.FocusedRowHandle < 0)
+            {
+                frm.Dispose();
+                return;
+            }
             frm.idProduto = (int)gridView1.GetFocusedRowCellValue("IDPRODUTO");
             // After OK the search form closes even when no similar product was chosen. Only a
             // chosen id above zero returns OK to the caller.
@@ -399,7 +404,7 @@ namespace BrivoFen
                 {
                     if (objEmpresa.ESTOQUENEGATIVO == "S")
                     {
-                        return false;
+                        return true;
                     }
                     else
                     {
