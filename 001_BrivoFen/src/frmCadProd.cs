@@ -607,6 +607,8 @@ namespace BrivoFen
 
         private void btnSerialArma_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (this.gridView1.FocusedRowHandle < 0)
+                return;
             DAO.EstEstoqueARMA byIdproduto = EstoqueArmaBo.GetByIDPRODUTO((int)this.gridView1.GetFocusedRowCellValue("IDPRODUTO"));
             if (byIdproduto == null)
                 return;
