@@ -106,7 +106,7 @@ namespace BrivoFen
                 ucPesCest1.wIdCest = Convert.ToInt32(registro.IDCEST);
                 txtCofins.EditValue = registro.COFINS;
                 txtPIS.EditValue = registro.PIS;
-                txtIPI.EditValue = Convert.ToInt32(registro.IPI);
+                txtIPI.EditValue = Convert.ToDecimal(registro.IPI);
                 ucPesGrupo1.wIdGrupo = Convert.ToInt32(registro.IDGRUPO);
                 ucPesUnidade1.wUnidade = registro.IDUNIDADEENT;
                 txtFatorEnt.EditValue = registro.FATORENT;
@@ -342,7 +342,7 @@ namespace BrivoFen
                 // The group markup is used only when the product's own markup is zero or negative.
                 // If the group markup is also not positive, the sale price is left as it was.
                 EstGrupo grupo = EstGrupoBo.getByID(ucPesGrupo1.wIdGrupo, "");
-                if ( grupo.MARKUP > 0)
+                if (grupo != null && grupo.MARKUP > 0)
                 {
                     txtPrecoVenda.EditValue = Convert.ToDecimal(txtCustoContab.EditValue) + (Convert.ToDecimal(txtCustoContab.EditValue) * grupo.MARKUP / Percent);
                 }
@@ -498,6 +498,7 @@ namespace BrivoFen
 
         private void btnAlterarPreco_Click(object sender, EventArgs e)
         {
+            if (gridView2.GetFocusedRowCellValue("IDESTOQUEPRECO") == null) return;
             var frm = new frmCadPreco2();
             frm.IdEstoquePreco = (int)gridView2.GetFocusedRowCellValue("IDESTOQUEPRECO");
             frm.ShowDialog();
@@ -545,7 +546,7 @@ namespace BrivoFen
         private void txtPIS_Leave(object sender, EventArgs e)
         {
             // A positive PIS rate selects CST 01. A zero or blank rate selects 99.
-            if(Convert.ToDecimal(txtPIS.EditValue) > 0) { cbCstPisCofins.EditValue = 01; } else cbCstPisCofins.EditValue = 99;
+            if(Convert.ToDecimal(txtPIS.EditValue) > 0) { cbCstPisCofins.EditValue = (CstPisCofins)01; } else cbCstPisCofins.EditValue = (CstPisCofins)99;
         }
     }
 }
