@@ -265,7 +265,7 @@ namespace BrivoFen
                 {
                     vProduto = EstEstoqueBo.GetByID(CodProd);
                     // Service-type products ("S") have no per-branch row. In that case vEst stays
-                    // null, and the branch Alterar call below is behind a type test.
+                    // null, and the branch Alterar call below is behind a null test.
                     if (vProduto.TIPOPROD != "S")
                     {
                         vEst = EstoqueCCBo.GetByProduto(vProduto.IDPRODUTO, Usuario.IdFilial);
@@ -414,7 +414,7 @@ namespace BrivoFen
                     if (CodProd > 0)
                     {
                         EstEstoqueBo.Alterar(vProduto);
-                        if (vProduto.TIPOPROD != "S")
+                        if (vEst != null)
                             EstoqueCCBo.Alterar(vEst);
                         Extensoes.SaveMov(vProduto.IDPRODUTO, Convert.ToInt32(vProduto.CODPRODUTO), "PROD", "ALTERAÇÃO");
                     }
