@@ -16,6 +16,9 @@ namespace BrivoFen
 
             var gridview = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
 
+            if (gridview.FocusedRowHandle < 0)
+                return;
+
             int codsolicita = (int)gridview.GetRowCellValue(gridview.FocusedRowHandle, "IDSOLICITA");
 
             DAO.EstSolicita sol = BusinessEst.Licitacao.EstSolicitaBo.GetByID(codsolicita);
@@ -191,7 +194,7 @@ namespace BrivoFen
                 {
                     int codsolicita = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
                     DAO.EstSolicita sol = BusinessEst.Licitacao.EstSolicitaBo.GetByID(codsolicita);
-                    // Statuses "PD", "CA" and "FC" are rejected. Any other status, including "AT",
+                    // Statuses "PD", "C", "CA" and "FC" are rejected. Any other status, including "AT",
                     // may generate a requisition.
                     if (sol.SITUACAO == "PD")
                     {
@@ -199,7 +202,7 @@ namespace BrivoFen
                         return;
                     }
 
-                    if (sol.SITUACAO == "CA")
+                    if (sol.SITUACAO == "CA" || sol.SITUACAO == "C")
                     {
                         Extensoes.MsgPadrao("Solicitação Cancelada, Não é Possivel Gerar Requisição", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
@@ -446,6 +449,8 @@ namespace BrivoFen
 
             BusinessEst.Reports.relsolicitaint rel = new BusinessEst.Reports.relsolicitaint();
             // The report reads IDSOLICITA from the focused row of the main grid.
+            if (gridview.FocusedRowHandle < 0)
+                return;
             rel.codpedido = (int)gridview.GetRowCellValue(gridview.FocusedRowHandle, "IDSOLICITA");
 
             DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(rel, false);
