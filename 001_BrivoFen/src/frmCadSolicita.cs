@@ -760,8 +760,8 @@ namespace BrivoFen
                 BindingSource binding = new BindingSource();
                 binding.DataSource = table;
 
-                // The binding is set on the view rather than the grid control.
-                gridViewNF.DataSource = binding;
+                // The binding is set on the grid control that hosts the view.
+                gridControlNF.DataSource = binding;
                 gridViewNF.BestFitColumns();
                 gridViewNF.BestFitColumns();
             }
