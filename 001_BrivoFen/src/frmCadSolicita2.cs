@@ -46,12 +46,17 @@ namespace BrivoFen
 
             try
             {
-                if (MDRec2.Rows.Count == 0) this.Close();
+                if (MDRec2.Rows.Count == 0)
+                {
+                    this.Close();
+                    return;
+                }
 
                 splashScreenManager1.ShowWaitForm();
                 DAO.EstSolicita obj = new DAO.EstSolicita();
 
-                DAO.FILIAL filial = BusinessFin.FilialBo.getFilial(Usuario.IdFilial);
+                // The authorization rule is the request's branch; with none chosen, the user's.
+                DAO.FILIAL filial = BusinessFin.FilialBo.getFilial(ucPesFilial1.wIdFilial > 0 ? ucPesFilial1.wIdFilial : Usuario.IdFilial);
 
                 if (CodSolicita > 0)
                 {
@@ -135,7 +140,7 @@ namespace BrivoFen
                         item.PRCUNIT = Convert.ToDecimal(dr["VlrUnit"]);
                         item.QTDE = Convert.ToDecimal(dr["Qtde"]);
                         item.ITEM = dr["DescItem"].ToString();
-                        item.SITUACAO = "AB";
+                        item.SITUACAO = dr["Situacao"].ToString() == "CA" ? "CA" : "AB";
                         item.MARCA = dr["descProdEst"].ToString();
                         
                         // IDRecebItem is greater than 0 only for rows loaded from an existing
@@ -239,7 +244,13 @@ namespace BrivoFen
             DevExpress.XtraGrid.Views.Grid.GridView View = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
 
             // The focused row's ID must be a boxed int, or the cast throws.
-            f.CodProd = (int)View.GetRowCellValue(View.FocusedRowHandle, "ID");
+            object idProd = View.GetRowCellValue(View.FocusedRowHandle, "ID");
+            if (idProd == null || idProd == DBNull.Value)
+            {
+                f.Dispose();
+                return;
+            }
+            f.CodProd = (int)idProd;
 
             f.IdCCusto = ucPesCusto1.wIdCCusto;
             f.ShowDialog(); f.Dispose();
@@ -251,12 +262,17 @@ namespace BrivoFen
         {
             // Rows are only marked, not removed, so that saving can still delete the stored item.
             // The filter set in Load hides marked rows from the grid.
-            for (int c = 0; c < gridView1.SelectedRowsCount; c++)
+            int[] selecionadas = gridView1.GetSelectedRows();
+            DataRow[] linhas = new DataRow[selecionadas.Length];
+            for (int c = 0; c < selecionadas.Length; c++)
             {
-                int rowHandle = gridView1.GetSelectedRows()[c];
-                gridView1.SetRowCellValue(rowHandle, "Excluir", "S");
-                gridView1.RefreshData();                
+                linhas[c] = gridView1.GetDataRow(selecionadas[c]);
             }
+            foreach (DataRow linha in linhas)
+            {
+                if (linha != null) linha["Excluir"] = "S";
+            }
+            gridView1.RefreshData();
 
             totalizador();
         }
@@ -331,6 +347,8 @@ namespace BrivoFen
                     wrow["Unidade"] = prod.IDUNIDADEENT;
                     wrow["DescItem"] = item.ITEM;
                     wrow["Excluir"] = "N";
+                    // A cancelled item shows as such, so saving again keeps it cancelled.
+                    if (item.SITUACAO == "CA") wrow["Situacao"] = "CA";
                     wrow["descProdEst"] = item.MARCA;
 
                     MDRec2.Rows.Add(wrow);
