@@ -191,10 +191,9 @@ namespace BrivoFen {
             SearchLookUpEdit edit = sender as SearchLookUpEdit;
             // Builds "code - description" text only when the value matches a row; otherwise the
             // editor's default text (NullText "") is kept.
-            int rowIndex = edit.Properties.GetIndexByKeyValue(edit.EditValue);
-            if (edit.Properties.View.IsDataRow(rowIndex))
+            CstIcms cst = edit.Properties.GetRowByKeyValue(edit.EditValue) as CstIcms;
+            if (cst != null)
             {
-                CstIcms cst = (CstIcms)searchLookUpEdit1View.GetRow(rowIndex);
                 e.DisplayText = string.Format("{0} - {1}", cst.Cst, cst.Descricao);
             }
         }
