@@ -122,7 +122,13 @@ namespace BrivoFen
             GridView view = (GridView)gridControl1.MainView;
             // FocusedRowHandle is the focused row, not the checked rows, so with several rows
             // checked only the one under focus is opened.
-            form.CodVendedor = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDVENDEDOR");
+            object valor = view.GetRowCellValue(view.FocusedRowHandle, "IDVENDEDOR");
+            if (valor == null)
+            {
+                form.Dispose();
+                return;
+            }
+            form.CodVendedor = (int)valor;
             form.ShowDialog();
             form.Dispose();
             InitGrid();
@@ -141,9 +147,8 @@ namespace BrivoFen
                 int[] selectedRows = gridView1.GetSelectedRows();
                 int rowHandle = selectedRows[i];
                 ViewVendedor vendedor = gridView1.GetRow(rowHandle) as ViewVendedor;
-                // A selected row that is not a ViewVendedor, such as a group row, ends the whole
-                // loop, and DeleteSelectedRows below is then skipped.
-                if (vendedor == null) return;
+                // A selected row that is not a ViewVendedor, such as a group row, is skipped.
+                if (vendedor == null) continue;
                 VENDEDOR registro = VendedorBo.GetByID(vendedor.IDVENDEDOR);
                 VendedorBo.Excluir(registro);
             }
