@@ -535,10 +535,19 @@ namespace BrivoFen
                     return;
                 }
 
-                // The list is cleared so that only this document is printed.
-                ACBrNFe.LimparLista();
-                ACBrNFe.CarregarXML(item.XML);
-                ACBrNFe.Imprimir();
+                try
+                {
+                    LoadConfiguracao();
+
+                    // The list is cleared so that only this document is printed.
+                    ACBrNFe.LimparLista();
+                    ACBrNFe.CarregarXML(item.XML);
+                    ACBrNFe.Imprimir();
+                }
+                catch (Exception ex)
+                {
+                    ex.TratarExcecao("Aviso");
+                }
 
             }
         }
