@@ -62,7 +62,7 @@ namespace BrivoFen
                 // Selected handles follow the grid's current sort and filter, not the table order.
                 int handle = gridView1.GetSelectedRows()[i];
                 var view = gridView1.GetRow(handle) as DataRowView;
-                if (view == null) return;
+                if (view == null) continue;
                 PAGDUPBX pagbx = PagdupbxBo.GetByID(Convert.ToInt32(view["IDPAGDUPBX"]));
                 // The bill id is read before the payment record is deleted, because the bill must
                 // still be reopened afterwards.
