@@ -76,7 +76,7 @@ namespace BrivoFen
                     // DataView; any other row type gives null here.
                     DataRowView row = gridView1.GetRow(rowHandle) as DataRowView;
                     if (row is null)
-                        return;
+                        continue;
                     
                     // Busca informações da baixa
                     RECDUPBX recdupbx;
