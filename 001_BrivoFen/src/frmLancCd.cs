@@ -187,9 +187,9 @@ namespace BrivoFen
                 }
                 else
                 {
-                    // The field is read as "IDLancaCD" while other handlers use "IDLANCACD"; the
+                    // The field is read as "IDLANCACD", as in the other handlers; the
                     // unboxing cast expects an int to come back.
-                    int SelecLinha = (int)pView.GetRowCellValue(pView.FocusedRowHandle, "IDLancaCD");
+                    int SelecLinha = (int)pView.GetRowCellValue(pView.FocusedRowHandle, "IDLANCACD");
                     DAO.CHQLANCACD olanca = ChqLancaCdBo.GetByID(SelecLinha);
 
                     if (olanca.DTCONCILIA == null)
