@@ -223,8 +223,8 @@ namespace BrivoFen
                 // Convert.ToInt32 turns a null IDHISTO into 0, matching the null stored when no
                 // history is chosen.
                 this.ucPesHistPadrao1.wIdHistoPadrao = Convert.ToInt32(chqlancacd.IDHISTO);
-                // COMPLEMENTO.ToString() throws if the stored note is null.
-                this.ucPesHistPadrao1.wComplemento = chqlancacd.COMPLEMENTO.ToString();
+                // A null stored note is loaded as an empty string.
+                this.ucPesHistPadrao1.wComplemento = Convert.ToString((object)chqlancacd.COMPLEMENTO);
                 this.txtValor.EditValue = chqlancacd.VALOR;
                 switch (chqlancacd.TIPO)
                 {
