@@ -65,8 +65,10 @@ namespace BrivoFen
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
 
             DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
-            // A null or non-int value in IDLANCADB, such as when the grid is empty, throws here.
-            int wNossoNro = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDLANCADB");
+            // A null or non-int value in IDLANCADB, such as when the grid is empty, leaves without action.
+            object wValor = view.GetRowCellValue(view.FocusedRowHandle, "IDLANCADB");
+            if (!(wValor is int)) return;
+            int wNossoNro = (int)wValor;
             CHQLANCADB wChqLancaDB = ChqLancaDbBo.GetByID(wNossoNro);
             // Entries with a reconciliation date are locked against editing. The grid greys these
             // rows out by the same condition.
@@ -178,7 +180,9 @@ namespace BrivoFen
                 }
                 else
                 {
-                    int wNossoNro = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDLANCADB");
+                    object wValor = view.GetRowCellValue(view.FocusedRowHandle, "IDLANCADB");
+                    if (!(wValor is int)) return;
+                    int wNossoNro = (int)wValor;
                     CHQLANCADB wChqLancaDB = ChqLancaDbBo.GetByID(wNossoNro);
 
                     if (wChqLancaDB.DTCONCILIA == null)
