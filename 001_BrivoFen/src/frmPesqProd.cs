@@ -155,6 +155,7 @@ namespace BrivoFen
             {
                 if (IDPROD > 0)
                 {
+                    Row = gridView1.GetFocusedDataRow();
                     DialogResult = DialogResult.OK;
                 }
             }
