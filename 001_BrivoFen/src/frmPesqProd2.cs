@@ -197,6 +197,7 @@ namespace BrivoFen
         }
         private void btnSimilar_Click(object sender, EventArgs e)
         {
+            if (gridView1.FocusedRowHandle < 0) return;
             var frm = new frmCadProdSimilar();
             frm.form = "pedido";
             frm.idProduto = IDPROD;
