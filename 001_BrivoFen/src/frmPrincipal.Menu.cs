@@ -360,7 +360,8 @@ namespace BrivoFen
         {
             // BackgroundWorker.RunWorkerAsync throws InvalidOperationException if a previous check
             // is still running.
-            backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
         }
 
         private void btnAtualizar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -512,20 +513,23 @@ namespace BrivoFen
         {
             if(VersaoSistema.NovaVersao())
             {
-                frmDownload frmDown = new frmDownload();
-                frmDown.Versao = VersaoSistema.Versao;
-                frmDown.ShowDialog();
-
-                if (frmDown.DialogResult == System.Windows.Forms.DialogResult.Yes)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    resposta = true;
-                }
-                else
-                {
-                    resposta = false;
-                }
+                    frmDownload frmDown = new frmDownload();
+                    frmDown.Versao = VersaoSistema.Versao;
+                    frmDown.ShowDialog(this);
 
-                frmDown.Dispose();
+                    if (frmDown.DialogResult == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        resposta = true;
+                    }
+                    else
+                    {
+                        resposta = false;
+                    }
+
+                    frmDown.Dispose();
+                });
             }
             else
             {
@@ -567,7 +571,12 @@ namespace BrivoFen
             
             if (Usuario.IdPerfil > 0 && oFunc.NIVSEG != "0")
             {
-                ThreadProcessaTarefas();
+                // The constructor starts this worker, so the window may have no handle to
+                // invoke on yet; until it has one, the buttons are set from here.
+                if (IsHandleCreated)
+                    this.Invoke((MethodInvoker)ThreadProcessaTarefas);
+                else
+                    ThreadProcessaTarefas();
             }
         }
 
