@@ -24,11 +24,12 @@ namespace BrivoFen
             if (BrivoFen.Extensoes.MsgPadrao("Deseja Realmente Cancelar essa Nota?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 var gv = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
-                // Assumes a focused data row exists. With no row, GetRowCellValue returns null and
-                // the int cast throws.
+                // Returns when no data row is focused, since the int cast needs a row value.
+                if (gv.FocusedRowHandle < 0) return;
                 var codReceb = (int)gv.GetRowCellValue(gv.FocusedRowHandle, "IDRECEB");
 
                 EstReceb receb = EstRecebBo.GetByID(codReceb);
+                if (receb.SITUACAO == "CA") return;
                 List<PAGDUP> pags = BusinessFin.PagDupBo.GetAllByTipoMov("NF", codReceb);
 
                 // Type "57" invoices skip the stock reversal and the manager release entirely;
@@ -384,6 +385,7 @@ namespace BrivoFen
             q.IdFornecedor = this.ucPesFornPesq1.wIdForn;
 
             var gv = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
+            if (gv.FocusedRowHandle < 0) return;
             // Labels are limited to the focused invoice, with group and product set to 0 as
             // filters.
             q.IdReceb = (int)gv.GetRowCellValue(gv.FocusedRowHandle, "IDRECEB");
