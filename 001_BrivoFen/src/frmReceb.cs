@@ -399,16 +399,15 @@ namespace BrivoFen
 
                 BindingSource principalBindingSource = new BindingSource();
                 // The IDRECEB of the focused row drives the item query. If no row is focused, the
-                // cast throws and the empty catch leaves the items grid and header boxes as they
-                // were.
+                // cast throws and the catch clears the items grid and header boxes.
                 List<ViewEstRecebItem> lista = EstRecebItemBo.GetAllViewByReceb((int)View.GetRowCellValue(View.FocusedRowHandle, "IDRECEB"));
 
                 // These header boxes copy the focused row's number, internal code, supplier name
                 // and total so they sit next to the items grid. A null NFNUM, CODRECEB or NomeForn
-                // throws here, so nothing after this line runs for that row.
-                txtNumero.EditValue = View.GetRowCellValue(View.FocusedRowHandle, "NFNUM").ToString();
-                txtNumOR.EditValue = View.GetRowCellValue(View.FocusedRowHandle, "CODRECEB").ToString();
-                txtCliente.EditValue = View.GetRowCellValue(View.FocusedRowHandle, "NomeForn").ToString();
+                // shows as an empty box.
+                txtNumero.EditValue = Convert.ToString(View.GetRowCellValue(View.FocusedRowHandle, "NFNUM"));
+                txtNumOR.EditValue = Convert.ToString(View.GetRowCellValue(View.FocusedRowHandle, "CODRECEB"));
+                txtCliente.EditValue = Convert.ToString(View.GetRowCellValue(View.FocusedRowHandle, "NomeForn"));
                 // Convert.ToDecimal turns a null total into 0 rather than throwing.
                 txtValor.EditValue = Convert.ToDecimal(View.GetRowCellValue(View.FocusedRowHandle, "TOTALRECEB"));
 
@@ -416,8 +415,14 @@ namespace BrivoFen
                 gridItens.DataSource = principalBindingSource;
                 gridViewItens.BestFitColumns();
             }
-            catch
+            catch (Exception err)
             {
+                gridItens.DataSource = null;
+                txtNumero.EditValue = null;
+                txtNumOR.EditValue = null;
+                txtCliente.EditValue = null;
+                txtValor.EditValue = null;
+                if (gridView1.IsValidRowHandle(gridView1.FocusedRowHandle)) Extensoes.TratarExcecao(err, "Aviso");
             }
         }
 
@@ -432,16 +437,18 @@ namespace BrivoFen
 
                 BindingSource principalBindingSource = new BindingSource();
                 // Payables are fetched by movement type "NF" plus the document's IDRECEB, so only
-                // duplicates tied to this entry appear. Like the items, any failure is swallowed
-                // and the previous list stays on screen.
+                // duplicates tied to this entry appear. Like the items, any failure clears the
+                // list.
                 List<PAGDUP> lista = PagDupBo.GetAllByTipoMov("NF", (int)View.GetRowCellValue(View.FocusedRowHandle, "IDRECEB"));
 
                 principalBindingSource.DataSource = lista;
                 gridControl3.DataSource = principalBindingSource;
                 gridView3.BestFitColumns();
             }
-            catch
+            catch (Exception err)
             {
+                gridControl3.DataSource = null;
+                if (gridView1.IsValidRowHandle(gridView1.FocusedRowHandle)) Extensoes.TratarExcecao(err, "Aviso");
             }
         }
 
