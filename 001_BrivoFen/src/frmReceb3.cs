@@ -61,9 +61,9 @@ namespace BrivoFen
                 // of the ticked rows in the grid.
                 int i = gridView2.GetSelectedRows()[j];
                 ViewEstCompraItem obj = gridView2.GetRow(i) as ViewEstCompraItem;
-                // Returning here leaves the rows already added in Table and skips Close, so the
-                // dialog stays open.
-                if (obj == null) return;
+                // Handles with no data item, such as group rows, are skipped and the remaining
+                // selections are still processed.
+                if (obj == null) continue;
                 // The stock record supplies CST, conversion factor, NCM and entry unit, which the
                 // order-item view does not carry.
                 EstEstoque estoqueProduto = EstEstoqueBo.GetByID(obj.IDPRODUTO);
