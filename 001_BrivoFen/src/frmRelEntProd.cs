@@ -43,16 +43,23 @@ namespace BrivoFen
 
         private void btnVisualizar_Click(object sender, EventArgs e)
         {
-            // A null EditValue in txtNfe converts to 0, while non-numeric text makes
-            // Convert.ToInt32 throw FormatException. TipoData is "1" for entry date or "0" for
+            // A null or blank EditValue in txtNfe means 0, while non-numeric text is rejected
+            // before the report is built. TipoData is "1" for entry date or "0" for
             // issue date (the default), and Situacao is T, AT, CA or PD, defaulting to AT.
+            string textoNf = Convert.ToString(txtNfe.EditValue);
+            int numNf = 0;
+            if (!string.IsNullOrWhiteSpace(textoNf) && !int.TryParse(textoNf, out numNf))
+            {
+                XtraMessageBox.Show("Número da NF inválido.");
+                return;
+            }
             relmoventprod t = new relmoventprod
             {
                 IdEmpresa = Usuario.IdEmpresa,
                 IdFilial = ucPesFilial1.wIdFilial,
                 DataIni = Convert.ToDateTime(ucPeriodo1.DataIni),
                 DataFim = Convert.ToDateTime(ucPeriodo1.DataFim),
-                NumNF = Convert.ToInt32(txtNfe.EditValue),
+                NumNF = numNf,
                 IdProduto = ucPesProdProd1.wIdProd,
                 IdGrupo = ucPesGrupo1.wIdGrupo,
                 IdFornecedor = ucPesFornPesq1.wIdForn,
