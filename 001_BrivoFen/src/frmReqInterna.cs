@@ -119,6 +119,7 @@ namespace BrivoFen
             if (result == DialogResult.Yes)
             {
                 GridView view = (GridView)this.gridControl1.MainView;
+                if (view.FocusedRowHandle < 0) return;
                 int CodPedido = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPEDIDO");
                 EstPedido obj = EstPedidoBo.GetByID(CodPedido);
                 EstPedidoBo.Excluir(obj);
@@ -137,6 +138,7 @@ namespace BrivoFen
         private void btnAlterar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
+            if (gridView1.FocusedRowHandle < 0) return;
             frmReqInterna2 frm = new frmReqInterna2();
             GridView view = (GridView)this.gridControl1.MainView;
             int CodPedido = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPEDIDO");
