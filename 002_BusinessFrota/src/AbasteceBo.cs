@@ -191,14 +191,14 @@ namespace BusinessFrota
                 cmd.Parameters.AddWithValue("@IDFILIAL", oAbastece.IDFILIAL);
                 cmd.Parameters.AddWithValue("@DATA", oAbastece.DATA);
                 cmd.Parameters.AddWithValue("@IDVEICULO", oAbastece.IDVEICULO);
-                cmd.Parameters.AddWithValue("@KM", oAbastece.KM);
+                cmd.Parameters.AddWithValue("@KM", oAbastece.KM ?? (object)DBNull.Value);
                 cmd.Parameters.AddWithValue("@QTDE", oAbastece.QTDE);
                 cmd.Parameters.AddWithValue("@VLRUNIT", oAbastece.VLRUNIT);
                 cmd.Parameters.AddWithValue("@VLRTOTAL", oAbastece.VLRTOTAL);
                 cmd.Parameters.AddWithValue("@OBS", oAbastece.OBS ?? (object)DBNull.Value);
                 cmd.Parameters.AddWithValue("@OPCAD", oAbastece.OPCAD);
                 cmd.Parameters.AddWithValue("@IDCOMBUSTIVEL", oAbastece.IDCOMBUSTIVEL);
-                cmd.Parameters.AddWithValue("@IDMOTORISTA", oAbastece.IDMOTORISTA);
+                cmd.Parameters.AddWithValue("@IDMOTORISTA", oAbastece.IDMOTORISTA ?? (object)DBNull.Value);
                 
                 // Parâmetros de saída
                 var outAbastece = new SqlParameter("@IDABASTECE", SqlDbType.Int) { Direction = ParameterDirection.Output };
