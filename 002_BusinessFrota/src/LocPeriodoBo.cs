@@ -122,10 +122,9 @@ namespace BusinessFrota
             cmdSQL += "select sum(TotPendente) from ViewFrtLocacao";
             cmdSQL += " where IdEmpresa = @IdEmpresa";
             cmdSQL += " and IdCliente = @IdCliente";
-            // BETWEEN is inclusive at both ends. Both dates are truncated to midnight, so with a
-            // time-bearing DtEvento, events later on DtFim's day fall outside. Example: DtFim
-            // 2024-01-31 excludes 2024-01-31 10:00.
-            cmdSQL += " and DtEvento between @DtIni and @DtFim";
+            // DtIni is inclusive from midnight; DtFim covers its whole day, up to the following
+            // midnight exclusive. Example: DtFim 2024-01-31 includes 2024-01-31 10:00.
+            cmdSQL += " and DtEvento >= @DtIni and DtEvento < @DtFim";
             // Only rentals in situation FP or FT are counted, and those with SITFINANC CT are left
             // out.
             cmdSQL += " and (Situacao = 'FP' OR Situacao = 'FT')";
@@ -137,7 +136,7 @@ namespace BusinessFrota
             comm.Parameters.AddWithValue("@IdEmpresa", IdEmpresa);
             comm.Parameters.AddWithValue("@IdCliente", IdCliente);
             comm.Parameters.AddWithValue("@DtIni", DtIni.Date);
-            comm.Parameters.AddWithValue("@DtFim", DtFim.Date);
+            comm.Parameters.AddWithValue("@DtFim", DtFim.Date.AddDays(1));
             comm.Connection = conn;
             // The connection is closed only on the success path; an exception in Fill leaves it
             // open until collected.
