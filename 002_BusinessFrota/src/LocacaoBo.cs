@@ -349,7 +349,7 @@ namespace BusinessFrota
                         if (IdTaxa > 0)
                         {
                             Filtro += String.Format("&& FrtLocTaxa.IDTAXA = @{0}", cont);
-                            Valores.Add(Destino);
+                            Valores.Add(IdTaxa);
                             cont++;
                         }
 
