@@ -160,7 +160,7 @@ namespace BusinessFrota
                 query += " LEFT OUTER JOIN FrtOSPLANO pl ON vc.IDOSPLANO = pl.IDOSPLANO";
                 // Left joins keep the order when the vehicle has no plan; plan columns then come
                 // back as DBNull.
-                query += " LEFT OUTER JOIN FrtOSPLANOSERV pls ON pl.IDOSPLANO = pls.IDOSPLANO";
+                query += " LEFT OUTER JOIN FrtOSPLANOSERV pls ON pl.IDOSPLANO = pls.IDOSPLANO AND pls.IDOSSERVICO = osi.IDOSSERVICO";
                 query += " WHERE os.situacao IN ('EXE','FC')";
                 query += " AND os.DTABERTURA >= '01/01/2024'";
                 query += " AND osi.IDOSSERVICO = @IdOsServico";
