@@ -23,7 +23,7 @@ namespace BusinessFrota
 
         /// <summary>
         /// Detached before the context is disposed so the record can be edited and passed to
-        /// Alterar; an id that does not exist reaches ChangeObjectState with null.
+        /// Alterar; an id that does not exist yields null.
         /// </summary>
         public static FrtPNEUSULCO getByID(int IdPneuSulco)
         {
@@ -34,7 +34,8 @@ namespace BusinessFrota
                                    where FrtPNEUSULCO.IDPNEUSULCO == IdPneuSulco
                                    select FrtPNEUSULCO).FirstOrDefault();
 
-                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)ctx).ObjectContext.ObjectStateManager.ChangeObjectState(objFrtPNEUSULCO, System.Data.Entity.EntityState.Detached);
+                if (objFrtPNEUSULCO != null)
+                    ((System.Data.Entity.Infrastructure.IObjectContextAdapter)ctx).ObjectContext.ObjectStateManager.ChangeObjectState(objFrtPNEUSULCO, System.Data.Entity.EntityState.Detached);
             }
             return objFrtPNEUSULCO;
         }
