@@ -22,8 +22,8 @@ namespace BusinessFrota
         }
 
         /// <summary>
-        /// The result is detached so it can be passed back to Alterar; an unknown code reaches
-        /// ChangeObjectState with null.
+        /// The result is detached so it can be passed back to Alterar; an unknown code returns
+        /// null.
         /// </summary>
         public static FrtPosicao getByID(string CodPosicao)
         {
@@ -34,7 +34,8 @@ namespace BusinessFrota
                                  where FrtPosicao.CODPOSICAO == CodPosicao
                                  select FrtPosicao).FirstOrDefault();
 
-                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)ctx).ObjectContext.ObjectStateManager.ChangeObjectState(objFrtPosicao, System.Data.Entity.EntityState.Detached);
+                if (objFrtPosicao != null)
+                    ((System.Data.Entity.Infrastructure.IObjectContextAdapter)ctx).ObjectContext.ObjectStateManager.ChangeObjectState(objFrtPosicao, System.Data.Entity.EntityState.Detached);
             }
             return objFrtPosicao;
         }
