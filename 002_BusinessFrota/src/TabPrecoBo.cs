@@ -26,10 +26,10 @@ namespace BusinessFrota
             using (var conn = new WeldaraEntities())
             {
                 objTabPreco = conn.FrtTABPRECO.Where(e => e.IDTABPRECO == IdTabPreco).FirstOrDefault();
-                // Runs even when FirstOrDefault found nothing, so an unknown id reaches Entry with
-                // null instead of returning null. The object created above is always replaced by
-                // the query result.
-                conn.Entry(objTabPreco).State = System.Data.Entity.EntityState.Detached;
+                // Skipped when FirstOrDefault found nothing, so an unknown id returns null. The
+                // object created above is always replaced by the query result.
+                if (objTabPreco != null)
+                    conn.Entry(objTabPreco).State = System.Data.Entity.EntityState.Detached;
             }
             return objTabPreco;
         }
