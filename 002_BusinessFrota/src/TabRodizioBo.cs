@@ -33,8 +33,9 @@ namespace BusinessFrota
             {
                 objFrtTABRODIZIO = conn.FrtTABRODIZIO.Where(e => e.IDTABRODIZIO == IDTabRodizio).FirstOrDefault();
                 // Detaches the entity so it can be passed back to Alterar or Excluir. As in the
-                // other lookups, a missing id sends null to Entry.
-                conn.Entry(objFrtTABRODIZIO).State = EntityState.Detached;
+                // other lookups, a missing id returns null.
+                if (objFrtTABRODIZIO != null)
+                    conn.Entry(objFrtTABRODIZIO).State = EntityState.Detached;
             }
             return objFrtTABRODIZIO;
         }
@@ -50,7 +51,8 @@ namespace BusinessFrota
                 objFrtTABRODIZIO = conn.ViewFrtTABRODIZIO.Where(e => e.IDTABRODIZIO == IDTabRodizio).FirstOrDefault();
                 // Same as getByID, but reads the view row, which is for display and is not used
                 // with the DAO write methods.
-                conn.Entry(objFrtTABRODIZIO).State = EntityState.Detached;
+                if (objFrtTABRODIZIO != null)
+                    conn.Entry(objFrtTABRODIZIO).State = EntityState.Detached;
             }
             return objFrtTABRODIZIO;
         }
