@@ -31,9 +31,10 @@ namespace BusinessFrota
             using (var conn = new WeldaraEntities())
             {
                 // Detached for later use with Alterar or Excluir. A null result for an unknown id
-                // still reaches Entry.
+                // is returned as is.
                 objFrtTABRODIZIOITEM = conn.FrtTABRODIZIOITEM.Where(e => e.IDTABRODIZIOITEM == IDTabRodizioItem).FirstOrDefault();
-                conn.Entry(objFrtTABRODIZIOITEM).State = System.Data.Entity.EntityState.Detached;
+                if (objFrtTABRODIZIOITEM != null)
+                    conn.Entry(objFrtTABRODIZIOITEM).State = System.Data.Entity.EntityState.Detached;
             }
             return objFrtTABRODIZIOITEM;
         }
@@ -46,9 +47,10 @@ namespace BusinessFrota
             ViewFrtTABRODIZIOITEM objFrtTABRODIZIOITEM = new ViewFrtTABRODIZIOITEM();
             using (var conn = new WeldaraEntities())
             {
-                // Reads the view row for display. A missing id sends null to Entry here as well.
+                // Reads the view row for display. A missing id returns null here as well.
                 objFrtTABRODIZIOITEM = conn.ViewFrtTABRODIZIOITEM.Where(e => e.IDTABRODIZIOITEM == IDTabRodizioItem).FirstOrDefault();
-                conn.Entry(objFrtTABRODIZIOITEM).State = System.Data.Entity.EntityState.Detached;
+                if (objFrtTABRODIZIOITEM != null)
+                    conn.Entry(objFrtTABRODIZIOITEM).State = System.Data.Entity.EntityState.Detached;
             }
             return objFrtTABRODIZIOITEM;
         }
