@@ -23,7 +23,7 @@ namespace BusinessFrota
         }
         /// <summary>
         /// The parameter named IDTaxa is compared with IDVEICDOCTO, so callers pass the
-        /// document-link id. A missing id sends null to Entry.
+        /// document-link id. A missing id returns null.
         /// </summary>
         public static FrtVEICDOCTO getByID(int IDTaxa)
         {
@@ -32,13 +32,14 @@ namespace BusinessFrota
             using (var conn = new WeldaraEntities())
             {
                 objFrtVEICDOCTO = conn.FrtVEICDOCTO.Where(e => e.IDVEICDOCTO == IDTaxa).FirstOrDefault();
-                conn.Entry(objFrtVEICDOCTO).State = System.Data.Entity.EntityState.Detached;
+                if (objFrtVEICDOCTO != null)
+                    conn.Entry(objFrtVEICDOCTO).State = System.Data.Entity.EntityState.Detached;
             }
             return objFrtVEICDOCTO;
         }
         /// <summary>
         /// Looks up the link for one vehicle and one document type. It returns null when none
-        /// exists, and this is the only lookup here that checks for null before detaching.
+        /// exists, and it checks for null before detaching.
         /// </summary>
         public static FrtVEICDOCTO getByDocto(int IDVeiculo, int IdDocto)
         {
