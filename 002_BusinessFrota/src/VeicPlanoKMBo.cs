@@ -26,7 +26,7 @@ namespace BusinessFrota
 
         /// <summary>
         /// Returns the record detached, so later edits are not tracked by a context that is
-        /// disposed on return. There is no null check before detaching, so the id must exist.
+        /// disposed on return. It returns null when the id has no record.
         /// </summary>
         public static DAO.FrtVEICPLANOKM getByID(Int32 IDTaxa)
 		{
@@ -34,7 +34,8 @@ namespace BusinessFrota
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
                 DAO.FrtVEICPLANOKM objFrtVEICPLANOKM =  conn.FrtVEICPLANOKM.Where(e => e.IDVEICPLANOKM == IDTaxa).FirstOrDefault();
-				conn.Entry(objFrtVEICPLANOKM).State = System.Data.Entity.EntityState.Detached;
+				if (objFrtVEICPLANOKM != null)
+					conn.Entry(objFrtVEICPLANOKM).State = System.Data.Entity.EntityState.Detached;
                 return objFrtVEICPLANOKM;
             }
             
