@@ -151,6 +151,7 @@ namespace BusinessFrota
             // is empty, not all situations.
             cmd.SelectCommand.Parameters.AddWithValue("@Situacao", Situacao ?? "");
             cmd.Fill(dtbResult);
+            cnn.Close();
 
             return dtbResult;
 
@@ -227,11 +228,11 @@ namespace BusinessFrota
             // An IDVEICULO of zero is treated the same as no vehicle.
             strsql += " and (apd.idveiculo is not null and apd.IDVEICULO > 0)";
 
-            strsql += " group by tipoos";
             strsql += " ORDER BY 2";
 
             SqlDataAdapter cmd = new SqlDataAdapter(strsql, cnn);
             cmd.Fill(dtbResult);
+            cnn.Close();
 
             return dtbResult;
 
@@ -321,6 +322,7 @@ namespace BusinessFrota
 
             SqlDataAdapter cmd = new SqlDataAdapter(strsql, cnn);
             cmd.Fill(dtbResult);
+            cnn.Close();
 
             return dtbResult;
 
@@ -403,6 +405,7 @@ namespace BusinessFrota
 
             SqlDataAdapter cmd = new SqlDataAdapter(strsql, cnn);
             cmd.Fill(dtbResult);
+            cnn.Close();
 
             return dtbResult;
 
@@ -470,6 +473,7 @@ namespace BusinessFrota
 
             SqlDataAdapter cmd = new SqlDataAdapter(strsql, cnn);
             cmd.Fill(dtbResult);
+            cnn.Close();
 
             return dtbResult;
 
