@@ -134,8 +134,8 @@ namespace BusinessFrota
             QtdAbertaMes = Convert.ToInt32(ds.Tables[1].Rows[0]["qtd"]);
             QtdFechadaMes = Convert.ToInt32(ds.Tables[2].Rows[0]["qtd"]);
             // Group types other than Pesado, Leve and Máquina are ignored. A type missing from the
-            // result leaves its total at the value from an earlier call, since it is not reset to
-            // zero first.
+            // result gets a total of zero, since each total is reset first.
+            TotPesados = 0; TotLeves = 0; TotMaquinas = 0;
             foreach (DataRow row in ds.Tables[3].Rows)
             {
                 switch (Convert.ToString(row["TIPO"]))
@@ -151,8 +151,8 @@ namespace BusinessFrota
                         break;
                 }
             }
-            // Only OP and INOP are mapped; as above, a status absent from the result keeps its
-            // earlier value.
+            // Only OP and INOP are mapped; as above, a status absent from the result gets zero.
+            TotOperantes = 0; TotInoperantes = 0;
             foreach (DataRow row in ds.Tables[4].Rows)
             {
                 switch (Convert.ToString(row["STATUS"]))
@@ -242,7 +242,9 @@ namespace BusinessFrota
             da.Fill(ds);
 
             // Codes other than PRE and COR all write to TotalOsOutras, so with several such codes
-            // only the last row read is kept.
+            // only the last row read is kept. A type missing from the result gets zero, since each
+            // total is reset first.
+            TotalOsPreventiva = 0; TotalOSCorretiva = 0; TotalOsOutras = 0;
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 switch (Convert.ToString(row["TIPOOS"]))
@@ -261,15 +263,17 @@ namespace BusinessFrota
             TotalOs = Convert.ToInt32(ds.Tables[1].Rows[0]["qtd"]);
             TotalOsGeral = Convert.ToInt32(ds.Tables[2].Rows[0]["qtd"]);
 
-            // Convert.ToDecimal throws on DBNull, which the AVG returns when the period has no
-            // executed or closed orders.
-            DisponibilidadeMedia = Convert.ToDecimal(ds.Tables[3].Rows[0]["Disponibilidade"]);
+            // The AVG returns DBNull when the period has no executed or closed orders; that is
+            // read as zero.
+            DisponibilidadeMedia = ds.Tables[3].Rows[0]["Disponibilidade"] == DBNull.Value ? 0 : Convert.ToDecimal(ds.Tables[3].Rows[0]["Disponibilidade"]);
             // Overwrites the month total set by GetResumo with the count finalized in
             // DataIni..DataFim.
             QtdFechadaMes = Convert.ToInt32(ds.Tables[4].Rows[0]["qtd"]);
-            // Table 5 is grouped by TIPOOS, so this reads only its first row's count; with no
-            // rows, Rows[0] throws.
-            EmAndamento = Convert.ToInt32(ds.Tables[5].Rows[0]["qtd"]);
+            // Table 5 is grouped by TIPOOS, so the counts of all its rows are summed; with no
+            // rows the total is zero.
+            EmAndamento = 0;
+            foreach (DataRow row in ds.Tables[5].Rows)
+                EmAndamento += Convert.ToInt32(row["qtd"]);
 
             conn.Close();
         }
@@ -447,9 +451,10 @@ namespace BusinessFrota
             string sql = "SELECT 'Frota' AS Descricao, count(DISTINCT vc.idveiculo) AS qtdveiculo FROM FrtVeiculo vc";
             sql += " INNER JOIN FrtCATEGVEIC cat ON vc.IDCATEGVEIC = cat.IDCATEGVEIC";
             sql += " INNER JOIN FrtGRUPOVEIC grp ON grp.IDGRUPOVEIC = cat.IDGRUPOVEIC";
-            // Unlike the other queries, a vehicle with no branch is counted for any IdFilial, and
-            // IdFilial of zero matches only those vehicles.
-            sql += $" where vc.SITUACAO = 'AT' and (vc.IdFilial is null OR vc.IDFILIAL = {IdFilial})";
+            // Unlike the other queries, a vehicle with no branch is counted for any IdFilial;
+            // IdFilial of zero or less counts every branch.
+            sql += $" where vc.SITUACAO = 'AT'";
+            if (IdFilial > 0) sql += $" and (vc.IdFilial is null OR vc.IDFILIAL = {IdFilial})";
             sql += $" AND vc.IDEMPRESA = {IdEmpresa}";
             if (IdCategVeic > 0)
             {
