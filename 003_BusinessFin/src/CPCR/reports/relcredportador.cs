@@ -579,7 +579,7 @@ namespace BusinessFin.CPCR.reports
             xrTableCell35.Name = "xrTableCell35";
             xrSummary1.FormatString = "Qtd Doc: {0:0000}";
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell35.Summary = xrSummary1;
             xrTableCell35.Text = "xrTableCell35";
             xrTableCell35.Weight = 0.685620651507663D;
@@ -616,7 +616,7 @@ namespace BusinessFin.CPCR.reports
             xrTableCell40.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:#.00}";
             xrSummary2.IgnoreNullValues = true;
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell40.Summary = xrSummary2;
             xrTableCell40.Text = "xrTableCell40";
             xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -628,7 +628,7 @@ namespace BusinessFin.CPCR.reports
             xrTableCell41.Name = "xrTableCell41";
             xrTableCell41.StylePriority.UseTextAlignment = false;
             xrSummary3.FormatString = "{0:#.00}";
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell41.Summary = xrSummary3;
             xrTableCell41.Text = "xrTableCell41";
             xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -640,7 +640,7 @@ namespace BusinessFin.CPCR.reports
             xrTableCell42.Name = "xrTableCell42";
             xrTableCell42.StylePriority.UseTextAlignment = false;
             xrSummary4.FormatString = "{0:#.00}";
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell42.Summary = xrSummary4;
             xrTableCell42.Text = "xrTableCell42";
             xrTableCell42.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
