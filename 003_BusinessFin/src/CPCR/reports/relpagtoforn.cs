@@ -420,7 +420,7 @@ namespace BusinessFin.CPCR.reports
             this.xrTableCell35.Name = "xrTableCell35";
             summary.FormatString = "Qtd Doc: {0:0000}";
             summary.Func = SummaryFunc.Count;
-            summary.Running = SummaryRunning.Page;
+            summary.Running = SummaryRunning.Report;
             this.xrTableCell35.Summary = summary;
             this.xrTableCell35.Text = "xrTableCell35";
             this.xrTableCell35.Weight = 0.7657462277322101;
@@ -440,7 +440,7 @@ namespace BusinessFin.CPCR.reports
             this.xrTableCell39.StylePriority.UseTextAlignment = false;
             summary2.FormatString = "{0:n2}";
             summary2.IgnoreNullValues = true;
-            summary2.Running = SummaryRunning.Page;
+            summary2.Running = SummaryRunning.Report;
             this.xrTableCell39.Summary = summary2;
             this.xrTableCell39.Text = "xrTableCell39";
             this.xrTableCell39.TextAlignment = TextAlignment.TopRight;
@@ -449,7 +449,7 @@ namespace BusinessFin.CPCR.reports
             this.xrTableCell40.Name = "xrTableCell40";
             this.xrTableCell40.StylePriority.UseTextAlignment = false;
             summary3.FormatString = "{0:n2}";
-            summary3.Running = SummaryRunning.Page;
+            summary3.Running = SummaryRunning.Report;
             this.xrTableCell40.Summary = summary3;
             this.xrTableCell40.Text = "xrTableCell40";
             this.xrTableCell40.TextAlignment = TextAlignment.TopRight;
@@ -458,7 +458,7 @@ namespace BusinessFin.CPCR.reports
             this.xrTableCell41.Name = "xrTableCell41";
             this.xrTableCell41.StylePriority.UseTextAlignment = false;
             summary4.FormatString = "{0:n2}";
-            summary4.Running = SummaryRunning.Page;
+            summary4.Running = SummaryRunning.Report;
             this.xrTableCell41.Summary = summary4;
             this.xrTableCell41.Text = "xrTableCell41";
             this.xrTableCell41.TextAlignment = TextAlignment.TopRight;
@@ -467,7 +467,7 @@ namespace BusinessFin.CPCR.reports
             this.xrTableCell42.Name = "xrTableCell42";
             this.xrTableCell42.StylePriority.UseTextAlignment = false;
             summary5.FormatString = "{0:n2}";
-            summary5.Running = SummaryRunning.Page;
+            summary5.Running = SummaryRunning.Report;
             this.xrTableCell42.Summary = summary5;
             this.xrTableCell42.Text = "xrTableCell42";
             this.xrTableCell42.TextAlignment = TextAlignment.TopRight;
