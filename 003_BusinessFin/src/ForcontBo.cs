@@ -25,9 +25,11 @@ namespace BusinessFin
         {
             using (context = new WeldaraEntities())
             {
-                // There is no company filter here, and the sort is by IDFORN, not alphabetical, so
-                // wIdEmpresa has no effect on the result.
+                // FORCONT has no company column, so the company is taken from the contact's
+                // supplier. The sort is by IDFORN, not alphabetical.
                 var result = from p in context.FORCONT
+                             join f in context.FORNECEDOR on p.IDFORN equals f.IDFORN
+                             where f.IDEMPRESA == wIdEmpresa
                              orderby p.IDFORN
                              select p;
                 return result.ToList();
