@@ -174,11 +174,11 @@ namespace BusinessFin
                 wi = wi + 1;
             }
 
-            // CodJuncao is added as a string.
+            // CodJuncao is added as an integer.
             if (CodJuncao != "")
             {
                 ParamQuery = ParamQuery + String.Format(" && CODJUNCAO == @{0}", wi);
-                Valores.Add(CodJuncao);
+                Valores.Add(Convert.ToInt32(CodJuncao));
                 wi = wi + 1;
             }
 
