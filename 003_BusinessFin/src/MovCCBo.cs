@@ -63,17 +63,17 @@ namespace BusinessFin
 
             objClasseBaseDao.Atualizar(objMOVCC);
 
-            // Entries are reposted only when the value changed. The old credit is reversed first,
+            // Entries are reposted only when the value changed. The old entry is reversed first,
             // then the new one is posted.
             if (vantes.VALOR != objMOVCC.VALOR)
             {
                 if (objMOVCC.IDCONTA != null)
                 {
-                    if (objMOVCC.TIPOLANC == "C") GeraExtornoCredito(vantes);
+                    if (objMOVCC.TIPOLANC == "C") if (objMOVCC.TIPOMOV == "C") GeraExtornoCredito(vantes); else GeraExtornoDebito(vantes);
                 }
                 if (objMOVCC.IDCONTA != null) 
                 { 
-                    if (objMOVCC.TIPOLANC == "C") GeraCredito(objMOVCC);
+                    if (objMOVCC.TIPOLANC == "C") if (objMOVCC.TIPOMOV == "C") GeraCredito(objMOVCC); else GeraDebito(objMOVCC);
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace BusinessFin
 
             if (objMOVCC.IDCONTA != null)
             {
-                if (objMOVCC.TIPOLANC == "C") GeraExtornoDebito(objMOVCC);
+                if (objMOVCC.TIPOLANC == "C") if (objMOVCC.TIPOMOV == "C") GeraExtornoCredito(objMOVCC); else GeraExtornoDebito(objMOVCC);
             }
         }
 
