@@ -179,19 +179,14 @@ namespace BusinessFin
         }
 
         /// <summary>
-        /// The context argument is replaced by a new context that is disposed at the end of the
-        /// using block, so the caller's context is not used for the insert.
+        /// Uses the caller's context for the CODIGO lookup and the insert, so the insert takes
+        /// part in the caller's context and transaction. The context is not disposed here.
         /// </summary>
         static public void Salvar(PAGDUP objPAGDUP, WeldaraEntities context)
         {
             int? MaxId = 0;
 
-            using (context = new WeldaraEntities())
-            {
-
-                MaxId = context.GetId(objPAGDUP.IDEMPRESA, "PAGDUP", 1).Max();
-
-            }
+            MaxId = context.GetId(objPAGDUP.IDEMPRESA, "PAGDUP", 1).Max();
 
             objPAGDUP.CODIGO = (int)MaxId;
             if (string.IsNullOrEmpty(objPAGDUP.SITUACAO))
@@ -201,7 +196,7 @@ namespace BusinessFin
 
 
             ClasseBaseDao<PAGDUP> dao = new ClasseBaseDao<PAGDUP>();
-            dao.Inserir(objPAGDUP, "");
+            dao.Inserir(objPAGDUP, context);
         }
 
         static public void Excluir(PAGDUP objPAGDUP)
