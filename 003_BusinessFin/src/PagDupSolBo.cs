@@ -196,10 +196,10 @@ namespace BusinessFin
                 if (dtIni.HasValue && dtFim.HasValue)
                 {
                     if (where.Length > 0) where.Append(" && ");
-                    where.AppendFormat(" DTSOLICITA >= @{0} && DTSOLICITA <= @{1} ", idx, idx + 1);
-                    // Both ends are cut to midnight, so with <= the end date matches only rows
-                    // timestamped exactly at 00:00 on that day.
-                    valores.Add(dtIni.Value.Date); valores.Add(dtFim.Value.Date);
+                    where.AppendFormat(" DTSOLICITA >= @{0} && DTSOLICITA < @{1} ", idx, idx + 1);
+                    // The start is cut to midnight and the end is moved to the following midnight,
+                    // so with < every time of day on the end date is included.
+                    valores.Add(dtIni.Value.Date); valores.Add(dtFim.Value.Date.AddDays(1));
                     idx += 2;
                 }
                 // "T" means all, so it adds no condition.
