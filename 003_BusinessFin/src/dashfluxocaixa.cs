@@ -417,11 +417,12 @@ namespace BusinessFin
             Sql += " SELECT semana, ValorTotal, SEMANA_DO_MES";
             Sql += " FROM";
             Sql += " (";
-            // The windowed SUM repeats the week total on every row of that week. DISTINCT then
-            // reduces these to one row per week. The week number carries no year, so a range
+            // The windowed SUM repeats the total on every row of the same week and week of the
+            // month. DISTINCT then reduces these to one row each, so a week spanning two months
+            // gives two rows that split its total. The week number carries no year, so a range
             // spanning two years merges equal week numbers.
             Sql += " SELECT DISTINCT DATEPART(week, rd.dtvcto) as semana, ";
-            Sql += " SUM(rd.VALOR) OVER(PARTITION BY DATEPART(week, rd.dtvcto) ORDER BY DATEPART(week, rd.dtvcto)) as ValorTotal,";
+            Sql += " SUM(rd.VALOR) OVER(PARTITION BY DATEPART(week, rd.dtvcto), DATEPART(WEEK, rd.dtvcto)-DATEPART(WEEK, DATEADD(MM, DATEDIFF(MM,0,rd.dtvcto), 0)) ORDER BY DATEPART(week, rd.dtvcto)) as ValorTotal,";
             // The week of the month is the date's week minus the week of the first day of its
             // month, plus 1. Example: a date in week 11 whose month starts in week 10 gives 2.
             // Both week numbers follow the server's DATEFIRST setting.
@@ -499,7 +500,7 @@ namespace BusinessFin
             }
             Sql += " )";
             Sql += " AS ct";
-            Sql += " order by 2,1 desc";
+            Sql += " order by 1,2";
             return Sql;
         }
 
@@ -524,10 +525,11 @@ namespace BusinessFin
             Sql += " select cl.NOME as NomeCliente, fr.descricao as DescFonRec, sum(rd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from recdup rd";
             Sql += " inner join CLIENTE cl on cl.IDCLIENTE = rd.IDCLIENTE";
             Sql += " inner join FONREC fr on fr.IDFONREC = rd.IDFONREC";
-            Sql += " left outer join recdupbx bx on bx.IDRECDUP = rd.IDRECDUP";
+            Sql += " left outer join (select IDRECDUP, sum(VALORPAGO) as VALORPAGO from recdupbx";
+            Sql += " where DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            Sql += " group by IDRECDUP) bx on bx.IDRECDUP = rd.IDRECDUP";
             Sql += " where rd.idempresa = " + IdEmpresa.ToString();
             Sql += " and rd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
-            Sql += " and bx.DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             Sql += " and rd.Situacao <> 'CA'";
             if (IdFilial > 0) Sql += " and rd.IdFilial = " + IdFilial.ToString();
             if (IdCliente > 0) Sql += " and rd.IdCliente = " + IdCliente.ToString();
@@ -551,7 +553,14 @@ namespace BusinessFin
             // Rows are ordered by largest total first, then by client name.
             Sql += " order by 3 desc,1";
             SqlDataAdapter adapter = new SqlDataAdapter(Sql, sqlcon);
-            adapter.Fill(dt);
+            try
+            {
+                adapter.Fill(dt);
+            }
+            finally
+            {
+                sqlcon.Dispose();
+            }
             return dt;
         }
 
@@ -568,10 +577,11 @@ namespace BusinessFin
             Sql += " select cl.NOME as NomeCliente, fr.descricao as DescFonRec, sum(rd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from recdup rd";
             Sql += " inner join CLIENTE cl on cl.IDCLIENTE = rd.IDCLIENTE";
             Sql += " inner join FONREC fr on fr.IDFONREC = rd.IDFONREC";
-            Sql += " left outer join recdupbx bx on bx.IDRECDUP = rd.IDRECDUP";
+            Sql += " left outer join (select IDRECDUP, sum(VALORPAGO) as VALORPAGO from recdupbx";
+            Sql += " where DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            Sql += " group by IDRECDUP) bx on bx.IDRECDUP = rd.IDRECDUP";
             Sql += " where rd.idempresa = " + IdEmpresa.ToString();
             Sql += " and rd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
-            Sql += " and bx.DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             Sql += " and rd.Situacao <> 'CA'";
             if (IdFilial > 0) Sql += " and rd.IdFilial = " + IdFilial.ToString();
             if (IdCliente > 0) Sql += " and rd.IdCliente = " + IdCliente.ToString();
@@ -625,10 +635,11 @@ namespace BusinessFin
             Sql += " select fl.descricao as DescFilial, sum(rd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from recdup rd";
             Sql += " inner join FILIAL fl on fl.IDFILIAL = rd.IDFILIAL";
             Sql += " inner join cliente cl on cl.IDCLIENTE = rd.IDCLIENTE";
-            Sql += " left outer join recdupbx bx on bx.IDRECDUP = rd.IDRECDUP";
+            Sql += " left outer join (select IDRECDUP, sum(VALORPAGO) as VALORPAGO from recdupbx";
+            Sql += " where DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            Sql += " group by IDRECDUP) bx on bx.IDRECDUP = rd.IDRECDUP";
             Sql += " where rd.idempresa = " + IdEmpresa.ToString();
             Sql += " and rd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
-            Sql += " and bx.DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             Sql += " and rd.Situacao <> 'CA'";
             if (IdFilial > 0) Sql += " and rd.IdFilial = " + IdFilial.ToString();
             if (IdCliente > 0) Sql += " and rd.IdCliente = " + IdCliente.ToString();
@@ -680,10 +691,11 @@ namespace BusinessFin
             Sql += " select fr.descricao as DescFonRec, sum(rd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from recdup rd";
             Sql += " inner join FONREC fr on fr.IDFONREC = rd.IDFONREC";
             Sql += " inner join cliente cl on cl.IDCLIENTE = rd.IDCLIENTE";
-            Sql += " left outer join recdupbx bx on bx.IDRECDUP = rd.IDRECDUP";
+            Sql += " left outer join (select IDRECDUP, sum(VALORPAGO) as VALORPAGO from recdupbx";
+            Sql += " where DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            Sql += " group by IDRECDUP) bx on bx.IDRECDUP = rd.IDRECDUP";
             Sql += " where rd.idempresa = " + IdEmpresa.ToString();
             Sql += " and rd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
-            Sql += " and bx.DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             Sql += " and rd.Situacao <> 'CA'";
             if (IdFilial > 0) Sql += " and rd.IdFilial = " + IdFilial.ToString();
             if (IdCliente > 0) Sql += " and rd.IdCliente = " + IdCliente.ToString();
@@ -736,10 +748,11 @@ namespace BusinessFin
             Sql += " select ct.descricao as DescCateg, sum(rd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from recdup rd";
             Sql += " inner join cliente cl on cl.IDCLIENTE = rd.IDCLIENTE";
             Sql += " inner join CATEGORIA ct on ct.IDCATEG = cl.IDCATEG";
-            Sql += " left outer join recdupbx bx on bx.IDRECDUP = rd.IDRECDUP";
+            Sql += " left outer join (select IDRECDUP, sum(VALORPAGO) as VALORPAGO from recdupbx";
+            Sql += " where DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            Sql += " group by IDRECDUP) bx on bx.IDRECDUP = rd.IDRECDUP";
             Sql += " where rd.idempresa = " + IdEmpresa.ToString();
             Sql += " and rd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
-            Sql += " and bx.DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             Sql += " and rd.Situacao <> 'CA'";
             if (IdFilial > 0) Sql += " and rd.IdFilial = " + IdFilial.ToString();
             if (IdCliente > 0) Sql += " and rd.IdCliente = " + IdCliente.ToString();
@@ -791,10 +804,11 @@ namespace BusinessFin
             Sql += " select vd.nome as NomeVend, sum(rd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from recdup rd";
             Sql += " inner join cliente cl on cl.IDCLIENTE = rd.IDCLIENTE";
             Sql += " inner join VENDEDOR vd on vd.IDVENDEDOR = rd.IDVENDEDOR";
-            Sql += " left outer join recdupbx bx on bx.IDRECDUP = rd.IDRECDUP";
+            Sql += " left outer join (select IDRECDUP, sum(VALORPAGO) as VALORPAGO from recdupbx";
+            Sql += " where DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            Sql += " group by IDRECDUP) bx on bx.IDRECDUP = rd.IDRECDUP";
             Sql += " where rd.idempresa = " + IdEmpresa.ToString();
             Sql += " and rd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
-            Sql += " and bx.DtPag between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             Sql += " and rd.Situacao <> 'CA'";
             if (IdFilial > 0) Sql += " and rd.IdFilial = " + IdFilial.ToString();
             if (IdCliente > 0) Sql += " and rd.IdCliente = " + IdCliente.ToString();
