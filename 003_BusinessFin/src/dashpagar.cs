@@ -276,7 +276,7 @@ namespace BusinessFin
             // DATEADD(MM, DATEDIFF(MM,0,d), 0) gives the first day of d's month. The week number
             // minus that day's week number, plus one, numbers the weeks within the month, so a due
             // in the month's first calendar week gives 1.
-            sqlExec += " DATEPART(WEEK, pd.dtvcto)-DATEPART(WEEK, DATEADD(MM, DATEDIFF(MM,0,pd.dtvcto), 0))+ 1 AS SEMANA_DO_MES";
+            sqlExec += " MIN(DATEPART(WEEK, pd.dtvcto)-DATEPART(WEEK, DATEADD(MM, DATEDIFF(MM,0,pd.dtvcto), 0))+ 1) OVER(PARTITION BY DATEPART(week, pd.dtvcto)) AS SEMANA_DO_MES";
             sqlExec += " from pagdup pd";
             sqlExec = sqlExec + " where pd.idempresa = " + IdEmpresa.ToString();
             sqlExec = sqlExec + " and pd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
@@ -389,7 +389,7 @@ namespace BusinessFin
             sqlExec += " inner join DESPESAS dp on dp.IDDESPESA = pd.IDDESPESA";
             // The left join keeps dues with no payment. Their bx columns are null, which coalesce
             // turns into a paid amount of 0.
-            sqlExec += " left outer join pagdupbx bx on bx.IDPAGDUP = pd.IDPAGDUP";
+            sqlExec = sqlExec + " left outer join (select IDPAGDUP, sum(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then VALORPAGO else 0 end) as VALORPAGO, coalesce(max(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then DtPagto end), max(DtPagto)) as DtPagto from pagdupbx group by IDPAGDUP) bx on bx.IDPAGDUP = pd.IDPAGDUP";
             sqlExec = sqlExec + " where pd.idempresa = " + IdEmpresa.ToString();
             sqlExec = sqlExec + " and pd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             // A due with no payment always passes this check. A paid due is kept only through
@@ -451,7 +451,7 @@ namespace BusinessFin
             sqlExec += " select fo.NOME as NomeForn, dp.descricao as DescDespesa, sum(pd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from pagdup pd";
             sqlExec += " inner join FORNECEDOR fo on fo.IDFORN = pd.IDFORN";
             sqlExec += " inner join DESPESAS dp on dp.IDDESPESA = pd.IDDESPESA";
-            sqlExec += " left outer join pagdupbx bx on bx.IDPAGDUP = pd.IDPAGDUP";
+            sqlExec = sqlExec + " left outer join (select IDPAGDUP, sum(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then VALORPAGO else 0 end) as VALORPAGO, coalesce(max(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then DtPagto end), max(DtPagto)) as DtPagto from pagdupbx group by IDPAGDUP) bx on bx.IDPAGDUP = pd.IDPAGDUP";
             sqlExec = sqlExec + " where pd.idempresa = " + IdEmpresa.ToString();
             sqlExec = sqlExec + " and pd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             sqlExec = sqlExec + " and (bx.DtPagto is null OR bx.DtPagto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "')";
@@ -516,7 +516,7 @@ namespace BusinessFin
             sqlExec += " (";
             sqlExec += " select fl.descricao as DescFilial, sum(pd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from pagdup pd";
             sqlExec += " inner join FILIAL fl on fl.IDFILIAL = pd.IDFILIAL";
-            sqlExec += " left outer join pagdupbx bx on bx.IDPAGDUP = pd.IDPAGDUP";
+            sqlExec = sqlExec + " left outer join (select IDPAGDUP, sum(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then VALORPAGO else 0 end) as VALORPAGO, coalesce(max(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then DtPagto end), max(DtPagto)) as DtPagto from pagdupbx group by IDPAGDUP) bx on bx.IDPAGDUP = pd.IDPAGDUP";
             sqlExec = sqlExec + " where pd.idempresa = " + IdEmpresa.ToString();
             sqlExec = sqlExec + " and pd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             sqlExec = sqlExec + " and (bx.DtPagto is null OR bx.DtPagto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "')";
@@ -585,7 +585,7 @@ namespace BusinessFin
             sqlExec += " (";
             sqlExec += " select dp.descricao as DescDespesa, sum(pd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from pagdup pd";
             sqlExec += " inner join DESPESAS dp on dp.IDDESPESA = pd.IDDESPESA";
-            sqlExec += " left outer join pagdupbx bx on bx.IDPAGDUP = pd.IDPAGDUP";
+            sqlExec = sqlExec + " left outer join (select IDPAGDUP, sum(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then VALORPAGO else 0 end) as VALORPAGO, coalesce(max(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then DtPagto end), max(DtPagto)) as DtPagto from pagdupbx group by IDPAGDUP) bx on bx.IDPAGDUP = pd.IDPAGDUP";
             sqlExec = sqlExec + " where pd.idempresa = " + IdEmpresa.ToString();
             sqlExec = sqlExec + " and pd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             sqlExec = sqlExec + " and (bx.DtPagto is null OR bx.DtPagto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "')";
@@ -653,7 +653,7 @@ namespace BusinessFin
             sqlExec += " select cc.descricao as DescCCusto, sum(pd.VALOR) as ValorTotal, coalesce(sum(bx.VALORPAGO), 0) as ValorPago from pagdup pd";
             // The inner join leaves out dues with no matching CCUSTO row.
             sqlExec += " inner join CCUSTO cc on cc.IDCCUSTO = pd.IDCCUSTO";
-            sqlExec += " left outer join pagdupbx bx on bx.IDPAGDUP = pd.IDPAGDUP";
+            sqlExec = sqlExec + " left outer join (select IDPAGDUP, sum(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then VALORPAGO else 0 end) as VALORPAGO, coalesce(max(case when DtPagto between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "' then DtPagto end), max(DtPagto)) as DtPagto from pagdupbx group by IDPAGDUP) bx on bx.IDPAGDUP = pd.IDPAGDUP";
             sqlExec = sqlExec + " where pd.idempresa = " + IdEmpresa.ToString();
             sqlExec = sqlExec + " and pd.DtVcto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
             sqlExec = sqlExec + " and (bx.DtPagto is null OR bx.DtPagto between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "')";
