@@ -324,9 +324,13 @@ namespace DAO
             };
 
             const string metadataTemplate =
-                "metadata=res://*/{0}.csdl|res://*/{0}.ssdl|res://*/{0}.msl;provider=System.Data.SqlClient;provider connection string='{1}'";
+                "metadata=res://*/{0}.csdl|res://*/{0}.ssdl|res://*/{0}.msl;provider=System.Data.SqlClient";
 
-            return string.Format(metadataTemplate, modelFileName, sqlBuilder.ConnectionString);
+            var efBuilder = new EntityConnectionStringBuilder(string.Format(metadataTemplate, modelFileName))
+            {
+                ProviderConnectionString = sqlBuilder.ConnectionString
+            };
+            return efBuilder.ConnectionString;
         }
 
     }
