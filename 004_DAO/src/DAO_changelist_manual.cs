@@ -479,9 +479,9 @@ namespace DAO
 
                 // The receivable is loaded before the check and regardless of it, so this getter
                 // needs IDRECDUP to have a value. The customer name is then taken from the
-                // receivable's IDCLIENTE, but only when an account is set.
+                // receivable's IDCLIENTE, but only when the receivable has a customer.
                 RECDUP rec = new ClasseBaseDao<RECDUP>().GetByID("IDRECDUP", this.IDRECDUP.Value);
-                if (this.IDCONTA > 0)
+                if (rec.IDCLIENTE > 0)
                 {
                     ClasseBaseDao<CLIENTE> DAO = new ClasseBaseDao<CLIENTE>();
                     res = DAO.GetByID("IDCLIENTE", rec.IDCLIENTE.Value);
