@@ -104,7 +104,7 @@ namespace DAO.MemoryData
                     Codigo = (Int32)Linha["Codigo"],
                     Descricao = Convert.ToString(Linha["Descricao"]),
                     CodBarra = Convert.ToString(Linha["CodBarra"]),
-                    Valor = Convert.ToDecimal(Linha["PrecoVenda"])
+                    Valor = Convert.ToDecimal(Linha["Valor"])
                 });
             }
 
