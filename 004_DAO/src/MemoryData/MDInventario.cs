@@ -184,8 +184,9 @@ namespace DAO.MemoryData
 
         /// <summary>
         /// Turns every row into a new object, in the table's row order. An empty table gives an
-        /// empty list, never null. The int casts throw InvalidCastException on DBNull, and so do
-        /// Convert.ToDecimal and Convert.ToBoolean. Convert.ToString turns DBNull into an empty
+        /// empty list, never null. The int casts throw InvalidCastException on DBNull, and so does
+        /// Convert.ToDecimal, except that a DBNull DiferencaValor or EstoqueAtual reads as zero and
+        /// a DBNull Flag reads as false. Convert.ToString turns DBNull into an empty
         /// string instead.
         /// </summary>
         public static List<MDInventario> GetAll(System.Data.DataTable wTabela)
@@ -209,9 +210,9 @@ namespace DAO.MemoryData
                     PrecoVenda3 = Convert.ToDecimal(r["PrecoVenda3"]),
                     PrecoCusto = Convert.ToDecimal(r["PrecoCusto"]),
                     Diferenca = Convert.ToDecimal(r["Diferenca"]),
-                    DiferencaValor = Convert.ToDecimal(r["Diferenca"]),
-                    EstoqueAtual = Convert.ToDecimal(r["Diferenca"]),
-                    Flag = Convert.ToBoolean(r["Flag"])
+                    DiferencaValor = r.IsNull("DiferencaValor") ? 0m : Convert.ToDecimal(r["DiferencaValor"]),
+                    EstoqueAtual = r.IsNull("EstoqueAtual") ? 0m : Convert.ToDecimal(r["EstoqueAtual"]),
+                    Flag = !r.IsNull("Flag") && Convert.ToBoolean(r["Flag"])
 
                 });
             }
