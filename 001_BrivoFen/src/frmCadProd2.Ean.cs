@@ -25,13 +25,11 @@ namespace BrivoFen
         private void cbCst_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
         {
             SearchLookUpEdit edit = sender as SearchLookUpEdit;
-            int rowIndex = edit.Properties.GetIndexByKeyValue(edit.EditValue);
 
-            // When the value is not in the list, GetIndexByKeyValue gives an index that is not a
-            // data row, and the default display text is kept.
-            if (edit.Properties.View.IsDataRow(rowIndex))
+            // The row is read from the data source by key, whatever the popup view's sorting or
+            // filter. When the value is not in the list, the default display text is kept.
+            if (edit.Properties.GetRowByKeyValue(edit.EditValue) is CstIcms cst)
             {
-                CstIcms cst = (CstIcms)searchLookUpEdit1View.GetRow(rowIndex);
                 e.DisplayText = $"{cst.Cst} - {cst.Descricao}";
             }
         }
