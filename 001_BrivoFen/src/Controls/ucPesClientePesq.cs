@@ -116,9 +116,11 @@ namespace BrivoFen.Controls
         {
             txtDescricao.ForeColor = Color.Black;
             if (string.IsNullOrEmpty(txtCodigo.Text)) txtCodigo.EditValue = 0;
-            if (Convert.ToInt32(txtCodigo.EditValue) > 0)
+            // Text that is no number finds no customer, as an unknown code does.
+            bool numero = int.TryParse(Convert.ToString(txtCodigo.EditValue), out int codigo);
+            if (codigo > 0 || !numero)
             {
-                var cli = ClienteBo.GetByCodCliente(Usuario.IdEmpresa, Convert.ToInt32(txtCodigo.EditValue));
+                var cli = numero ? ClienteBo.GetByCodCliente(Usuario.IdEmpresa, codigo) : null;
                 if (cli != null)
                 {
                     Escolhe(cli);
