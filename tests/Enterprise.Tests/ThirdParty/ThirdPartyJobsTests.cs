@@ -338,8 +338,18 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Equal("000000000025040", p.Substring(85, 15));
             Assert.Contains(linhas, l => l[13] == 'Q' && l.Contains("MERCADO BOM PRECO"));
             Assert.Equal("000008", linhas[0].Substring(157, 6));    // the remittance after the bearer's last one (7)
-            Assert.Equal(9, global::BusinessFin.ParBoletoBo.getByPortador(port.IDPORT).IDREMESSA);
+            Assert.Equal(8, global::BusinessFin.ParBoletoBo.getByPortador(port.IDPORT).IDREMESSA);
             Assert.Equal("4242", global::BusinessFin.RecDupBo.GetByID(dup.IDRECDUP).NUMBLOQUETE);
+            // The same receivable sent again (a reprint) goes in the next remittance, 9, and keeps its own remessa, 8.
+            f = Abrir<frmCadArqRemessa>();
+            Campo<global::BrivoFen.Controls.ucPesPortador>(f, "ucPesPortador1").wIdPortador = port.IDPORT;
+            Clicar(f, "btnPesquisar_Click");
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").SelectAll();
+            Clicar(f, "btnGerarRemessa_Click", remessa + "2");
+            f.Close();
+            Assert.Equal("000009", File.ReadAllLines(remessa + "2")[0].Substring(157, 6));
+            Assert.Equal(9, global::BusinessFin.ParBoletoBo.getByPortador(port.IDPORT).IDREMESSA);
+            Assert.Equal(8, global::BusinessFin.RecDupBo.GetByID(dup.IDRECDUP).IDREMESSA);
 
             string retorno = Path.Combine(Pasta, "retorno.ret");
             string pago = DateTime.Today.ToString("ddMMyyyy");
