@@ -90,6 +90,10 @@ namespace Enterprise.Tests.CollectionContracts
             Assert.Equal("12/2026", achado.NUMCONTRATO);
             Assert.Equal("Proprietário da sala 12", achado.NomeCliente);
             Assert.Equal(new decimal?[] { 300m, 300m, 300m }, Contrato2Bo.GetAllByContrato(achado.IDCONTRATO).OrderBy(x => x.PARCELA).Select(x => x.VALORPARCELA));
+            // Excluir on the checked contract deletes it and lists the contracts again, so it is no longer offered.
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(g, "gridView1").SelectAll();
+            Assert.Empty(Clicar(g, "btnExcluir_ItemClick", new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarButtonItem>(g, "btnExcluir"), null), m => false));
+            Assert.Empty(Listados(g));
             g.Close();
         }
     }
