@@ -413,5 +413,24 @@ namespace Enterprise.Tests.FinanceFleetScreens
             importar("Viacao Acre Ltda");
             Assert.Equal("Viacao Acre Ltda", ClienteBo.GetByCodCliente(empresa, 7).NOME);
         }
+
+        // btnImportaVendas: a sale whose item code names no product gets the message and leaves no invoice behind.
+        [Fact]
+        public void TicketSaleOfAnUnknownItemLeavesNoInvoice()
+        {
+            int empresa = NovaEmpresa();
+            new ClasseBaseDao<CLIENTE>().Inserir(new CLIENTE { IDEMPRESA = empresa, CODCLI = 7, NOME = "Viacao Acre", SITUACAO = "AT", IDUF = "AC" }, "");
+            string arq = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllLines(arq, new[] { "PrtcBoleto;CodEmpresa;DescEmpresa;SerieNF;CEFOP;DataLiberacao;ValorLiberacao;ObservacaoNF;ItemServico;QtdeSolicitacao",
+                "501;7;Viacao Acre;1;5102;" + DateTime.Today.ToShortDateString() + ";100,00;;999;1" });
+            var f = Abrir<global::BrivoFen.Importar.frmImpVendasBilhete>(empresa);
+            f.GetType().GetField("dtVenda", Privado).SetValue(f, f.ConvertCSVtoDataTable(arq, new DataTable()));
+            var msgs = Clicar(f, "btnImportaVendas_Click");
+            f.Close();
+            System.IO.File.Delete(arq);
+            Assert.Contains(msgs, m => m.Contains("Código de produto não cadastrado: 999"));
+            using (var db = new WeldaraEntities())
+                Assert.False(db.EstNF.Any(n => n.IDEMPRESA == empresa));
+        }
     }
 }
