@@ -191,6 +191,46 @@ namespace Enterprise.Tests.FinanceFleetScreens
             lista.Close();
         }
 
+        // Internal fuelling: leaving the vehicle control keeps the fuel chosen, and the stored fill-up opens with the
+        // distance from the previous reading, not from zero nor from its own reading.
+        [Fact]
+        public void InternalFuellingKeepsItsFuelAndOpensWithTheDistanceFromThePreviousReading()
+        {
+            int empresa = NovaEmpresa();
+            var func = Add(new FUNC { IDEMPRESA = empresa, CODFUNC = 1, NOME = "Frentista" });
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Diesel S10" });
+            Add(new FrtCOMBUSTIVEL { IDEMPRESA = empresa, CODCOMBUSTIVEL = 1, DESCRICAO = "Gasolina", IDPRODUTO = prod.IDPRODUTO });
+            var comb = Add(new FrtCOMBUSTIVEL { IDEMPRESA = empresa, CODCOMBUSTIVEL = 2, DESCRICAO = "Diesel", IDPRODUTO = prod.IDPRODUTO });
+            string placa = "G" + empresa;
+            BusinessFrota.VeiculoBo.Salvar(new FrtVEICULO { IDEMPRESA = empresa, DESCRICAO = "Caminhão", PLACA = placa, CODFROTA = "C1", SITUACAO = "AT" });
+            var veic = BusinessFrota.VeiculoBo.getByPlaca(empresa, placa);
+            Add(new FrtABASTECE { IDEMPRESA = empresa, IDFILIAL = 1, IDVEICULO = veic.IDVEICULO, IDCOMBUSTIVEL = comb.IDCOMBUSTIVEL, KM = 600, DATA = DateTime.Today.AddDays(-1), HORA = "08:00", QTDE = 30m, TIPO = "I" });
+
+            var lista = Abrir<global::BrivoFen.Frota.Net.frmCadAbastecimento>(empresa);
+            Clicar(lista, "btnInterno_Click", d =>
+            {
+                var f = (frmCadAbastecimento2)d;
+                Campo<global::BrivoFen.Controls.ucPesFunc>(f, "ucPesFunc1").wIdFunc = func.IDFUNC;
+                f.IDVeiculo = veic.IDVEICULO;
+                f.IDCombustivel = comb.IDCOMBUSTIVEL;
+                Clicar(f, "ucPesVeiculo1_Leave");
+                f.Hodometro = 1000;
+                f.Quantidade = 40m;
+                Clicar(f, "btnGravar_Click");
+            });
+            FrtABASTECE novo;
+            using (var db = new WeldaraEntities())
+                novo = db.FrtABASTECE.Single(a => a.IDEMPRESA == empresa && a.KM == 1000);
+            Assert.Equal(comb.IDCOMBUSTIVEL, novo.IDCOMBUSTIVEL);
+
+            var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "gridView1");
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => ((ViewFrtAbastece)v.GetRow(i)).IDABASTECE == novo.IDABASTECE);
+            string kmRodado = null;
+            Clicar(lista, "btnAlterar_Click", d => kmRodado = Campo<DevExpress.XtraEditors.LabelControl>(d, "lblKmRodado").Text);
+            Assert.Equal("Km Rodado: 400", kmRodado);
+            lista.Close();
+        }
+
         // btnManutencao: "Novo" opens the order editor - without the entry km it gets the message; saved, the open
         // order is listed, "Executar" and "Finalizar" take it through EXE to FC, and the vehicle it made inoperative
         // is back in operation.
