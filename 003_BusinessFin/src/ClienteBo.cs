@@ -145,7 +145,12 @@ namespace BusinessFin
                 cmd.Parameters.AddWithValue("@Situacao", wSituacao ?? "");
             }
 
-            Sql += " and (MesAniv * 100 + DiaAniv) between @Inicio and @Fim";
+            // A window that crosses the new year (25 Dec to 4 Jan) takes the days from its start to
+            // the year's end and from the year's beginning to its end.
+            if (MesIni * 100 + DiaIni <= MesFim * 100 + DiaFim)
+                Sql += " and (MesAniv * 100 + DiaAniv) between @Inicio and @Fim";
+            else
+                Sql += " and ((MesAniv * 100 + DiaAniv) >= @Inicio or (MesAniv * 100 + DiaAniv) <= @Fim)";
             cmd.Parameters.AddWithValue("@Inicio", MesIni * 100 + DiaIni);
             cmd.Parameters.AddWithValue("@Fim", MesFim * 100 + DiaFim);
             Sql += " order by MesAniv, DiaAniv, NOME";
