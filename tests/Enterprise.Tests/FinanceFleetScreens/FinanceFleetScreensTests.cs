@@ -231,6 +231,34 @@ namespace Enterprise.Tests.FinanceFleetScreens
             lista.Close();
         }
 
+        // External fuelling: saving with "send to payables" and cancelling the instalment dialog leaves the payable as
+        // it stood, with its expense.
+        [Fact]
+        public void ExternalFuellingKeepsItsPayableWhenTheInstalmentDialogIsCancelled()
+        {
+            int empresa = NovaEmpresa();
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Posto Serra", SITUACAO = "AT" });
+            var comb = Add(new FrtCOMBUSTIVEL { IDEMPRESA = empresa, CODCOMBUSTIVEL = 1, DESCRICAO = "Diesel" });
+            string placa = "E" + empresa;
+            BusinessFrota.VeiculoBo.Salvar(new FrtVEICULO { IDEMPRESA = empresa, DESCRICAO = "Caminhão", PLACA = placa, CODFROTA = "C1", SITUACAO = "AT" });
+            var veic = BusinessFrota.VeiculoBo.getByPlaca(empresa, placa);
+            var abast = Add(new FrtABASTECE { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, IDVEICULO = veic.IDVEICULO, IDCOMBUSTIVEL = comb.IDCOMBUSTIVEL,
+                KM = 1000, DATA = DateTime.Today, DTVCTO = DateTime.Today.AddDays(30), QTDE = 100m, VLRUNIT = 6m, VLRTOTAL = 600m, TIPO = "E" });
+            PagDupBo.GeraAPagar(empresa, 1, forn.IDFORN, 600m, "NF1", 77, 1, 1, 1, DateTime.Today.AddDays(30), "1", "ABA", abast.IDABASTECE);
+
+            var lista = Abrir<global::BrivoFen.Frota.Net.frmCadAbastecimento>(empresa);
+            var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "gridView1");
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => ((ViewFrtAbastece)v.GetRow(i)).IDABASTECE == abast.IDABASTECE);
+            Clicar(lista, "btnAlterar_Click", d =>
+            {
+                Campo<CheckBox>(d, "checkFinanceiro").Checked = true;
+                Clicar(d, "btnGravar_Click", parcelas => { });
+            });
+            using (var db = new WeldaraEntities())
+                Assert.Equal(77, db.PAGDUP.Single(p => p.TIPOMOV == "ABA" && p.IDMOV == abast.IDABASTECE).IDDESPESA);
+            lista.Close();
+        }
+
         // btnManutencao: "Novo" opens the order editor - without the entry km it gets the message; saved, the open
         // order is listed, "Executar" and "Finalizar" take it through EXE to FC, and the vehicle it made inoperative
         // is back in operation.
