@@ -102,10 +102,14 @@ namespace Enterprise.Tests.Rental
                 Usuario.IdFilial = filial.IDFILIAL;
                 Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1").wIdCliente = cli.IDCLIENTE;
                 Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataIni = DateTime.Today.AddDays(-1);
+                Campo<DateEdit>(f, "dtVencimento").EditValue = DateTime.Today.AddDays(10);
+                // Saving before a search, with no rental listed, writes no period and no receivable.
+                Clicar(f, "BtnSalvar_Click");
+                using (var ctx = new WeldaraEntities())
+                    Assert.False(ctx.FrtLocPeriodo.Any(p => p.IDCLIENTE == cli.IDCLIENTE));
                 Clicar(f, "BtnPesquisar_Click");
                 var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
                 for (int i = 0; i < v.RowCount; i++) v.SelectRow(i);
-                Campo<DateEdit>(f, "dtVencimento").EditValue = DateTime.Today.AddDays(10);
                 Assert.Empty(Clicar(f, "BtnSalvar_Click"));
             }
             var loc = LocacaoBo.GetByID(id);
