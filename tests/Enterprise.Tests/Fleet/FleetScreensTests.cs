@@ -76,6 +76,8 @@ namespace Enterprise.Tests.Fleet
             Assert.Empty(Clicar(os, "btnGravar_Click"));
 
             var lista = Abrir<frmCadOsLegal>(empresa);
+            // Print on a legal order's row (which has no IDOS) does not throw.
+            Clicar(lista, "btnImprimir_ElementClick");
             // The closing date dialog is confirmed; a message box (a payable that fails its checks) is kept and closed.
             Assert.Empty(Clicar(lista, () => Campo<DevExpress.XtraBars.BarButtonItem>(lista, "btnFnalizar").PerformClick(),
                 m => Campo<DevExpress.XtraEditors.SimpleButton>((global::BrivoFen.Frota.frmCadAbreFechaOS)m, "btnSalvar").PerformClick()));
