@@ -110,9 +110,10 @@ namespace BrivoFen.FrotaNet
         {
 
 
-            // The path is fixed. Each export overwrites the previous file and then opens it with
-            // the default program. Only gridControl1, the vehicle group summary, is exported.
-            string caminho = @"c:\temp\maparesultados.pdf";
+            // The name is fixed, in the user's temp folder. Each export overwrites the previous file
+            // and then opens it with the default program. Only gridControl1, the vehicle group
+            // summary, is exported.
+            string caminho = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparesultados.pdf");
             gridControl1.ExportToPdf(caminho);
             System.Diagnostics.Process.Start(caminho);
         }
@@ -133,7 +134,7 @@ namespace BrivoFen.FrotaNet
         private void simpleButton1_Click(object sender, EventArgs e)
         {
 
-            string caminho = @"c:\temp\mapaveiculo.xlsx";
+            string caminho = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mapaveiculo.xlsx");
             DevExpress.XtraPivotGrid.PivotXlsxExportOptions options = new DevExpress.XtraPivotGrid.PivotXlsxExportOptions();
             options.ExportType = DevExpress.Export.ExportType.WYSIWYG;
             gridControl1.ExportToXlsx(caminho, options);

@@ -99,8 +99,8 @@ namespace BrivoFen.FrotaNet
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            // The path is fixed, so each export overwrites the previous file.
-            string fileName = @"c:\temp\maparesultados.pdf";
+            // The name is fixed, in the user's temp folder, so each export overwrites the previous file.
+            string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparesultados.pdf");
             gridControl1.ExportToPdf(fileName);
             System.Diagnostics.Process.Start(fileName);
         }
@@ -114,7 +114,7 @@ namespace BrivoFen.FrotaNet
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            string fileName = @"c:\temp\mapaveiculo.xlsx";
+            string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mapaveiculo.xlsx");
             DevExpress.XtraPivotGrid.PivotXlsxExportOptions options = new DevExpress.XtraPivotGrid.PivotXlsxExportOptions();
             options.ExportType = DevExpress.Export.ExportType.WYSIWYG;
             gridControl1.ExportToXlsx(fileName, options);
