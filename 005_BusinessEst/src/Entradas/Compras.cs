@@ -54,7 +54,7 @@ namespace BusinessEst.Entradas
             SqlComando = SqlComando + " LEFT OUTER JOIN EstPedidoItem pdi ON esi.IDSOLICITAITEM = pdi.IDSOLICITAITEM";
             SqlComando = SqlComando + " LEFT OUTER JOIN EstPedido pd ON pdi.IDPEDIDO = pd.IDPEDIDO";
             SqlComando = SqlComando + " where es.IDEMPRESA = @IdEmpresa";
-            SqlComando = SqlComando + " AND es.DTEMISSAO BETWEEN @DtIni AND @DtFim";
+            SqlComando = SqlComando + " AND es.DTEMISSAO >= @DtIni AND es.DTEMISSAO < @DtFim";
             // Zero or a negative number means all branches. The parameter is still added below,
             // and SQL Server ignores parameters the text does not use.
             if (IdFilial > 0)
@@ -72,7 +72,7 @@ namespace BusinessEst.Entradas
             System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(SqlComando, con);
             adapter.SelectCommand.Parameters.Add("@IdEmpresa", System.Data.SqlDbType.Int).Value = IdEmpresa;
             adapter.SelectCommand.Parameters.Add("@DtIni", System.Data.SqlDbType.DateTime).Value = DtIni.Date;
-            adapter.SelectCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date;
+            adapter.SelectCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date.AddDays(1);
             adapter.SelectCommand.Parameters.Add("@IdFilial", System.Data.SqlDbType.Int).Value = IdFilial;
             adapter.SelectCommand.Parameters.Add("@IdSetor", System.Data.SqlDbType.Int).Value = IdSetor;
             // An aggregate without GROUP BY always returns exactly one row, so Rows[0] exists even
@@ -123,7 +123,7 @@ namespace BusinessEst.Entradas
             // table is the base here.
             oQuery = oQuery + " AND (select count(*) FROM EstSolicitaItem esi WHERE esi.IDSOLICITA = es.IDSOLICITA) > 0";
             oQuery = oQuery + " And es.Situacao = 'PD'";
-            oQuery = oQuery + " AND es.DTEMISSAO BETWEEN @DtIni AND @DtFim";
+            oQuery = oQuery + " AND es.DTEMISSAO >= @DtIni AND es.DTEMISSAO < @DtFim";
             if (IdFilial > 0)
             {
                 oQuery = oQuery + " AND es.IDFILIAL = @IdFilial";
@@ -137,7 +137,7 @@ namespace BusinessEst.Entradas
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(oQuery, myConnection);
                 myCommand.Parameters.Add("@IdEmpresa", System.Data.SqlDbType.Int).Value = IdEmpresa;
                 myCommand.Parameters.Add("@DtIni", System.Data.SqlDbType.DateTime).Value = DtIni.Date;
-                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date;
+                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date.AddDays(1);
                 myCommand.Parameters.Add("@IdFilial", System.Data.SqlDbType.Int).Value = IdFilial;
                 myCommand.Parameters.Add("@IdSetor", System.Data.SqlDbType.Int).Value = IdSetor;
 
@@ -173,7 +173,7 @@ namespace BusinessEst.Entradas
             // cp.CODCOMPRA is NULL when the LEFT JOIN finds no purchase. Because this is tested
             // per item, a request counts if any one item lacks a purchase order.
             oQuery = oQuery + " And es.Situacao = 'AT' and cp.CODCOMPRA is null";
-            oQuery = oQuery + " AND es.DTEMISSAO BETWEEN @DtIni AND @DtFim";
+            oQuery = oQuery + " AND es.DTEMISSAO >= @DtIni AND es.DTEMISSAO < @DtFim";
             if (IdFilial > 0)
             {
                 oQuery = oQuery + " AND es.IDFILIAL = @IdFilial";
@@ -187,7 +187,7 @@ namespace BusinessEst.Entradas
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(oQuery, myConnection);
                 myCommand.Parameters.Add("@IdEmpresa", System.Data.SqlDbType.Int).Value = IdEmpresa;
                 myCommand.Parameters.Add("@DtIni", System.Data.SqlDbType.DateTime).Value = DtIni.Date;
-                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date;
+                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date.AddDays(1);
                 myCommand.Parameters.Add("@IdFilial", System.Data.SqlDbType.Int).Value = IdFilial;
                 myCommand.Parameters.Add("@IdSetor", System.Data.SqlDbType.Int).Value = IdSetor;
 
@@ -219,7 +219,7 @@ namespace BusinessEst.Entradas
             // A condition on cp in WHERE keeps only items that have a purchase, so the LEFT JOINs
             // act as inner joins for this count.
             oQuery = oQuery + " And cp.Situacao = 'P'";
-            oQuery = oQuery + " AND es.DTEMISSAO BETWEEN @DtIni AND @DtFim";
+            oQuery = oQuery + " AND es.DTEMISSAO >= @DtIni AND es.DTEMISSAO < @DtFim";
             if (IdFilial > 0)
             {
                 oQuery = oQuery + " AND es.IDFILIAL = @IdFilial";
@@ -233,7 +233,7 @@ namespace BusinessEst.Entradas
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(oQuery, myConnection);
                 myCommand.Parameters.Add("@IdEmpresa", System.Data.SqlDbType.Int).Value = IdEmpresa;
                 myCommand.Parameters.Add("@DtIni", System.Data.SqlDbType.DateTime).Value = DtIni.Date;
-                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date;
+                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date.AddDays(1);
                 myCommand.Parameters.Add("@IdFilial", System.Data.SqlDbType.Int).Value = IdFilial;
                 myCommand.Parameters.Add("@IdSetor", System.Data.SqlDbType.Int).Value = IdSetor;
 
@@ -268,7 +268,7 @@ namespace BusinessEst.Entradas
             // er.CODRECEB is NULL when no receipt item matches the purchase item. A partly
             // received order can therefore still count through its unreceived items.
             oQuery = oQuery + " And cp.Situacao = 'A' and er.CODRECEB is null";
-            oQuery = oQuery + " AND es.DTEMISSAO BETWEEN @DtIni AND @DtFim";
+            oQuery = oQuery + " AND es.DTEMISSAO >= @DtIni AND es.DTEMISSAO < @DtFim";
             if (IdFilial > 0)
             {
                 oQuery = oQuery + " AND es.IDFILIAL = @IdFilial";
@@ -282,7 +282,7 @@ namespace BusinessEst.Entradas
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(oQuery, myConnection);
                 myCommand.Parameters.Add("@IdEmpresa", System.Data.SqlDbType.Int).Value = IdEmpresa;
                 myCommand.Parameters.Add("@DtIni", System.Data.SqlDbType.DateTime).Value = DtIni.Date;
-                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date;
+                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date.AddDays(1);
                 myCommand.Parameters.Add("@IdFilial", System.Data.SqlDbType.Int).Value = IdFilial;
                 myCommand.Parameters.Add("@IdSetor", System.Data.SqlDbType.Int).Value = IdSetor;
 
@@ -314,7 +314,7 @@ namespace BusinessEst.Entradas
             oQuery = oQuery + " LEFT OUTER JOIN EstReceb er ON eri.IDRECEB = er.IDRECEB";
             oQuery = oQuery + " where es.IDEMPRESA = @IdEmpresa";
             oQuery = oQuery + " And er.Situacao = 'PD'";
-            oQuery = oQuery + " AND es.DTEMISSAO BETWEEN @DtIni AND @DtFim";
+            oQuery = oQuery + " AND es.DTEMISSAO >= @DtIni AND es.DTEMISSAO < @DtFim";
             if (IdFilial > 0)
             {
                 oQuery = oQuery + " AND es.IDFILIAL = @IdFilial";
@@ -328,7 +328,7 @@ namespace BusinessEst.Entradas
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand(oQuery, myConnection);
                 myCommand.Parameters.Add("@IdEmpresa", System.Data.SqlDbType.Int).Value = IdEmpresa;
                 myCommand.Parameters.Add("@DtIni", System.Data.SqlDbType.DateTime).Value = DtIni.Date;
-                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date;
+                myCommand.Parameters.Add("@DtFim", System.Data.SqlDbType.DateTime).Value = DtFim.Date.AddDays(1);
                 myCommand.Parameters.Add("@IdFilial", System.Data.SqlDbType.Int).Value = IdFilial;
                 myCommand.Parameters.Add("@IdSetor", System.Data.SqlDbType.Int).Value = IdSetor;
 

@@ -394,12 +394,12 @@ namespace BusinessEst.Licitacao
                     case "0":
                         // Dates are written with ToShortDateString, so the literal format follows
                         // the current culture and must be one the SQL Server session can parse.
-                        // Because BETWEEN uses midnight of DataFim, later times on that day are
-                        // excluded.
-                        Sql += "  and DTEMISSAO between '" + DataIni.ToShortDateString() + "' and '" + DataFim.ToShortDateString() + "'";
+                        // The range ends before midnight after DataFim, so later times on that day
+                        // are included.
+                        Sql += "  and DTEMISSAO >= '" + DataIni.ToShortDateString() + "' and DTEMISSAO < '" + DataFim.AddDays(1).ToShortDateString() + "'";
                         break;
                     case "1":
-                        Sql += "  and DTCADASTRO between '" + DataIni.ToShortDateString() + "' and '" + DataFim.ToShortDateString() + "'";
+                        Sql += "  and DTCADASTRO >= '" + DataIni.ToShortDateString() + "' and DTCADASTRO < '" + DataFim.AddDays(1).ToShortDateString() + "'";
                         break;
                 }
 
