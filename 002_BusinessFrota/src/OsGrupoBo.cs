@@ -24,8 +24,7 @@ namespace BusinessFrota
         }
 
         /// <summary>
-        /// Returns the group detached; the id must exist, since the entry is detached without a
-        /// null check.
+        /// Returns the group detached; an id that does not exist returns null.
         /// </summary>
         public static DAO.FrtOSGRUPO getByID(Int32 IDTaxa)
 		{
@@ -33,7 +32,8 @@ namespace BusinessFrota
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
                 DAO.FrtOSGRUPO objFrtOSGRUPO =  conn.FrtOSGRUPO.Where(e => e.IDOSGRUPO == IDTaxa).FirstOrDefault();
-				conn.Entry(objFrtOSGRUPO).State = System.Data.Entity.EntityState.Detached;
+				if (objFrtOSGRUPO != null)
+					conn.Entry(objFrtOSGRUPO).State = System.Data.Entity.EntityState.Detached;
                 return objFrtOSGRUPO;
             }
             

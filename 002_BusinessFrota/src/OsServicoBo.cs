@@ -25,8 +25,7 @@ namespace BusinessFrota
         }
 
         /// <summary>
-        /// Returns the service detached; the id must exist, since the entry is detached without a
-        /// null check.
+        /// Returns the service detached; an id that does not exist returns null.
         /// </summary>
         public static DAO.FrtOSSERVICO getByID(Int32 IDTaxa)
 		{
@@ -34,7 +33,8 @@ namespace BusinessFrota
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
                 DAO.FrtOSSERVICO objFrtOSSERVICO =  conn.FrtOSSERVICO.Where(e => e.IDOSSERVICO == IDTaxa).FirstOrDefault();
-				conn.Entry(objFrtOSSERVICO).State = System.Data.Entity.EntityState.Detached;
+				if (objFrtOSSERVICO != null)
+					conn.Entry(objFrtOSSERVICO).State = System.Data.Entity.EntityState.Detached;
                 return objFrtOSSERVICO;
             }
             

@@ -25,7 +25,7 @@ namespace BusinessFrota
         /// <summary>
         /// Despite the parameter name, the value is matched against IDPNEU. The result is detached
         /// so it can be edited and later passed to Alterar without this context tracking it; a
-        /// missing id reaches ChangeObjectState with null.
+        /// missing id returns null.
         /// </summary>
         public static FrtPNEUS getByID(int IdVeiculo)
         {
@@ -36,7 +36,8 @@ namespace BusinessFrota
                                where FrtPNEUS.IDPNEU == IdVeiculo
                                select FrtPNEUS).FirstOrDefault();
 
-                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)ctx).ObjectContext.ObjectStateManager.ChangeObjectState(objFrtPNEUS, System.Data.Entity.EntityState.Detached);
+                if (objFrtPNEUS != null)
+                    ((System.Data.Entity.Infrastructure.IObjectContextAdapter)ctx).ObjectContext.ObjectStateManager.ChangeObjectState(objFrtPNEUS, System.Data.Entity.EntityState.Detached);
             }
             return objFrtPNEUS;
         }
