@@ -501,7 +501,7 @@ namespace BrivoFen
 					cliente = ClienteBo.GetByIDView(Id);
 
 					string MensagemTexto = newform.Mensagem;
-					string Telefone = cliente.FONE2.Trim();
+					string Telefone = cliente.FONE2?.Trim() ?? "";
 					// One message goes to each selected client in turn. Each result is shown in a
 					// dialog before the next send starts.
 					string retorno = await Extensoes.EnviarZapAsync(Telefone, "", "", "", MensagemTexto, cliente, null);
