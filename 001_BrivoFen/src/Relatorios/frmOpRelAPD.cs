@@ -18,8 +18,9 @@ namespace BrivoFen.Relatorios {
             relatorio.IdForn    = ucPesFornPesq1.wIdForn;
             relatorio.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;
             relatorio.IdGrupo   = ucPesGrupo1.wIdGrupo;
-            // A null EditValue converts to 0; text that is not an integer throws FormatException.
-            relatorio.CodPedido = Convert.ToInt32(txtNumPedido.EditValue);
+            // A null EditValue converts to 0; empty text or text that is not an integer also
+            // gives 0.
+            relatorio.CodPedido = int.TryParse(Convert.ToString(txtNumPedido.EditValue), out int wCodPedido) ? wCodPedido : 0;
             relatorio.DataIni = ucPeriodo1.DataIni;
             relatorio.DataFim = ucPeriodo1.DataFim;
             relatorio.IdOperador = ucPesFunc1.wIdFunc;
@@ -28,8 +29,8 @@ namespace BrivoFen.Relatorios {
 
             // An OS number is applied only when above zero; its code is looked up and the
             // resulting IDOS, not the typed number, is what the report filters on.
-            if (Convert.ToInt32(txtOS.EditValue) > 0) {
-                FrtOS os = BusinessFrota.OSBo.GetByCodOS(Convert.ToInt32(txtOS.EditValue), Usuario.IdEmpresa);
+            if (int.TryParse(Convert.ToString(txtOS.EditValue), out int wCodOs) && wCodOs > 0) {
+                FrtOS os = BusinessFrota.OSBo.GetByCodOS(wCodOs, Usuario.IdEmpresa);
                 relatorio.IdOs = os.IDOS;
             }
 

@@ -21,9 +21,9 @@ namespace BrivoFen.Relatorios
             rel.IdEmpresa = Usuario.IdEmpresa;
             rel.IdFilial = ucPesFilial1.wIdFilial;
             rel.IdProduto = ucPesProdProd1.wIdProd;
-            // An empty (null) value converts to 0. Text that is not an integer throws
-            // FormatException.
-            rel.CodOs = Convert.ToInt32(txtOS.EditValue);
+            // An empty (null) value converts to 0. Empty text or text that is not an integer also
+            // gives 0.
+            rel.CodOs = int.TryParse(Convert.ToString(txtOS.EditValue), out int wCodOs) ? wCodOs : 0;
             rel.DataIni = ucPeriodo1.DataIni;
             rel.DataFim = ucPeriodo1.DataFim;
             rel.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;

@@ -51,9 +51,9 @@ namespace BrivoFen.Relatorios
             rel.IdEmpresa = Usuario.IdEmpresa;
             rel.IdFilial = ucPesFilial1.wIdFilial;
             rel.IdProduto = ucPesProdProd1.wIdProd;
-            // A null EditValue converts to 0. Text that is not an integer throws FormatException
-            // out of this handler.
-            rel.CodPedido = Convert.ToInt32(txtNumPedido.EditValue);
+            // A null EditValue converts to 0. Empty text or text that is not an integer also
+            // gives 0.
+            rel.CodPedido = int.TryParse(Convert.ToString(txtNumPedido.EditValue), out int wCodPedido) ? wCodPedido : 0;
             rel.DataIni = ucPeriodo1.DataIni;
             rel.DataFim = ucPeriodo1.DataFim;
             rel.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;

@@ -18,8 +18,8 @@ namespace BrivoFen.Relatorios
             // The branch comes from the picker, which is preset to the user's branch on load.
             rel.IdFilial = ucPesFilial1.wIdFilial;
             rel.IdProduto = ucPesProdProd1.wIdProd;
-            // A null value converts to 0. Non-integer text throws FormatException.
-            rel.CodSolicita = Convert.ToInt32(txtNumPedido.EditValue);
+            // A null value converts to 0. Empty or non-integer text also gives 0.
+            rel.CodSolicita = int.TryParse(Convert.ToString(txtNumPedido.EditValue), out int wCodSolicita) ? wCodSolicita : 0;
             rel.DataIni = ucPeriodo1.DataIni;
             rel.DataFim = ucPeriodo1.DataFim;
             rel.IdCCusto = ucPesCusto1.wIdCCusto;

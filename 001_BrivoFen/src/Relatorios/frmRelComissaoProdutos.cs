@@ -25,9 +25,9 @@ namespace BrivoFen.Relatorios
                 rel.IdFilial = Usuario.IdFilial;
                 rel.IdCliente = ucPesClientePesq1.wIdCliente;
                 rel.IdProduto = ucPesProdProd1.wIdProd;
-                // A null EditValue converts to 0. Text that is not a whole number throws
-                // FormatException.
-                rel.CodPedido = Convert.ToInt32(txtNumPedido.EditValue);
+                // A null EditValue converts to 0. Empty text or text that is not a whole number
+                // also gives 0.
+                rel.CodPedido = int.TryParse(Convert.ToString(txtNumPedido.EditValue), out int wCodPedido) ? wCodPedido : 0;
                 rel.DataIni = ucPeriodo1.DataIni;
                 rel.DataFim = ucPeriodo1.DataFim;
                 rel.IdVendedor = ucPesVendedor1.wIdVendedor;
@@ -46,7 +46,7 @@ namespace BrivoFen.Relatorios
                 rel.IdFilial = Usuario.IdFilial;
                 rel.IdCliente = ucPesClientePesq1.wIdCliente;
                 rel.IdProduto = ucPesProdProd1.wIdProd;
-                rel.CodPedido = Convert.ToInt32(txtNumPedido.EditValue);
+                rel.CodPedido = int.TryParse(Convert.ToString(txtNumPedido.EditValue), out int wCodPedido) ? wCodPedido : 0;
                 rel.DataIni = ucPeriodo1.DataIni;
                 rel.DataFim = ucPeriodo1.DataFim;
                 rel.IdVendedor = ucPesVendedor1.wIdVendedor;
