@@ -291,11 +291,11 @@ namespace BrivoFen.Pelrevik
                 // The generation date uses the current culture's long date format.
                 ReplaceAll(wDocumento, "[DATAHORA]", DateTime.Now.ToLongDateString());
              
-                // Save the document in DocX format.
-                wDocumento.SaveDocument(@"c:\temp\contrato.docx", DocumentFormat.OpenXml);
-                // The saved file is opened with the application associated with .docx. The output
-                // path is fixed, so each run overwrites the previous file.
-                System.Diagnostics.Process.Start(@"c:\temp\contrato.docx");
+                // Save the document in DocX format, to a new file in the user's temp folder.
+                string wArquivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "contrato_" + Guid.NewGuid().ToString("N") + ".docx");
+                wDocumento.SaveDocument(wArquivo, DocumentFormat.OpenXml);
+                // The saved file is opened with the application associated with .docx.
+                System.Diagnostics.Process.Start(wArquivo);
                 wDocumento.Dispose();
             }
             else

@@ -636,12 +636,12 @@ namespace BrivoFen.Relatorios
         }
 
         /// <summary>
-        /// Exports to a fixed path and opens the file with the application Windows associates with
-        /// PDF. The folder must already exist.
+        /// Exports to a new file in the user's temp folder and opens it with the application Windows
+        /// associates with PDF.
         /// </summary>
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            string arquivopdf = @"c:\temp\maparetencao.pdf";
+            string arquivopdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparetencao_" + Guid.NewGuid().ToString("N") + ".pdf");
             DevExpress.XtraGrid.GridControl grid = tabPane1.SelectedPage == tab2 ? gridMapa2 : tabPane1.SelectedPage == tab3 ? gridMapa3 : gridMapa;
             grid.ExportToPdf(arquivopdf);
             System.Diagnostics.Process.Start(arquivopdf);
@@ -669,12 +669,12 @@ namespace BrivoFen.Relatorios
         }
 
         /// <summary>
-        /// Exports to a fixed path as a WYSIWYG xlsx file and opens it with the associated
-        /// application.
+        /// Exports to a new file in the user's temp folder as a WYSIWYG xlsx file and opens it with
+        /// the associated application.
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            string arquivopdf = @"c:\temp\maparetencao.xlsx";
+            string arquivopdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparetencao_" + Guid.NewGuid().ToString("N") + ".xlsx");
 
             PivotXlsxExportOptions options2 = new PivotXlsxExportOptions();
             options2.ExportType = DevExpress.Export.ExportType.WYSIWYG;
