@@ -150,9 +150,10 @@ namespace BrivoFen.FrotaNet
 
         private void BtnImprimir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (gridView1.FocusedRowHandle < 0) return;
             var report = new BusinessRodov.Reports.RelCupomPassagem();
-            // The coupon report is built for the focused sale only. With no focused row, the
-            // unboxing to int throws.
+            // The coupon report is built for the focused sale only; with no focused row nothing
+            // is printed.
             report.IdVenda = (int)gridView1.GetFocusedRowCellValue("IDVENDA");
             var tool = new ReportPrintTool(report, false);
             tool.ShowRibbonPreview();

@@ -385,6 +385,7 @@ namespace BrivoFen.Frota.Net
 
         private void BtnOrdViagem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (gridView1.FocusedRowHandle < 0) return;
             var res = new BusinessFrota.Reports.relordemviagem();
             // The trip order report is built for the focused row's IDLOCACAO only.
             res.idlocacao = (int)gridView1.GetFocusedRowCellValue("IDLOCACAO");
@@ -460,6 +461,7 @@ namespace BrivoFen.Frota.Net
 
         private void BtnReturn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (gridView1.FocusedRowHandle < 0) return;
             FUNC func = BusinessFin.FuncBo.getbyId(Usuario.IdFunc);
             // Only staff whose record has GERENTE "S" may reopen a rental. The state is set to
             // "EXE" whatever state it had before.
@@ -477,6 +479,7 @@ namespace BrivoFen.Frota.Net
 
         private void BtnCancelExe_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (gridView1.FocusedRowHandle < 0) return;
             FrtLocacao loc = LocacaoBo.GetByID((int)gridView1.GetFocusedRowCellValue("IDLOCACAO"));
             // Cancelling an execution only moves "EXE" back to open ("AB"). Any other state is
             // left unchanged.
