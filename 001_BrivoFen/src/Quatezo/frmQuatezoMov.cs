@@ -127,10 +127,10 @@ namespace BrivoFen.Quatezo
                 int rowHandle = gridView1.GetSelectedRows()[i];
                 DAO.ViewQuatezoTransf wObj = gridView1.GetRow(rowHandle) as DAO.ViewQuatezoTransf;
 
-                // Processing stops at the first selected row that is not a ViewQuatezoTransf. Rows
-                // already deleted stay deleted, and the grid is not updated.
+                // A selected row that is not a ViewQuatezoTransf, such as a group row, is skipped
+                // and the remaining checked rows are still processed.
                 if (wObj == null)
-                    return;
+                    continue;
 
                 // Each selected row's items are deleted before the transfer record itself, so no
                 // item row is left behind for a transfer that no longer exists.
