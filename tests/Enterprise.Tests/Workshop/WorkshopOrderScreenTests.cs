@@ -173,5 +173,37 @@ namespace Enterprise.Tests.Workshop
             Assert.Contains(string.Format("{0:n2}", 9.5m), texto);
             Assert.Equal(2, texto.Split(new[] { " 1 OS" }, StringSplitOptions.None).Length - 1);
         }
+
+        // Alterar Item (frmCadTecOs3) edits a line in frmCadTecOs4, which stays open: the next product saved there is
+        // a new line, and the edited one keeps its change.
+        [Fact]
+        public void TechnicalOrderItemEditedThenAnotherAddedInTheSameForm()
+        {
+            int empresa = NovaEmpresa();
+            var visita = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Visita técnica", TIPOPROD = "S", SITUACAO = "AT", PREVENDA = 90m });
+            var peca = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 2, DESCRICAO = "Peça", TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 50m });
+            var os = new tecOS { IDEMPRESA = empresa, IDFILIAL = 1, IDCLIENTE = 1, DTEMISSAO = DateTime.Today, SITUACAO = "AB", TIPOOS = "NM", IDCONTRATO = 0 };
+            BusinessTec.TecOSBo.Salvar(os);
+            BusinessTec.TecOSItemBo.Salvar(new tecOSITEM { IDOS = os.IDOS, IDPRODUTO = visita.IDPRODUTO, QUANT = 1m, VLRUNIT = 90m, FATURAR = "S", GARANTIA = 0 });
+            Usuario.IdEmpresa = empresa; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
+            var itens = new global::BrivoFen.Pelrevik.frmCadTecOs3 { IdOs = os.IDOS };
+            itens.Show();
+            Application.DoEvents();
+            var msgs = Enquanto(() => Invocar(itens, "btnAlterar_Click"),
+                (typeof(global::BrivoFen.Pelrevik.frmCadTecOs4), item =>
+                {
+                    Campo<DevExpress.XtraEditors.TextEdit>(item, "txtQtde").EditValue = 3m;
+                    Invocar(item, "btnGravar_Click");
+                    Campo<global::BrivoFen.Controls.ucPesProdProd>(item, "ucPesProdProd1").wIdProd = peca.IDPRODUTO;
+                    Invocar(item, "ucPesProd1_Leave");
+                    Invocar(item, "btnGravar_Click");
+                    item.Close();
+                }));
+            itens.Close();
+            Assert.Empty(msgs);
+            var linhas = BusinessTec.TecOSItemBo.GetAllViewByOS(os.IDOS);
+            Assert.Equal(new[] { (visita.IDPRODUTO, 3m), (peca.IDPRODUTO, 1m) },
+                linhas.OrderBy(l => l.IDOSITEM).Select(l => (l.IDPRODUTO, l.QUANT ?? 0m)));
+        }
     }
 }
