@@ -186,6 +186,9 @@ namespace Enterprise.Tests.AssetsTenders
             f = Abrir<frmQuatezoMov>(empresa);
             Assert.Equal("Impressora", QuatezoTransfItemBo.GetAllViewByTRANSF(((ViewQuatezoTransf)Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").GetRow(0)).IDTRANSF).Single().DescAtivo);
             Assert.Contains(Clicar(f, "btnLiberar_ItemClick", DialogResult.Yes), m => m.Contains("Deseja Liberar?"));
+            // Excluir on the row just released is refused: the list shows it released.
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").SelectRow(0);
+            Assert.Contains(Clicar(f, "btnExcluir_ItemClick", DialogResult.None), m => m.Contains("não pode ser excluída"));
             Clicar(f, "btnPesquisa_ItemClick");
             Clicar(f, "btnConfirmar_ItemClick", (typeof(frmQuatezoTransf4), d => { Clicar(d, "btnConfirmar_Click"); d.Close(); }));
             f.Close();
