@@ -73,7 +73,11 @@ namespace Enterprise.Tests.Masks
                 Application.DoEvents();
                 return o;
             }
+            // Left empty, the agenda is saved empty.
             var f = Ordem();
+            Assert.Empty(Clicar(f, "btnGravar_Click"));
+            Assert.Null(BusinessTec.TecOSBo.GetByID(os.IDOS).DTAGENDA);
+            f = Ordem();
             Clique(Campo<DateEdit>(f, "dtAtendimento"));
             X("type '16/12/2026 14:30'");
             Assert.Empty(Clicar(f, "btnGravar_Click"));
