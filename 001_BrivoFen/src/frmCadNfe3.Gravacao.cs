@@ -306,9 +306,10 @@ namespace BrivoFen
                     if (difal != null)
                     {
 
-                        // The FCP destination base equals the ICMS base only when an FCP
-                        // destination rate is set, otherwise 0.
-                        this.txtVBCFCPUFDest.EditValue = Convert.ToDecimal(this.txtPFCPUFDest.EditValue) > 0 ? Convert.ToDecimal(this.txtBaseCalculo.EditValue) : 0;
+                        // The FCP destination base is the calculator's (possibly composite) base,
+                        // the one the FCP value is taken on, when an FCP destination rate is set,
+                        // otherwise 0.
+                        this.txtVBCFCPUFDest.EditValue = Convert.ToDecimal(this.txtPFCPUFDest.EditValue) > 0 ? difal.vBCFCPUFDest : 0;
                         this.txtVBCUFDest.EditValue = difal.vBCUFDest;
                         this.txtVFCPUFDest.EditValue = difal.vFCPUFDest;
                         this.txtVICMSUFDest.EditValue = difal.vICMSUFDest;

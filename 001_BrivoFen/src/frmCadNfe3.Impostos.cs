@@ -109,9 +109,10 @@ namespace BrivoFen
 
                 if (difal != null)
                 {
-                    // The FCP destination base is filled only when an FCP destination rate is
+                    // The FCP destination base, the calculator's (possibly composite) base that
+                    // the FCP value is taken on, is filled only when an FCP destination rate is
                     // given.
-                    txtVBCFCPUFDest.EditValue = Convert.ToDecimal(txtPFCPUFDest.EditValue) > 0 ? Convert.ToDecimal(txtBaseCalculo.EditValue) : 0;
+                    txtVBCFCPUFDest.EditValue = Convert.ToDecimal(txtPFCPUFDest.EditValue) > 0 ? difal.vBCFCPUFDest : 0;
                     txtVBCUFDest.EditValue = difal.vBCUFDest;
                     txtVFCPUFDest.EditValue = difal.vFCPUFDest;
                     txtVICMSUFDest.EditValue = difal.vICMSUFDest;
@@ -144,7 +145,7 @@ namespace BrivoFen
 
                 if (difal != null)
                 {
-                    txtVBCFCPUFDest.EditValue = Convert.ToDecimal(txtPFCPUFDest.EditValue) > 0 ? Convert.ToDecimal(txtBaseCalculo.EditValue) : 0;
+                    txtVBCFCPUFDest.EditValue = Convert.ToDecimal(txtPFCPUFDest.EditValue) > 0 ? difal.vBCFCPUFDest : 0;
                     txtVBCUFDest.EditValue = difal.vBCUFDest;
                     txtVFCPUFDest.EditValue = difal.vFCPUFDest;
                     txtVICMSUFDest.EditValue = difal.vICMSUFDest;
