@@ -311,7 +311,7 @@ namespace BrivoFen
                                 else
                                 {
                                     row["CFOP"] = Extensoes.retornaCFOP(ucPesCFOP1.CodCFOP, oTrib.CST.ToString(), Convert.ToDecimal(row["vST"]), first["IPPT"].ToString());
-                                    row["CST"] = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(first["CST"].ToString(), oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
+                                    row["CST"] = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(oTrib.CST, oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
 
                                     row["pPIS"] = 0;
                                     row["vPIS"] = 0;
@@ -511,7 +511,7 @@ namespace BrivoFen
                                     // CST/PIS/COFINS path even for REGIMEFISCAL "1".
                                     if (oFilial.REGIMEFISCAL == "1" && cbFinalidade.SelectedIndex != 2) //Se não for suframa
                                     {
-                                        row["CST"] = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(oEstq.CST, oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
+                                        row["CST"] = oTrib.ORIGEM + Extensoes.CSTtoCSOSN(oTrib.CST, oCliente.INSCEST_IND, oFilial.SIMPLES_CRED.To<decimal>(), cbFinalidade.SelectedIndex, row["CFOP"].ToString());
                                         row["pPIS"] = 0;
                                         row["vPIS"] = 0;
                                         row["vBCPIS"] = 0;
