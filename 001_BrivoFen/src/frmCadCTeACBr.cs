@@ -1981,6 +1981,8 @@ pesquisa();
         private void ImprimirCTe(String Xml)
         {
             LoadConfigCTE();
+            // The list is cleared so that only this document is printed.
+            ACBrCTe.LimparLista();
             ACBrCTe.CarregarXML(Xml);
             ACBrCTe.Imprimir("", 1, "", null);
         }
