@@ -119,7 +119,7 @@ namespace Enterprise.Tests.Fiscal
         }
 
         // frmCadNFSe2 saves an RPS; frmCadNFSeAcbr, opened on the work period with all situations, lists it, and it opens
-        // again in the editor with its values.
+        // again in the editor with its values: the ISS is taken on the service value less its deductions.
         [Fact]
         public void SavedNfseIsListedAndOpensAgain()
         {
@@ -132,6 +132,9 @@ namespace Enterprise.Tests.Fiscal
             {
                 Campo<global::BrivoFen.Controls.ucPesClientePesq>(e, "ucPesClientePesq1").Get(cli.IDCLIENTE);
                 Set(e, "txtVlrServPrestado", 250m);
+                Set(e, "txtVlrDeducoes", 50m);
+                Set(e, "txtAliquota", 5m);
+                Click(e, "TxtVlrServPrestado_Leave");
                 Set(e, "meDescricao", "Manutencao de ar condicionado");
                 Click(e, "BtnGravar_Click");
             }
@@ -146,6 +149,8 @@ namespace Enterprise.Tests.Fiscal
             {
                 e.Show(); Application.DoEvents();
                 Assert.Equal(250m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Campo(e, "txtVlrServPrestado")).EditValue));
+                Assert.Equal(200m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Campo(e, "txtBaseCalculo")).EditValue));
+                Assert.Equal(10m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Campo(e, "txtIss")).EditValue));
                 Assert.Equal("Manutencao de ar condicionado", ((DevExpress.XtraEditors.BaseEdit)Campo(e, "meDescricao")).Text);
                 Assert.Equal(cli.IDCLIENTE, Campo<global::BrivoFen.Controls.ucPesClientePesq>(e, "ucPesClientePesq1").wIdCliente);
             }
