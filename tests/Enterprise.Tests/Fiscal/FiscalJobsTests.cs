@@ -156,6 +156,16 @@ namespace Enterprise.Tests.Fiscal
             }
         }
 
+        // The DIFAL of a sale to a consumer in a composite-base state (SP): value 100, rates 18 and 12, FCP 2; the FCP is
+        // taken on the base it reports, 121.95.
+        [Fact]
+        public void DifalFcpIsTakenOnTheCompositeBaseItReports()
+        {
+            var r = global::DifalCalculator.CalcularICMSUFDest(100m, 12m, 18m, "SP", 2m);
+            Assert.Equal(121.95m, r.vBCFCPUFDest);
+            Assert.Equal(2.44m, r.vFCPUFDest);
+        }
+
         [Fact]
         public void CteWithoutBranchOrWithAnOldDateGetsTheMessages()
         {
