@@ -207,9 +207,9 @@ namespace Enterprise.Tests.ThirdParty
         static void Chamar(object o, string metodo, params object[] args) =>
             o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
 
-        // frmCadNfeAcbr: New opens frmCadNfe2 (its default CFOP from the seed), whose items are typed in frmCadNfe3;
-        // Edit reopens the saved NF-e, whose first item is altered (quantity and CST); prices, totals and the CST stay,
-        // and the NF-e is sent and authorised with them.
+        // frmCadNfeAcbr: New opens frmCadNfe2 (its default CFOP from the seed), whose items are typed in frmCadNfe3 (the
+        // second, with no PIS rate, gets no PIS from the first); Edit reopens the saved NF-e, whose first item is altered
+        // (quantity and CST); prices, totals and the CST stay, and the NF-e is sent and authorised with them.
         [Fact]
         public void NFeOfTwoItemsAlteredKeepsPricesAndCstAndIsAuthorised()
         {
@@ -219,6 +219,7 @@ namespace Enterprise.Tests.ThirdParty
             var cli = NovoCliente(empresa);
             var agua = NovoProduto(empresa);
             var suco = NovoProduto(empresa, 78, "Suco de Uva 1l");
+            using (var c = new WeldaraEntities()) { c.EstEstoque.Single(x => x.IDPRODUTO == agua.IDPRODUTO).PIS = 1.65m; c.SaveChanges(); }
             void Item(Form m, EstEstoque p, string qtde, string preco)
             {
                 var prod = Campo<global::BrivoFen.Controls.ucPesProdProd>(m, "ucPesProdProd1");
@@ -229,6 +230,7 @@ namespace Enterprise.Tests.ThirdParty
                 Campo<DevExpress.XtraEditors.TextEdit>(m, "txtQtde").Text = qtde;
                 Clicar(m, "txtQtde_Leave");
                 Clicar(m, "txtTotal_Leave");
+                Clicar(m, "txtICMS_Leave");
                 Clicar(m, "btnGravar_Click");
             }
             var f = Abrir<frmCadNfeAcbr>();
@@ -272,6 +274,7 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Equal(new[] { 12.5m, 8m }, itens.Select(x => x.VLRUNIT));
             Assert.Equal(new[] { 50m, 16m }, itens.Select(x => x.VLRTOTAL.Value));
             Assert.Equal(new[] { "020", "000" }, itens.Select(x => x.CST));
+            Assert.Equal(new[] { 0.62m, 0m }, itens.Select(x => x.VLRPIS.Value));
             Assert.Equal(66m, global::BusinessEst.EstNFBo.GetByID(nf.IDNFE).TOTALNFE);
 
             msgs.AddRange(Clicar(f, "btnValidar_ItemClick"));
