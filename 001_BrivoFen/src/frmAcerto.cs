@@ -60,7 +60,9 @@ namespace BrivoFen
                 frm.Pedido = MDPed;
                 var View = (GridView)gridControl1.MainView;
                 // The direct casts need SeqItem and ID to hold boxed ints. With no focused row
-                // they read null and the cast throws.
+                // they read null and the dialog is not opened.
+                if (View.GetRowCellValue(View.FocusedRowHandle, "ID") == null || View.GetRowCellValue(View.FocusedRowHandle, "SeqItem") == null)
+                    return;
                 frm.SeqItem = (int)View.GetRowCellValue(View.FocusedRowHandle, "SeqItem");
                 frm.IdProduto = (int)View.GetRowCellValue(View.FocusedRowHandle, "ID");
                 frm.IdProdutoVar = Convert.ToInt32(View.GetRowCellValue(View.FocusedRowHandle, "IdProdutoVar"));
