@@ -500,10 +500,13 @@ namespace BrivoFen
                 {
                     var n = Rows[i];
                     // Promotional items are skipped unless the discount came from a price table
-                    // (FPreco). A skipped row's share then lands on the other rows through the
-                    // remainder logic below.
+                    // (FPreco). A skipped row's share is taken out of the target, so it does not
+                    // land on the other rows through the remainder logic below.
                     if (Convert.ToBoolean(gridView1.GetRowCellValue(n, "Promocao")) == true && !FPreco)
+                    {
+                        ValorDesconto -= Math.Round((taxa / 100) * Convert.ToDecimal(gridView1.GetRowCellValue(n, "PreVenda")) * (decimal)gridView1.GetRowCellValue(n, "Qtde"), 2);
                         continue;
+                    }
 
                     var redBC = Convert.ToDecimal(gridView1.GetRowCellValue(n, "pRedBC"));
                     var PreVenda = Convert.ToDecimal(gridView1.GetRowCellValue(n, "PreVenda"));
