@@ -281,8 +281,15 @@ namespace BrivoFen
             decimal CalcFrete = gridtotal != 0 ? Convert.ToDecimal(txtVlrFrete.EditValue) / gridtotal : 0;
             decimal vFreteTotal;
             vFreteTotal = 0;
+            // Rows marked Excluir are skipped, like the totals do; the last row kept takes the rest.
+            int ultima = -1;
+            for (int i = 0; i < MDPed2.Rows.Count; i++)
+                if (Convert.ToString(MDPed2.Rows[i]["Excluir"]) != "S")
+                    ultima = i;
             for (int i = 0; i < MDPed2.Rows.Count; i++)
             {
+                if (Convert.ToString(MDPed2.Rows[i]["Excluir"]) == "S")
+                    continue;
                 // Each item gets freight in proportion to its share of the item total, rounded to
                 // cents. Example: freight 30.00 over items of 60.00 and 40.00 gives a rate of 0.3,
                 // so the items get 18.00 and 12.00.
@@ -290,7 +297,7 @@ namespace BrivoFen
                 // The last row takes whatever rounding left over, so the item freights always add
                 // up to exactly the typed freight. Example: 10.00 over three items of 1.00 gives
                 // 3.33, 3.33 and then 3.34.
-                if ((i + 1) == MDPed2.Rows.Count)
+                if (i == ultima)
                 {
                     if (Convert.ToDecimal(txtVlrFrete.EditValue) > 0)
                     {
