@@ -494,7 +494,7 @@ namespace BrivoFen
                 var frm = new frmCadSolicita2();
                 var row = gridView1.GetFocusedDataRow();
                 frm.CodSolicita = (int)gridView1.GetFocusedRowCellValue("IDSOLICITA");
-                if (row["SITUACAO"].ToString() == "CA")
+                if (row["SITUACAO"].ToString() == "CA" || row["SITUACAO"].ToString() == "C")
                 {
                     "Solicitação Cancelada, Não é Possivel Alterar".MsgPadrao("Aviso");
                     return;
@@ -629,7 +629,7 @@ namespace BrivoFen
                 var frm = new frmCadSolicita2();
                 var row = gridView1.GetFocusedDataRow();
                 frm.CodSolicita = (int) gridView1.GetFocusedRowCellValue("IDSOLICITA");
-                if (row["SITUACAO"].ToString() == "CA")
+                if (row["SITUACAO"].ToString() == "CA" || row["SITUACAO"].ToString() == "C")
                 {
                     "Solicitação Cancelada, Não é Possivel Alterar".MsgPadrao("Aviso");
                     return;
