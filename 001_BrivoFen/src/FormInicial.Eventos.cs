@@ -522,13 +522,20 @@ namespace BrivoFen
 
             if (Usuario.IdPerfil > 0 && oFunc.NIVSEG != "0")
             {
-                ThreadProcessaTarefas();
+                // The constructor starts this worker, so the window may have no handle to
+                // invoke on yet; until it has one, the buttons are set from here.
+                if (IsHandleCreated)
+                    this.Invoke((MethodInvoker)ThreadProcessaTarefas);
+                else
+                    ThreadProcessaTarefas();
             }
         }
 
         private void btnAtualizacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            backgroundWorker1.RunWorkerAsync();
+            // RunWorkerAsync throws while a previous check is still running.
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
         }
 
         /// <summary>
@@ -1698,20 +1705,24 @@ namespace BrivoFen
         {
             if (VersaoSistema.NovaVersao())
             {
-                frmDownload frmDown = new frmDownload();
-                frmDown.Versao = VersaoSistema.Versao;
-                frmDown.ShowDialog();
-
-                if (frmDown.DialogResult == System.Windows.Forms.DialogResult.Yes)
+                // The dialog is shown on the window's own thread, modal to it.
+                this.Invoke((MethodInvoker)delegate
                 {
-                    resposta = true;
-                }
-                else
-                {
-                    resposta = false;
-                }
+                    frmDownload frmDown = new frmDownload();
+                    frmDown.Versao = VersaoSistema.Versao;
+                    frmDown.ShowDialog(this);
 
-                frmDown.Dispose();
+                    if (frmDown.DialogResult == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        resposta = true;
+                    }
+                    else
+                    {
+                        resposta = false;
+                    }
+
+                    frmDown.Dispose();
+                });
             }
             else
             {
