@@ -309,6 +309,19 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal(6m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
             var nota = ((List<ViewEstReceb>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource).Single(n => n.IDRECEB == id);
             Assert.Equal("AT", nota.SITUACAO);
+
+            // Cancelar, confirmed and released by a manager; a second Cancelar on the note, listed under Todos, leaves
+            // its stock as the first left it.
+            Func<decimal> cancelar = () =>
+            {
+                Telas.Clicar(lista, () => Invocar(lista, "btnCancelar_ItemClick"), d => d.DialogResult = DialogResult.OK, DialogResult.Yes);
+                return EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1);
+            };
+            decimal aposCancelar = cancelar();
+            Assert.Equal("CA", EstRecebBo.GetByID(id).SITUACAO);
+            Campo<DevExpress.XtraEditors.RadioGroup>(lista, "rgStatus").SelectedIndex = 0;
+            Invocar(lista, "btnPesquisar_ItemClick");
+            Assert.Equal(aposCancelar, cancelar());
         }
 
         // A request's item quoted by a supplier: the quotation ranking's Ordem de Compra (frmCadCotacaoRank) opens
