@@ -378,6 +378,16 @@ namespace Enterprise.Tests.StockScreens
             var nota = ((List<ViewEstReceb>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource).Single(n => n.IDRECEB == f.idRecebLib);
             Assert.Equal(1, nota.CODCOMPRA);
             Assert.Contains(importar().Item2, m => m.Contains("Ordem de Compra não encontrada"));
+
+            // The order opened read-only (as frmCadOrdCompra opens an authorised one) saves its notes alone: the item
+            // keeps what the note settled.
+            var consulta = new frmCadOrdCompra2 { CodCompra = oc.IDCOMPRA, ModoConsulta = true };
+            consulta.Show(); Application.DoEvents();
+            Campo<DevExpress.XtraEditors.MemoEdit>(consulta, "meObs").Text = "Entregue";
+            Assert.Empty(Clicar(consulta, "btnGravar_Click"));
+            Assert.Equal("Entregue", EstCompraBo.GetByID(oc.IDCOMPRA).OBS);
+            item = EstCompraItemBo.GetAllByCompra(oc.IDCOMPRA).Single();
+            Assert.Equal(("F", 4m), (item.SITUACAO, item.QTDRECEB ?? 0));
         }
 
         // frmCadFunc2 (frmCadFunc's New) saves a user that frmCadFunc lists; logged in as that user, frmCadSenha refuses
