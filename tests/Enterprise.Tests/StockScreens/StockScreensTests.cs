@@ -484,6 +484,15 @@ namespace Enterprise.Tests.StockScreens
             Invocar(lista, "btnPesquisar_ItemClick_1");
             var linhas = (DataTable)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource;
             Assert.Contains(sol.IDSOLICITA, linhas.Rows.Cast<DataRow>().Select(x => Convert.ToInt32(x["IDSOLICITA"])));
+
+            // Cancelled (confirmed, released by a manager) and listed under Todos, the request gives no requisition.
+            Telas.Clicar(lista, () => Invocar(lista, "btnCancelar_ItemClick"), d => d.DialogResult = DialogResult.OK, DialogResult.Yes);
+            Campo<DevExpress.XtraEditors.RadioGroup>(lista, "rgStatus").SelectedIndex = 0;
+            Invocar(lista, "btnPesquisar_ItemClick_1");
+            var aberta = new List<Form>();
+            var msgs = Telas.Clicar(lista, () => Invocar(lista, "btnGerarRequisicao_ItemClick"), d => { aberta.Add(d); d.Close(); }, DialogResult.Yes);
+            Assert.Contains(msgs, m => m.Contains("Solicitação Cancelada"));
+            Assert.Empty(aberta);
         }
 
         // frmCadFilial: a company with no branch left in its licence (EMPRESA.MAXFILIAIS) cannot add one.
