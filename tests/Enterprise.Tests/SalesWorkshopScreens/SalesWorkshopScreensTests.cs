@@ -154,6 +154,25 @@ namespace Enterprise.Tests.SalesWorkshopScreens
             Assert.Equal(8m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
         }
 
+        // A quote's freight goes to the items left on it: a deleted item takes none of it.
+        [Fact]
+        public void QuoteFreightIsSpreadOverTheItemsLeft()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            var q = new global::BrivoFen.frmCadOrcamento();
+            q.Show(); Application.DoEvents();
+            Preencher(q, vend, 2m);
+            Preencher(q, vend, 1m);
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(q, "gridView1");
+            grade.ClearSelection(); grade.SelectRow(0);
+            Chamar(q, "btnExcluir_Click");
+            Campo<DevExpress.XtraEditors.TextEdit>(q, "txtVlrFrete").EditValue = 10m;
+            Chamar(q, "txtVlrFrete_Leave");
+            Assert.Equal((10m, 50m), (Convert.ToDecimal(Campo<DevExpress.XtraEditors.TextEdit>(q, "txtFrete").EditValue),
+                Convert.ToDecimal(Campo<DevExpress.XtraEditors.TextEdit>(q, "txtVlrTot").EditValue)));
+            q.Close();
+        }
+
         // frmCadOSMec3 closes the order; the OS-movement screen then lists it with its total.
         [Fact]
         public void WorkshopOrderClosedOnItsScreenShowsInTheMovementReport()
