@@ -195,26 +195,26 @@ namespace BrivoFen
 
                
                 var sb = new System.Text.StringBuilder();
-                // The query is built by joining the parts that are present, with spaces turned
-                // into '+'. For example, address "Rua A", number "12", city "Campinas", state "SP"
-                // and postal code "13000000" give q=Rua+A12,+Campinas,+SP,+13000000. The number
-                // follows the street with no separator.
+                // The query is built by joining the parts that are present, each escaped for the
+                // query string. For example, address "Rua A", number "12", city "Campinas", state
+                // "SP" and postal code "13000000" give q=Rua%20A%2012,+Campinas,+SP,+13000000. The
+                // number follows the street after a space.
                 sb.Append("http://maps.google.com/maps?q=");
 
 
                 if (!string.IsNullOrEmpty(obj.ENDERECO))
                 {
-                    _Endereco = obj.ENDERECO.Replace(' ', '+') + obj.NUMERO;
+                    _Endereco = Uri.EscapeDataString(obj.ENDERECO + " " + obj.NUMERO);
                     sb.Append(_Endereco+ ",+");
                 }
                 if (!string.IsNullOrEmpty(obj.DescCidade))
                 {
-                    _Cidade = obj.DescCidade.Replace(' ', '+');
+                    _Cidade = Uri.EscapeDataString(obj.DescCidade);
                     sb.Append(_Cidade + ",+");
                 }
                 if (!string.IsNullOrEmpty(obj.IDUF))
                 {
-                    _Estado = obj.IDUF.Replace(' ', '+');
+                    _Estado = Uri.EscapeDataString(obj.IDUF);
                     sb.Append(_Estado + ",+");
                 }
                 // Each earlier part ends in ",+". If the postal code is empty, the query ends with

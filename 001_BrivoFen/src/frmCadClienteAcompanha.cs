@@ -410,21 +410,21 @@ namespace BrivoFen
 
                 if (!String.IsNullOrEmpty(cliente.ENDERECO))
                 {
-                    // Spaces become '+' for the query string. The number is joined straight onto
-                    // the street with no separator.
-                    endereco = cliente.ENDERECO.Replace(' ', '+') + cliente.NUMERO;
+                    // The street and the number are joined with a space and escaped for the
+                    // query string.
+                    endereco = Uri.EscapeDataString(cliente.ENDERECO + " " + cliente.NUMERO);
                     endCompelo.Append(endereco + ",+");
                 }
 
                 if (!String.IsNullOrEmpty(cliente.DescCidade))
                 {
-                    cidade = cliente.DescCidade.Replace(' ', '+');
+                    cidade = Uri.EscapeDataString(cliente.DescCidade);
                     endCompelo.Append(cidade + ",+");
                 }
 
                 if (!String.IsNullOrEmpty(cliente.IDUF))
                 {
-                    estado = cliente.IDUF.Replace(' ', '+');
+                    estado = Uri.EscapeDataString(cliente.IDUF);
                     endCompelo.Append(estado + ",+");
                 }
 
