@@ -63,6 +63,7 @@ namespace BrivoFen
 
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption)) return;
             GridView pLine = (GridView)gridControl1.MainView;
+            if (pLine.FocusedRowHandle < 0) return;
             int id = (int)pLine.GetRowCellValue(pLine.FocusedRowHandle, "IDLANCACD");
             DAO.CHQLANCACD doc = BusinessFin.ChqLancaCdBo.GetByID(id);
 
@@ -187,8 +188,9 @@ namespace BrivoFen
                 }
                 else
                 {
-                    // The field is read as "IDLANCACD", as in the other handlers; the
-                    // unboxing cast expects an int to come back.
+                    // The field is read as "IDLANCACD", as in the other handlers; with no focused
+                    // row, as on an empty grid, there is nothing to cancel.
+                    if (pView.FocusedRowHandle < 0) return;
                     int SelecLinha = (int)pView.GetRowCellValue(pView.FocusedRowHandle, "IDLANCACD");
                     DAO.CHQLANCACD olanca = ChqLancaCdBo.GetByID(SelecLinha);
 
