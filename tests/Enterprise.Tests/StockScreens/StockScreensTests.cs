@@ -390,7 +390,8 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal(("F", 4m), (item.SITUACAO, item.QTDRECEB ?? 0));
         }
 
-        // frmCadFunc2 (frmCadFunc's New) saves a user that frmCadFunc lists; logged in as that user, frmCadSenha refuses
+        // frmCadFunc2 (frmCadFunc's New) refuses a confirmation that differs from the password, then saves a user, with its
+        // signature, that frmCadFunc lists; logged in as that user, frmCadSenha refuses
         // a wrong current password and stores the new one, which the login then accepts.
         [Fact]
         public void UserIsSavedListedAndChangesItsPassword()
@@ -401,12 +402,16 @@ namespace Enterprise.Tests.StockScreens
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtNome").Text = "Estoquista";
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtEmail").Text = email;
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtSenha").Text = "abc";
+            Campo<DevExpress.XtraEditors.TextEdit>(f, "txtConfirmaSenha").Text = "abd";
+            Assert.Contains(Clicar(f, "btnSalvar_Click_1"), m => m.Contains("Senha Diferente do Campo Senha"));
             Campo<DevExpress.XtraEditors.TextEdit>(f, "txtConfirmaSenha").Text = "abc";
+            typeof(frmCadFunc2).GetProperty("ImgAssina", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, new byte[] { 1, 2, 3 });
             Assert.Empty(Clicar(f, "btnSalvar_Click_1"));
 
             var lista = Abrir<frmCadFunc>();
             var user = ((List<ViewFunc>)((BindingSource)Campo<DevExpress.XtraGrid.GridControl>(lista, "gridControl1").DataSource).DataSource).Single();
             Assert.Equal((email, "A"), (user.EMAIL, user.SITUACAO));
+            Assert.Equal(new byte[] { 1, 2, 3 }, BusinessFin.FuncBo.GetAssinatura(user.IDFUNC, empresa));   // the new user's signature, under its id
 
             Usuario.IdFunc = user.IDFUNC;
             var s = Abrir<frmCadSenha>();
