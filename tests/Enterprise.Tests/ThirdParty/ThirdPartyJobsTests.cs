@@ -354,18 +354,24 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Equal(9, global::BusinessFin.ParBoletoBo.getByPortador(port.IDPORT).IDREMESSA);
             Assert.Equal(8, global::BusinessFin.RecDupBo.GetByID(dup.IDRECDUP).IDREMESSA);
 
+            // A second receivable whose slip the bank answers with occurrence 26 (instruction rejected): not paid, so it stays open.
+            var recusado = Add(new RECDUP { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, IDFONREC = receita.IDFONREC, CODRECDUP = 4243, DOCUMENTO = "9002", PARCELA = "1", IDCLIENTE = cli.IDCLIENTE, IDPORT = port.IDPORT,
+                DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(10), VALOR = 80m, SITUACAO = "AB", TIPOCRED = "N" });
             string retorno = Path.Combine(Pasta, "retorno.ret");
             string pago = DateTime.Today.ToString("ddMMyyyy");
             File.WriteAllLines(retorno, new[] {
                 Linha((1, "34100000"), (18, "2"), (19, filial.CGC), (73, "Comercio Aurora Ltda"), (143, "2"), (144, pago)),
                 Linha((1, "34100013"), (9, "00001"), (14, "T"), (16, "06"), (38, "4242".PadLeft(20, '0')), (58, "1"), (59, "9001-1"), (74, DateTime.Today.AddDays(10).ToString("ddMMyyyy")), (82, "000000000025040")),
                 Linha((1, "34100013"), (9, "00002"), (14, "U"), (16, "06"), (18, "000000000000110"), (78, "000000000025150"), (138, pago), (146, pago)),
+                Linha((1, "34100013"), (9, "00003"), (14, "T"), (16, "26"), (38, "4243".PadLeft(20, '0')), (58, "1"), (59, "9002-1")),
+                Linha((1, "34100013"), (9, "00004"), (14, "U"), (16, "26"), (138, pago)),
                 Linha((1, "34199999"), (18, "000001"), (24, "000004")) });
             var r = Abrir<frmCadArqRetorno>();
             Assert.Contains(Clicar(r, "btnArquivo_ItemClick", retorno), m => m.Contains("Arquivo aberto com sucesso!"));
             Assert.Contains(Clicar(r, "btnContinuar_Click"), m => m.Contains("Documentos processados com sucesso!") && m.Contains("9001:251"));
             r.Close();
             Assert.Equal("FC", global::BusinessFin.RecDupBo.GetByID(dup.IDRECDUP).SITUACAO);
+            Assert.Equal("AB", global::BusinessFin.RecDupBo.GetByID(recusado.IDRECDUP).SITUACAO);
             using (var c = new WeldaraEntities())
             {
                 var bx = c.RECDUPBX.Single(b => b.IDRECDUP == dup.IDRECDUP);
