@@ -447,10 +447,23 @@ namespace Enterprise.Tests.FinanceFleetScreens
                 });
                 msgs.AddRange(Clicar((Form)d, "btnGravar_Click"));
             }, new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarItem>(lista, "btnNovo"), null));
-            lista.Close();
             Assert.Empty(msgs);
             using (var db = new WeldaraEntities())
                 Assert.Equal(350m, db.PagDupSolItem.Where(x => db.PagDupSol.Any(s => s.IDPAGDUPSOL == x.IDPAGDUPSOL && s.IDEMPRESA == empresa)).Single().VALOR);
+
+            // btnAlterar: the pending request's reason, changed in the editor, is saved.
+            Campo<DevExpress.XtraEditors.RadioGroup>(lista, "rgStatus").EditValue = "PD";
+            Clicar(lista, "btnPesquisar_ItemClick");
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "gridView1").FocusedRowHandle = 0;
+            Clicar(lista, "btnAlterar_ItemClick", d =>
+            {
+                Campo<DevExpress.XtraEditors.MemoEdit>(d, "txtMotivo").Text = "Freios";
+                msgs.AddRange(Clicar((Form)d, "btnGravar_Click"));
+            }, new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarItem>(lista, "btnAlterar"), null));
+            lista.Close();
+            Assert.Empty(msgs);
+            using (var db = new WeldaraEntities())
+                Assert.Equal("Freios", db.PagDupSol.Single(s => s.IDEMPRESA == empresa).MOTIVO);
         }
 
         // btnImportacao: the ticket system's customer file is read as the screen reads it; a customer of an unknown city
