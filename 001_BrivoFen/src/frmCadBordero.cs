@@ -72,6 +72,7 @@ namespace BrivoFen
 
         private void btnAlterar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (gridView1.FocusedRowHandle < 0) return;
             frmCadBordero2 frm = new frmCadBordero2();
             var view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             frm.IdBordero = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDBORDERO");
@@ -83,7 +84,7 @@ namespace BrivoFen
 
         private void btnExcluir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            if (gridView1.FocusedRowHandle < 0) return;
             string wMens = "Confirma exclusão de borderôs em aberto";
             if (wMens.MsgPadrao("", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
@@ -100,6 +101,7 @@ namespace BrivoFen
 
         private void btnCompensar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (gridView1.FocusedRowHandle < 0) return;
             string wMens = "Confirma remessa de borderôs selecionados";
             if (wMens.MsgPadrao("", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
