@@ -370,7 +370,7 @@ namespace BusinessEst.reports
             this.xrTableCell14.Name = "xrTableCell14";
             summary.FormatString = "Total Geral: {0:D5}";
             summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrTableCell14.Summary = summary;
             this.xrTableCell14.Weight = 1.1463010615067255;
             this.xrTableCell17.Name = "xrTableCell17";
@@ -398,7 +398,7 @@ namespace BusinessEst.reports
             this.xrTableCell25.Name = "xrTableCell25";
             this.xrTableCell25.StylePriority.UseBorders = false;
             this.xrTableCell25.StylePriority.UseTextAlignment = false;
-            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrTableCell25.Summary = summary2;
             this.xrTableCell25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.xrTableCell25.TextFormatString = "{0:n2}";
@@ -409,7 +409,7 @@ namespace BusinessEst.reports
             this.xrTableCell40.StylePriority.UseBorders = false;
             this.xrTableCell40.StylePriority.UseTextAlignment = false;
             summary3.FormatString = "{0:n2}";
-            summary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrTableCell40.Summary = summary3;
             this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.xrTableCell40.Weight = 1.044493121733656;

@@ -687,7 +687,7 @@ namespace BusinessEst.reports
             xrTableCell17.Name = "xrTableCell17";
             xrSummary1.FormatString = "Total Itens: {0:D5}";
             xrSummary1.Func = SummaryFunc.Count;
-            xrSummary1.Running = SummaryRunning.Page;
+            xrSummary1.Running = SummaryRunning.Report;
             xrTableCell17.Summary = xrSummary1;
             xrTableCell17.Weight = 1.1463010615067253D;
             // 
