@@ -253,9 +253,9 @@ namespace BusinessFin
             }
             sqlExec += " )";
             sqlExec += " AS ct";
-            // Sorts by column position: month ascending, then year descending. Changing the SELECT
-            // list order changes this sort.
-            sqlExec += " order by 2,1 desc";
+            // Sorts by column position: year, then month, so the months run in time order. Changing
+            // the SELECT list order changes this sort.
+            sqlExec += " order by 1,2";
             return sqlExec;
         }
 
@@ -361,7 +361,7 @@ namespace BusinessFin
             }
             sqlExec += " )";
             sqlExec += " AS ct";
-            sqlExec += " order by 2,1 desc";
+            sqlExec += " order by 1,2";
             return sqlExec;
         }
 

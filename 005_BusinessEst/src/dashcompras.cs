@@ -162,9 +162,8 @@ namespace BusinessEst
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
             sql += " )";
             sql += " AS ct";
-            // Rows are sorted by month ascending (column 2) and then by year descending (column
-            // 1).
-            sql += " order by 2,1 desc";
+            // Rows are sorted by year (column 1) and then by month (column 2), in time order.
+            sql += " order by 1,2";
 
             SqlDataAdapter adapter = new SqlDataAdapter(sql, myConn);
 
@@ -220,7 +219,7 @@ namespace BusinessEst
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
             sql += " )";
             sql += " AS ct";
-            sql += " order by 2,1 desc";
+            sql += " order by 1,2";
 
             return sql;
         }

@@ -206,9 +206,8 @@ namespace BusinessEst
             strSQL += " and nfi.VLRUNIT > 0 and nfi.QTRECEB > 0";
             strSQL += " )";
             strSQL += " AS ct";
-            // Sorts by month, then by year descending. Rows from different years sharing a month
-            // number end up next to each other.
-            strSQL += " order by 2,1 desc";
+            // Sorts by year, then by month, so the months run in time order.
+            strSQL += " order by 1,2";
 
             return strSQL;
         }
