@@ -56,6 +56,15 @@ namespace Enterprise.Tests.Maps
             Assert.Equal(350m.ToString("n2"), Texto(f, "txtValorPrevisto"));
             Assert.Equal(100m.ToString("n2"), Texto(f, "txtValorRealizado"));
             Assert.Equal(350m, Convert.ToDecimal(Rodape(f, "gridView1", "ValorTotal")));
+            // A supplier's due paid in two parts counts once in the supplier totals.
+            int forn = Inserir("insert into FORNECEDOR (IDEMPRESA, CODFORN, NOME) values (@p0, 1, 'Fornecedor Mapa')", empresa);
+            int desp = Inserir("insert into DESPESAS (IDEMPRESA, DESCRICAO) values (@p0, 'Aluguel')", empresa);
+            int parcelas = Inserir("insert into PAGDUP (IDEMPRESA, IDFILIAL, CODIGO, IDFORN, IDDESPESA, VALOR, DTVCTO, SITUACAO) values (@p0, 1, 4, @p1, @p2, 300, @p3, 'AB')", empresa, forn, desp, DateTime.Today);
+            Inserir("insert into PAGDUPBX (IDPAGDUP, DTPAGTO, VALORPAGO) values (@p0, @p1, 100)", parcelas, DateTime.Today);
+            Inserir("insert into PAGDUPBX (IDPAGDUP, DTPAGTO, VALORPAGO) values (@p0, @p1, 50)", parcelas, DateTime.Today);
+            Pesquisar(f);
+            DataRow porFornecedor = Linhas(f, "gridControl3").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 300m, 150m }, new[] { "ValorTotal", "ValorEmAberto" }.Select(c => Convert.ToDecimal(porFornecedor[c])));
             f.Close();
         }
 
