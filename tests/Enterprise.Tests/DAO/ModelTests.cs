@@ -44,6 +44,14 @@ namespace Enterprise.Tests.DAO
         }
 
         [Fact]
+        public void EntityConnectionKeepsAPasswordWithAnApostrophe()
+        {
+            var ef = Conexao.ToEntityConnectionString("Data Source=127.0.0.1,1433;Initial Catalog=weldara;User ID=sa;Password=d'agua", "WeldaraModel");
+            var sql = new System.Data.SqlClient.SqlConnectionStringBuilder(new EntityConnectionStringBuilder(ef).ProviderConnectionString);
+            Assert.Equal(new[] { "127.0.0.1,1433", "d'agua" }, new[] { sql.DataSource, sql.Password });
+        }
+
+        [Fact]
         public void NavigationsJoinOnTheirForeignKeys()
         {
             using (var ctx = new WeldaraEntities())
