@@ -42,7 +42,9 @@ namespace Enterprise.Tests.Database
         public void WorkOrderItemShowsItsServiceAndTeamViewListsItsMembers()
         {
             var servico = Add(new FrtOSSERVICO { IDEMPRESA = 9202, CODOSSERVICO = 1, DESCRICAO = "Troca de óleo", HH = "01:30", IDOSGRUPO = 1 });
-            var item = Add(new FrtOSITEM { IDOS = 1, IDOSSERVICO = servico.IDOSSERVICO, HH = "02:00" });
+            // An order of its own: one with id 1 would be another test's first order in a new database.
+            var os = Add(new FrtOS { IDEMPRESA = 9202, SITUACAO = "AB" });
+            var item = Add(new FrtOSITEM { IDOS = os.IDOS, IDOSSERVICO = servico.IDOSSERVICO, HH = "02:00" });
             var v = OSItemBo.GetViewById(item.IDOSITEM);
             Assert.Equal("Troca de óleo", v.DescServ);
             Assert.Equal("01:30", v.HHPrevista);
