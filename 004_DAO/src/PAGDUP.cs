@@ -270,7 +270,7 @@ namespace DAO
 
         /// <summary>
         /// Sums VALORPAGO over the PAGDUPBX rows of this IDPAGDUP in a new context on every read.
-        /// It returns 0 without querying when IDFILIAL is null or not positive.
+        /// It returns 0 without querying when IDPAGDUP is not positive.
         /// </summary>
         public virtual decimal TotalPago
         {
@@ -278,7 +278,7 @@ namespace DAO
             {
                 decimal Total;
                 Total = 0;
-                if (IDFILIAL > 0)
+                if (IDPAGDUP > 0)
                 {
                     using (WeldaraEntities dd = new WeldaraEntities())
                     {
