@@ -62,7 +62,7 @@ namespace DAO
 
         /// <summary>
         /// Requires IDPAGDUP to have a value, since .Value is read before any check; the supplier
-        /// name is returned only when an account is also set.
+        /// name is returned only when the document has a supplier.
         /// </summary>
         public virtual string NomeForn
         {
@@ -70,9 +70,8 @@ namespace DAO
             {
                 string sDesc = null;
                 PAGDUP PagDup = new ClasseBaseDao<PAGDUP>().GetByID("IDPAGDUP", IDPAGDUP.Value);
-                // The condition tests IDCONTA, not the supplier, so a settlement without an
-                // account gives null even when the document has a supplier.
-                if (IDCONTA > 0)
+                // A null IDFORN compares false, so a document without a supplier gives null.
+                if (PagDup.IDFORN > 0)
                 {
                     FORNECEDOR Forn = new ClasseBaseDao<FORNECEDOR>().GetByID("IDFORN", PagDup.IDFORN.Value);
                     sDesc = Forn.NOME;
@@ -95,7 +94,7 @@ namespace DAO
             {
                 string sDesc = null;
                 PAGDUP PagDup = new ClasseBaseDao<PAGDUP>().GetByID("IDPAGDUP", IDPAGDUP.Value);
-                if (IDCONTA > 0)
+                if (PagDup.IDFORN > 0)
                 {
                     FORNECEDOR Forn = new ClasseBaseDao<FORNECEDOR>().GetByID("IDFORN", PagDup.IDFORN.Value);
                     sDesc = Forn.CGC;
