@@ -20,9 +20,9 @@ namespace DAO
                 // Convert.ToDecimal. Unlike the payable view, DESCONTO is not deducted.
                 decimal value = Convert.ToDecimal((VALOR - TotalPago) - TotalRetencao);
 
-                // SITUACAO "CA" or "FC" always gives zero, as does an overpaid balance, and in
-                // those cases no interest is added.
-                if (value < Convert.ToDecimal(0) || SITUACAO == "CA" || SITUACAO == "FC")
+                // SITUACAO "CA" or "FC" always gives zero, as does a settled or overpaid balance,
+                // and in those cases no interest is added.
+                if (value <= Convert.ToDecimal(0) || SITUACAO == "CA" || SITUACAO == "FC")
                 {
                     return Convert.ToDecimal(0);
                 }
