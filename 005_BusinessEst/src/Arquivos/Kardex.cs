@@ -269,7 +269,7 @@ namespace BusinessEst.Arquivos
             Sql += " select r.codreceb as CODIGO, r.DTCADASTRO, ri.DTMOV as DTEMISSAO, 'Entrada' as OPERACAO, 'E' as TP_OPERACAO, e.IDUNIDADE, ";
             Sql += " case r.TIPO when '01' then 'ENTRADA AVULSA' when '00' then 'NF AVULSA' when '1B' then 'NF Complementar' when '56' then 'Entrada Avulsa' when '55' then 'NFe' when 'AC' then 'Acerto' end as TIPO,";
             Sql += " r.IDFILIALDEST, f.DESCRICAO as FILIAL, ri.QTRECEB as QTDE, ri.QTANT, ri.FATORENT as FATOR, ri.qtreceb* ri.fatorent as QTMOV,";
-            Sql += " ri.VLRUNIT / ri.FATORENT as VALORUNIT, ri.VLRTOTAL, 0.00 as SALDO";
+            Sql += " ri.VLRUNIT / NULLIF(ri.FATORENT, 0) as VALORUNIT, ri.VLRTOTAL, 0.00 as SALDO";
             Sql += " from estrecebitem ri";
             Sql += " inner join estreceb r on r.idreceb = ri.idreceb";
             Sql += " inner join estestoque e on e.IDPRODUTO = ri.IDPRODUTO";
@@ -290,7 +290,7 @@ namespace BusinessEst.Arquivos
             Sql += " select pd.CODPEDIDO as CODIGO, pd.DTCADASTRO, pdi.DTMOV, 'Saída' as OPERACAO,  'S' as TP_OPERACAO, e.IDUNIDADE,";
             Sql += " case pd.TPREVENDA when  'VE' then 'VENDA' when 'SR' then 'Simples Remessa' when 'DE' then 'DEVOLUÇÂO' when 'TM' then 'TROCA' when 'TR' then 'TRANSFERÊNCIA' when 'RI' then 'REQ INTERNA' when 'AC' then 'Acerto' end as TIPO,";
             Sql += " pd.IDFILIAL, f.DESCRICAO as FILIAL, pdi.QTDE, pdi.QTANT, 1 as FATOR, pdi.QTDE / 1 as QTMOV,";
-            Sql += " pdi.VLRUNIT / pdi.FATORSAI as VALORUNIT, pdi.VLRVENDATOT as VLRTOTAL, 0.00 as SALDO";
+            Sql += " pdi.VLRUNIT / NULLIF(pdi.FATORSAI, 0) as VALORUNIT, pdi.VLRVENDATOT as VLRTOTAL, 0.00 as SALDO";
             Sql += " from estpedidoitem pdi";
             Sql += " inner join estpedido pd on pd.idpedido = pdi.idpedido";
             Sql += " inner join estestoque e on e.IDPRODUTO = pdi.IDPRODUTO";            
