@@ -106,7 +106,7 @@ namespace BusinessEst.Caixa
            if (IdTipPag > 0)
                sql += " and mov.IDTIPPAG = " + IdTipPag.ToString(); 
            
-           sql += " group by Os.SITUACAO, mov.Valor, mov.IDTIPPAG, pag.DESCRICAO,";
+           sql += " group by Os.SITUACAO, mov.IDTIPPAG, pag.DESCRICAO,";
            sql += " Os.OPAPROVA, fu.CODFUNC, fu.NOME";
            sql += " order by 6, 1, 2";
 
@@ -243,11 +243,11 @@ namespace BusinessEst.Caixa
             if (IdTipPag > 0)
                 sql += " and mov.IDTIPPAG = " + IdTipPag.ToString();
 
-            sql += " group by Os.SITUACAO, mov.Valor, mov.IDTIPPAG, pag.DESCRICAO,";
+            sql += " group by Os.SITUACAO, mov.IDTIPPAG, pag.DESCRICAO,";
             sql += " Os.OPAPROVA, fu.CODFUNC, fu.NOME";
 
             //Outros Itens nao Conciliados
-            sql += " union";
+            sql += " union all";
             // Code 99 marks unreconciled cash-flow entries apart from real payment types. Its
             // description comes from the entry's Complemento and its amount from ValorTit.
             sql += " select 'AT' as SITUACAO, 99 as IDTIPPAG, f.Complemento as DescPag, f.OpCad, fu.CODFUNC, fu.NOME as NomeFunc, f.ValorTit";
@@ -355,7 +355,7 @@ namespace BusinessEst.Caixa
             if (IdTipPag > 0)
                 sql += " and mov.IDTIPPAG = " + IdTipPag.ToString();
 
-            sql += " group by Os.SITUACAO, Os.CODOS, mov.Valor, mov.IDTIPPAG, pag.DESCRICAO,";
+            sql += " group by Os.SITUACAO, Os.CODOS, mov.IDTIPPAG, pag.DESCRICAO,";
             sql += " Os.OPAPROVA, fu.CODFUNC, fu.NOME";
 
             //Outros Itens nao Conciliados
