@@ -28,7 +28,7 @@ namespace BusinessEst
 
         /// <summary>
         /// The key is the CFOP code string, not a numeric id. FirstOrDefault returns null when no
-        /// code matches, and that null then reaches context.Entry.
+        /// code matches, and that null is returned as is.
         /// </summary>
         public static EstCFOP getByID(string CodCFOP)
         {
@@ -36,7 +36,8 @@ namespace BusinessEst
             using (WeldaraEntities context = new WeldaraEntities())
             {
                 retEstCFOP = (from e in context.EstCFOP where e.CODCFOP == CodCFOP select e).FirstOrDefault();
-                context.Entry(retEstCFOP).State = System.Data.Entity.EntityState.Unchanged;
+                if (retEstCFOP != null)
+                    context.Entry(retEstCFOP).State = System.Data.Entity.EntityState.Unchanged;
             }
             return retEstCFOP;
         }
