@@ -338,13 +338,12 @@ namespace BusinessEst
 
                 if(IdOperadorLimite > 0)
                 {
-                    // Both bounds use the same limit, so only orders whose Total equals the
-                    // operator's approval limit exactly will match.
+                    // Only orders whose Total is within the operator's approval limit will match.
                     FUNC objOperador = BusinessFin.FuncBo.getbyId(IdOperadorLimite);
                     decimal VlrLimite = Convert.ToDecimal(objOperador.AUTORIZA_OC_LIMITE);
 
                     retorno += System.String.Format(" && Total >= @{0}", controle);
-                    Valores.Add(VlrLimite);
+                    Valores.Add(decimal.Zero);
                     controle++;
 
                     retorno += System.String.Format(" && Total <= @{0}", controle);
