@@ -491,7 +491,8 @@ namespace BusinessEst
             }
             if (DtEstoque != null)
             {
-                strsql += " and cc.DtZerou > '" + DtEstoque + "'";
+                strsql += " and cc.DtZerou > @DtEstoque";
+                cmd.Parameters.Add("@DtEstoque", SqlDbType.DateTime).Value = DtEstoque.Value;
             }
             if (IncluirEstoquePreco)
             {
@@ -559,7 +560,7 @@ namespace BusinessEst
                 }
                 if (DtEstoque != null)
                 {
-                    strsql += " and cc.DtZerou > '" + DtEstoque + "'";
+                    strsql += " and cc.DtZerou > @DtEstoque";
                 }
             }
             if (TipoProd == "PS" || TipoProd == "SI")
@@ -674,6 +675,7 @@ namespace BusinessEst
             if (IdProduto > 0)
             {
                 strsql += "  AND et.IDPRODUTO = " + IdProduto + " ";
+                if (TipoProd == "PS" || TipoProd == "SI" || TipoProd == "T") strsql += " AND (et.TipoProd <> 'S') ";
 
                 if (IdProdutoVar > 0)
                 {
