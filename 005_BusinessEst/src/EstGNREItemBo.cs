@@ -16,15 +16,14 @@ namespace BusinessEst
             daoPadrao.Atualizar(objEstGNREItem);
         }
         /// <summary>
-        /// The filter is on IDGNRE, the parent guide, not on the item id, so this returns the
-        /// guide's first item in no fixed order.
+        /// The filter is on IDGNREITEM, the item id, so this returns the requested item.
         /// </summary>
         public static EstGNREItem GetByID(int IDGNREItem)
         {
             EstGNREItem EstGNREItem;
             using (WeldaraEntities Ent = new WeldaraEntities())
             {
-                EstGNREItem = Ent.EstGNREItem.Where(e => e.IDGNRE == IDGNREItem).FirstOrDefault();
+                EstGNREItem = Ent.EstGNREItem.Where(e => e.IDGNREITEM == IDGNREItem).FirstOrDefault();
                 if (EstGNREItem != null)
                 {
                     Ent.Entry(EstGNREItem).State = System.Data.Entity.EntityState.Detached;
