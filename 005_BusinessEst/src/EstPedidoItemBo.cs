@@ -157,7 +157,7 @@ namespace BusinessEst
             if (objEst.TIPOPROD != "S" && objPed.TIPO != "ORC")
             {
                 if (EOrcamento == false)
-                    EstoqueCCBo.EntraEstoque(objEstPedidoItem.IDPRODUTO, objPed.IDFILIAL.Value, QtdeOld);
+                    EstoqueCCBo.EntraEstoque(objEstPedidoItem.IDPRODUTO, objPed.IDFILIAL.Value, QtdeOld * objEstPedidoItemOld.FATORSAI.Value);
                 EstoqueCCBo.TiraEstoque(objEstPedidoItem.IDPRODUTO, objPed.IDFILIAL.Value, wIdFunc, objEstPedidoItem.QTDE * objEstPedidoItem.FATORSAI.Value, "N");
             }
         }
