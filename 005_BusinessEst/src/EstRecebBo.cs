@@ -276,6 +276,7 @@ namespace BusinessEst
                     try
                     {
                         // EstReceb objEstReceb
+                        bool novoReceb = objEstReceb.IDRECEB == 0;
                         if (objEstReceb.IDRECEB == 0)
                         {
                             int? objCodRoma = 0;
@@ -333,9 +334,9 @@ namespace BusinessEst
                                 if(objEstReceb.TIPO != "56")
                                     wProduto.IDFORN = objEstReceb.IDFORN;
 
-                                // This test runs after SaveChanges, which sets IDRECEB on a new
-                                // header.
-                                if (objEstReceb.IDRECEB == 0)
+                                // This test uses whether the header was new before SaveChanges
+                                // set its IDRECEB.
+                                if (novoReceb)
                                 {
                                     // Tipi NCM
                                     var ncm = TabNcmBo.getByID(item.NCM);
