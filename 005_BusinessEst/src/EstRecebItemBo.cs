@@ -263,10 +263,10 @@ namespace BusinessEst
                             if (objItemCompra != null)
                             {
                                 objRecItem.IDCOMPRAITEM = objItemCompra.IDCOMPRAITEM;
-                                // The received quantity replaces the ordered item's received
-                                // quantity; it is not added to it.
-                                objItemCompra.QTDRECEB = objRecItem.QTRECEB;
-                                if (objItemCompra.QTDPEDIDO == objRecItem.QTRECEB)
+                                // The received quantity is added to the ordered item's received
+                                // quantity.
+                                objItemCompra.QTDRECEB = Convert.ToDecimal(objItemCompra.QTDRECEB) + objRecItem.QTRECEB;
+                                if (objItemCompra.QTDPEDIDO == objItemCompra.QTDRECEB)
                                 {
                                     objItemCompra.SITUACAO = "F";
                                 }
@@ -322,9 +322,9 @@ namespace BusinessEst
                             {
                                 // Weighted average: 100 units at 8.00 plus 50 at 11.00 gives (800
                                 // + 550) / 150 = 9.0000. The received quantity is used here
-                                // without the box factor.
+                                // converted by the box factor.
                                 objItem.CUSTOMEDIO = Math.Round(((((qtde * Convert.ToDecimal(objItem.CUSTOMEDIO))
-                                    + (objRecItem.QTRECEB * CustoContab)) / (qtde + objRecItem.QTRECEB))), 4);
+                                    + (qtdEntra * CustoContab)) / (qtde + qtdEntra))), 4);
                             }
                             else
                             {
@@ -334,7 +334,7 @@ namespace BusinessEst
                             if (objItemCC.CUSTOMEDIO > 0 && qtde > 0)
                             {
                                 objItemCC.CUSTOMEDIO = Math.Round(((((qtde * Convert.ToDecimal(objItemCC.CUSTOMEDIO))
-                                    + (objRecItem.QTRECEB * CustoContab)) / (qtde + objRecItem.QTRECEB))), 4);
+                                    + (qtdEntra * CustoContab)) / (qtde + qtdEntra))), 4);
                             }
                             else
                             {
