@@ -180,11 +180,11 @@ namespace BusinessEst
             // The date, customer, city and cancellation filters apply only when searching for
             // orders that can be assigned, never when listing a manifest's own orders.
             if (IdRomaneio > -1) { sQry += " AND P.IdRomaneio = " + IdRomaneio.ToString(); } else {
-               sQry += " AND P.DtEmissao between @DtIni  and @DtFim";
-               // Only the date part is sent, so when DtFim has the same date as the time-of-day
-               // stamps stored on orders, those orders fall outside the BETWEEN.
+               sQry += " AND P.DtEmissao >= @DtIni AND P.DtEmissao < @DtFim";
+               // Only the date part is sent, and the end bound is the day after DtFim, so orders
+               // stamped with a time of day on DtFim are still included.
                commandSQL.Parameters.AddWithValue("@DtIni", DtIni.Date);
-               commandSQL.Parameters.AddWithValue("@DtFim", DtFim.Date);
+               commandSQL.Parameters.AddWithValue("@DtFim", DtFim.Date.AddDays(1));
                sQry += " AND P.IdRomaneio is Null";
                if (CodPedido > 0) sQry += " AND P.CodPedido = " + CodPedido.ToString();
                if (IdCliente > 0) sQry += " AND P.CodCliente = " + IdCliente.ToString();
