@@ -356,11 +356,11 @@ namespace BusinessEst.Fiscal
 
             cls += " Select r.IdReceb, r.CodReceb, r.IdForn, r.Tipo, r.NFEChave, r.NFSerie, r.NFNUM, r.DTEMISSAO, r.NFDATA, r.VLRFRETE, f.CODFORN,";
             cls += " SUM(r1.VLRTOTAL) AS TotalProdutos,";
-            // TotalNota is built per item and then summed, adding basesubst rather than VLRST. For
-            // example, VLRTOTAL 100 + basesubst 0 + VLROUTRAS 2 + VLRFRETE 5 + vlripi 10 +
+            // TotalNota is built per item and then summed, adding VLRST (0 when NULL). For
+            // example, VLRTOTAL 100 + VLRST 0 + VLROUTRAS 2 + VLRFRETE 5 + vlripi 10 +
             // VLRSEGURO 1 + VLRFCPST 0 - totaldesc 3 gives 115. Any item with a NULL in one of
             // these columns makes its whole term NULL, and SUM then skips that item.
-            cls += " SUM(r1.VLRTOTAL + r1.basesubst + r1.VLROUTRAS + r1.VLRFRETE + r1.vlripi + r1.VLRSEGURO + r1.VLRFCPST - r1.totaldesc) AS TotalNota,";
+            cls += " SUM(r1.VLRTOTAL + coalesce(r1.VLRST, 0) + r1.VLROUTRAS + r1.VLRFRETE + r1.vlripi + r1.VLRSEGURO + r1.VLRFCPST - r1.totaldesc) AS TotalNota,";
             cls += " sum(r1.totaldesc) as totaldesc, sum(r1.basecalc) as totbasecalc, sum(r1.vlricms) as toticms,";
             cls += " sum(r1.basesubst) as totbasesubst, sum(r1.vlrst) as totst, sum(r1.VLROUTRAS) as totoutras, sum(r1.VLRFRETE) as totfrete,";
             cls += " sum(r1.vlripi) as totipi, sum(r1.VLRSEGURO) as totseguro";
@@ -983,7 +983,6 @@ namespace BusinessEst.Fiscal
             cls += " INNER JOIN FORNECEDOR f on f.IDFORN = tp.IDFORN ";
             cls += " LEFT OUTER JOIN estpedido pd ON pd.IDPEDIDO = mov.IDMOV and mov.TIPOMOV = 'PD' ";
             cls += " LEFT OUTER JOIN EstNF NF ON NF.IDNFE = pd.IDNF ";
-            cls += " LEFT OUTER JOIN EstNF NFCe ON NF.NFNUM = pd.CUPOM ";
             // These WHERE conditions on NF discard the rows where the outer join found no note. In
             // practice, only payments linked to a matching note of this company and branch are
             // counted.
