@@ -252,8 +252,8 @@ namespace BusinessEst.Licitacao
             else
             {
                 // For a DtRef other than "0" or "1", Filtro stays empty but the dates are still
-                // added. The next clause then starts with " && ", which leaves a malformed
-                // expression.
+                // added. The next clause then starts without " && ", so the expression stays
+                // well formed.
                 switch (DtRef)
                 {
                     case "0":
@@ -266,7 +266,7 @@ namespace BusinessEst.Licitacao
                 Valores.Add(DataIni); Valores.Add(DataFim);
                 IndCampo += 2;
 
-                Filtro += " && TIPO == @" + IndCampo.ToString();
+                Filtro += (Filtro == "" ? "" : " && ") + "TIPO == @" + IndCampo.ToString();
                 Valores.Add(TipoCliente);
                 IndCampo += 1;
 
@@ -320,7 +320,7 @@ namespace BusinessEst.Licitacao
                 Valores.Add(DataIni); Valores.Add(DataFim);
                 IndCampo += 2;
 
-                Filtro += " && TIPO == @" + IndCampo.ToString();
+                Filtro += (Filtro == "" ? "" : " && ") + "TIPO == @" + IndCampo.ToString();
                 Valores.Add(TipoInterna);
                 IndCampo += 1;
 
