@@ -48,8 +48,8 @@ namespace BusinessEst
 
         /// <summary>
         /// Inserts the payment, then, when IntegraBanco is set, creates receivables: one "UN"
-        /// instalment when mTableParc is null or empty, otherwise one per row whose IdTable
-        /// matches, numbered 1, 2, 3.
+        /// instalment when mTableParc is null or has no row whose IdTable matches, otherwise one
+        /// per matching row, numbered 1, 2, 3.
         /// </summary>
         public static void  Salvar(MOVRECEB objMOVRECEB, int IdFilial, int IdCliente, DataTable mTableParc, string IdTable,int IdVendedor=0, bool IntegraBanco=true, int IdConta=0, int CodMov=0)
         {
@@ -71,9 +71,9 @@ namespace BusinessEst
                     // Single quotes are doubled so IdTable cannot break the DataTable filter
                     // expression; a null IdTable matches rows with an empty IdTable.
                     DataRow[] dr = mTableParc.Select("IdTable = '" + (IdTable ?? "").Replace("'", "''") + "'");
-                    // This checks the whole table, not the filtered rows; if rows exist but none
-                    // match IdTable, no instalment is created.
-                    if (mTableParc.Rows.Count==0)
+                    // This checks the filtered rows; if none match IdTable, a single "UN"
+                    // instalment is created.
+                    if (dr.Length==0)
                     {
                         GeraAReceber(objMOVRECEB, IdFilial, IdCliente, IdVendedor, objMOVRECEB.VALOR.Value, DateTime.Now.Date, "UN", IdConta, CodMov);
                     }
