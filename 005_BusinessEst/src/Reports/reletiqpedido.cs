@@ -114,10 +114,10 @@ namespace BusinessEst.reports {
             this.lblEndFilial.Text = f.EnderecoCompleto + ", " + f.BAIRRO + ", " + f.DescCidade + "-" + f.IDUF;
             this.lblTelefoneEmp.Text = f.FONE1;
 
-            // _Volume counts detail rows printed since the report started and is not reset per
-            // order. With two orders and QtdVolume = 3 the labels read 1/3, 2/3, 3/3, 4/3, 5/3,
-            // 6/3.
+            // _Volume counts detail rows of the current order and restarts after QtdVolume rows.
+            // With two orders and QtdVolume = 3 the labels read 1/3, 2/3, 3/3, 1/3, 2/3, 3/3.
             this._Volume += 1;
+            if (this._Volume > QtdVolume) this._Volume = 1;
             this.lblVolume.Text = _Volume.ToString() + "/" + QtdVolume.ToString() + " VOLUMES";
 
         }
@@ -155,9 +155,9 @@ namespace BusinessEst.reports {
                 }
                 sql += ")";
             } else {
-                // Dates are inserted as culture-dependent short date strings, so how SQL Server
-                // reads them depends on the current thread culture and the server's date settings.
-                sql += " and P.DTEMISSAO BETWEEN '" + DataIni.ToShortDateString() + "' AND '" + DataFim.ToShortDateString() + "'";
+                // Dates are inserted as yyyyMMdd strings, which SQL Server reads the same way
+                // regardless of the thread culture and the server's date settings.
+                sql += " and P.DTEMISSAO BETWEEN '" + DataIni.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' AND '" + DataFim.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 if (IdFilial > 0) {
                     sql += " and P.IDFILIAL = " + IdFilial;
                 }
