@@ -605,7 +605,7 @@ namespace BusinessEst.reports
             // xrTableCell14
             // 
             xrTableCell14.DataBindings.AddRange(new XRBinding[] {
-            new XRBinding("Text", null, "CustomSqlQuery.CodProduto")});
+            new XRBinding("Text", null, "CustomSqlQuery.CodPedido")});
             xrTableCell14.Name = "xrTableCell14";
             xrSummary1.FormatString = "Total Geral: {0:D5}";
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
@@ -742,7 +742,7 @@ namespace BusinessEst.reports
             // xrTableCell46
             // 
             xrTableCell46.DataBindings.AddRange(new XRBinding[] {
-            new XRBinding("Text", null, "CustomSqlQuery.CodProduto")});
+            new XRBinding("Text", null, "CustomSqlQuery.CodPedido")});
             xrTableCell46.Name = "xrTableCell46";
             xrSummary4.FormatString = "SubTotal: {0:D5}";
             xrSummary4.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
