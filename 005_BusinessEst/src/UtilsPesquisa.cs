@@ -25,7 +25,7 @@ namespace BusinessEst
             {
                 // Quotes are doubled before the values are put inside SQL string literals.
                 string[] wFaixa = wLocal.Replace("'", "''").Split(mDelimitFaixaLocal);
-                if (wFaixa.Count() == 1)
+                if (wFaixa.Count() == 1 && !String.IsNullOrEmpty(wFaixa[0]))
                 {
                     wWhere += " OR e.local like '" + wFaixa[0].ToString() + "%'";
                 }
@@ -36,8 +36,8 @@ namespace BusinessEst
                         wWhere += " OR (e.local between '" + wFaixa[0].ToString() + "'";
                         wWhere += " and '" + wFaixa[1].ToString() + "')";
                     }
-                    // An item with more than one ">" or an empty "X>" pair adds nothing, while an
-                    // empty item adds "like '%'", which matches every local.
+                    // An item with more than one ">", an empty "X>" pair or an empty item adds
+                    // nothing.
                     if (String.IsNullOrEmpty(wFaixa[0]) && !String.IsNullOrEmpty(wFaixa[1]))
                     {
                         wWhere += " OR e.local like '" + wFaixa[1].ToString() + "%'";
