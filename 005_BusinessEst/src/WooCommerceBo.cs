@@ -69,6 +69,7 @@ namespace BusinessEst
                 catch (Exception ex)
                 {
                     Console.WriteLine(ex.Message);
+                    throw;
                 }
             }
         }
