@@ -194,7 +194,7 @@ namespace BusinessEst
 
         /// <summary>
         /// Runs the query from GetSQLComprasTotaisAnalitico. Despite the name, it totals received
-        /// quantity per product, not value. The connection is not closed here.
+        /// quantity per product, not value. The connection is closed before returning.
         /// </summary>
         public static DataTable GetComprasTotaisAnalitico(Int32 IdEmpresa, Int32 IdFilial, DateTime DtIni, DateTime DtFim, Int32 IdFornecedor, Int32 IdGrupo, Int32 IdProduto)
         {
@@ -206,6 +206,7 @@ namespace BusinessEst
 
             SqlDataAdapter da = new SqlDataAdapter(strSQL, Conn);
             da.Fill(tblResultado);
+            Conn.Close();
 
             return tblResultado;
         }
@@ -228,7 +229,7 @@ namespace BusinessEst
             if (IdFornecedor > 0)
                 strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
             if (IdProduto > 0)
-                strSQL += " and nf.IdProduto = " + IdProduto.ToString();
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
 
             if (IdGrupo > 0)
             {
@@ -255,10 +256,9 @@ namespace BusinessEst
             strSQL += " FROM";
             strSQL += " (";
             strSQL += " select distinct pdi.IDPRODUTO, e.Descricao as Insumo,";
-            // The window is partitioned by requisition, not by product. QtdTotal is therefore the
-            // number of item rows in each requisition, and a product can appear once per distinct
-            // count value.
-            strSQL += " count(pd.IDPEDIDO) OVER(PARTITION BY pd.IdPedido) as QtdTotal";
+            // The window is partitioned by product. QtdTotal is therefore the number of
+            // requisition item rows for each product, and each product appears once.
+            strSQL += " count(pd.IDPEDIDO) OVER(PARTITION BY pdi.IDPRODUTO) as QtdTotal";
             strSQL += " from estpedidoitem pdi";
             strSQL += " inner join estpedido pd on pd.IDPEDIDO = pdi.IDPEDIDO";
             strSQL += " inner join estestoque e on e.idproduto = pdi.idproduto";
