@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DAO;
@@ -46,10 +47,10 @@ namespace BusinessEst
             // order; tables 0 to 3 below depend on this exact order.
             strSQL += " select count(*) as QtdTotalNFs from estreceb nf";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            // Dates are inserted as text from ToShortDateString, so SQL Server reads them using
-            // the client's culture and the server's date settings. With BETWEEN, a DtFim that
+            // Dates are inserted as text in the yyyyMMdd form, which SQL Server reads the same
+            // under any date settings. With BETWEEN, a DtFim that
             // carries no time includes only the first instant of that day when NFData holds times.
-            strSQL += " and nf.NFData between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFData between'" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Situacao = 'AT'";
             strSQL += " and nf.Tipo in ('55','01')";
 
@@ -71,7 +72,7 @@ namespace BusinessEst
             // total can be lower than the sum of all invoice items.
             strSQL += " inner join estestoque e on e.idproduto = nfi.idproduto";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            strSQL += " and nf.NFDATA between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFDATA between'" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Tipo in ('55','01')";
             strSQL += " and nf.Situacao = 'AT'";
 
@@ -80,7 +81,7 @@ namespace BusinessEst
             if (IdFornecedor > 0)
                 strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
             if (IdProduto > 0)
-                strSQL += " and nf.IdProduto = " + IdProduto.ToString();
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
 
             if (IdGrupo > 0)
             {
@@ -106,7 +107,7 @@ namespace BusinessEst
             strSQL += " inner join estreceb nf on nf.IDRECEB = nfi.IDRECEB";
             strSQL += " inner join estestoque e on e.idproduto = nfi.idproduto";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            strSQL += " and nf.NFDATA between'" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFDATA between'" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Tipo in ('55','01')";
             strSQL += " and nf.Situacao = 'AT'";
 
@@ -178,7 +179,7 @@ namespace BusinessEst
             strSQL += " inner join estestoque e on e.idproduto = nfi.idproduto";
             strSQL += " inner join fornecedor fo on fo.idforn = nf.IDFORN";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            strSQL += " and nf.NFData between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFData between '" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Situacao = 'AT'";
             strSQL += " and nf.Tipo in ('55','01')";
 
@@ -187,7 +188,7 @@ namespace BusinessEst
             if (IdFornecedor > 0)
                 strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
             if (IdProduto > 0)
-                strSQL += " and nf.IdProduto = " + IdProduto.ToString();
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
 
             if (IdGrupo > 0)
             {
@@ -214,7 +215,7 @@ namespace BusinessEst
 
         /// <summary>
         /// Runs the per-supplier query directly. Its SQL matches GetSQLComprasTotaisAnalitico, so
-        /// changes must be made in both. The connection is not closed here.
+        /// changes must be made in both. The connection is closed before returning.
         /// </summary>
         public static DataTable GetComprasTotaisAnalitico(Int32 IdEmpresa, Int32 IdFilial, DateTime DtIni, DateTime DtFim, Int32 IdFornecedor, Int32 IdGrupo, Int32 IdProduto)
         {
@@ -232,7 +233,7 @@ namespace BusinessEst
             strSQL += " inner join estestoque e on e.idproduto = nfi.idproduto";
             strSQL += " inner join fornecedor fo on fo.idforn = nf.idforn";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            strSQL += " and nf.NFData between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFData between '" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Situacao = 'AT'";
             strSQL += " and nf.Tipo in ('55','01')";
 
@@ -241,7 +242,7 @@ namespace BusinessEst
             if (IdFornecedor > 0)
                 strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
             if (IdProduto > 0)
-                strSQL += " and nf.IdProduto = " + IdProduto.ToString();
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
 
             if (IdGrupo > 0)
             {
@@ -259,6 +260,7 @@ namespace BusinessEst
 
             SqlDataAdapter da = new SqlDataAdapter(strSQL, Conn);
             da.Fill(tblResultado);
+            Conn.Close();
 
             return tblResultado;
         }
@@ -276,7 +278,7 @@ namespace BusinessEst
             strSQL += " inner join estestoque e on e.idproduto = nfi.idproduto";
             strSQL += " inner join fornecedor fo on fo.idforn = nf.idforn";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            strSQL += " and nf.NFData between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFData between '" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Situacao = 'AT'";
             strSQL += " and nf.Tipo in ('55','01')";
 
@@ -285,7 +287,7 @@ namespace BusinessEst
             if (IdFornecedor > 0)
                 strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
             if (IdProduto > 0)
-                strSQL += " and nf.IdProduto = " + IdProduto.ToString();
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
 
             if (IdGrupo > 0)
             {
@@ -321,7 +323,7 @@ namespace BusinessEst
             strSQL += " inner join estreceb nf on nf.idreceb = nfi.idreceb";
             strSQL += " inner join estestoque e on e.idproduto = nfi.idproduto";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            strSQL += " and nf.NFData between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFData between '" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Situacao = 'AT'";
             strSQL += " and nf.Tipo in ('55','01')";
 
@@ -330,7 +332,7 @@ namespace BusinessEst
             if (IdFornecedor > 0)
                 strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
             if (IdProduto > 0)
-                strSQL += " and nf.IdProduto = " + IdProduto.ToString();
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
 
             if (IdGrupo > 0)
             {
@@ -370,14 +372,14 @@ namespace BusinessEst
             // Invoices whose branch has no filial row are dropped by this inner join.
             strSQL += " inner join filial f on f.idfilial = nf.idfilial";
             strSQL += " where nf.idempresa = " + IdEmpresa.ToString();
-            strSQL += " and nf.NFData between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
+            strSQL += " and nf.NFData between '" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Situacao = 'AT'";
             strSQL += " and nf.Tipo in ('55','01')";
 
             if (IdFornecedor > 0)
                 strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
             if (IdProduto > 0)
-                strSQL += " and nf.IdProduto = " + IdProduto.ToString();
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
 
             if (IdGrupo > 0)
             {
