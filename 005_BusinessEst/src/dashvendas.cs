@@ -104,7 +104,15 @@ namespace BusinessEst
             sql += " order by 1,2";
 
             System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(sql, conn);
-            da.Fill(ds);
+            try
+            {
+                da.Fill(ds);
+            }
+            finally
+            {
+                // Close runs whether or not the query succeeds.
+                conn.Close();
+            }
 
             // With no matching rows, COUNT gives 0 but SUM and AVG give NULL. Each column is
             // checked for DBNull on its own for that reason.
@@ -122,9 +130,6 @@ namespace BusinessEst
                 TicketMedio = Convert.ToDecimal(ds.Tables[0].Rows[0]["TicketMedio"]);
             else
                 TicketMedio = 0;
-
-            // Close runs only when every step above succeeds.
-            conn.Close();
         }
 
         /// <summary>
@@ -449,12 +454,12 @@ namespace BusinessEst
         public static string GetVendasByFormaPag()
         {
             string sql = "";
-            sql += " select t.DESCRICAO as DescFormaPag, count(mov.IDRECEB) as qtd, sum(mov.VALOR) as ValorTotal FROM movreceb mov";
+            sql += " select x.DescFormaPag, count(x.IDRECEB) as qtd, sum(x.VALOR) as ValorTotal FROM (select distinct mov.IDRECEB, t.DESCRICAO as DescFormaPag, mov.VALOR FROM movreceb mov";
             // Only receipts whose TipoMov is 'PD' are joined to orders. The condition is set
             // further down.
             sql += " inner join estpedido p on p.idpedido = idmov";
             // The item and product joins are kept so the group and supplier filters can be
-            // applied. Each receipt row is repeated once per matching item.
+            // applied. The join repeats each receipt row per matching item; the outer query keeps each receipt once.
             sql += " inner JOIN EstPedidoItem epi ON p.IDPEDIDO = epi.IDPEDIDO";
             sql += " inner JOIN EstEstoque e ON epi.IDPRODUTO = e.IDPRODUTO";
             sql += " inner JOIN TIPPAG t ON mov.IDTIPPAG = t.IDTIPPAG";
@@ -481,7 +486,7 @@ namespace BusinessEst
             if (!string.IsNullOrEmpty(Origem))
                 sql += " and p.Origem = '" + EscapeSql(Origem) + "'";
             sql += " and p.DTEMISSAO between '" + DtIni.ToShortDateString() + "' AND '" + DtFim.ToShortDateString() + "'";
-            sql += " GROUP BY t.DESCRICAO";
+            sql += " ) AS x GROUP BY x.DescFormaPag";
             // Position 3 is ValorTotal.
             sql += " ORDER BY 3 DESC";
             return sql;
@@ -672,7 +677,7 @@ namespace BusinessEst
             // MesAno is built without zero padding. For example, March 2024 becomes "3/2024", not
             // "03/2024".
             sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, NomeMes, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio,";
-            sql += " 0 AS QtdAnt, 0.00 as ValorTotalAnt, 0.00 AS TicketMedio";
+            sql += " 0 AS QtdAnt, 0.00 as ValorTotalAnt, 0.00 AS TicketMedioAnt";
             sql += " FROM";
             sql += " (";
             sql += " SELECT YEAR(p.DTEMISSAO) AS Ano, MONTH(p.DTEMISSAO) AS Mes, DATENAME(M, p.DTEMISSAO) AS NomeMes, epi.VLRVENDATOT AS TotalPedido, p.CODPEDIDO  FROM estpedido p";
