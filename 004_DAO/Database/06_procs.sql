@@ -522,7 +522,7 @@ BEGIN
   vFilial := coalesce(nullif(sp_Liberar_Item_Transaction_V4.IDFILIALDEST, 0), r.IDFILIALDEST, r.IDFILIAL);
   vFator := coalesce(nullif(i.FATORENT, 0), 1);
   IF coalesce(r.IDCOMPRA, 0) > 0 THEN
-    UPDATE EstCompraItem c SET QTDRECEB = i.QTRECEB, SITUACAO = CASE WHEN c.QTDPEDIDO = i.QTRECEB THEN 'F' ELSE c.SITUACAO END
+    UPDATE EstCompraItem c SET QTDRECEB = coalesce(c.QTDRECEB, 0) + i.QTRECEB, SITUACAO = CASE WHEN c.QTDPEDIDO = coalesce(c.QTDRECEB, 0) + i.QTRECEB THEN 'F' ELSE c.SITUACAO END
      WHERE c.IDCOMPRAITEM = (SELECT c2.IDCOMPRAITEM FROM EstCompraItem c2 WHERE c2.IDCOMPRA = r.IDCOMPRA AND c2.IDPRODUTO = i.IDPRODUTO
                               ORDER BY c2.IDCOMPRAITEM LIMIT 1)
     RETURNING c.IDCOMPRAITEM INTO i.IDCOMPRAITEM;
@@ -534,11 +534,11 @@ BEGIN
    WHERE e.IDPRODUTO = i.IDPRODUTO;
   IF coalesce(r.CODPEDIDO, 0) = 0 THEN
     UPDATE EstEstoque e SET CUSTOCONTAB = vCusto, CUSTOUNIT = round(i.VLRUNIT / vFator, 4),
-           CUSTOMEDIO = CASE WHEN e.CUSTOMEDIO > 0 AND vAnt > 0 THEN round((vAnt * e.CUSTOMEDIO + i.QTRECEB * vCusto) / (vAnt + i.QTRECEB), 4)
+           CUSTOMEDIO = CASE WHEN e.CUSTOMEDIO > 0 AND vAnt > 0 THEN round((vAnt * e.CUSTOMEDIO + i.QTRECEB * vFator * vCusto) / (vAnt + i.QTRECEB * vFator), 4)
                              ELSE round(vCusto, 4) END
      WHERE e.IDPRODUTO = i.IDPRODUTO;
     UPDATE EstEstoqueCC c SET CUSTOMEDIO = CASE WHEN c.CUSTOMEDIO > 0 AND vAnt > 0
-                                                THEN round((vAnt * c.CUSTOMEDIO + i.QTRECEB * vCusto) / (vAnt + i.QTRECEB), 4)
+                                                THEN round((vAnt * c.CUSTOMEDIO + i.QTRECEB * vFator * vCusto) / (vAnt + i.QTRECEB * vFator), 4)
                                                 ELSE round(vCusto, 4) END
      WHERE c.IDPRODUTO = i.IDPRODUTO AND c.IDLOCAL = vFilial;
   END IF;
