@@ -93,5 +93,39 @@ namespace Enterprise.Tests.Procs
                 Assert.Equal(id, ctx.EstPedido.Single(p => p.IDPEDIDO == pedido.IDPEDIDO).IDNF);
             }
         }
+
+        // A purchase order of 3 boxes received across two invoices (1 box, then 2) is finished once both are released; the
+        // first box of 12 units at 2.00 each, on 12 units at 1.00, averages the cost per unit to 1.50.
+        [Fact]
+        public void OrderReceivedAcrossTwoInvoicesInBoxesIsFinishedAndAveragesCostPerUnit()
+        {
+            int cod = new Random().Next(100000, 900000);
+            var prod = Add(new EstEstoque { IDEMPRESA = 1, CODPRODUTO = cod, DESCRICAO = "Caixa de parafusos", CUSTOMEDIO = 1m });
+            Add(new EstEstoqueCC { IDPRODUTO = prod.IDPRODUTO, IDLOCAL = 1, ESTOQUE = 12m, CUSTOMEDIO = 1m });
+            var compra = Add(new EstCompra { IDEMPRESA = 1, IDFILIAL = 1, IDFORN = 1, SITUACAO = "AB" });
+            var itemCompra = Add(new EstCompraItem { IDCOMPRA = compra.IDCOMPRA, IDPRODUTO = prod.IDPRODUTO, QTDPEDIDO = 3m, QTDRECEB = 0m, SITUACAO = "AB" });
+            foreach (var caixas in new[] { 1m, 2m })
+            {
+                var itens = Tabela(ItemReceb);
+                itens.Rows.Add(0, prod.IDPRODUTO, caixas, 24m, null, null, caixas * 24m, null, null, null, null, null, null, null, null, 12m, null,
+                    null, null, null, "CX", 1, null, "N");
+                var receb = new EstReceb { IDEMPRESA = 1, IDFILIAL = 1, IDFILIALDEST = 1, DTEMISSAO = DateTime.Today, NFNUM = cod + "-" + caixas,
+                    OPCAD = 1, SITUACAO = "PD", TIPO = "55", IDCOMPRA = compra.IDCOMPRA };
+                EstRecebBo.Transacao.SalvarSQL(receb, itens, Tabela(PagDup), MDMovRecebItemLote.CriaDataTable());
+                int id = EstRecebBo.Transacao.IdReceb;
+                int item;
+                using (var ctx = new WeldaraEntities())
+                    item = ctx.EstRecebItem.Single(i => i.IDRECEB == id).IDRECEBITEM;
+                Assert.StartsWith("OK", EstRecebItemBo.Liberar_Item_Transaction(id, item, 0m, 2m, 0m, 1, 1));
+                if (caixas == 1m)
+                    Assert.Equal(1.5m, EstEstoqueBo.GetByID(prod.IDPRODUTO).CUSTOMEDIO);
+            }
+
+            using (var ctx = new WeldaraEntities())
+            {
+                var oc = ctx.EstCompraItem.Single(i => i.IDCOMPRAITEM == itemCompra.IDCOMPRAITEM);
+                Assert.Equal(("F", 3m), (oc.SITUACAO, oc.QTDRECEB ?? 0));
+            }
+        }
     }
 }
