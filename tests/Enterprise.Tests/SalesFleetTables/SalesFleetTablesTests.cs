@@ -125,5 +125,23 @@ namespace Enterprise.Tests.SalesFleetTables
             Assert.Equal(plano.IDTABRODIZIO, TabRodizioBo.GetAllByCategoria(empresa, categ.IDCATEGVEIC).Single().IDTABRODIZIO);
             f.Close();
         }
+
+        // frmCadRomaneio: an order issued today at a time of day is among the free orders of the period that ends today.
+        [Fact]
+        public void RomaneioOffersAnOrderIssuedLaterOnTheLastDayOfThePeriod()
+        {
+            int empresa = NovaEmpresa();
+            var cli = Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 1, NOME = "Mercado Central", CODCIDADE = "3550308", SITUACAO = "AT" });
+            var prod = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Caixa", PESO = 3, DIM1 = 10, DIM2 = 10, DIM3 = 10 });
+            var ped = Add(new EstPedido { IDEMPRESA = empresa, IDFILIAL = 1, CODPEDIDO = 1, IDCLIENTE = cli.IDCLIENTE, TPREVENDA = "VE",
+                DTEMISSAO = DateTime.Today.AddHours(10) });
+            Add(new EstPedidoItem { IDPEDIDO = ped.IDPEDIDO, IDPRODUTO = prod.IDPRODUTO, QTDE = 1, PREVENDA = 5, VLRUNIT = 5 });
+
+            var f = Abrir<frmCadRomaneio>(empresa);
+            Clicar(f, "btnBuscarPedidos_Click");
+            var pedidos = (DataTable)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl2").DataSource;
+            Assert.Equal(ped.IDPEDIDO, Convert.ToInt32(pedidos.Rows.Cast<DataRow>().Single()["IDPEDIDO"]));
+            f.Close();
+        }
     }
 }
