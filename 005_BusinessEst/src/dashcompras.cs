@@ -141,14 +141,14 @@ namespace BusinessEst
 
             String sql = "";
 
-            sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, CustoPadrao + Savings as CustoPadrao, Savings, CustoPadrao as CustoReal, Savings / (CustoPadrao - Savings * 100) as SavingPercent";
+            sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, SUM(CustoPadrao) + SUM(Savings) as CustoPadrao, SUM(Savings) as Savings, SUM(CustoPadrao) as CustoReal, SUM(Savings) / SUM(CustoPadrao) * 100 as SavingPercent";
             sql += " FROM";
             sql += " (";
-            // DISTINCT collapses the per-item rows to one row per year and month. This works
-            // because the windowed sums repeat the same value on every row of a partition.
-            sql += " SELECT DISTINCT YEAR(cp.DTEMISSAO) AS Ano, MONTH(cp.DTEMISSAO) AS Mes,";
-            sql += " SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) OVER(PARTITION BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO) ORDER BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO)) as CustoPadrao,";
-            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO) ORDER BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO)) AS Savings";
+            // The outer GROUP BY collapses the per-item rows to one row per year and month. Each
+            // order discount is kept on only one of its item rows, so it is summed once.
+            sql += " SELECT YEAR(cp.DTEMISSAO) AS Ano, MONTH(cp.DTEMISSAO) AS Mes,";
+            sql += " cpi.VLRUNIT * cpi.QTDPEDIDO as CustoPadrao,";
+            sql += " CASE WHEN ROW_NUMBER() OVER(PARTITION BY cp.IdCompra ORDER BY cpi.IdProduto) = 1 THEN cp.VLRDESCONTO ELSE 0 END AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             sql += " inner join fornecedor fo on fo.idforn = cp.idforn";
@@ -162,6 +162,7 @@ namespace BusinessEst
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
             sql += " )";
             sql += " AS ct";
+            sql += " group by Ano, Mes";
             // Rows are sorted by year (column 1) and then by month (column 2), in time order.
             sql += " order by 1,2";
 
@@ -171,6 +172,7 @@ namespace BusinessEst
             adapter.SelectCommand.Parameters.AddWithValue("@DtFim", DtFim);
 
             adapter.Fill(dt);
+            myConn.Close();
 
             return dt;
         }
@@ -236,13 +238,13 @@ namespace BusinessEst
 
             String sql = "";
 
-            sql += " SELECT IDFORN, fornecedor, CustoPadrao + Savings as CustoPadrao, Savings, CustoPadrao as CustoReal, (Savings / (CustoPadrao + Savings)) as SavingPercent";
+            sql += " SELECT IDFORN, fornecedor, SUM(CustoPadrao) + SUM(Savings) as CustoPadrao, SUM(Savings) as Savings, SUM(CustoPadrao) as CustoReal, (SUM(Savings) / (SUM(CustoPadrao) + SUM(Savings))) as SavingPercent";
             sql += " FROM";
             sql += " (";
             sql += " select cp.idforn, fo.nome as fornecedor, SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) as CustoPadrao,";
-            // DISTINCT makes orders that share the same discount value count that value once per
+            // The inner rows are grouped per order, so each order discount is counted once per
             // supplier.
-            sql += " SUM(distinct cp.VLRDESCONTO) AS Savings";
+            sql += " cp.VLRDESCONTO AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             sql += " inner join estestoque e on e.idproduto = cpi.idproduto";
@@ -270,9 +272,10 @@ namespace BusinessEst
             sql += " and cp.DtEmissao between @DtIni and @DtFim";
             sql += " and cp.Situacao = 'A'";
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
-            sql += " group by cp.idforn, fo.nome";
+            sql += " group by cp.idforn, fo.nome, cp.idcompra, cp.VLRDESCONTO";
             sql += " )";
             sql += " AS ct";
+            sql += " group by IDFORN, fornecedor";
             // Column 5 is CustoReal, so the suppliers with the largest item totals come first.
             sql += " order by 5 desc";
             SqlDataAdapter adapter = new SqlDataAdapter(sql, myConn);
@@ -280,6 +283,7 @@ namespace BusinessEst
             adapter.SelectCommand.Parameters.AddWithValue("@DtIni", DtIni);
             adapter.SelectCommand.Parameters.AddWithValue("@DtFim", DtFim);
             adapter.Fill(dt);
+            myConn.Close();
 
             return dt;
         }
@@ -348,9 +352,8 @@ namespace BusinessEst
             sql += " (";
             // Insumo holds only the first 25 characters of the product description.
             sql += " select distinct cpi.IDPRODUTO, substring(e.Descricao,1,25) as Insumo, SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) OVER(PARTITION BY cpi.IdProduto) as CustoPadrao,";
-            // The discount is partitioned by order, not by product. If a product appears on
-            // several orders, DISTINCT keeps one row for each different order discount.
-            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY cp.IdCompra) AS Savings";
+            // The discount is partitioned by product, so DISTINCT keeps one row for each product.
+            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY cpi.IdProduto) AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             sql += " inner join estestoque e on e.idproduto = cpi.idproduto";
@@ -370,6 +373,7 @@ namespace BusinessEst
             adapter.SelectCommand.Parameters.AddWithValue("@DtFim", DtFim);
 
             adapter.Fill(dt);
+            myConn.Close();
 
             return dt;
         }
@@ -427,13 +431,13 @@ namespace BusinessEst
         {
             String sql = "";
 
-            sql += " SELECT top 10 IdFilial, Descricao, CustoPadrao + Savings as CustoPadrao, Savings, CustoPadrao as CustoReal, Savings / (CustoPadrao * 100) as SavingPercent";
+            sql += " SELECT top 10 IdFilial, Descricao, SUM(CustoPadrao) + SUM(Savings) as CustoPadrao, SUM(Savings) as Savings, SUM(CustoPadrao) as CustoReal, SUM(Savings) / (SUM(CustoPadrao) * 100) as SavingPercent";
             sql += " FROM";
             sql += " (";
             // Branch descriptions come from the filial table. The inner join drops orders whose
             // branch has no row there.
-            sql += " select distinct cp.IDFILIAL, f.Descricao, SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) OVER(PARTITION BY cp.IdFilial) as CustoPadrao,";
-            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY cp.IdCompra) AS Savings";
+            sql += " select cp.IDFILIAL, f.Descricao, cpi.VLRUNIT * cpi.QTDPEDIDO as CustoPadrao,";
+            sql += " CASE WHEN ROW_NUMBER() OVER(PARTITION BY cp.IdCompra ORDER BY cpi.IdProduto) = 1 THEN cp.VLRDESCONTO ELSE 0 END AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             sql += " inner join estestoque e on e.idproduto = cpi.idproduto";
@@ -460,6 +464,7 @@ namespace BusinessEst
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
             sql += " )";
             sql += " AS ct";
+            sql += " group by IdFilial, Descricao";
             sql += " order by 5 desc";
 
             return sql;
