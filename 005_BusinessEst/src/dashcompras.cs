@@ -185,12 +185,12 @@ namespace BusinessEst
         {
             String sql = "";
 
-            sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, CustoPadrao + Savings as CustoPadrao, Savings, CustoPadrao as CustoReal, Savings / (CustoPadrao * 100) as SavingPercent";
+            sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, SUM(CustoPadrao) + SUM(Savings) as CustoPadrao, SUM(Savings) as Savings, SUM(CustoPadrao) as CustoReal, SUM(Savings) / (SUM(CustoPadrao) * 100) as SavingPercent";
             sql += " FROM";
             sql += " (";
-            sql += " SELECT DISTINCT YEAR(cp.DTEMISSAO) AS Ano, MONTH(cp.DTEMISSAO) AS Mes,";
-            sql += " SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) OVER(PARTITION BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO) ORDER BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO)) as CustoPadrao,";
-            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO) ORDER BY YEAR(cp.DTEMISSAO), MONTH(cp.DTEMISSAO)) AS Savings";
+            sql += " SELECT YEAR(cp.DTEMISSAO) AS Ano, MONTH(cp.DTEMISSAO) AS Mes,";
+            sql += " cpi.VLRUNIT * cpi.QTDPEDIDO as CustoPadrao,";
+            sql += " CASE WHEN ROW_NUMBER() OVER(PARTITION BY cp.IdCompra ORDER BY cpi.IdProduto) = 1 THEN cp.VLRDESCONTO ELSE 0 END AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             sql += " inner join estestoque e on e.idproduto = cpi.idproduto";
@@ -221,6 +221,7 @@ namespace BusinessEst
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
             sql += " )";
             sql += " AS ct";
+            sql += " group by Ano, Mes";
             sql += " order by 1,2";
 
             return sql;
@@ -289,18 +290,18 @@ namespace BusinessEst
         }
 
         /// <summary>
-        /// Returns the per-supplier SQL text. The totals come from window sums partitioned by
-        /// supplier, and DISTINCT leaves one row for each supplier.
+        /// Returns the per-supplier SQL text. The outer GROUP BY leaves one row for each supplier,
+        /// and each order discount is summed once.
         /// </summary>
         public static String GetSQLComprasTotaisAnalitico(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, int IdFornecedor, int IdGrupo, int IdProduto)
         {
             String sql = "";
 
-            sql += " SELECT IDFORN, fornecedor, CustoPadrao + Savings as CustoPadrao, Savings, CustoPadrao as CustoReal, Savings / (CustoPadrao * 100) as SavingPercent";
+            sql += " SELECT IDFORN, fornecedor, SUM(CustoPadrao) + SUM(Savings) as CustoPadrao, SUM(Savings) as Savings, SUM(CustoPadrao) as CustoReal, SUM(Savings) / (SUM(CustoPadrao) * 100) as SavingPercent";
             sql += " FROM";
             sql += " (";
-            sql += " select distinct cp.idforn, fo.nome as fornecedor, SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) OVER(PARTITION BY cp.IdForn) as CustoPadrao,";
-            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY cp.IdForn) AS Savings";
+            sql += " select cp.idforn, fo.nome as fornecedor, cpi.VLRUNIT * cpi.QTDPEDIDO as CustoPadrao,";
+            sql += " CASE WHEN ROW_NUMBER() OVER(PARTITION BY cp.IdCompra ORDER BY cpi.IdProduto) = 1 THEN cp.VLRDESCONTO ELSE 0 END AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             sql += " inner join estestoque e on e.idproduto = cpi.idproduto";
@@ -329,6 +330,7 @@ namespace BusinessEst
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
             sql += " )";
             sql += " AS ct";
+            sql += " group by IDFORN, fornecedor";
             sql += " order by 5 desc";
 
             return sql;
@@ -390,7 +392,7 @@ namespace BusinessEst
             sql += " FROM";
             sql += " (";
             sql += " select distinct cpi.IDPRODUTO, substring(e.Descricao,1,25) as Insumo, SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) OVER(PARTITION BY cpi.IdProduto) as CustoPadrao,";
-            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY cp.IdCompra) AS Savings";
+            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY cpi.IdProduto) AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             sql += " inner join estestoque e on e.idproduto = cpi.idproduto";
@@ -478,11 +480,11 @@ namespace BusinessEst
         {
             String sql = "";
 
-            sql += " SELECT top 10 IDCCusto, Descricao, CustoPadrao + Savings as CustoPadrao, Savings, CustoPadrao as CustoReal, Savings / (CustoPadrao * 100) as SavingPercent";
+            sql += " SELECT top 10 IDCCusto, Descricao, SUM(CustoPadrao) + SUM(Savings) as CustoPadrao, SUM(Savings) as Savings, SUM(CustoPadrao) as CustoReal, SUM(Savings) / (SUM(CustoPadrao) * 100) as SavingPercent";
             sql += " FROM";
             sql += " (";
-            sql += " select distinct sol.IDCCUSTO, cc.Descricao, SUM(cpi.VLRUNIT * cpi.QTDPEDIDO) OVER(PARTITION BY sol.IDCCUSTO) as CustoPadrao,";
-            sql += " SUM(cp.VLRDESCONTO) OVER(PARTITION BY sol.IdCCusto) AS Savings";
+            sql += " select sol.IDCCUSTO, cc.Descricao, cpi.VLRUNIT * cpi.QTDPEDIDO as CustoPadrao,";
+            sql += " CASE WHEN ROW_NUMBER() OVER(PARTITION BY cp.IdCompra, sol.IdCCusto ORDER BY cpi.IdProduto) = 1 THEN cp.VLRDESCONTO ELSE 0 END AS Savings";
             sql += " from estcompraitem cpi";
             sql += " inner join estcompra cp on cp.idcompra = cpi.idcompra";
             // The cost centre is taken from the purchase request linked to each order item.
@@ -515,6 +517,7 @@ namespace BusinessEst
             sql += " and cpi.VLRUNIT > 0 and cpi.QTDPEDIDO > 0";
             sql += " )";
             sql += " AS ct";
+            sql += " group by IDCCusto, Descricao";
             sql += " order by 5 desc";
 
             return sql;
