@@ -89,6 +89,32 @@ namespace Enterprise.Tests.Maps
             f.Close();
         }
 
+        // btnDashCompras: FrmDashCompras's month and supplier rows count an order's discount once, not once per item; the Top 10 lists each product once.
+        [Fact]
+        public void PurchasingDashboardCountsEachOrdersDiscountOnce()
+        {
+            int empresa = NovaEmpresa();
+            int forn = Inserir("insert into FORNECEDOR (IDEMPRESA, CODFORN, NOME) values (@p0, 1, 'Fornecedor Compras')", empresa);
+            int prego = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, SITUACAO) values (@p0, 1, 'Prego', 'AT')", empresa);
+            int cola = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, SITUACAO) values (@p0, 2, 'Cola', 'AT')", empresa);
+            foreach (var (desconto, produtos) in new[] { (20m, new[] { prego, cola }), (10m, new[] { prego }) })
+            {
+                int compra = Inserir("insert into EstCompra (IDEMPRESA, IDFILIAL, IDFORN, DTEMISSAO, VLRDESCONTO, SITUACAO) values (@p0, 1, @p1, @p2, @p3, 'A')", empresa, forn, DateTime.Today, desconto);
+                foreach (int produto in produtos)
+                    Inserir("insert into EstCompraItem (IDCOMPRA, IDPRODUTO, QTDPEDIDO, VLRUNIT) values (@p0, @p1, 1, 100)", compra, produto);
+            }
+            var f = Abrir<global::BrivoFen.Relatorios.FrmDashCompras>(empresa);
+            Pesquisar(f);
+            Assert.Equal(30m.ToString("n2"), Texto(f, "txtSavings"));
+            foreach (string grid in new[] { "gridControl1", "gridControl2" })
+            {
+                DataRow linha = Linhas(f, grid).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { 330m, 30m, 300m }, new[] { "CustoPadrao", "Savings", "CustoReal" }.Select(c => Convert.ToDecimal(linha[c])));
+            }
+            Assert.Equal(new[] { "Prego", "Cola" }, Linhas(f, "gridControl3").Rows.Cast<DataRow>().Select(r => r["Insumo"].ToString()));
+            f.Close();
+        }
+
         // btnMapaCustoVeiculo: each vehicle's fuel and direct-application costs of the period and their total; a vehicle without costs is left out.
         [Fact]
         public void VehicleCostMapListsTheCostsEnteredPerVehicle()
