@@ -115,6 +115,25 @@ namespace Enterprise.Tests.Maps
             f.Close();
         }
 
+        // btnDashAlmox: FrmDashAlmox's Top 10 lists each requested product once, with the number of requisition items that asked for it.
+        [Fact]
+        public void WarehouseDashboardListsEachRequestedProductOnce()
+        {
+            int empresa = NovaEmpresa();
+            int luva = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, SITUACAO) values (@p0, 1, 'Luva', 'AT')", empresa);
+            int bota = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, SITUACAO) values (@p0, 2, 'Bota', 'AT')", empresa);
+            foreach (int[] produtos in new[] { new[] { luva }, new[] { luva, bota } })
+            {
+                int requisicao = Inserir("insert into EstPedido (IDEMPRESA, IDFILIAL, DTEMISSAO, SITUACAO, TPREVENDA) values (@p0, 1, @p1, 'AT', 'RI')", empresa, DateTime.Today);
+                foreach (int produto in produtos)
+                    Inserir("insert into EstPedidoItem (IDPEDIDO, IDPRODUTO, QTDE, PREVENDA, VLRDESCONTO, VLRUNIT, PRCCUSTO) values (@p0, @p1, 1, 0, 0, 0, 0)", requisicao, produto);
+            }
+            var f = Abrir<global::BrivoFen.Relatorios.FrmDashAlmox>(empresa);
+            Pesquisar(f);
+            Assert.Equal(new[] { "Luva 2", "Bota 1" }, Linhas(f, "gridControl3").Rows.Cast<DataRow>().Select(r => r["Insumo"] + " " + Convert.ToInt32(r["QtdTotal"])));
+            f.Close();
+        }
+
         // btnMapaCustoVeiculo: each vehicle's fuel and direct-application costs of the period and their total; a vehicle without costs is left out.
         [Fact]
         public void VehicleCostMapListsTheCostsEnteredPerVehicle()
