@@ -217,5 +217,21 @@ namespace Enterprise.Tests.Fiscal
             previa.Close(); r.Close();
             Assert.Equal(new[] { 100m, 100m, 18m }, linhas.Last(l => l.Trim() != "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Take(3).Select(decimal.Parse));
         }
+
+        // SPED register 1601 (GetTotEletronicos): an order's card payment counts once, also when the order's coupon number
+        // is its NF-e's number and another company has a note of that number.
+        [Fact]
+        public void SpedElectronicPaymentsCountAnOrdersPaymentOnce()
+        {
+            int empresa = NovaEmpresa(), outra = NovaEmpresa();
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 9, NOME = "Rede Cartoes", SITUACAO = "AT" });
+            var cartao = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Cartao", IDTIPDOC = 1, IDFONREC = 1, IDFORN = forn.IDFORN, ELETRONICO = 1 });
+            var nf = Add(new EstNF { IDEMPRESA = empresa, IDFILIAL = 1, DTEMISSAO = new DateTime(2026, 3, 10), SITUACAO = "AT", TIPO = "S", NFSERIE = "1", NFNUM = 12, NFESPECIE = "55" });
+            Add(new EstNF { IDEMPRESA = outra, IDFILIAL = 1, DTEMISSAO = new DateTime(2026, 3, 10), SITUACAO = "AT", TIPO = "S", NFSERIE = "1", NFNUM = 12, NFESPECIE = "65" });
+            var pd = Add(new EstPedido { IDEMPRESA = empresa, IDFILIAL = 1, CODPEDIDO = 1, TIPO = "PD", SITUACAO = "AT", IDNF = nf.IDNFE, CUPOM = 12 });
+            Add(new MOVRECEB { IDTIPPAG = cartao.IDTIPPAG, VALOR = 150m, TIPOMOV = "PD", IDMOV = pd.IDPEDIDO });
+            var sped = new SpedFiscalBo { IdEmpresa = empresa, IdFilial = 1, DataIni = new DateTime(2026, 3, 1), DataFim = new DateTime(2026, 3, 31) };
+            Assert.Equal(150m, Convert.ToDecimal(sped.GetTotEletronicos().Rows.Cast<System.Data.DataRow>().Single()["Total"]));
+        }
     }
 }
