@@ -701,6 +701,7 @@ namespace BusinessEst.reports
             if (this.CodPedido > 0)
             {
                 rSQL = rSQL + " and P.CODPEDIDO = " + this.CodPedido.ToString();
+                rSQL = rSQL + " GROUP BY P.IDCCUSTO, CC.CODCCUSTO, CC.DESCRICAO, GR.IDGRUPO, GR.CODGRUPO, GR.DESCRICAO";
             }
             else
             {
