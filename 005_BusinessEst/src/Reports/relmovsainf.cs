@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -245,8 +246,8 @@ namespace BusinessEst.reports
                 }
                 else
                 {
-                    cmd += " and NF.DTEMISSAO BETWEEN '" + DataIni.ToShortDateString()
-                      + "' AND '" + DataFim.ToShortDateString() + "'";
+                    cmd += " and NF.DTEMISSAO >= '" + DataIni.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture)
+                      + "' AND NF.DTEMISSAO < '" + DataFim.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                     if (IdFilial > 0)
                         cmd += " and (NF.IDFILIAL = " + IdFilial.ToString() + ")";
                     if (IdCliente > 0)
@@ -1048,7 +1049,7 @@ namespace BusinessEst.reports
             // 
             GroupHeader3.Controls.AddRange(new XRControl[] { xrTable6 });
             GroupHeader3.GroupFields.AddRange(new GroupField[] {
-                new GroupField("CODFORN", XRColumnSortOrder.Ascending),
+                new GroupField("IDCLIENTE", XRColumnSortOrder.Ascending),
                 new GroupField("NFNUM", XRColumnSortOrder.Ascending) });
             GroupHeader3.HeightF = 18.75F;
             GroupHeader3.Level = 1;
