@@ -206,5 +206,23 @@ namespace Enterprise.Tests.Warehouse
             var linha = ((List<BusinessEst.reports.relmoventnf.Linha>)rel.DataSource).Single();
             Assert.Equal(("100", 30m, 2m, "Fornecedor 8 - Casa do Parafuso"), (linha.NFNUM, linha.VLRTOTAL, linha.VLRFRETE, linha.Grupo));
         }
+
+        // Issues by cost centre and group (relmovsaiccustoxgrupo, frmRelSaiCcustoGrupo) for one requisition's number.
+        [Fact]
+        public void CostCentreByGroupReportTotalsTheRequisitionGivenByItsNumber()
+        {
+            int empresa = Sessao();
+            var cc = Add(new CCUSTO { IDEMPRESA = empresa, CODCCUSTO = 4, DESCRICAO = "Oficina" });
+            var grupo = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "2", DESCRICAO = "EPI" });
+            var luva = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 7, DESCRICAO = "Luva de raspa", IDGRUPO = grupo.IDGRUPO, TIPOPROD = "P" });
+            var req = Add(new EstPedido { IDEMPRESA = empresa, IDFILIAL = 1, CODPEDIDO = 5, TIPO = "RQ", TPREVENDA = "RI", SITUACAO = "AT", IDCCUSTO = cc.IDCCUSTO, DTEMISSAO = DateTime.Today });
+            Add(new EstPedidoItem { IDPEDIDO = req.IDPEDIDO, IDPRODUTO = luva.IDPRODUTO, QTDE = 3m, VLRVENDATOT = 12m });
+            var rel = new BusinessEst.reports.relmovsaiccustoxgrupo { IdEmpresa = empresa, CodPedido = 5, DataIni = DateTime.Today, DataFim = DateTime.Today };
+            rel.ConfiguraReport();
+            var dados = (DevExpress.DataAccess.Sql.SqlDataSource)rel.DataSource;
+            dados.Fill();
+            var linha = dados.Tables["CustomSqlQuery"].Rows.Cast<DataRow>().Single();
+            Assert.Equal((3m, 12m), (Convert.ToDecimal(linha["TotQtd"]), Convert.ToDecimal(linha["TotValor"])));
+        }
     }
 }
