@@ -686,9 +686,9 @@ namespace BusinessEst.reports
             // drop the item.
             rSQL = rSQL + " and (P1.SITUACAO <> 'CA'  OR P1.SITUACAO is null)";
             rSQL = rSQL + " and P.IDEMPRESA = " + this.IdEmpresa.ToString();
-            // Dates go in as text in the current culture's short format, so the server must read
-            // the same day/month order. BETWEEN includes both ends.
-            rSQL = rSQL + " and P.DTEMISSAO BETWEEN '" + this.DataIni.ToShortDateString() + "' AND '" + this.DataFim.ToShortDateString() + "'";
+            // Dates go in as yyyyMMdd text, which the server reads the same way whatever the
+            // culture or its date settings. BETWEEN includes both ends.
+            rSQL = rSQL + " and P.DTEMISSAO BETWEEN '" + this.DataIni.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' AND '" + this.DataFim.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
             // An empty value or "T" means every product type. Only the first select is filtered by
             // type. Quotes are doubled so the value stays inside the literal.
             if (!string.IsNullOrEmpty(this.TipoProd))
@@ -757,7 +757,7 @@ namespace BusinessEst.reports
                     rSQL = rSQL + " where Apd.CodApd > 0";
                     rSQL = rSQL + " and Apd.SITUACAO = 'AT'";
                     rSQL = rSQL + " and Apd.IDEMPRESA = " + this.IdEmpresa.ToString();
-                    rSQL = rSQL + " and Apd.DTEMISSAO BETWEEN '" + this.DataIni.ToShortDateString() + "' AND '" + this.DataFim.ToShortDateString() + "'";
+                    rSQL = rSQL + " and Apd.DTEMISSAO BETWEEN '" + this.DataIni.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' AND '" + this.DataFim.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
                     if (this.IdFilial > 0)
                     {
                         rSQL = rSQL + " and Apd.IDFILIAL = " + this.IdFilial.ToString();
@@ -795,7 +795,7 @@ namespace BusinessEst.reports
                     rSQL = rSQL + " left outer join Func Fu on Fu.IDFUNC = fa.OPCAD";
                     rSQL = rSQL + " where fa.CODABASTECE > 0";
                     rSQL = rSQL + " and fa.IDEMPRESA = " + this.IdEmpresa.ToString();
-                    rSQL = rSQL + " and fa.DATA BETWEEN '" + this.DataIni.ToShortDateString() + "' AND '" + this.DataFim.ToShortDateString() + "'";
+                    rSQL = rSQL + " and fa.DATA BETWEEN '" + this.DataIni.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' AND '" + this.DataFim.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
                     if (this.IdFilial > 0)
                     {
                         rSQL = rSQL + " and fa.IDFILIAL = " + this.IdFilial.ToString();

@@ -262,9 +262,9 @@ namespace BusinessEst.reports
             sRet += " and P.SITUACAO = 'AT'";
             sRet += " and (P1.SITUACAO <> 'CA'  OR P1.SITUACAO is null)";
             sRet += " and P.IDEMPRESA = " + IdEmpresa.ToString();
-            // BETWEEN includes both ends. The dates are written in the current culture's short
-            // format, so the database must read that format.
-            sRet += " and P.DTEMISSAO BETWEEN '" + DataIni.ToShortDateString() + "' AND '" + DataFim.ToShortDateString() + "'";
+            // BETWEEN includes both ends. The dates are written as yyyyMMdd, which the database
+            // reads the same way whatever the culture.
+            sRet += " and P.DTEMISSAO BETWEEN '" + DataIni.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' AND '" + DataFim.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
 
             // A null, empty or "T" value adds no product type filter.
             if(!string.IsNullOrEmpty(TipoProd))
