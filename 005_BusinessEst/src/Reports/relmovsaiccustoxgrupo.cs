@@ -366,7 +366,7 @@ namespace BusinessEst.reports
             this.xrTableRow3.Weight = 0.6;
             this.xrTableCell9.Name = "xrTableCell9";
             this.xrTableCell9.Weight = 0.0850153471156409;
-            this.xrTableCell14.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "CustomSqlQuery.CodPedido") });
+            this.xrTableCell14.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "CustomSqlQuery.IDGRUPO") });
             this.xrTableCell14.Name = "xrTableCell14";
             summary.FormatString = "Total Geral: {0:D5}";
             summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
@@ -438,7 +438,7 @@ namespace BusinessEst.reports
             this.xrTableRow5.Weight = 0.6;
             this.xrTableCell45.Name = "xrTableCell45";
             this.xrTableCell45.Weight = 0.0850153471156409;
-            this.xrTableCell46.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "CustomSqlQuery.CodPedido") });
+            this.xrTableCell46.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "CustomSqlQuery.IDGRUPO") });
             this.xrTableCell46.Name = "xrTableCell46";
             summary4.FormatString = "SubTotal: {0:D5}";
             summary4.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;

@@ -979,7 +979,7 @@ namespace BusinessEst.reports
             // 
             // xrTableCell46
             // 
-            xrTableCell46.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "CustomSqlQuery.IdMov") });
+            xrTableCell46.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "CustomSqlQuery.CODPRODUTO") });
             xrTableCell46.Name = "xrTableCell46";
             xrSummary7.FormatString = "SubTotal: {0:D5}";
             xrSummary7.Func = SummaryFunc.Count;
