@@ -187,6 +187,10 @@ namespace Enterprise.Tests.Maps
             Pesquisar(f);
             Assert.Equal(20m.ToString("n2"), Texto(f, "txtTotal"));
             Assert.Equal(2, Linhas(f, "gridControl3").Rows.Count);
+            // A second entry of one operator with the same complement and value counts too.
+            Inserir("insert into CHQLANCACD (IDEMPRESA, CODLANCACD, IDCONTA, IDFILIAL, DTEMISSAO, VALOR, COMPLEMENTO, OPCAD) values (@p0, 2, @p1, 1, @p2, 50, 'Suprimento', 1)", empresa, conta, DateTime.Today);
+            Pesquisar(f);
+            Assert.Equal(70m.ToString("n2"), Texto(f, "txtTotal"));
             f.Close();
         }
 
