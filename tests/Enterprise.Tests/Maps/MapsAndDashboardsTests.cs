@@ -191,6 +191,15 @@ namespace Enterprise.Tests.Maps
             Inserir("insert into CHQLANCACD (IDEMPRESA, CODLANCACD, IDCONTA, IDFILIAL, DTEMISSAO, VALOR, COMPLEMENTO, OPCAD) values (@p0, 2, @p1, 1, @p2, 50, 'Suprimento', 1)", empresa, conta, DateTime.Today);
             Pesquisar(f);
             Assert.Equal(70m.ToString("n2"), Texto(f, "txtTotal"));
+            // A service order's receipts of 50, 50 and 100 in one payment type make one row of 200.
+            int cliente = Inserir("insert into CLIENTE (IDEMPRESA, CODCLI, NOME) values (@p0, 1, 'Cliente Caixa')", empresa);
+            int tipo = Inserir("insert into TIPPAG (IDEMPRESA, CODTIPPAG, DESCRICAO, IDTIPDOC, IDFONREC) values (@p0, 1, 'Dinheiro', 1, 1)", empresa);
+            int os = Inserir("insert into TecOsMec (IDEMPRESA, IDFILIAL, CODOS, IDCLIENTE, SITUACAO, OPAPROVA) values (@p0, 1, 1, @p1, 'FC', 1)", empresa, cliente);
+            foreach (decimal valor in new[] { 50m, 50m, 100m })
+                Inserir("insert into MOVRECEB (IDTIPPAG, VALOR, TIPOMOV, IDMOV, DTCADASTRO) values (@p0, @p1, 'OS', @p2, @p3)", tipo, valor, os, DateTime.Today);
+            Pesquisar(f);
+            Assert.Equal(270m.ToString("n2"), Texto(f, "txtTotal"));
+            Assert.Equal(200m, Convert.ToDecimal(Linhas(f, "gridControl2").Rows.Cast<DataRow>().Single()["Valor"]));
             f.Close();
         }
 
