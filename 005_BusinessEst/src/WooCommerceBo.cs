@@ -27,8 +27,6 @@ namespace BusinessEst
                 var command = new System.Data.SqlClient.SqlCommand(sqlExecuta, connection);
                 command.Parameters.AddWithValue("@idwoo", IdWoo);
                 command.Parameters.AddWithValue("@idgrupo", IdGrupo);
-                // Connection and SQL errors are only written to the console; the caller is never
-                // told the update failed.
                 try
                 {
                     connection.Open();
@@ -39,6 +37,7 @@ namespace BusinessEst
                 catch (Exception ex)
                 {
                     Console.WriteLine(ex.Message);
+                    throw;
                 }
             }
         }
