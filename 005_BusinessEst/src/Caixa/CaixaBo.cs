@@ -77,7 +77,7 @@ namespace BusinessEst.Caixa
 
            // The union takes its column names from the first select. That is why this branch's sum
            // needs no alias, but it must keep the same seven columns in the same order.
-           sql += " Union";
+           sql += " Union all";
            sql += " select Os.SITUACAO, mov.IDTIPPAG, pag.DESCRICAO as DescPag,";
            sql += " Os.OPAPROVA, fu.CODFUNC, fu.NOME as NomeFunc,";
            sql += " sum(mov.Valor)";
@@ -217,7 +217,7 @@ namespace BusinessEst.Caixa
 
             sql += " group by Pd.SITUACAO, mov.IDTIPPAG, pag.DESCRICAO, Pd.OPCAD, fu.CODFUNC, fu.NOME";
 
-            sql += " Union";
+            sql += " Union all";
             sql += " select iif(Os.SITUACAO='CA', Os.SITUACAO, 'AT') as Situacao, mov.IDTIPPAG, pag.DESCRICAO as DescPag,";
             sql += " Os.OPAPROVA, fu.CODFUNC, fu.NOME as NomeFunc,";
             sql += " sum(iif(OS.Situacao='CA', mov.Valor*-1, mov.Valor)) ";
