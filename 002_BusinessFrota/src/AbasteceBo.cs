@@ -24,12 +24,12 @@ namespace BusinessFrota
         /// The parameter is matched against IDABASTECE; an unknown id throws at the Entry call
         /// instead of returning null.
         /// </summary>
-        public static FrtABASTECE getByID(int IDTaxa)
+        public static FrtABASTECE getByID(int IDAbastece)
         {
             FrtABASTECE objFrtABASTECE = null;
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                objFrtABASTECE = (from e in context.FrtABASTECE where e.IDABASTECE == IDTaxa select e).FirstOrDefault();
+                objFrtABASTECE = (from e in context.FrtABASTECE where e.IDABASTECE == IDAbastece select e).FirstOrDefault();
                 context.Entry(objFrtABASTECE).State = System.Data.Entity.EntityState.Detached;
             }
             return objFrtABASTECE;

@@ -24,12 +24,12 @@ namespace BusinessFrota
         /// Returns the fuel type with this IDCOMBUSTIVEL, detached so callers can edit it and hand
         /// it back to Alterar without a stale context.
         /// </summary>
-        public static FrtCOMBUSTIVEL getByID(int IDTaxa)
+        public static FrtCOMBUSTIVEL getByID(int IDCombustivel)
         {
             FrtCOMBUSTIVEL objFrtCOMBUSTIVEL;
             using (WeldaraEntities DB = new WeldaraEntities())
             {
-                objFrtCOMBUSTIVEL = DB.FrtCOMBUSTIVEL.Where(e => e.IDCOMBUSTIVEL == IDTaxa).FirstOrDefault();
+                objFrtCOMBUSTIVEL = DB.FrtCOMBUSTIVEL.Where(e => e.IDCOMBUSTIVEL == IDCombustivel).FirstOrDefault();
                 // With no match FirstOrDefault yields null and Entry(null) throws, so a missing id
                 // surfaces as an exception rather than a null result.
                 DB.Entry(objFrtCOMBUSTIVEL).State = System.Data.Entity.EntityState.Detached;

@@ -20,7 +20,7 @@ namespace BusinessFrota
         }
 
 
-        public static FrtDESTINO getByID(Int32 IDTaxa)
+        public static FrtDESTINO getByID(Int32 IDDestino)
         {
             FrtDESTINO objFrtDESTINO;
 
@@ -29,7 +29,7 @@ namespace BusinessFrota
 
                 // Detached before the context closes, so the caller gets an untracked copy; null
                 // when not found.
-                objFrtDESTINO = Contexto.FrtDESTINO.Where(e => e.IDDESTINO == IDTaxa).FirstOrDefault();
+                objFrtDESTINO = Contexto.FrtDESTINO.Where(e => e.IDDESTINO == IDDestino).FirstOrDefault();
 
                 if (objFrtDESTINO != null)
                     Contexto.Entry(objFrtDESTINO).State = System.Data.Entity.EntityState.Detached;

@@ -23,12 +23,12 @@ namespace BusinessFrota
         /// Detached single read; a missing IDEVENTOADIANT throws at Entry(null) instead of
         /// returning null.
         /// </summary>
-        public static FrtEventoAdiant getByID(int IDTaxa)
+        public static FrtEventoAdiant getByID(int IDEventoAdiant)
         {
             FrtEventoAdiant objFrtEventoAdiant;
             using (WeldaraEntities DB = new WeldaraEntities())
             {
-                objFrtEventoAdiant = DB.FrtEventoAdiant.Where(e => e.IDEVENTOADIANT == IDTaxa).FirstOrDefault();
+                objFrtEventoAdiant = DB.FrtEventoAdiant.Where(e => e.IDEVENTOADIANT == IDEventoAdiant).FirstOrDefault();
                 DB.Entry(objFrtEventoAdiant).State = System.Data.Entity.EntityState.Detached;
             }
             return objFrtEventoAdiant;

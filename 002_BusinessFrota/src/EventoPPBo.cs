@@ -21,12 +21,12 @@ namespace BusinessFrota
         /// <summary>
         /// Retorna FrtPPEventos pelo Id
         /// </summary>
-        public static DAO.FrtPPEventos getByID(int IDTaxa)
+        public static DAO.FrtPPEventos getByID(int IDEvento)
         {
             DAO.FrtPPEventos tabela = new DAO.FrtPPEventos();
             using (DAO.WeldaraEntities conexao = new DAO.WeldaraEntities())
             {
-                tabela = conexao.FrtPPEventos.Where(x => x.IDEVENTO == IDTaxa).FirstOrDefault();
+                tabela = conexao.FrtPPEventos.Where(x => x.IDEVENTO == IDEvento).FirstOrDefault();
                 conexao.Entry(tabela).State = System.Data.Entity.EntityState.Detached;
             }
             return tabela;

@@ -20,7 +20,7 @@ namespace BusinessFrota
         }
 
 
-        public static FrtMOTORISTA getByID(Int32 IDTaxa)
+        public static FrtMOTORISTA getByID(Int32 IDMotorista)
         {
             FrtMOTORISTA objFrtMOTORISTA;
 
@@ -29,7 +29,7 @@ namespace BusinessFrota
 
                 // Detached before the context closes, so the caller gets an untracked copy; null
                 // when not found.
-                objFrtMOTORISTA = Contexto.FrtMOTORISTA.Where(e => e.IDMOTORISTA == IDTaxa).FirstOrDefault();
+                objFrtMOTORISTA = Contexto.FrtMOTORISTA.Where(e => e.IDMOTORISTA == IDMotorista).FirstOrDefault();
 
                 if (objFrtMOTORISTA != null)
                     Contexto.Entry(objFrtMOTORISTA).State = System.Data.Entity.EntityState.Detached;

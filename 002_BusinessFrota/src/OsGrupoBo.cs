@@ -26,12 +26,12 @@ namespace BusinessFrota
         /// <summary>
         /// Returns the group detached; an id that does not exist returns null.
         /// </summary>
-        public static DAO.FrtOSGRUPO getByID(Int32 IDTaxa)
+        public static DAO.FrtOSGRUPO getByID(Int32 IDOsGrupo)
 		{
 
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
-                DAO.FrtOSGRUPO objFrtOSGRUPO =  conn.FrtOSGRUPO.Where(e => e.IDOSGRUPO == IDTaxa).FirstOrDefault();
+                DAO.FrtOSGRUPO objFrtOSGRUPO =  conn.FrtOSGRUPO.Where(e => e.IDOSGRUPO == IDOsGrupo).FirstOrDefault();
 				if (objFrtOSGRUPO != null)
 					conn.Entry(objFrtOSGRUPO).State = System.Data.Entity.EntityState.Detached;
                 return objFrtOSGRUPO;

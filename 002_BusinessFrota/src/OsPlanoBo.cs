@@ -27,12 +27,12 @@ namespace BusinessFrota
         /// Returns the plan detached; the id must exist, since the entry is detached without a null
         /// check.
         /// </summary>
-        public static DAO.FrtOSPLANO getByID(Int32 IDTaxa)
+        public static DAO.FrtOSPLANO getByID(Int32 IDOsPlano)
 		{
 
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
-                DAO.FrtOSPLANO objFrtOSPLANO =  conn.FrtOSPLANO.Where(e => e.IDOSPLANO == IDTaxa).FirstOrDefault();
+                DAO.FrtOSPLANO objFrtOSPLANO =  conn.FrtOSPLANO.Where(e => e.IDOSPLANO == IDOsPlano).FirstOrDefault();
 				conn.Entry(objFrtOSPLANO).State = System.Data.Entity.EntityState.Detached;
                 return objFrtOSPLANO;
             }

@@ -27,12 +27,12 @@ namespace BusinessFrota
         /// Returns the link detached from a context that is disposed on return. The id must exist,
         /// because the entry is detached without a null check.
         /// </summary>
-        public static DAO.FrtOSPLANOSERV getByID(Int32 IDTaxa)
+        public static DAO.FrtOSPLANOSERV getByID(Int32 IDOsPlanoServ)
 		{
 
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
-                DAO.FrtOSPLANOSERV objFrtOSPLANOSERV =  conn.FrtOSPLANOSERV.Where(e => e.IDOSPLANOSERV == IDTaxa).FirstOrDefault();
+                DAO.FrtOSPLANOSERV objFrtOSPLANOSERV =  conn.FrtOSPLANOSERV.Where(e => e.IDOSPLANOSERV == IDOsPlanoServ).FirstOrDefault();
 				conn.Entry(objFrtOSPLANOSERV).State = System.Data.Entity.EntityState.Detached;
                 return objFrtOSPLANOSERV;
             }

@@ -27,12 +27,12 @@ namespace BusinessFrota
         /// <summary>
         /// Returns the service detached; an id that does not exist returns null.
         /// </summary>
-        public static DAO.FrtOSSERVICO getByID(Int32 IDTaxa)
+        public static DAO.FrtOSSERVICO getByID(Int32 IDOsServico)
 		{
 
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
-                DAO.FrtOSSERVICO objFrtOSSERVICO =  conn.FrtOSSERVICO.Where(e => e.IDOSSERVICO == IDTaxa).FirstOrDefault();
+                DAO.FrtOSSERVICO objFrtOSSERVICO =  conn.FrtOSSERVICO.Where(e => e.IDOSSERVICO == IDOsServico).FirstOrDefault();
 				if (objFrtOSSERVICO != null)
 					conn.Entry(objFrtOSSERVICO).State = System.Data.Entity.EntityState.Detached;
                 return objFrtOSSERVICO;
@@ -44,12 +44,12 @@ namespace BusinessFrota
         /// Same lookup against the service view, which has the columns for display; the id must
         /// exist there too.
         /// </summary>
-        public static DAO.ViewFrtOsServico getByViewID(Int32 IDTaxa)
+        public static DAO.ViewFrtOsServico getByViewID(Int32 IDOsServico)
         {
 
             using (WeldaraEntities conn = new WeldaraEntities())
             {
-                DAO.ViewFrtOsServico objFrtOSSERVICO = conn.ViewFrtOsServico.Where(e => e.IDOSSERVICO == IDTaxa).FirstOrDefault();
+                DAO.ViewFrtOsServico objFrtOSSERVICO = conn.ViewFrtOsServico.Where(e => e.IDOSSERVICO == IDOsServico).FirstOrDefault();
                 conn.Entry(objFrtOSSERVICO).State = System.Data.Entity.EntityState.Detached;
                 return objFrtOSSERVICO;
             }

@@ -22,16 +22,15 @@ namespace BusinessFrota
             ct.Atualizar(objFrtVEICDOCTO);
         }
         /// <summary>
-        /// The parameter named IDTaxa is compared with IDVEICDOCTO, so callers pass the
-        /// document-link id. A missing id returns null.
+        /// Looks up the vehicle-document link by its IDVEICDOCTO. A missing id returns null.
         /// </summary>
-        public static FrtVEICDOCTO getByID(int IDTaxa)
+        public static FrtVEICDOCTO getByID(int IDVeicDocto)
         {
             // Busca o docto do Veiculo pelo id
             FrtVEICDOCTO objFrtVEICDOCTO = new FrtVEICDOCTO();
             using (var conn = new WeldaraEntities())
             {
-                objFrtVEICDOCTO = conn.FrtVEICDOCTO.Where(e => e.IDVEICDOCTO == IDTaxa).FirstOrDefault();
+                objFrtVEICDOCTO = conn.FrtVEICDOCTO.Where(e => e.IDVEICDOCTO == IDVeicDocto).FirstOrDefault();
                 if (objFrtVEICDOCTO != null)
                     conn.Entry(objFrtVEICDOCTO).State = System.Data.Entity.EntityState.Detached;
             }

@@ -28,12 +28,12 @@ namespace BusinessFrota
         /// Returns the record detached, so later edits are not tracked by a context that is
         /// disposed on return. It returns null when the id has no record.
         /// </summary>
-        public static DAO.FrtVEICPLANOKM getByID(Int32 IDTaxa)
+        public static DAO.FrtVEICPLANOKM getByID(Int32 IDVeicPlanoKM)
 		{
 
 			using (WeldaraEntities conn = new WeldaraEntities())
 			{
-                DAO.FrtVEICPLANOKM objFrtVEICPLANOKM =  conn.FrtVEICPLANOKM.Where(e => e.IDVEICPLANOKM == IDTaxa).FirstOrDefault();
+                DAO.FrtVEICPLANOKM objFrtVEICPLANOKM =  conn.FrtVEICPLANOKM.Where(e => e.IDVEICPLANOKM == IDVeicPlanoKM).FirstOrDefault();
 				if (objFrtVEICPLANOKM != null)
 					conn.Entry(objFrtVEICPLANOKM).State = System.Data.Entity.EntityState.Detached;
                 return objFrtVEICPLANOKM;
