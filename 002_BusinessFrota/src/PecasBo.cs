@@ -16,29 +16,29 @@ namespace BusinessFrota
     {
         public static void Alterar(FrtPECAS objFrtPECAS)
         { new ClasseBaseDao<FrtPECAS>().Atualizar(objFrtPECAS); }
-        public static FrtPECAS getByID(int IdVeiculo)
+        public static FrtPECAS getByID(int IDPeca)
         {
-            FrtPECAS Veic;
+            FrtPECAS Peca;
             using (var contexto = new WeldaraEntities())
             {
-                // Matches the parameter against IDPECA; null when no part has that id.
-                Veic = contexto.FrtPECAS.Where(e => e.IDPECA == IdVeiculo).FirstOrDefault();
-                if (Veic != null)
-                contexto.Entry(Veic).State = EntityState.Detached;
+                // Matches IDPECA; null when no part has that id.
+                Peca = contexto.FrtPECAS.Where(e => e.IDPECA == IDPeca).FirstOrDefault();
+                if (Peca != null)
+                contexto.Entry(Peca).State = EntityState.Detached;
             }
-            return Veic;
+            return Peca;
         }
         public static FrtPECAS getByFerro(int IdEmpresa, string NumFerro)
         {
-            FrtPECAS Veic;
+            FrtPECAS Peca;
             using (var contexto = new WeldaraEntities())
             {
                 // Matches on NUMFERRO alone; the company argument is not part of the filter.
-                Veic = contexto.FrtPECAS.Where(e => e.NUMFERRO == NumFerro).FirstOrDefault();
-                if (Veic != null)
-                contexto.Entry(Veic).State = EntityState.Detached;
+                Peca = contexto.FrtPECAS.Where(e => e.NUMFERRO == NumFerro).FirstOrDefault();
+                if (Peca != null)
+                contexto.Entry(Peca).State = EntityState.Detached;
             }
-            return Veic;
+            return Peca;
         }
 
 

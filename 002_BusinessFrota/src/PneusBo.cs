@@ -23,17 +23,16 @@ namespace BusinessFrota
         }
 
         /// <summary>
-        /// Despite the parameter name, the value is matched against IDPNEU. The result is detached
-        /// so it can be edited and later passed to Alterar without this context tracking it; a
-        /// missing id returns null.
+        /// Looks up the tyre by its IDPNEU. The result is detached so it can be edited and later
+        /// passed to Alterar without this context tracking it; a missing id returns null.
         /// </summary>
-        public static FrtPNEUS getByID(int IdVeiculo)
+        public static FrtPNEUS getByID(int IDPneu)
         {
             FrtPNEUS objFrtPNEUS;
             using (WeldaraEntities ctx = new WeldaraEntities())
             {
                 objFrtPNEUS = (from FrtPNEUS in ctx.FrtPNEUS
-                               where FrtPNEUS.IDPNEU == IdVeiculo
+                               where FrtPNEUS.IDPNEU == IDPneu
                                select FrtPNEUS).FirstOrDefault();
 
                 if (objFrtPNEUS != null)
