@@ -162,12 +162,12 @@ namespace BusinessFrota
         }
 
         //Método para retornar a soma dos itens
-        public static Decimal? ValorTotal(int IdTecOs)
+        public static Decimal? ValorTotal(int IdLocacao)
         {
             using (WeldaraEntities db = new WeldaraEntities())
             {
                 // Sum over a nullable column returns null, not zero, when the rental has no fees.
-                var soma = (from e in db.FrtLocTaxa where e.IDLOCACAO == IdTecOs select e.VLRUNIT).Sum();
+                var soma = (from e in db.FrtLocTaxa where e.IDLOCACAO == IdLocacao select e.VLRUNIT).Sum();
                 return soma;
             }
         }
@@ -175,12 +175,12 @@ namespace BusinessFrota
 
 
         //Método para retornar a quantidade de itens
-        public static Int32 QtdeItens(int IdTecOs)
+        public static Int32 QtdeItens(int IdLocacao)
         {
             using (WeldaraEntities db = new WeldaraEntities())
             {
                 // This returns 0 when the rental has no fees.
-                var qtde = (from e in db.FrtLocTaxa where e.IDLOCACAO == IdTecOs select e.IDLOCTAXA).Count();
+                var qtde = (from e in db.FrtLocTaxa where e.IDLOCACAO == IdLocacao select e.IDLOCTAXA).Count();
                 return qtde;
             }
         }

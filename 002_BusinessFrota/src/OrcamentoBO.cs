@@ -87,20 +87,20 @@ namespace BusinessFrota
         /// Sums VLRUNIT only, with no quantity factor. Sum over nullable decimals gives null when
         /// the set is empty or all values are null.
         /// </summary>
-        public static decimal? ValorTotal(int IdTecOs)
+        public static decimal? ValorTotal(int IdOrcamento)
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                decimal? valor = (from p in context.FrtOrcTaxa where p.IDORCAMENTO == IdTecOs select p.VLRUNIT).Sum();
+                decimal? valor = (from p in context.FrtOrcTaxa where p.IDORCAMENTO == IdOrcamento select p.VLRUNIT).Sum();
                 return valor;
             }
         }
 
-        public static int QtdeItens(int IdTecOs)
+        public static int QtdeItens(int IdOrcamento)
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                int ret = (from p in context.FrtOrcTaxa where p.IDORCAMENTO == IdTecOs select p.IDTAXA).Count();
+                int ret = (from p in context.FrtOrcTaxa where p.IDORCAMENTO == IdOrcamento select p.IDTAXA).Count();
                 return ret;
             }
         }

@@ -123,20 +123,20 @@ namespace BusinessFrota
         /// Sums VLRSERV of the order's items. The result is nullable, and an order with no items
         /// yields null, not zero.
         /// </summary>
-        public static Nullable<decimal> ValorTotal(int IdTecOs)
+        public static Nullable<decimal> ValorTotal(int IdOs)
         {
             using (WeldaraEntities objWeldaraEntities = new WeldaraEntities())
             {
-                var iQuery = objWeldaraEntities.FrtOSITEM.Where(d => d.IDOS == IdTecOs).Select(d => d.VLRSERV).Sum();
+                var iQuery = objWeldaraEntities.FrtOSITEM.Where(d => d.IDOS == IdOs).Select(d => d.VLRSERV).Sum();
                 return iQuery;
                    
             }
         }
-        public static int QtdeItens(int IdTecOs)
+        public static int QtdeItens(int IdOs)
         {
             using (WeldaraEntities objWeldaraEntities = new WeldaraEntities())
             {
-                var iQuery = objWeldaraEntities.FrtOSITEM.Where(d => d.IDOS == IdTecOs).Select(d => d.IDOSITEM).Count();
+                var iQuery = objWeldaraEntities.FrtOSITEM.Where(d => d.IDOS == IdOs).Select(d => d.IDOSITEM).Count();
                 return iQuery;
 
             }
