@@ -11,14 +11,14 @@ namespace BusinessFin
     /// </summary>
     public class BancoBo
     {
-        public static BANCOS GetBanco(string wIdBanco)
+        public static BANCOS GetBanco(string wCodFebraban)
         {
             BANCOS rBanco;
             using (var c = new WeldaraEntities())
             {
                 // Matches on CODFEBRABAN rather than a numeric id; returns null when no bank has
                 // that code.
-                rBanco = c.BANCOS.Where(e => e.CODFEBRABAN == wIdBanco).FirstOrDefault();
+                rBanco = c.BANCOS.Where(e => e.CODFEBRABAN == wCodFebraban).FirstOrDefault();
             }
             return rBanco;
         }

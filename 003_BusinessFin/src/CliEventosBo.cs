@@ -17,12 +17,12 @@ namespace BusinessFin
             return retorno;
         }
 
-        public static CLIEVENTOS getByID(int IDCAT)
+        public static CLIEVENTOS getByID(int IDCliEvento)
         {
             CLIEVENTOS wCLIEVENTOS;
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                wCLIEVENTOS = context.CLIEVENTOS.Where(e => e.IDCLIEVENTO == IDCAT).FirstOrDefault();
+                wCLIEVENTOS = context.CLIEVENTOS.Where(e => e.IDCLIEVENTO == IDCliEvento).FirstOrDefault();
                 if (wCLIEVENTOS != null) context.Entry(wCLIEVENTOS).State = System.Data.Entity.EntityState.Detached;
             }
             return wCLIEVENTOS;

@@ -13,28 +13,28 @@ namespace BusinessFin
     public class DocumentosBo
     {
 
-        public static DAO.DOCUMENTOS GetByID(int IDMovReceb)
+        public static DAO.DOCUMENTOS GetByID(int IDDocumento)
         {
-            DAO.DOCUMENTOS Regra;
+            DAO.DOCUMENTOS Docto;
 
             using (DAO.WeldaraEntities context = new WeldaraEntities())
             {
                 // Sets the command timeout to 10200 seconds for this query.
                 context.Database.CommandTimeout = 10200;
 
-                Regra = (from e in context.DOCUMENTOS where e.IDDOCUMENTO == IDMovReceb select e).FirstOrDefault();
+                Docto = (from e in context.DOCUMENTOS where e.IDDOCUMENTO == IDDocumento select e).FirstOrDefault();
                 // Returns null on a missing row instead of throwing.
-                if (Regra != null) context.Entry(Regra).State = System.Data.Entity.EntityState.Detached;
+                if (Docto != null) context.Entry(Docto).State = System.Data.Entity.EntityState.Detached;
             }
 
-            return Regra;
+            return Docto;
         }
 
 
-        public static DAO.ViewDocumentos GetViewByID(int IDMovReceb)
+        public static DAO.ViewDocumentos GetViewByID(int IDDocumento)
         {
             // Looks up the view through the generic helper keyed on the IDDOCUMENTO column name.
-            return new ClasseBaseDao<DAO.ViewDocumentos>().GetByID("IDDOCUMENTO", IDMovReceb);
+            return new ClasseBaseDao<DAO.ViewDocumentos>().GetByID("IDDOCUMENTO", IDDocumento);
         }
 
         public static List<DOCUMENTOS> GetAllByDoc(string TipoDoc, int IdDoc, string TipoDocAux = "XX", int IdDocAux = 0)
@@ -87,23 +87,23 @@ namespace BusinessFin
 
         public static DOCUMENTOS getDocPadrao(int wIdEmpresa, string TipoDoc, int IdDoc)
         {
-            DAO.DOCUMENTOS Regra;
+            DAO.DOCUMENTOS Docto;
 
             using (DAO.WeldaraEntities context = new WeldaraEntities())
             {
 
                 // The default document is the lowest IDDOCUMENTO of this owner within the company,
                 // or null.
-                Regra = (from e in context.DOCUMENTOS
+                Docto = (from e in context.DOCUMENTOS
                          where e.IDEMPRESA == wIdEmpresa &&
                                e.TPDOC == TipoDoc &&
                                e.IDDOC == IdDoc
                          orderby e.IDDOCUMENTO
                          select e).FirstOrDefault();
-                if (Regra != null) context.Entry(Regra).State = System.Data.Entity.EntityState.Detached;
+                if (Docto != null) context.Entry(Docto).State = System.Data.Entity.EntityState.Detached;
             }
 
-            return Regra;
+            return Docto;
         }
 
 

@@ -93,12 +93,12 @@ namespace BusinessFin
         //FUNÇÃO PARA BUSCAR VÁRIOS PAGAMENTOS DE CONTAS A RECEBER
         //BuscaCliente
         //VndItemBo - Carregar Vendas
-        public static List<RECDUPBX> GetAllByBaixa(DateTime DtIni, DateTime DtFim, int wIDForn, int wIdEmpresa, String Documento)
+        public static List<RECDUPBX> GetAllByBaixa(DateTime DtIni, DateTime DtFim, int wIdCliente, int wIdEmpresa, String Documento)
         {
             List<RECDUPBX> objRecDupBxs;
             using (WeldaraEntities ctxTrans = new WeldaraEntities())
             {
-                if (wIDForn > 0)
+                if (wIdCliente > 0)
                 {
 
 
@@ -111,7 +111,7 @@ namespace BusinessFin
                           e.DTPAG >= DtIni &
                           e.DTPAG <= DtFim &
                           o.IDEMPRESA == wIdEmpresa &
-                          o.IDCLIENTE == wIDForn &
+                          o.IDCLIENTE == wIdCliente &
                           (o.DOCUMENTO == Documento | Documento == "")
                                       orderby e.DTPAG, e.IDRECDUPBX
                                       select new { e, o }).Select(par => par.e));
@@ -137,12 +137,12 @@ namespace BusinessFin
 
         //View Recdup
         //FUNÇÃO PARA BUSCAR VÁRIOS PAGAMENTOS DE CONTAS A RECEBER
-        public static List<ViewRecDupBx> GetAllViewByBaixa(DateTime DtIni, DateTime DtFim, int wIDForn, int wIdEmpresa, String Documento)
+        public static List<ViewRecDupBx> GetAllViewByBaixa(DateTime DtIni, DateTime DtFim, int wIdCliente, int wIdEmpresa, String Documento)
         {
             List<ViewRecDupBx> objRecDupBxs;
             using (WeldaraEntities ctxTrans = new WeldaraEntities())
             {
-                if (wIDForn > 0)
+                if (wIdCliente > 0)
                 {
 
 
@@ -152,7 +152,7 @@ namespace BusinessFin
                           e.DTPAG >= DtIni &
                           e.DTPAG <= DtFim &
                           o.IDEMPRESA == wIdEmpresa &
-                          o.IDCLIENTE == wIDForn &
+                          o.IDCLIENTE == wIdCliente &
                           (o.DOCUMENTO == Documento | Documento == "")
                                       orderby e.DTPAG, e.IDRECDUPBX
                                       select new { e, o }).Select(par => par.e));
@@ -176,7 +176,7 @@ namespace BusinessFin
         }
 
         //BuscaCliente - Consulta Financeiro
-        public static System.Data.DataTable GetAllViewByBaixaDT(DateTime DtIni, DateTime DtFim, int wIDForn, int wIdEmpresa, String Documento)
+        public static System.Data.DataTable GetAllViewByBaixaDT(DateTime DtIni, DateTime DtFim, int wIdCliente, int wIdEmpresa, String Documento)
         {
             SqlConnection vcon = new SqlConnection(Conexao.GetStringConexao());
             SqlCommand vcom = new SqlCommand();
@@ -197,10 +197,10 @@ namespace BusinessFin
             // A customer id of zero or less means all customers. When a document is given, the
             // date range is not applied. Otherwise only the date part of each bound is sent, so
             // with BETWEEN, payments stamped later than midnight on DtFim fall outside the range.
-            if (wIDForn > 0)
+            if (wIdCliente > 0)
             {
                 vsql = vsql + " AND RD.IDCLIENTE = @IDCLIENTE";
-                vcom.Parameters.AddWithValue("@IDCLIENTE", wIDForn);
+                vcom.Parameters.AddWithValue("@IDCLIENTE", wIdCliente);
             }
             if (!string.IsNullOrEmpty(Documento))
             {

@@ -19,13 +19,13 @@ namespace BusinessFin.Cobranca
         /// Returns a detached entity, so the caller can edit it and hand it to Alterar without
         /// sharing a context.
         /// </summary>
-        public static CONDPROCESSOMOV getByID(int IdCondProcesso)
+        public static CONDPROCESSOMOV getByID(int IdProcessoMov)
         {
             CONDPROCESSOMOV objCondProcessoMov;
             using (var db = new WeldaraEntities())
             {
                 objCondProcessoMov = db.CONDPROCESSOMOV
-                                         .Where(e => e.IDPROCESSOMOV == IdCondProcesso)
+                                         .Where(e => e.IDPROCESSOMOV == IdProcessoMov)
                                          .FirstOrDefault();
                 // Entry(null) throws when no movement has this id, so a missing id raises an
                 // exception instead of returning null.
