@@ -184,9 +184,7 @@ namespace BusinessFin
         /// </summary>
         static public void Salvar(PAGDUP objPAGDUP, WeldaraEntities context)
         {
-            int? MaxId = 0;
-
-            MaxId = context.GetId(objPAGDUP.IDEMPRESA, "PAGDUP", 1).Max();
+            int? MaxId = context.GetId(objPAGDUP.IDEMPRESA, "PAGDUP", 1).Max();
 
             objPAGDUP.CODIGO = (int)MaxId;
             if (string.IsNullOrEmpty(objPAGDUP.SITUACAO))
