@@ -16,13 +16,12 @@ namespace BusinessFin
 
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                DAO.CLIVENDA Regra = (from e in context.CLIVENDA where e.IDCLIENTE == IDCLIENTE select e).FirstOrDefault();
-                // Unlike the other lookups, a missing row returns null instead of throwing on
-                // Entry.
-                if (Regra != null)
+                DAO.CLIVENDA CliVenda = (from e in context.CLIVENDA where e.IDCLIENTE == IDCLIENTE select e).FirstOrDefault();
+                // A missing row returns null; only a found row is detached.
+                if (CliVenda != null)
                 {
-                    context.Entry(Regra).State = System.Data.Entity.EntityState.Detached;
-                    return Regra;
+                    context.Entry(CliVenda).State = System.Data.Entity.EntityState.Detached;
+                    return CliVenda;
                 }
                 else
                 {
