@@ -19,10 +19,10 @@ namespace BusinessFrota
             return erros;
         }
 
-        static public FrtBDMEITEM GetByID(int IDOSItem)
+        static public FrtBDMEITEM GetByID(int IDBdmeItem)
         {
             ClasseBaseDao<FrtBDMEITEM> ClasseDao = new ClasseBaseDao<FrtBDMEITEM>();
-            return ClasseDao.GetByID("IDBDMEITEM", IDOSItem);
+            return ClasseDao.GetByID("IDBDMEITEM", IDBdmeItem);
         }
 
         static public List<FrtBDMEITEM> GetAllByBDME(int IDBDME)

@@ -19,10 +19,10 @@ namespace BusinessFrota
             return erros;
         }
 
-        static public FrtBDMPITEM GetByID(int IDOSItem)
+        static public FrtBDMPITEM GetByID(int IDBdmpItem)
         {
             ClasseBaseDao<FrtBDMPITEM> ClasseDao = new ClasseBaseDao<FrtBDMPITEM>();
-            return ClasseDao.GetByID("IDBDMPITEM", IDOSItem);
+            return ClasseDao.GetByID("IDBDMPITEM", IDBdmpItem);
         }
 
         static public List<FrtBDMPITEM> GetAllByBDMP(int IDBDMP)

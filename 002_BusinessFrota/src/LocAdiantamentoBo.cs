@@ -26,10 +26,10 @@ namespace BusinessFrota
 
         #region GetByID
 
-        public static FrtLoc_Adiantamento GetByID(int IDLocTaxa)
+        public static FrtLoc_Adiantamento GetByID(int IDLocAdiantamento)
         {
             ClasseBaseDao<FrtLoc_Adiantamento> dao = new ClasseBaseDao<FrtLoc_Adiantamento>();
-            return dao.GetByID("IDLOCADIANTAMENTO", IDLocTaxa);
+            return dao.GetByID("IDLOCADIANTAMENTO", IDLocAdiantamento);
         }
         public static List<FrtLoc_Adiantamento> GetAllByLocacao(int wIDLOCACAO)
         {

@@ -26,10 +26,10 @@ namespace BusinessFrota
 
         #region GetByID
 
-        public static FrtLocPagMot GetByID(int IDLocTaxa)
+        public static FrtLocPagMot GetByID(int IDLocPagMot)
         {
             ClasseBaseDao<FrtLocPagMot> dao = new ClasseBaseDao<FrtLocPagMot>();
-            return dao.GetByID("IDLOCPAGMOT", IDLocTaxa);
+            return dao.GetByID("IDLOCPAGMOT", IDLocPagMot);
         }
         public static List<FrtLocPagMot> GetAllByLocacao(int wIDLOCACAO)
         {

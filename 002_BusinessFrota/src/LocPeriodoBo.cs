@@ -30,10 +30,10 @@ namespace BusinessFrota
 
         #region GetByID
 
-        public static FrtLocPeriodo GetByID(int IDLocTaxa)
+        public static FrtLocPeriodo GetByID(int IDLocPeriodo)
         {
             ClasseBaseDao<FrtLocPeriodo> dao = new ClasseBaseDao<FrtLocPeriodo>();
-            return dao.GetByID("IDLOCPERIODO", IDLocTaxa);
+            return dao.GetByID("IDLOCPERIODO", IDLocPeriodo);
         }
         public static List<FrtLocPeriodo> GetAllByCliente(int wIDCLIENTE)
         {

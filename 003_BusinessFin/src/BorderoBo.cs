@@ -52,10 +52,10 @@ namespace BusinessFin
             objClasseBaseDao.Atualizar(objBORDERO);
         }
 
-        public static BORDERO GetByID(int IDRecDupChq)
+        public static BORDERO GetByID(int IDBordero)
         {
             ClasseBaseDao<BORDERO> objClasseBaseDao = new ClasseBaseDao<BORDERO>();
-            return objClasseBaseDao.GetByID("IDBORDERO", IDRecDupChq);
+            return objClasseBaseDao.GetByID("IDBORDERO", IDBordero);
         }
 
         public static List<BORDERO> GetAllByEmpresa(int wIdEmpresa)

@@ -62,10 +62,10 @@ namespace BusinessFin
         /// <summary>
         /// Despite the method name, this looks up the IDRECDUPBX column.
         /// </summary>
-        public static CHQLANCACD GetByPagDupBx(int IDPagDupBx)
+        public static CHQLANCACD GetByPagDupBx(int IDRecDupBx)
         {
             ClasseBaseDao<DAO.CHQLANCACD> dalc = new ClasseBaseDao<DAO.CHQLANCACD>();
-            return dalc.GetByID("IDRECDUPBX", IDPagDupBx);
+            return dalc.GetByID("IDRECDUPBX", IDRecDupBx);
         }
 
         public static List<DAO.CHQLANCACD> GetAllByEmpresa(int wIdEmpresa)

@@ -38,10 +38,10 @@ namespace BusinessFin
             objClasseBaseDao.Atualizar(objJUNCAO);
         }
 
-        public static JUNCAO GetByID(int IDRecDupChq)
+        public static JUNCAO GetByID(int IDJuncao)
         {
             ClasseBaseDao<JUNCAO> objClasseBaseDao = new ClasseBaseDao<JUNCAO>();
-            return objClasseBaseDao.GetByID("IDJUNCAO", IDRecDupChq);
+            return objClasseBaseDao.GetByID("IDJUNCAO", IDJuncao);
         }
 
         public static List<JUNCAO> GetAllByEmpresa(int wIdEmpresa)
