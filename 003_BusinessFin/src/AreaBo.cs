@@ -55,8 +55,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.AREA.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO);
-                return roles.ToList();
+                var resultado = context.AREA.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO);
+                return resultado.ToList();
             }
         }
         public static void Salvar(AREA objAREA)

@@ -50,8 +50,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.CCustoByPai(wIdPai).ToList<CCUSTO>();
-                return roles;
+                var resultado = context.CCustoByPai(wIdPai).ToList<CCUSTO>();
+                return resultado;
             }
         }
         public static void Alterar(DAO.CCUSTO objCCUSTO)
@@ -74,8 +74,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.CCUSTO.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO);
-                return roles.ToList();
+                var resultado = context.CCUSTO.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO);
+                return resultado.ToList();
             }
         }
         /// <summary>
@@ -86,8 +86,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.ViewCCusto.Where(e => e.IDEMPRESA == wIdEmpresa && (e.IDSETOR == IdSetor || IdSetor == 0)).OrderBy(e => e.DESCRICAO);
-                return roles.ToList();
+                var resultado = context.ViewCCusto.Where(e => e.IDEMPRESA == wIdEmpresa && (e.IDSETOR == IdSetor || IdSetor == 0)).OrderBy(e => e.DESCRICAO);
+                return resultado.ToList();
             }
         }
 
@@ -98,8 +98,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.CCUSTO.Where(e => e.IDEMPRESA == wIdEmpresa && e.SITUACAO == "AT").OrderBy(e => e.DESCRICAO);
-                return roles.ToList();
+                var resultado = context.CCUSTO.Where(e => e.IDEMPRESA == wIdEmpresa && e.SITUACAO == "AT").OrderBy(e => e.DESCRICAO);
+                return resultado.ToList();
             }
         }
         /// <summary>
@@ -110,8 +110,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.ViewCCusto.Where(e => e.IDEMPRESA == wIdEmpresa && e.SITUACAO == "AT" && (e.IDSETOR == IdSetor || IdSetor == 0)).OrderBy(e => e.DESCRICAO);
-                return roles.ToList();
+                var resultado = context.ViewCCusto.Where(e => e.IDEMPRESA == wIdEmpresa && e.SITUACAO == "AT" && (e.IDSETOR == IdSetor || IdSetor == 0)).OrderBy(e => e.DESCRICAO);
+                return resultado.ToList();
             }
         }
 

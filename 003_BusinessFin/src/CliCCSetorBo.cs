@@ -50,8 +50,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.CLICCSETOR.Where(e => e.IDCLICC == IdCliCC).OrderBy(e => e.IDCLICC);
-                return roles.ToList();
+                var resultado = context.CLICCSETOR.Where(e => e.IDCLICC == IdCliCC).OrderBy(e => e.IDCLICC);
+                return resultado.ToList();
             }
         }
 

@@ -44,8 +44,8 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.CLIEVENTOS.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO);
-                return roles.ToList();
+                var resultado = context.CLIEVENTOS.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO);
+                return resultado.ToList();
             }
         }
 

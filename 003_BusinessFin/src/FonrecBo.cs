@@ -29,8 +29,8 @@ namespace BusinessFin
             {
                 // Children come from the ReceitasByPai database function, so their ordering and
                 // depth are set there.
-                var page = c.ReceitasByPai(wIdPai).ToList<FONREC>();
-                return page;
+                var resultado = c.ReceitasByPai(wIdPai).ToList<FONREC>();
+                return resultado;
             }
         }
         public static List<FONREC> GetAllPaisByEmpresa(int wIdEmpresa)

@@ -46,11 +46,11 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.TAREFAS
+                var resultado = context.TAREFAS
                     .OrderBy(e=> e.IDMODULO)
                     .ThenBy(e => e.IDTAREFA)
                     .ThenBy(e => e.ORDEM);
-                return roles.ToList();
+                return resultado.ToList();
             }
         }
 
@@ -58,9 +58,9 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.TAREFAS
+                var resultado = context.TAREFAS
                     .OrderBy(e => e.DESCRICAO);
-                return roles.ToList();
+                return resultado.ToList();
             }
         }
         /// <summary>
@@ -84,22 +84,22 @@ namespace BusinessFin
             {
                 // Related modules, profiles and operations are loaded eagerly because the context
                 // is disposed before callers can touch navigation properties.
-                var roles = context.TAREFAS.Include("MODULO").Include("PERFILTAF").Include("TAREFASOP")
+                var resultado = context.TAREFAS.Include("MODULO").Include("PERFILTAF").Include("TAREFASOP")
                     .Where(e => e.IDMODULO == IdModulo)
                     .OrderBy(e => e.IDTAREFA)
                     .ThenBy(e=> e.ORDEM);
-                return roles.ToList();
+                return resultado.ToList();
             }
         }
         public static List<TAREFAS> GetAllByModuloGeral_Op(int IdModulo)
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var roles = context.TAREFAS.Include("TAREFASOP")
+                var resultado = context.TAREFAS.Include("TAREFASOP")
                     .Where(e => e.IDMODULO == IdModulo)
                     .OrderBy(e => e.IDTAREFA)
                     .ThenBy(e => e.ORDEM);
-                return roles.ToList();
+                return resultado.ToList();
             }
         }
         /// <summary>
@@ -147,11 +147,11 @@ namespace BusinessFin
             {
                 // The public-sector variant leaves out tasks whose NAOMOSTRARPUB has any value and
                 // sorts by IDPAI rather than IDTAREFA.
-                var roles = context.TAREFAS.Include("MODULO")
+                var resultado = context.TAREFAS.Include("MODULO")
                     .Where(e => e.IDMODULO == IdModulo && e.NAOMOSTRARPUB == null)
                     .OrderBy(e=>e.IDPAI)
                     .ThenBy(e => e.ORDEM);
-                return roles.ToList();
+                return resultado.ToList();
             }
         }
         public static void Salvar(TAREFAS objTAREFA)
