@@ -166,15 +166,15 @@ namespace BusinessFin
         public static void Salvar(TIPPAG objTIPPAG)
         {
 
-            Int32? pCodigo = new Int32?(0);
+            Int32? pCodigo = 0;
             using (WeldaraEntities obj = new WeldaraEntities())
             {
                 // Max over the returned rows; if no row comes back the result is null and
                 // pCodigo.Value below throws.
-                pCodigo = obj.GetId(objTIPPAG.IDEMPRESA, "TIPPAG", new Int32?(1)).Max();
+                pCodigo = obj.GetId(objTIPPAG.IDEMPRESA, "TIPPAG", 1).Max();
             }
 
-            objTIPPAG.CODTIPPAG = new Int32?(pCodigo.Value);
+            objTIPPAG.CODTIPPAG = pCodigo.Value;
 
             ClasseBaseDao<TIPPAG> TipPagDao = new ClasseBaseDao<TIPPAG>();
 
