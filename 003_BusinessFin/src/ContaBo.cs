@@ -90,12 +90,12 @@ namespace BusinessFin
         {
             using (WeldaraEntities context = new WeldaraEntities())
             {
-                var base1 = (from CONTA in context.CONTA
-                             where CONTA.IDEMPRESA == wIdEmpresa
-                             orderby CONTA.DESCRICAO
-                             select CONTA);
+                var contas = (from CONTA in context.CONTA
+                              where CONTA.IDEMPRESA == wIdEmpresa
+                              orderby CONTA.DESCRICAO
+                              select CONTA);
 
-                return base1.ToList();
+                return contas.ToList();
             }
         }
 
