@@ -411,7 +411,7 @@ namespace BusinessFin
         /// Returns SQL for receivable totals per week of due date. Every instalment except
         /// cancelled ones ('CA') is included.
         /// </summary>
-        public static string GetSQLAPagarPorSemana(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
+        public static string GetSQLAReceberPorSemana(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
         {
             string Sql = "";
             Sql += " SELECT semana, ValorTotal, SEMANA_DO_MES";
@@ -610,7 +610,7 @@ namespace BusinessFin
         /// Returns SQL for receivable totals per branch. ValorGrafico is the column the chart
         /// plots.
         /// </summary>
-        public static string GetSQLAPagarPorFilial(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
+        public static string GetSQLAReceberPorFilial(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
         {
             string Sql = "";
             Sql += " SELECT DescFilial, ValorTotal, ValorPago, (ValorTotal - ValorPago) as ValorEmAberto, ";
@@ -668,7 +668,7 @@ namespace BusinessFin
         /// Same as the per-branch query, grouped by revenue source. TOP 10 keeps only the ten
         /// largest totals.
         /// </summary>
-        public static string GetSQLAPagarPorFonRec(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
+        public static string GetSQLAReceberPorFonRec(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
         {
             string Sql = "";
             Sql += " SELECT top 10 DescFonRec, ValorTotal, ValorPago, (ValorTotal - ValorPago) as ValorEmAberto, ";
@@ -725,7 +725,7 @@ namespace BusinessFin
         /// Same as the per-branch query, grouped by the client's category. TipoValor must be "TOT",
         /// "APA" or "PAG".
         /// </summary>
-        public static string GetSQLAPagarPorCategoria(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
+        public static string GetSQLAReceberPorCategoria(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
         {
             string Sql = "";
             Sql += " SELECT DescCateg, ValorTotal, ValorPago, (ValorTotal - ValorPago) as ValorEmAberto, ";
@@ -781,7 +781,7 @@ namespace BusinessFin
         /// Same as the per-branch query, grouped by salesperson name. TipoValor must be "TOT",
         /// "APA" or "PAG".
         /// </summary>
-        public static string GetSQLAPagarPorVendedor(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
+        public static string GetSQLAReceberPorVendedor(int IdEmpresa, int IdFilial, DateTime DtIni, DateTime DtFim, string TipoValor, int IdCliente, int IdFonRec, int IdCategoria, int IdVendedor, string TipoCred)
         {
             string Sql = "";
             Sql += " SELECT NomeVend, ValorTotal, ValorPago, (ValorTotal - ValorPago) as ValorEmAberto, ";
