@@ -59,10 +59,7 @@ namespace BusinessFin
             ClasseBaseDao<DAO.CHQLANCACD> dalc = new ClasseBaseDao<DAO.CHQLANCACD>();
             return dalc.GetByID("IDLANCACD", IDChqLancaCd);
         }
-        /// <summary>
-        /// Despite the method name, this looks up the IDRECDUPBX column.
-        /// </summary>
-        public static CHQLANCACD GetByPagDupBx(int IDRecDupBx)
+        public static CHQLANCACD GetByRecDupBx(int IDRecDupBx)
         {
             ClasseBaseDao<DAO.CHQLANCACD> dalc = new ClasseBaseDao<DAO.CHQLANCACD>();
             return dalc.GetByID("IDRECDUPBX", IDRecDupBx);
