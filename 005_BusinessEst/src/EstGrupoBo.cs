@@ -111,9 +111,9 @@ namespace BusinessEst
                 // The outer query repeats the same Max for every EstGrupo row, so only its first
                 // value is used. FirstOrDefault gives 0 when the table has no rows.
                 var result = (from o in context.EstGrupo
-                              let num = context.EstGrupo.Where(i => i.IDEMPRESA == wIdEmpresa && (i.IDPAI == null || i.IDPAI == wIdPai))
-                                                        .Select(i => i.CODGRUPO).Cast<int?>().Max()
-                              select num).FirstOrDefault();
+                              let maxCodigo = context.EstGrupo.Where(i => i.IDEMPRESA == wIdEmpresa && (i.IDPAI == null || i.IDPAI == wIdPai))
+                                                              .Select(i => i.CODGRUPO).Cast<int?>().Max()
+                              select maxCodigo).FirstOrDefault();
 
                 return Convert.ToInt32(result);
             }
