@@ -104,11 +104,11 @@ namespace BusinessEst.Fiscal
             // what releases it.
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -182,11 +182,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -243,11 +243,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -296,11 +296,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -331,11 +331,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -389,11 +389,11 @@ namespace BusinessEst.Fiscal
             Sql.CommandTimeout = 15000;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -423,11 +423,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -473,11 +473,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -510,11 +510,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -546,11 +546,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -581,11 +581,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -633,11 +633,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -668,11 +668,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -710,11 +710,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -748,11 +748,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -786,11 +786,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -822,11 +822,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -879,11 +879,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -918,11 +918,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -955,11 +955,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -1022,11 +1022,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
