@@ -194,23 +194,23 @@ namespace BusinessEst
                 objReceb.DTCADASTRO = DateTime.Now.Date;
                 objReceb.TPBAIXA = "1";
                 // Maps the payment type to the settlement form code; any type not listed becomes
-                // "4".
+                // FmCreditoConta.
                 switch (Convert.ToString(mTipPag.TIPO))
                 {
                     case "DI":
-                        objReceb.FRBAIXA = "1";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmDinheiro;
                         break;
                     case "CH":
-                        objReceb.FRBAIXA = "2";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmCheque;
                         break;
                     case "CT":
-                        objReceb.FRBAIXA = "5";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmCartaoCredito;
                         break;
                     case "CC":
-                        objReceb.FRBAIXA = "8";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmContaCorrente;
                         break;
                     default:
-                        objReceb.FRBAIXA = "4";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmCreditoConta;
                         break;
                 }
                 // Account precedence: the IdConta argument, then the payment type's account, then
