@@ -146,8 +146,8 @@ namespace BusinessEst
             { objRecDup.DOCUMENTO = mDocumento.ToString(); }
             else
             { objRecDup.DOCUMENTO = String.Format("{0:D6}", mDocumento); }
-            objRecDup.IDTIPDOC = Convert.ToInt32(mTipPag.IDTIPDOC);
-            objRecDup.IDFONREC = Convert.ToInt32(mTipPag.IDFONREC);
+            objRecDup.IDTIPDOC = mTipPag.IDTIPDOC;
+            objRecDup.IDFONREC = mTipPag.IDFONREC;
             objRecDup.IDPORT = Convert.ToInt32(mTipPag.IDPORT);
             objRecDup.TIPOCRED = "A";
             objRecDup.TIPOMOV = objMOVRECEB.TIPOMOV;
@@ -178,7 +178,7 @@ namespace BusinessEst
             if (mTipPag.BAIXAR == "S")
             {
                 RECDUPBX objReceb = new RECDUPBX();
-                objReceb.IDRECDUP = Convert.ToInt32( objRecDup.IDRECDUP);
+                objReceb.IDRECDUP = objRecDup.IDRECDUP;
                 objReceb.VLRATUAL = objRecDup.VALOR;
                 objReceb.VALORPAGO = objRecDup.VALOR;
                 objReceb.VLRJUROS = 0;
@@ -195,7 +195,7 @@ namespace BusinessEst
                 objReceb.TPBAIXA = "1";
                 // Maps the payment type to the settlement form code; any type not listed becomes
                 // FmCreditoConta.
-                switch (Convert.ToString(mTipPag.TIPO))
+                switch (mTipPag.TIPO)
                 {
                     case "DI":
                         objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmDinheiro;
