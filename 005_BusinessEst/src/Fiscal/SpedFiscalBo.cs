@@ -359,7 +359,7 @@ namespace BusinessEst.Fiscal
             // TotalNota is built per item and then summed, adding VLRST (0 when NULL). For
             // example, VLRTOTAL 100 + VLRST 0 + VLROUTRAS 2 + VLRFRETE 5 + vlripi 10 +
             // VLRSEGURO 1 + VLRFCPST 0 - totaldesc 3 gives 115. Any item with a NULL in one of
-            // these columns makes its whole term NULL, and SUM then skips that item.
+            // the other columns makes its whole term NULL, and SUM then skips that item.
             cls += " SUM(r1.VLRTOTAL + coalesce(r1.VLRST, 0) + r1.VLROUTRAS + r1.VLRFRETE + r1.vlripi + r1.VLRSEGURO + r1.VLRFCPST - r1.totaldesc) AS TotalNota,";
             cls += " sum(r1.totaldesc) as totaldesc, sum(r1.basecalc) as totbasecalc, sum(r1.vlricms) as toticms,";
             cls += " sum(r1.basesubst) as totbasesubst, sum(r1.vlrst) as totst, sum(r1.VLROUTRAS) as totoutras, sum(r1.VLRFRETE) as totfrete,";
