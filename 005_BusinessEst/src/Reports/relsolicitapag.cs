@@ -37,11 +37,11 @@ namespace BusinessEst.Reports {
             totdesconto = 0;
             DAO.ViewPagDupSol item = BusinessFin.PagDupSolBo.GetByIDView(codpedido);
             List<DAO.ViewPagDupSolItem> itens = BusinessFin.PagDupSolItemBo.GetAllBySol(codpedido);
-            DAO.FILIAL func2 = BusinessFin.FilialBo.getFilial(item.IDFILIAL.Value);
-            if (func2.IMAGEM != null)
-                this.ptbLogo.ImageUrl = System.Windows.Forms.Application.StartupPath + @"\" + func2.IMAGEM;
+            DAO.FILIAL filial = BusinessFin.FilialBo.getFilial(item.IDFILIAL.Value);
+            if (filial.IMAGEM != null)
+                this.ptbLogo.ImageUrl = System.Windows.Forms.Application.StartupPath + @"\" + filial.IMAGEM;
 
-            this.bsFilial.DataSource = func2;
+            this.bsFilial.DataSource = filial;
             this.bsEstSolicita.DataSource = item;
             // The report's DataSource is bsPedidoItem, so these items become the Detail rows.
             this.bsPedidoItem.DataSource = itens;
@@ -53,12 +53,12 @@ namespace BusinessEst.Reports {
             // With no approver or no stored signature the image is hidden and the label keeps its
             // designer text.
             if (item.IDASSINA.HasValue) {
-                DAO.ViewFunc c = BusinessFin.FuncBo.getViewbyId(Convert.ToInt32(item.IDASSINA));
-                byte[] i = BusinessFin.FuncBo.GetAssinatura(c.IDFUNC, (int)c.IDEMPRESA);
-                if (i != null) {
-                    Image outImg = Utils.ConverteByteParaImagem(i);
+                DAO.ViewFunc assinante = BusinessFin.FuncBo.getViewbyId(Convert.ToInt32(item.IDASSINA));
+                byte[] assinatura = BusinessFin.FuncBo.GetAssinatura(assinante.IDFUNC, (int)assinante.IDEMPRESA);
+                if (assinatura != null) {
+                    Image outImg = Utils.ConverteByteParaImagem(assinatura);
                     imgAssinatura.Image = outImg;
-                    lblAssinatura.Text = "Assinado digitalmente por " + c.NOME + " às " + string.Format("{0:dd/MMMM/yyyy HH:mm:ss}", item.DTASSINA) + "\n" + c.DescFuncao;
+                    lblAssinatura.Text = "Assinado digitalmente por " + assinante.NOME + " às " + string.Format("{0:dd/MMMM/yyyy HH:mm:ss}", item.DTASSINA) + "\n" + assinante.DescFuncao;
                 }
                 else {
                     imgAssinatura.Visible = false;
