@@ -835,13 +835,13 @@ namespace BusinessEst.reports
         {
             if (IdFilial > 0)
             {
-                var dao = BusinessFin.FilialBo.getFilial(IdFilial);
-                LblFilial.Text = "Filial: " + dao.DESCRICAO;
+                var filial = BusinessFin.FilialBo.getFilial(IdFilial);
+                LblFilial.Text = "Filial: " + filial.DESCRICAO;
             }
             if (IdProduto > 0)
             {
-                var dao = BusinessEst.EstEstoqueBo.GetByID(IdProduto);
-                LblProduto.Text = "Produto: " + dao.DESCRICAO;
+                var produto = BusinessEst.EstEstoqueBo.GetByID(IdProduto);
+                LblProduto.Text = "Produto: " + produto.DESCRICAO;
             }
             LblPeriodo.Text = "De " + this.DataIni.ToShortDateString() + " até " + this.DataFim.ToShortDateString();
         }
@@ -852,18 +852,18 @@ namespace BusinessEst.reports
         /// </summary>
         private void Detail_BeforePrint(object sender, CancelEventArgs e)
         {
-            var dao = BusinessEst.EstGrupoBo.getByID(Convert.ToInt32(this.GetCurrentColumnValue("IDGRUPO")), "");
+            var grupo = BusinessEst.EstGrupoBo.getByID(Convert.ToInt32(this.GetCurrentColumnValue("IDGRUPO")), "");
             // IDPAI may be null or 0, and both mean a top-level group.
-            if ((dao.IDPAI == 0 || dao.IDPAI == null))
+            if ((grupo.IDPAI == 0 || grupo.IDPAI == null))
             {
-                lblCodGrupo.Text = dao.CODGRUPO;
-                lblDescGrupo.Text = dao.DESCRICAO;
+                lblCodGrupo.Text = grupo.CODGRUPO;
+                lblDescGrupo.Text = grupo.DESCRICAO;
             }
             else
             {
-                var dao2 = BusinessEst.EstGrupoBo.getByID(Convert.ToInt32(dao.IDPAI), "");
-                lblCodGrupo.Text = dao2.CODGRUPO;
-                lblDescGrupo.Text = dao2.DESCRICAO;
+                var grupoPai = BusinessEst.EstGrupoBo.getByID(Convert.ToInt32(grupo.IDPAI), "");
+                lblCodGrupo.Text = grupoPai.CODGRUPO;
+                lblDescGrupo.Text = grupoPai.DESCRICAO;
             }
         }
 
