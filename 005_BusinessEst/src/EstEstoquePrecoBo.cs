@@ -14,8 +14,8 @@ namespace BusinessEst
     {
         public static List<string> Validar(EstEstoquePreco objEstEstoquePreco)
         {
-            List<string> aleSmg = new List<string> { };
-            return aleSmg;
+            List<string> mensagens = new List<string> { };
+            return mensagens;
         }
         public static EstEstoquePreco GetByID(int IdPreco)
         {

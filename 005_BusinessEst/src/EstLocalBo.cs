@@ -59,8 +59,8 @@ namespace BusinessEst
             using (WeldaraEntities context = new WeldaraEntities())
             {
                 // ToList loads the rows before the context is disposed. Sorting is by description.
-                var ped = context.EstLocal.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO).ToList();
-                return ped;
+                var locais = context.EstLocal.Where(e => e.IDEMPRESA == wIdEmpresa).OrderBy(e => e.DESCRICAO).ToList();
+                return locais;
             }
         }
 

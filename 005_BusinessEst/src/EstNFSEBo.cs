@@ -34,77 +34,77 @@ namespace BusinessEst
         }
         public static DAO.EstNFSE GetByID(int IDNFSE)
         {
-            DAO.EstNFSE objForma;
+            DAO.EstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.EstNFSE.Where(e => e.IDNFSE == IDNFSE).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.EstNFSE.Where(e => e.IDNFSE == IDNFSE).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
                     // The result is detached so it can be edited and passed to Alterar, which
                     // saves it in a different context.
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.EstNFSE GetByNUMRPS(int IdFilial, int NUMRPS)
         {
-            DAO.EstNFSE objForma;
+            DAO.EstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.ViewEstNFSE GetByNUMRPSView(int IdFilial, int NUMRPS)
         {
-            DAO.ViewEstNFSE objForma;
+            DAO.ViewEstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.EstNFSE GetByNUMNFSE(int IdFilial, int NUMNFSE)
         {
-            DAO.EstNFSE objForma;
+            DAO.EstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.ViewEstNFSE GetByNFNUMView(int IdFilial, int NUMNFSE)
         {
-            DAO.ViewEstNFSE objForma;
+            DAO.ViewEstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.EstNFSE GetByOS(int IDOS)
         {
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                DAO.EstNFSE objForma = db.EstNFSE.Where(e => e.IDOS == IDOS).FirstOrDefault();
-                return objForma;
+                DAO.EstNFSE objEstNFSE = db.EstNFSE.Where(e => e.IDOS == IDOS).FirstOrDefault();
+                return objEstNFSE;
             }
         }
         public static List<EstNFSE> GetAllByEmpresa(int wIdEmpresa)

@@ -104,8 +104,8 @@ namespace BusinessEst.Licitacao
         {
             using (WeldaraEntities ctx = new WeldaraEntities())
             {
-                var objListObject = ctx.LicContratoItem.Where(e => e.IDCONTRATO == IDCONTRATO).Select(e => e.PRCUNIT * e.QTDE).Sum();
-                return objListObject;
+                var total = ctx.LicContratoItem.Where(e => e.IDCONTRATO == IDCONTRATO).Select(e => e.PRCUNIT * e.QTDE).Sum();
+                return total;
             }
         }
 
@@ -156,8 +156,8 @@ namespace BusinessEst.Licitacao
             {
                 var objeto = ctx.LicContrato.Where(e => e.IDCONTRATO == IDCONTRATO).FirstOrDefault();
                 ctx.Entry(objeto).State = EntityState.Detached;
-                var NovaPedido = DAO.clonar.CopyEntity<LicContrato>(ctx, objeto, false);
-                return NovaPedido;
+                var novoContrato = DAO.clonar.CopyEntity<LicContrato>(ctx, objeto, false);
+                return novoContrato;
             }
         }
 

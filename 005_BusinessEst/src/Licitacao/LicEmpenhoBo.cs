@@ -95,8 +95,8 @@ namespace BusinessEst.Licitacao
         {
             using (WeldaraEntities ctx = new WeldaraEntities())
             {
-                var objListObject = ctx.LicEmpenhoItem.Where(e => e.IDEMPENHO == IDEmpenho).Select(e => e.VLRUNIT * e.QTDE).Sum();
-                return objListObject;
+                var total = ctx.LicEmpenhoItem.Where(e => e.IDEMPENHO == IDEmpenho).Select(e => e.VLRUNIT * e.QTDE).Sum();
+                return total;
             }
         }
 
