@@ -26,13 +26,13 @@ namespace BusinessEst
                 lista.Add("Data de Emissão Menor que 01/01/1990");
             }
 
-            if (objEstAPD.IDFILIAL == Convert.ToInt32(0))
+            if (objEstAPD.IDFILIAL == 0)
             {
                 lista.Add("Informe Filial");
             }
 
             // The message says client, but the field checked is the supplier id.
-            if (objEstAPD.IDFORN == Convert.ToInt32(0))
+            if (objEstAPD.IDFORN == 0)
             {
                 lista.Add("Informe Cliente");
             }
@@ -263,10 +263,10 @@ namespace BusinessEst
                 switch (DtRef)
                 {
                     case "0":
-                        Filtros += string.Format("DTEMISSAO >= @{0} && DTEMISSAO <= @{1}", Convert.ToInt32(0), Convert.ToInt32(1));
+                        Filtros += string.Format("DTEMISSAO >= @{0} && DTEMISSAO <= @{1}", 0, 1);
                         break;
                     case "1":
-                        Filtros += string.Format("DTCADASTRO >= @{0} && DTCADASTRO <= @{1}", Convert.ToInt32(0), Convert.ToInt32(1));
+                        Filtros += string.Format("DTCADASTRO >= @{0} && DTCADASTRO <= @{1}", 0, 1);
                         break;
                 }
                 Valores.Add(DataIni);

@@ -21,7 +21,7 @@ namespace BusinessEst
                 lista.Add("Data de Emissão Menor que 01/01/1990");
             }
 
-            if (objEstCTE.IDFILIAL == Convert.ToInt32(0))
+            if (objEstCTE.IDFILIAL == 0)
             {
                 lista.Add("Informe Filial");
             }
@@ -185,7 +185,7 @@ namespace BusinessEst
             string Filtros = "";
             int i = 0;
 
-            Filtros += string.Format("DTEMISSAO >= @{0} && DTEMISSAO <= @{1}", Convert.ToInt32(0), Convert.ToInt32(1));
+            Filtros += string.Format("DTEMISSAO >= @{0} && DTEMISSAO <= @{1}", 0, 1);
             Valores.Add(DataIni);
             Valores.Add(DataFim);
             i += 2;

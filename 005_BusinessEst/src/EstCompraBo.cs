@@ -32,7 +32,7 @@ namespace BusinessEst
             {
                 Erro.Add("Data de Emissão Menor que 01/01/1990");
             }
-            if (objEstCompra.IDFILIAL == Convert.ToInt32(0))
+            if (objEstCompra.IDFILIAL == 0)
             {
                 Erro.Add("Informe Filial");
             }

@@ -26,7 +26,7 @@ namespace BusinessEst
             {
                 Erro.Add("Informe a quantidade");
             }
-            if (objEstCompraItem.IDPRODUTO == Convert.ToInt32(0))
+            if (objEstCompraItem.IDPRODUTO == 0)
             {
                 Erro.Add("Informe Produto/Serviço");
             }

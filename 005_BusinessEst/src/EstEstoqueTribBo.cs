@@ -74,7 +74,7 @@ namespace BusinessEst
         /// </summary>
         public static void Salvar(EstEstoqueTrib objEstEstoqueTrib)
         {
-            int? Contador = new System.Nullable<int>(System.Convert.ToInt32(0));
+            int? Contador = 0;
 
             using (WeldaraEntities objContext = new WeldaraEntities())
             {

@@ -21,7 +21,7 @@ namespace BusinessEst
             {
                 Erros.Add("Data de Emissão Menor que 01/01/1990");
             }
-            if (objEstGNRE.IDFILIAL == Convert.ToInt32(0))
+            if (objEstGNRE.IDFILIAL == 0)
             {
                 Erros.Add("Informe Filial");
             }

@@ -21,7 +21,7 @@ namespace BusinessEst
             {
                 Erros.Add("Data de Emissão Menor que 01/01/1990");
             }
-            if (objEstMDFE.IDFILIAL == Convert.ToInt32(0))
+            if (objEstMDFE.IDFILIAL == 0)
             {
                 Erros.Add("Informe Filial");
             }

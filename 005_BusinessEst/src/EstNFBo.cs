@@ -221,11 +221,11 @@ namespace BusinessEst
             {
                 listMsg.Add("Data de Emissão Menor que 01/01/1990");
             }
-            if (objEstNF.IDFILIAL == Convert.ToInt32(0))
+            if (objEstNF.IDFILIAL == 0)
             {
                 listMsg.Add("Informe Filial");
             }
-            if (objEstNF.IDCLIENTE == Convert.ToInt32(0))
+            if (objEstNF.IDCLIENTE == 0)
             {
                 listMsg.Add("Informe Cliente");
             }

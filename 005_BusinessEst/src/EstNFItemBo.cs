@@ -20,7 +20,7 @@ namespace BusinessEst
                 listValidacao.Add("Informe a quantidade");
             }
 
-            if (objEstNFItem.IDPRODUTO == Convert.ToInt32(0))
+            if (objEstNFItem.IDPRODUTO == 0)
             {
                 listValidacao.Add("Informe Produto/Serviço");
             }

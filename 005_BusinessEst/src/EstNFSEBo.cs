@@ -23,8 +23,8 @@ namespace BusinessEst
             // the current culture does not move the cutoff.
             if (objEstNFSE.DTEMISSAO < Convert.ToDateTime("01/01/1990")) { e.Add("Data de Emissão Menor que 01/01/1990"); }
             // Zero is treated as "not chosen" for the branch and for the customer.
-            if (objEstNFSE.IDFILIAL == Convert.ToInt32(0)) { e.Add("Informe Filial"); }
-            if (objEstNFSE.IDCLIENTE == Convert.ToInt32(0)) { e.Add("Informe Cliente"); }
+            if (objEstNFSE.IDFILIAL == 0) { e.Add("Informe Filial"); }
+            if (objEstNFSE.IDCLIENTE == 0) { e.Add("Informe Cliente"); }
             return e;
         }
         public static void Alterar(EstNFSE objEstNFSE)
@@ -167,7 +167,7 @@ namespace BusinessEst
             int? codigo = 0;
             using (db = new WeldaraEntities())
             {
-                var query = db.GetId(objEstNFSE.IDEMPRESA, "EstNFSE", Convert.ToInt32(1));
+                var query = db.GetId(objEstNFSE.IDEMPRESA, "EstNFSE", 1);
                 codigo = query.Max();
             }
             objEstNFSE.CODNFSE = codigo.Value;

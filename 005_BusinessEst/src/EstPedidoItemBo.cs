@@ -22,7 +22,7 @@ namespace BusinessEst
                 Erros.Add("Informe a quantidade");
             }
 
-            if (objEstPedidoItem.IDPRODUTO == Convert.ToInt32(0))
+            if (objEstPedidoItem.IDPRODUTO == 0)
             {
                 Erros.Add("Informe Produto/Serviço");
             }

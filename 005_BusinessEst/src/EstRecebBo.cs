@@ -27,10 +27,10 @@ namespace BusinessEst
             if (objEstReceb.DTEMISSAO < Convert.ToDateTime("01/01/1990"))
                 Msg.Add("Data de Emissão Menor que 01/01/1990");
 
-            if (objEstReceb.IDFILIAL == Convert.ToInt32(0))
+            if (objEstReceb.IDFILIAL == 0)
                 Msg.Add("Informe Filial");
 
-            if (objEstReceb.IDFORN == Convert.ToInt32(0))
+            if (objEstReceb.IDFORN == 0)
                 Msg.Add("Informe Cliente");
 
             return Msg;

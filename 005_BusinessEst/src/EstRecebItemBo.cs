@@ -24,7 +24,7 @@ namespace BusinessEst
                 Erros.Add("Informe a quantidade");
             }
 
-            if (objEstRecebItem.IDPRODUTO == Convert.ToInt32(0))
+            if (objEstRecebItem.IDPRODUTO == 0)
             {
                 Erros.Add("Informe Produto/Serviço");
             }

@@ -25,7 +25,7 @@ namespace BusinessEst.Cotacao
             {
                 mensagensDeErro.Add("Data de Emissão Menor que 01/01/1990");
             }
-            if (objEstCotacao.IDFILIAL == Convert.ToInt32(0))
+            if (objEstCotacao.IDFILIAL == 0)
             {
                 mensagensDeErro.Add("Informe Filial");
             }

@@ -19,7 +19,7 @@ namespace BusinessEst.Cotacao
         public static List<string> Validar(EstCotacaoForn objEstCotacaoForn)
         {
             List<string> retorno = new List<string>();
-            if (objEstCotacaoForn.IDFORN == Convert.ToInt32(0))
+            if (objEstCotacaoForn.IDFORN == 0)
             {
                 retorno.Add("Informe Fornecedor");
             }

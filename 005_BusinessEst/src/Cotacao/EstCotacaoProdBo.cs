@@ -22,7 +22,7 @@ namespace BusinessEst.Cotacao
             {
                 retorno.Add("Informe a quantidade");
             }
-            if (objEstCotacaoProd.IDPRODUTO == Convert.ToInt32(0))
+            if (objEstCotacaoProd.IDPRODUTO == 0)
             {
                 retorno.Add("Informe Produto/Serviço");
             }

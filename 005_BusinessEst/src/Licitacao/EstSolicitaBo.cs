@@ -23,8 +23,8 @@ namespace BusinessEst.Licitacao
             // depends on the thread culture. Each check adds its own message, and an empty list
             // means the request passed.
             if (objEstSolicita.DTEMISSAO < Convert.ToDateTime("01/01/1990")){ Erros.Add("Data de Emissão Menor que 01/01/1990");}
-            if (objEstSolicita.IDFILIAL == Convert.ToInt32(0)){ Erros.Add("Informe Filial");}
-            if (objEstSolicita.IDCLIENTE == Convert.ToInt32(0)){ Erros.Add("Informe Cliente");}
+            if (objEstSolicita.IDFILIAL == 0){ Erros.Add("Informe Filial");}
+            if (objEstSolicita.IDCLIENTE == 0){ Erros.Add("Informe Cliente");}
             return Erros;
         }
 

@@ -18,7 +18,7 @@ namespace BusinessEst.Licitacao
             // A quantity of zero is rejected, but negative quantities pass this check.
             if (objEstSolicitaItem.QTDE == 0)
             { Erros.Add("Informe a quantidade"); }
-            if (objEstSolicitaItem.IDPRODUTO == Convert.ToInt32(0)){Erros.Add("Informe Produto/Serviço");}
+            if (objEstSolicitaItem.IDPRODUTO == 0){Erros.Add("Informe Produto/Serviço");}
             
             return Erros;
         }

@@ -22,10 +22,10 @@ namespace BusinessEst.Licitacao
                 lstRetorno.Add("Data de Emissão Menor que 01/01/1990");
 
             // Zero means no selection, so branch and client are both required.
-            if (objLicContrato.IDFILIAL == Convert.ToInt32(0))
+            if (objLicContrato.IDFILIAL == 0)
                 lstRetorno.Add("Informe Filial");
 
-            if (objLicContrato.IDCLIENTE == Convert.ToInt32(0))
+            if (objLicContrato.IDCLIENTE == 0)
                 lstRetorno.Add("Informe Cliente");
 
             return lstRetorno;

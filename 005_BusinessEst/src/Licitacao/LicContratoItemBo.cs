@@ -19,7 +19,7 @@ namespace BusinessEst.Licitacao
                 lstRetorno.Add("Informe a quantidade");
 
             // The lot item number must be set, and zero counts as not informed.
-            if (objLicContratoItem.ITEMLOTE == Convert.ToInt32(0))
+            if (objLicContratoItem.ITEMLOTE == 0)
                 lstRetorno.Add("Informe Produto/Serviço");
 
             return lstRetorno;

@@ -21,10 +21,10 @@ namespace BusinessEst.Licitacao
             if (objLicEmpenho.DTEMPENHO < Convert.ToDateTime("01/01/1990"))
                 lstRetorno.Add("Data de Emissão Menor que 01/01/1990");
            
-            if (objLicEmpenho.IDCONTRATO == Convert.ToInt32(0))
+            if (objLicEmpenho.IDCONTRATO == 0)
                 lstRetorno.Add("Informe Contrato");
 
-            if (objLicEmpenho.IDCLIENTE == Convert.ToInt32(0))
+            if (objLicEmpenho.IDCLIENTE == 0)
                 lstRetorno.Add("Informe Cliente");
 
             return lstRetorno;

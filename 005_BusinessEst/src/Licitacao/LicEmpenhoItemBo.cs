@@ -26,7 +26,7 @@ namespace BusinessEst.Licitacao
 
             // The item must point at a contract item, since that is what an order line is drawn
             // against.
-            if (objLicEmpenhoItem.IDCONTRATOITEM == Convert.ToInt32(0))
+            if (objLicEmpenhoItem.IDCONTRATOITEM == 0)
                 lstRetorno.Add("Informe Produto/Serviço");
 
             return lstRetorno;

@@ -21,7 +21,7 @@ namespace BusinessEst.Producao
             if (objEstProducao.DTEMISSAO < Convert.ToDateTime("01/01/1990"))
                 ListaErros.Add("Data de Emissão Menor que 01/01/1990");
 
-            if (objEstProducao.IDFILIAL == Convert.ToInt32(0))
+            if (objEstProducao.IDFILIAL == 0)
                 ListaErros.Add("Informe Filial");
 
             return ListaErros;

@@ -18,7 +18,7 @@ namespace BusinessEst.Producao
             if (objEstProducaoInsumo.QTDE == Convert.ToDecimal(0))
                 ListaErros.Add("Informe a quantidade");
 
-            if (objEstProducaoInsumo.IDPRODUTO == Convert.ToInt32(0))
+            if (objEstProducaoInsumo.IDPRODUTO == 0)
                 ListaErros.Add("Informe Produto/Serviço");
 
             return ListaErros;

@@ -18,7 +18,7 @@ namespace BusinessEst.Producao
             if (objEstProducaoItem.QTDE == Convert.ToDecimal(0))
                 ListaErros.Add("Informe a quantidade");
 
-            if (objEstProducaoItem.IDPRODUTO == Convert.ToInt32(0))
+            if (objEstProducaoItem.IDPRODUTO == 0)
                 ListaErros.Add("Informe Produto/Serviço");
 
             return ListaErros;
