@@ -27,24 +27,24 @@ namespace BusinessEst
                 string[] wFaixa = wLocal.Replace("'", "''").Split(mDelimitFaixaLocal);
                 if (wFaixa.Count() == 1 && !String.IsNullOrEmpty(wFaixa[0]))
                 {
-                    wWhere += " OR e.local like '" + wFaixa[0].ToString() + "%'";
+                    wWhere += " OR e.local like '" + wFaixa[0] + "%'";
                 }
                 else if (wFaixa.Count() == 2)
                 {
                     if (!String.IsNullOrEmpty(wFaixa[0]) && !String.IsNullOrEmpty(wFaixa[1]))
                     {
-                        wWhere += " OR (e.local between '" + wFaixa[0].ToString() + "'";
-                        wWhere += " and '" + wFaixa[1].ToString() + "')";
+                        wWhere += " OR (e.local between '" + wFaixa[0] + "'";
+                        wWhere += " and '" + wFaixa[1] + "')";
                     }
                     // An item with more than one ">", an empty "X>" pair or an empty item adds
                     // nothing.
                     if (String.IsNullOrEmpty(wFaixa[0]) && !String.IsNullOrEmpty(wFaixa[1]))
                     {
-                        wWhere += " OR e.local like '" + wFaixa[1].ToString() + "%'";
+                        wWhere += " OR e.local like '" + wFaixa[1] + "%'";
                     }
                     if (!String.IsNullOrEmpty(wFaixa[0]) && String.IsNullOrEmpty(wFaixa[1]))
                     {
-                        wWhere += " OR e.local like '" + wFaixa[0].ToString() + "%'";
+                        wWhere += " OR e.local like '" + wFaixa[0] + "%'";
                     }
                 }
             }
