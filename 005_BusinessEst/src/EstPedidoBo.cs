@@ -209,11 +209,11 @@ namespace BusinessEst
         /// <summary>
         /// Sums VLRVENDATOT for the order's items. An order with no items gives null, not 0.
         /// </summary>
-        public static decimal? ValorTotal(int IdReceb)
+        public static decimal? ValorTotal(int IdPedido)
         {
             using (var dc = new WeldaraEntities())
             {
-                decimal? result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdReceb).Select(e => e.VLRVENDATOT).Sum();
+                decimal? result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdPedido).Select(e => e.VLRVENDATOT).Sum();
                 return result;
             }
         }
@@ -230,11 +230,11 @@ namespace BusinessEst
             }
         }
 
-        public static int QtdeItens(int IdReceb)
+        public static int QtdeItens(int IdPedido)
         {
             using (var dc = new WeldaraEntities())
             {
-                int result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdReceb).Select(e => e.IDPEDIDOITEM).Count();
+                int result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdPedido).Select(e => e.IDPEDIDOITEM).Count();
                 return result;
             }
         }
