@@ -166,8 +166,8 @@ namespace BusinessEst
         {
             using (var ctx = new WeldaraEntities())
             {
-                var query = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.VLRTOTAL).Sum();
-                return query;
+                var total = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.VLRTOTAL).Sum();
+                return total;
             }
         }
 
@@ -175,8 +175,8 @@ namespace BusinessEst
         {
             using (var ctx = new WeldaraEntities())
             {
-                var query = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.IDRECEBITEM).Count();
-                return query;
+                var qtde = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.IDRECEBITEM).Count();
+                return qtde;
             }
         }
 
