@@ -299,9 +299,9 @@ namespace BusinessEst
         {
             using (var dc = new WeldaraEntities())
             {
-                EstPedido _Chegada = dc.EstPedido.Where(e => e.IDPEDIDO == IDPEDIDO).FirstOrDefault();
-                dc.Entry(_Chegada).State = System.Data.Entity.EntityState.Detached;
-                EstPedido _clone = clonar.CopyEntity<EstPedido>(dc, _Chegada, false);
+                EstPedido _Pedido = dc.EstPedido.Where(e => e.IDPEDIDO == IDPEDIDO).FirstOrDefault();
+                dc.Entry(_Pedido).State = System.Data.Entity.EntityState.Detached;
+                EstPedido _clone = clonar.CopyEntity<EstPedido>(dc, _Pedido, false);
                 return _clone;
             }
         }
