@@ -389,10 +389,10 @@ namespace BusinessEst
         {
             using (var context = new WeldaraEntities())
             {
-                string wUltia = (from p in context.EstNF
+                string wUltSerie = (from p in context.EstNF
                                    where p.IDEMPRESA == IdEmpresa && p.IDFILIAL == IdFilial && p.NFESPECIE == Modelo
                                    select p.NFSERIE).Max();
-                UltSerie = wUltia ?? UltSerie;
+                UltSerie = wUltSerie ?? UltSerie;
             }
             using (var context = new WeldaraEntities())
             {
