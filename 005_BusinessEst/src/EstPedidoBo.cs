@@ -314,7 +314,7 @@ namespace BusinessEst
         {
             SqlConnection SqlCon = new SqlConnection(Conexao.GetStringConexao());
             SqlCommand SqlCom = new SqlCommand();
-            DataTable DtReader = new DataTable();
+            DataTable DtTabela = new DataTable();
 
             string Query = "";
 
@@ -341,11 +341,11 @@ namespace BusinessEst
             SqlCon.Open();
 
             SqlDataAdapter DtAdapter = new SqlDataAdapter(SqlCom);
-            DtAdapter.Fill(DtReader);
+            DtAdapter.Fill(DtTabela);
             SqlCon.Close();
             DtAdapter.Dispose();
 
-            return DtReader;
+            return DtTabela;
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace BusinessEst
         {
             SqlConnection SqlCon = new SqlConnection(Conexao.GetStringConexao());
             SqlCommand SqlCom = new SqlCommand();
-            DataTable DtReader = new DataTable();
+            DataTable DtTabela = new DataTable();
 
             SqlCom.CommandText = SQL;
             SqlCom.CommandType = System.Data.CommandType.Text;
@@ -364,11 +364,11 @@ namespace BusinessEst
             SqlCon.Open();
 
             SqlDataAdapter DtAdapter = new SqlDataAdapter(SqlCom);
-            DtAdapter.Fill(DtReader);
+            DtAdapter.Fill(DtTabela);
             SqlCon.Close();
             DtAdapter.Dispose();
 
-            return DtReader;
+            return DtTabela;
         }
 
         public static string MontaPesquisa(int IdEmpresa, int IdFilial,
@@ -715,7 +715,7 @@ namespace BusinessEst
         {
             SqlConnection SqlCon = new SqlConnection(Conexao.GetStringConexao());
             SqlCommand SqlCom = new SqlCommand();
-            DataTable DtReader = new DataTable();
+            DataTable DtTabela = new DataTable();
 
             string Query = "";
             Query += "Select Sum(P1.QTDE) AS QTDE, Sum(P1.VlrVendaTot) as VLRVENDATOT, Sum(P1.BASEICMS) as BASEICMS, P1.IDPRODUTO, P1.VLRUNIT";
@@ -740,11 +740,11 @@ namespace BusinessEst
             SqlCon.Open();
 
             SqlDataAdapter DtAdapter = new SqlDataAdapter(SqlCom);
-            DtAdapter.Fill(DtReader);
+            DtAdapter.Fill(DtTabela);
             SqlCon.Close();
             DtAdapter.Dispose();
 
-            return DtReader;
+            return DtTabela;
         }
 
         //SQL
