@@ -23,8 +23,8 @@ namespace BusinessEst
             // the current culture does not move the cutoff.
             if (objEstNFSE.DTEMISSAO < Convert.ToDateTime("01/01/1990")) { e.Add("Data de Emissão Menor que 01/01/1990"); }
             // Zero is treated as "not chosen" for the branch and for the customer.
-            if (objEstNFSE.IDFILIAL == Convert.ToInt32(0)) { e.Add("Informe Filial"); }
-            if (objEstNFSE.IDCLIENTE == Convert.ToInt32(0)) { e.Add("Informe Cliente"); }
+            if (objEstNFSE.IDFILIAL == 0) { e.Add("Informe Filial"); }
+            if (objEstNFSE.IDCLIENTE == 0) { e.Add("Informe Cliente"); }
             return e;
         }
         public static void Alterar(EstNFSE objEstNFSE)
@@ -34,77 +34,77 @@ namespace BusinessEst
         }
         public static DAO.EstNFSE GetByID(int IDNFSE)
         {
-            DAO.EstNFSE objForma;
+            DAO.EstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.EstNFSE.Where(e => e.IDNFSE == IDNFSE).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.EstNFSE.Where(e => e.IDNFSE == IDNFSE).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
                     // The result is detached so it can be edited and passed to Alterar, which
                     // saves it in a different context.
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.EstNFSE GetByNUMRPS(int IdFilial, int NUMRPS)
         {
-            DAO.EstNFSE objForma;
+            DAO.EstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.ViewEstNFSE GetByNUMRPSView(int IdFilial, int NUMRPS)
         {
-            DAO.ViewEstNFSE objForma;
+            DAO.ViewEstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMRPS == NUMRPS).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.EstNFSE GetByNUMNFSE(int IdFilial, int NUMNFSE)
         {
-            DAO.EstNFSE objForma;
+            DAO.EstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.EstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.ViewEstNFSE GetByNFNUMView(int IdFilial, int NUMNFSE)
         {
-            DAO.ViewEstNFSE objForma;
+            DAO.ViewEstNFSE objEstNFSE;
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                objForma = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
-                if (objForma != null)
+                objEstNFSE = db.ViewEstNFSE.Where(e => e.IDFILIAL == IdFilial && e.NUMNFSE == NUMNFSE).FirstOrDefault();
+                if (objEstNFSE != null)
                 {
-                    db.Entry(objForma).State = EntityState.Detached;
+                    db.Entry(objEstNFSE).State = EntityState.Detached;
                 }
             }
-            return objForma;
+            return objEstNFSE;
         }
         public static DAO.EstNFSE GetByOS(int IDOS)
         {
             using (WeldaraEntities db = new WeldaraEntities())
             {
-                DAO.EstNFSE objForma = db.EstNFSE.Where(e => e.IDOS == IDOS).FirstOrDefault();
-                return objForma;
+                DAO.EstNFSE objEstNFSE = db.EstNFSE.Where(e => e.IDOS == IDOS).FirstOrDefault();
+                return objEstNFSE;
             }
         }
         public static List<EstNFSE> GetAllByEmpresa(int wIdEmpresa)
@@ -167,7 +167,7 @@ namespace BusinessEst
             int? codigo = 0;
             using (db = new WeldaraEntities())
             {
-                var query = db.GetId(objEstNFSE.IDEMPRESA, "EstNFSE", Convert.ToInt32(1));
+                var query = db.GetId(objEstNFSE.IDEMPRESA, "EstNFSE", 1);
                 codigo = query.Max();
             }
             objEstNFSE.CODNFSE = codigo.Value;

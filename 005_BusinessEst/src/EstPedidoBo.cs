@@ -209,11 +209,11 @@ namespace BusinessEst
         /// <summary>
         /// Sums VLRVENDATOT for the order's items. An order with no items gives null, not 0.
         /// </summary>
-        public static decimal? ValorTotal(int IdReceb)
+        public static decimal? ValorTotal(int IdPedido)
         {
             using (var dc = new WeldaraEntities())
             {
-                decimal? result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdReceb).Select(e => e.VLRVENDATOT).Sum();
+                decimal? result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdPedido).Select(e => e.VLRVENDATOT).Sum();
                 return result;
             }
         }
@@ -230,11 +230,11 @@ namespace BusinessEst
             }
         }
 
-        public static int QtdeItens(int IdReceb)
+        public static int QtdeItens(int IdPedido)
         {
             using (var dc = new WeldaraEntities())
             {
-                int result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdReceb).Select(e => e.IDPEDIDOITEM).Count();
+                int result = dc.EstPedidoItem.Where(e => e.IDPEDIDO == IdPedido).Select(e => e.IDPEDIDOITEM).Count();
                 return result;
             }
         }
@@ -299,9 +299,9 @@ namespace BusinessEst
         {
             using (var dc = new WeldaraEntities())
             {
-                EstPedido _Chegada = dc.EstPedido.Where(e => e.IDPEDIDO == IDPEDIDO).FirstOrDefault();
-                dc.Entry(_Chegada).State = System.Data.Entity.EntityState.Detached;
-                EstPedido _clone = clonar.CopyEntity<EstPedido>(dc, _Chegada, false);
+                EstPedido _Pedido = dc.EstPedido.Where(e => e.IDPEDIDO == IDPEDIDO).FirstOrDefault();
+                dc.Entry(_Pedido).State = System.Data.Entity.EntityState.Detached;
+                EstPedido _clone = clonar.CopyEntity<EstPedido>(dc, _Pedido, false);
                 return _clone;
             }
         }
@@ -314,7 +314,7 @@ namespace BusinessEst
         {
             SqlConnection SqlCon = new SqlConnection(Conexao.GetStringConexao());
             SqlCommand SqlCom = new SqlCommand();
-            DataTable DtReader = new DataTable();
+            DataTable DtTabela = new DataTable();
 
             string Query = "";
 
@@ -341,11 +341,11 @@ namespace BusinessEst
             SqlCon.Open();
 
             SqlDataAdapter DtAdapter = new SqlDataAdapter(SqlCom);
-            DtAdapter.Fill(DtReader);
+            DtAdapter.Fill(DtTabela);
             SqlCon.Close();
             DtAdapter.Dispose();
 
-            return DtReader;
+            return DtTabela;
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace BusinessEst
         {
             SqlConnection SqlCon = new SqlConnection(Conexao.GetStringConexao());
             SqlCommand SqlCom = new SqlCommand();
-            DataTable DtReader = new DataTable();
+            DataTable DtTabela = new DataTable();
 
             SqlCom.CommandText = SQL;
             SqlCom.CommandType = System.Data.CommandType.Text;
@@ -364,11 +364,11 @@ namespace BusinessEst
             SqlCon.Open();
 
             SqlDataAdapter DtAdapter = new SqlDataAdapter(SqlCom);
-            DtAdapter.Fill(DtReader);
+            DtAdapter.Fill(DtTabela);
             SqlCon.Close();
             DtAdapter.Dispose();
 
-            return DtReader;
+            return DtTabela;
         }
 
         public static string MontaPesquisa(int IdEmpresa, int IdFilial,
@@ -715,7 +715,7 @@ namespace BusinessEst
         {
             SqlConnection SqlCon = new SqlConnection(Conexao.GetStringConexao());
             SqlCommand SqlCom = new SqlCommand();
-            DataTable DtReader = new DataTable();
+            DataTable DtTabela = new DataTable();
 
             string Query = "";
             Query += "Select Sum(P1.QTDE) AS QTDE, Sum(P1.VlrVendaTot) as VLRVENDATOT, Sum(P1.BASEICMS) as BASEICMS, P1.IDPRODUTO, P1.VLRUNIT";
@@ -740,11 +740,11 @@ namespace BusinessEst
             SqlCon.Open();
 
             SqlDataAdapter DtAdapter = new SqlDataAdapter(SqlCom);
-            DtAdapter.Fill(DtReader);
+            DtAdapter.Fill(DtTabela);
             SqlCon.Close();
             DtAdapter.Dispose();
 
-            return DtReader;
+            return DtTabela;
         }
 
         //SQL

@@ -27,10 +27,10 @@ namespace BusinessEst
             if (objEstReceb.DTEMISSAO < Convert.ToDateTime("01/01/1990"))
                 Msg.Add("Data de Emissão Menor que 01/01/1990");
 
-            if (objEstReceb.IDFILIAL == Convert.ToInt32(0))
+            if (objEstReceb.IDFILIAL == 0)
                 Msg.Add("Informe Filial");
 
-            if (objEstReceb.IDFORN == Convert.ToInt32(0))
+            if (objEstReceb.IDFORN == 0)
                 Msg.Add("Informe Cliente");
 
             return Msg;
@@ -166,8 +166,8 @@ namespace BusinessEst
         {
             using (var ctx = new WeldaraEntities())
             {
-                var query = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.VLRTOTAL).Sum();
-                return query;
+                var total = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.VLRTOTAL).Sum();
+                return total;
             }
         }
 
@@ -175,8 +175,8 @@ namespace BusinessEst
         {
             using (var ctx = new WeldaraEntities())
             {
-                var query = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.IDRECEBITEM).Count();
-                return query;
+                var qtde = ctx.EstRecebItem.Where(e => e.IDRECEB == IdReceb).Select(e => e.IDRECEBITEM).Count();
+                return qtde;
             }
         }
 

@@ -146,8 +146,8 @@ namespace BusinessEst
             { objRecDup.DOCUMENTO = mDocumento.ToString(); }
             else
             { objRecDup.DOCUMENTO = String.Format("{0:D6}", mDocumento); }
-            objRecDup.IDTIPDOC = Convert.ToInt32(mTipPag.IDTIPDOC);
-            objRecDup.IDFONREC = Convert.ToInt32(mTipPag.IDFONREC);
+            objRecDup.IDTIPDOC = mTipPag.IDTIPDOC;
+            objRecDup.IDFONREC = mTipPag.IDFONREC;
             objRecDup.IDPORT = Convert.ToInt32(mTipPag.IDPORT);
             objRecDup.TIPOCRED = "A";
             objRecDup.TIPOMOV = objMOVRECEB.TIPOMOV;
@@ -178,7 +178,7 @@ namespace BusinessEst
             if (mTipPag.BAIXAR == "S")
             {
                 RECDUPBX objReceb = new RECDUPBX();
-                objReceb.IDRECDUP = Convert.ToInt32( objRecDup.IDRECDUP);
+                objReceb.IDRECDUP = objRecDup.IDRECDUP;
                 objReceb.VLRATUAL = objRecDup.VALOR;
                 objReceb.VALORPAGO = objRecDup.VALOR;
                 objReceb.VLRJUROS = 0;
@@ -194,23 +194,23 @@ namespace BusinessEst
                 objReceb.DTCADASTRO = DateTime.Now.Date;
                 objReceb.TPBAIXA = "1";
                 // Maps the payment type to the settlement form code; any type not listed becomes
-                // "4".
-                switch (Convert.ToString(mTipPag.TIPO))
+                // FmCreditoConta.
+                switch (mTipPag.TIPO)
                 {
                     case "DI":
-                        objReceb.FRBAIXA = "1";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmDinheiro;
                         break;
                     case "CH":
-                        objReceb.FRBAIXA = "2";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmCheque;
                         break;
                     case "CT":
-                        objReceb.FRBAIXA = "5";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmCartaoCredito;
                         break;
                     case "CC":
-                        objReceb.FRBAIXA = "8";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmContaCorrente;
                         break;
                     default:
-                        objReceb.FRBAIXA = "4";
+                        objReceb.FRBAIXA = BusinessFin.RecdupbxBo.FmCreditoConta;
                         break;
                 }
                 // Account precedence: the IdConta argument, then the payment type's account, then

@@ -104,11 +104,11 @@ namespace BusinessEst.Fiscal
             // what releases it.
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -182,11 +182,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -243,11 +243,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -296,11 +296,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -331,11 +331,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -359,7 +359,7 @@ namespace BusinessEst.Fiscal
             // TotalNota is built per item and then summed, adding VLRST (0 when NULL). For
             // example, VLRTOTAL 100 + VLRST 0 + VLROUTRAS 2 + VLRFRETE 5 + vlripi 10 +
             // VLRSEGURO 1 + VLRFCPST 0 - totaldesc 3 gives 115. Any item with a NULL in one of
-            // these columns makes its whole term NULL, and SUM then skips that item.
+            // the other columns makes its whole term NULL, and SUM then skips that item.
             cls += " SUM(r1.VLRTOTAL + coalesce(r1.VLRST, 0) + r1.VLROUTRAS + r1.VLRFRETE + r1.vlripi + r1.VLRSEGURO + r1.VLRFCPST - r1.totaldesc) AS TotalNota,";
             cls += " sum(r1.totaldesc) as totaldesc, sum(r1.basecalc) as totbasecalc, sum(r1.vlricms) as toticms,";
             cls += " sum(r1.basesubst) as totbasesubst, sum(r1.vlrst) as totst, sum(r1.VLROUTRAS) as totoutras, sum(r1.VLRFRETE) as totfrete,";
@@ -389,11 +389,11 @@ namespace BusinessEst.Fiscal
             Sql.CommandTimeout = 15000;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -423,11 +423,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -473,11 +473,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -510,11 +510,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -546,11 +546,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -581,11 +581,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -633,11 +633,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -668,11 +668,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -710,11 +710,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -748,11 +748,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -786,11 +786,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -822,11 +822,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
 
@@ -879,11 +879,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -918,11 +918,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -955,11 +955,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }
@@ -1022,11 +1022,11 @@ namespace BusinessEst.Fiscal
             Sql.Connection = Conn;
             Conn.Open();
 
-            SqlDataAdapter DtTblCompra = new SqlDataAdapter(Sql);
-            DtTblCompra.Fill(Tbl);
+            SqlDataAdapter adapter = new SqlDataAdapter(Sql);
+            adapter.Fill(Tbl);
 
             Conn.Close();
-            DtTblCompra.Dispose();
+            adapter.Dispose();
 
             return Tbl;
         }

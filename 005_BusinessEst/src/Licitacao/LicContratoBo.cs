@@ -22,10 +22,10 @@ namespace BusinessEst.Licitacao
                 lstRetorno.Add("Data de Emissão Menor que 01/01/1990");
 
             // Zero means no selection, so branch and client are both required.
-            if (objLicContrato.IDFILIAL == Convert.ToInt32(0))
+            if (objLicContrato.IDFILIAL == 0)
                 lstRetorno.Add("Informe Filial");
 
-            if (objLicContrato.IDCLIENTE == Convert.ToInt32(0))
+            if (objLicContrato.IDCLIENTE == 0)
                 lstRetorno.Add("Informe Cliente");
 
             return lstRetorno;
@@ -104,8 +104,8 @@ namespace BusinessEst.Licitacao
         {
             using (WeldaraEntities ctx = new WeldaraEntities())
             {
-                var objListObject = ctx.LicContratoItem.Where(e => e.IDCONTRATO == IDCONTRATO).Select(e => e.PRCUNIT * e.QTDE).Sum();
-                return objListObject;
+                var total = ctx.LicContratoItem.Where(e => e.IDCONTRATO == IDCONTRATO).Select(e => e.PRCUNIT * e.QTDE).Sum();
+                return total;
             }
         }
 
@@ -156,8 +156,8 @@ namespace BusinessEst.Licitacao
             {
                 var objeto = ctx.LicContrato.Where(e => e.IDCONTRATO == IDCONTRATO).FirstOrDefault();
                 ctx.Entry(objeto).State = EntityState.Detached;
-                var NovaPedido = DAO.clonar.CopyEntity<LicContrato>(ctx, objeto, false);
-                return NovaPedido;
+                var novoContrato = DAO.clonar.CopyEntity<LicContrato>(ctx, objeto, false);
+                return novoContrato;
             }
         }
 
