@@ -261,72 +261,72 @@ namespace BrivoFen
 
                 EstDFE item = gridView1.GetFocusedRow() as EstDFE;
 
-                frmDistDFe2 obj = new frmDistDFe2();
+                frmDistDFe2 frm = new frmDistDFe2();
 
-                obj.ChaveNFe = item.CHAVE_DFE;
+                frm.ChaveNFe = item.CHAVE_DFE;
 
-                if (obj.ShowDialog() == DialogResult.OK)
+                if (frm.ShowDialog() == DialogResult.OK)
                 {
                     // Exactly one event object is built, chosen by the code returned from the
                     // dialog. If the code matches none of the four branches, nothing is loaded and
                     // EnviarEvento runs with an empty event list.
-                    if (obj.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestCiencia))
+                    if (frm.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestCiencia))
                     {
                         var evCiencia = new EventoManifDestCiencia();
-                        evCiencia.tpEvento = (TipoEventoNFe)obj.CodEvento;
+                        evCiencia.tpEvento = (TipoEventoNFe)frm.CodEvento;
                         evCiencia.versaoEvento = "1.00";
                         // All four event types are sent with the same cOrgao, versaoEvento and
                         // branch CNPJ. Only the key, sequence number and timestamp vary per send.
                         evCiencia.cOrgao = 91;
                         evCiencia.CNPJ = oFilial.CGC;
-                        evCiencia.chNFe = obj.ChaveNFe;
+                        evCiencia.chNFe = frm.ChaveNFe;
                         evCiencia.dhEvento = DateTime.Now;
-                        evCiencia.nSeqEvento = obj.SeqEvento;
+                        evCiencia.nSeqEvento = frm.SeqEvento;
                         ACBrNFe.CarregarEvento(evCiencia);
                     }
-                    else if(obj.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestConfirmacao))
+                    else if(frm.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestConfirmacao))
                     {
                         var evConf = new EventoManifDestConfirmacao();
-                        evConf.tpEvento = (TipoEventoNFe)obj.CodEvento;
+                        evConf.tpEvento = (TipoEventoNFe)frm.CodEvento;
                         evConf.versaoEvento = "1.00";
                         evConf.cOrgao = 91;
                         evConf.CNPJ = oFilial.CGC;
-                        evConf.chNFe = obj.ChaveNFe;
+                        evConf.chNFe = frm.ChaveNFe;
                         evConf.dhEvento = DateTime.Now;
-                        evConf.nSeqEvento = obj.SeqEvento;
+                        evConf.nSeqEvento = frm.SeqEvento;
                         ACBrNFe.CarregarEvento(evConf);
                     }
-                    else if(obj.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestDesconhecimento))
+                    else if(frm.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestDesconhecimento))
                     {
                         var evDesconh = new EventoManifDestDesconhecimento();
-                        evDesconh.tpEvento = (TipoEventoNFe)obj.CodEvento;
+                        evDesconh.tpEvento = (TipoEventoNFe)frm.CodEvento;
                         evDesconh.versaoEvento = "1.00";
                         evDesconh.cOrgao = 91;
                         evDesconh.CNPJ = oFilial.CGC;
-                        evDesconh.chNFe = obj.ChaveNFe;
+                        evDesconh.chNFe = frm.ChaveNFe;
                         evDesconh.dhEvento = DateTime.Now;
-                        evDesconh.nSeqEvento = obj.SeqEvento;
+                        evDesconh.nSeqEvento = frm.SeqEvento;
                         ACBrNFe.CarregarEvento(evDesconh);
                     }
-                    else if (obj.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestOperNaoRealizada))
+                    else if (frm.CodEvento == Convert.ToInt32(TipoEventoNFe.teManifDestOperNaoRealizada))
                     {
                         var evDesconh = new EventoManifDestOperNaoRealizada();
-                        evDesconh.tpEvento = (TipoEventoNFe)obj.CodEvento;
+                        evDesconh.tpEvento = (TipoEventoNFe)frm.CodEvento;
                         evDesconh.versaoEvento = "1.00";
                         evDesconh.cOrgao = 91;
                         evDesconh.CNPJ = oFilial.CGC;
-                        evDesconh.chNFe = obj.ChaveNFe;
+                        evDesconh.chNFe = frm.ChaveNFe;
                         evDesconh.dhEvento = DateTime.Now;
-                        evDesconh.nSeqEvento = obj.SeqEvento;
+                        evDesconh.nSeqEvento = frm.SeqEvento;
                         // This is the only event type that carries the justification typed in the
                         // dialog.
-                        evDesconh.xJust = obj.Justificativa;
+                        evDesconh.xJust = frm.Justificativa;
                         ACBrNFe.CarregarEvento(evDesconh);
                     }
 
                     // Only the first returned item is read below. The code assumes exactly one
                     // event was sent.
-                    var result = ACBrNFe.EnviarEvento(obj.IdLote);
+                    var result = ACBrNFe.EnviarEvento(frm.IdLote);
 
                     // When status 596 comes back, the message is shown and nothing is written to
                     // EstNFEventos.
@@ -336,26 +336,26 @@ namespace BrivoFen
                         return;
                     }
 
-                    var obj2 = new EstNFEventos();
-                    obj2.DESCEVENTO = result.Items[0].xEvento;
-                    obj2.DTCADASTRO = result.Items[0].dhRegEvento;
+                    var evento = new EstNFEventos();
+                    evento.DESCEVENTO = result.Items[0].xEvento;
+                    evento.DTCADASTRO = result.Items[0].dhRegEvento;
                     // Events are linked to the received-document row through IDRECEBDFE.
                     // InitGridEvento reads them back through the same value.
-                    obj2.IDNFE = item.IDRECEBDFE;
-                    obj2.NUMPROTOCOLO = result.Items[0].nProt;
-                    obj2.OPCAD = Usuario.IdFunc;
-                    obj2.RETORNOWS = Convert.ToString(result.Items[0].CStat);
-                    obj2.RETORNOWS_DESC = result.Items[0].XMotivo;
-                    obj2.SEQEVENTO = result.Items[0].nSeqEvento;
-                    obj2.JUSTIFICATIVA = obj.Justificativa;
+                    evento.IDNFE = item.IDRECEBDFE;
+                    evento.NUMPROTOCOLO = result.Items[0].nProt;
+                    evento.OPCAD = Usuario.IdFunc;
+                    evento.RETORNOWS = Convert.ToString(result.Items[0].CStat);
+                    evento.RETORNOWS_DESC = result.Items[0].XMotivo;
+                    evento.SEQEVENTO = result.Items[0].nSeqEvento;
+                    evento.JUSTIFICATIVA = frm.Justificativa;
                     var id = result.Items[0].Id;
                     // The event Id has "ID" removed before it is stored as the file name shown in
                     // the Eventos tab.
-                    obj2.NOME_XML = id.Replace("ID", "");
+                    evento.NOME_XML = id.Replace("ID", "");
 
-                    BusinessEst.EstNFEventosBo.Salvar(obj2, Usuario.IdFunc);
+                    BusinessEst.EstNFEventosBo.Salvar(evento, Usuario.IdFunc);
 
-                    Extensoes.MsgPadrao(obj2.RETORNOWS + " - " + obj2.RETORNOWS_DESC, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    Extensoes.MsgPadrao(evento.RETORNOWS + " - " + evento.RETORNOWS_DESC, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
 
