@@ -212,11 +212,11 @@ namespace BrivoFen
         {
             if (ucPesConta1.wIdConta > 0)
             {                
-                CONTA obj2 = ucPesConta1.GetObject();
+                CONTA conta = ucPesConta1.GetObject();
                 // DTFECHADOATE is inclusive: a date equal to the closing date is rejected as well.
                 // With a closing date of 31/01, an entry dated 31/01 fails and one dated 01/02
                 // passes.
-                if (obj2.DTFECHADOATE != null && obj2.DTFECHADOATE >= dtEmissao.DateTime)
+                if (conta.DTFECHADOATE != null && conta.DTFECHADOATE >= dtEmissao.DateTime)
                 {
                     BrivoFen.Extensoes.MsgPadrao("Data do lançamento não permitida", "Aviso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     // The date is reset to now, not cleared, so the editor always holds a value;
