@@ -61,15 +61,15 @@ namespace BrivoFen
                 try
                 {
                     this.splashScreenManager1.ShowWaitForm();
-                    int num = 0;
+                    int edicao = 0;
                     CHQLANCACD chqlancacd = new CHQLANCACD();
                     // A positive CodChqLancCd means edit mode: the stored record is reloaded and
-                    // its fields are overwritten, and num = 1 sends it to Alterar instead of
+                    // its fields are overwritten, and edicao = 1 sends it to Alterar instead of
                     // Salvar.
                     if (this.CodChqLancCd > 0)
                     {
                         chqlancacd = ChqLancaCdBo.GetByID(this.CodChqLancCd);
-                        num = 1;
+                        edicao = 1;
                     }
                     chqlancacd.IDEMPRESA = Usuario.IdEmpresa;
                     chqlancacd.DTEMISSAO = new DateTime?(this.dtEmissao.DateTime);
@@ -130,7 +130,7 @@ namespace BrivoFen
                     int count = list.Count;
                     if (count == 0)
                     {
-                        if (num == 0)
+                        if (edicao == 0)
                         {
                             ChqLancaCdBo.Salvar(chqlancacd);
                         }
