@@ -441,8 +441,8 @@ namespace BrivoFen
             {
                 // Compares the display text of the column, so a display format on SITUACAO or
                 // PRIORIDADE would change which rows match.
-                var value1 = vw.GetRowCellDisplayText(e.RowHandle, vw.Columns["SITUACAO"]);
-                switch (value1)
+                var situacao = vw.GetRowCellDisplayText(e.RowHandle, vw.Columns["SITUACAO"]);
+                switch (situacao)
                 {
                     case "C":
                         e.Appearance.ForeColor = Color.DarkGray;
@@ -455,8 +455,8 @@ namespace BrivoFen
                         break;
                 }
 
-                var value2 = vw.GetRowCellDisplayText(e.RowHandle, vw.Columns["PRIORIDADE"]);
-                switch (value2)
+                var prioridade = vw.GetRowCellDisplayText(e.RowHandle, vw.Columns["PRIORIDADE"]);
+                switch (prioridade)
                 {
                     case "URG":
                         e.Appearance.BackColor = Color.LightYellow;
