@@ -215,8 +215,7 @@ namespace BrivoFen
                                         {
                                             // The reduction is computed on VlrTot, which may
                                             // already be capped to stock, and subtracted from it.
-                                            // For example, with
-                                            // VLRVENDATOT 100, VlrTot 100 and ICMSRBCALC 20, vBC
+                                            // For example, with VlrTot 100 and ICMSRBCALC 20, vBC
                                             // is 100 − 100 × 20 / 100 = 80.
                                             R["vBC"] = Math.Round(Convert.ToDecimal(Convert.ToDecimal(R["VlrTot"]) -
                                                                                     Convert.ToDecimal(R["VlrTot"]) *
