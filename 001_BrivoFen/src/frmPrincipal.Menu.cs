@@ -358,8 +358,8 @@ namespace BrivoFen
 
         private void btnAtualizacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // BackgroundWorker.RunWorkerAsync throws InvalidOperationException if a previous check
-            // is still running.
+            // A check still running is not started again: BackgroundWorker.RunWorkerAsync throws
+            // InvalidOperationException while the worker is busy.
             if (!backgroundWorker1.IsBusy)
                 backgroundWorker1.RunWorkerAsync();
         }
