@@ -42,8 +42,7 @@ namespace BrivoFen
             get
             {
                 var view = (GridView)this.gridControl1.MainView;
-                var row = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPRODUTO");
-                return row;
+                return (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPRODUTO");
             }
             set
             {
@@ -55,8 +54,7 @@ namespace BrivoFen
             get
             {
                 var view = (GridView)this.gridControl1.MainView;
-                var row = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDCOMPRAITEM");
-                return row;
+                return (int)view.GetRowCellValue(view.FocusedRowHandle, "IDCOMPRAITEM");
             }
             set
             {
@@ -71,8 +69,7 @@ namespace BrivoFen
             get
             {
                 var view = (GridView)this.gridControl1.MainView;
-                var row = (string)view.GetRowCellValue(view.FocusedRowHandle, "DESCRICAO");
-                return row;
+                return (string)view.GetRowCellValue(view.FocusedRowHandle, "DESCRICAO");
             }
             set
             {
@@ -87,8 +84,7 @@ namespace BrivoFen
             get
             {
                 var view = (GridView)this.gridControl1.MainView;
-                var row = (int)view.GetRowCellValue(view.FocusedRowHandle, "CODPRODUTO");
-                return row;
+                return (int)view.GetRowCellValue(view.FocusedRowHandle, "CODPRODUTO");
             }
             set
             {
@@ -100,8 +96,7 @@ namespace BrivoFen
             get
             {
                 var view = (GridView)this.gridControl1.MainView;
-                var row = (decimal)view.GetRowCellValue(view.FocusedRowHandle, "FATORENT");
-                return row;
+                return (decimal)view.GetRowCellValue(view.FocusedRowHandle, "FATORENT");
             }
             set
             {
@@ -113,8 +108,7 @@ namespace BrivoFen
             get
             {
                 var view = (GridView)this.gridControl1.MainView;
-                var row = (string)view.GetRowCellValue(view.FocusedRowHandle, "CODBARRA");
-                return row;
+                return (string)view.GetRowCellValue(view.FocusedRowHandle, "CODBARRA");
             }
             set
             {
