@@ -127,8 +127,7 @@ namespace BrivoFen
                     // An empty list means the entry is valid. Otherwise the messages are shown and
                     // the form stays open for correction.
                     List<string> list = ChqLancaCdBo.Validar(chqlancacd);
-                    int count = list.Count;
-                    if (count == 0)
+                    if (list.Count == 0)
                     {
                         if (edicao == 0)
                         {

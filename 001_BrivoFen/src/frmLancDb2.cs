@@ -89,8 +89,7 @@ namespace BrivoFen
                 }
 
                 List<string> strErros = ChqLancaDbBo.Validar(obj);
-                int i = strErros.Count;
-                if (i == 0)
+                if (strErros.Count == 0)
                 {
                     if (CodChqLancDb > 0)
                     {
