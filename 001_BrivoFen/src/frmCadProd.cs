@@ -359,14 +359,14 @@ namespace BrivoFen
                         byId.SITUACAO = "AT";
                         byId.NFCE = "S";
                         EstEstoqueBo.Alterar(byId);
-                        Extensoes.SaveMov(byId.IDPRODUTO, new int?(Convert.ToInt32(byId.CODPRODUTO)), "PROD", "ATIVAR");
+                        Extensoes.SaveMov(byId.IDPRODUTO, Convert.ToInt32(byId.CODPRODUTO), "PROD", "ATIVAR");
                     }
                     else
                     {
                         byId.SITUACAO = "IN";
                         byId.NFCE = "S";
                         EstEstoqueBo.Alterar(byId);
-                        Extensoes.SaveMov(byId.IDPRODUTO, new int?(Convert.ToInt32(byId.CODPRODUTO)), "PROD", "INATIVAR");
+                        Extensoes.SaveMov(byId.IDPRODUTO, Convert.ToInt32(byId.CODPRODUTO), "PROD", "INATIVAR");
                     }
                 }
 
@@ -399,7 +399,7 @@ namespace BrivoFen
                 clone.ESTOQUE = new Decimal?(0);
                 clone.DTCADASTRO = DateTime.Now.ToShortDateString();
                 EstEstoqueBo.Salvar(clone, Usuario.IdFilial);
-                Extensoes.SaveMov(clone.IDPRODUTO, new int?(Convert.ToInt32(clone.CODPRODUTO)), "PROD", "CRIAÇÃO");
+                Extensoes.SaveMov(clone.IDPRODUTO, Convert.ToInt32(clone.CODPRODUTO), "PROD", "CRIAÇÃO");
                 List<EstEstoqueComp> allByProduto = EstoqueCompBo.GetAllByProduto(byId.IDPRODUTO);
                 if (allByProduto.Count > 0)
                 {
@@ -558,7 +558,7 @@ namespace BrivoFen
                     byId.CODBARRA = byId.CODPRODUTO.ToString().PadLeft(6, '0');
                 }
                 EstEstoqueBo.Alterar(byId);
-                Extensoes.SaveMov(byId.IDPRODUTO, new int?(Convert.ToInt32(byId.CODPRODUTO)), "PROD", "GERAÇÃO CÓD. BARRAS");
+                Extensoes.SaveMov(byId.IDPRODUTO, Convert.ToInt32(byId.CODPRODUTO), "PROD", "GERAÇÃO CÓD. BARRAS");
             }
             catch (Exception ex)
             {
@@ -669,9 +669,9 @@ namespace BrivoFen
                 else
                     woocommerceDisableSync = true;
                 if (woocommerceDisableSync)
-                    byId.woocommerce_disable_sync = new bool?(true);
+                    byId.woocommerce_disable_sync = true;
                 else
-                    byId.woocommerce_disable_sync = new bool?(false);
+                    byId.woocommerce_disable_sync = false;
                 EstEstoqueBo.Alterar(byId);
             }
             this.InitGrid();

@@ -45,7 +45,7 @@ namespace BrivoFen
         {
           EstEstoque byId = EstEstoqueBo.GetByID(this.IDs[index]);
           // If no group was picked, wIdGrupo keeps its initial 0, which is stored instead of null.
-          byId.IDGRUPO = new int?(this.ucPesGrupo1.wIdGrupo);
+          byId.IDGRUPO = this.ucPesGrupo1.wIdGrupo;
           EstEstoqueBo.Alterar(byId);
         }
       }

@@ -72,19 +72,19 @@ namespace BrivoFen
                         edicao = 1;
                     }
                     chqlancacd.IDEMPRESA = Usuario.IdEmpresa;
-                    chqlancacd.DTEMISSAO = new DateTime?(this.dtEmissao.DateTime);
-                    chqlancacd.IDFILIAL = new int?(this.ucPesFilial1.wIdFilial);
+                    chqlancacd.DTEMISSAO = this.dtEmissao.DateTime;
+                    chqlancacd.IDFILIAL = this.ucPesFilial1.wIdFilial;
                     // This first copies the display text, and the switch below replaces it with a
                     // two-letter code. A display value outside the three cases is stored
                     // unchanged.
                     chqlancacd.ESPECIE = this.ucEspecie1.wEspecie;
-                    chqlancacd.IDCONTA = new int?(this.ucPesConta1.wIdConta);
-                    chqlancacd.IDFONREC = new int?(this.ucPesReceita1.wIdFonRec);
-                    chqlancacd.OPCAD = new int?(Usuario.IdFunc);
+                    chqlancacd.IDCONTA = this.ucPesConta1.wIdConta;
+                    chqlancacd.IDFONREC = this.ucPesReceita1.wIdFonRec;
+                    chqlancacd.OPCAD = Usuario.IdFunc;
                     // A zero history id is stored as null instead of 0.
                     if (this.ucPesHistPadrao1.wIdHistoPadrao > 0)
                     {
-                        chqlancacd.IDHISTO = new int?(this.ucPesHistPadrao1.wIdHistoPadrao);
+                        chqlancacd.IDHISTO = this.ucPesHistPadrao1.wIdHistoPadrao;
                     }
                     else
                     {
@@ -93,7 +93,7 @@ namespace BrivoFen
                     chqlancacd.COMPLEMENTO = this.ucPesHistPadrao1.wComplemento;
                     // Convert.ToDecimal turns a null EditValue into 0, so an empty amount is sent
                     // to Validar as zero.
-                    chqlancacd.VALOR = new decimal?(Convert.ToDecimal(this.txtValor.EditValue));
+                    chqlancacd.VALOR = Convert.ToDecimal(this.txtValor.EditValue);
                     switch (this.ucEspecie1.wEspecie)
                     {
                         case "Dinheiro":
