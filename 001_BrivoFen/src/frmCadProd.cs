@@ -296,15 +296,15 @@ namespace BrivoFen
                     int selectedRow = this.gridView1.GetSelectedRows()[index];
                     DataRowView row = (DataRowView)this.gridView1.GetRow(selectedRow);
                     int idProduto = (int)row["IDPRODUTO"];
-                    EstEstoque byId = EstEstoqueBo.GetByID(idProduto);
-                    if (byId == null)
+                    EstEstoque produto = EstEstoqueBo.GetByID(idProduto);
+                    if (produto == null)
                         return;
                     try
                     {
-                        if (byId.TotEstoque == Decimal.Zero)
+                        if (produto.TotEstoque == Decimal.Zero)
                         {
-                            EstoqueCCBo.ExcluirByProduto(byId.IDPRODUTO);
-                            EstEstoqueBo.Excluir(byId);
+                            EstoqueCCBo.ExcluirByProduto(produto.IDPRODUTO);
+                            EstEstoqueBo.Excluir(produto);
                         }
                         else
                         {
@@ -350,23 +350,23 @@ namespace BrivoFen
                     int selectedRow = this.gridView1.GetSelectedRows()[index];
                     DataRowView row = (DataRowView)this.gridView1.GetRow(selectedRow);
                     int idProduto = (int)row["IDPRODUTO"];
-                    EstEstoque byId = EstEstoqueBo.GetByID(idProduto);
-                    if (byId == null)
+                    EstEstoque produto = EstEstoqueBo.GetByID(idProduto);
+                    if (produto == null)
                         return;
 
-                    if (byId.SITUACAO == "IN")
+                    if (produto.SITUACAO == "IN")
                     {
-                        byId.SITUACAO = "AT";
-                        byId.NFCE = "S";
-                        EstEstoqueBo.Alterar(byId);
-                        Extensoes.SaveMov(byId.IDPRODUTO, Convert.ToInt32(byId.CODPRODUTO), "PROD", "ATIVAR");
+                        produto.SITUACAO = "AT";
+                        produto.NFCE = "S";
+                        EstEstoqueBo.Alterar(produto);
+                        Extensoes.SaveMov(produto.IDPRODUTO, Convert.ToInt32(produto.CODPRODUTO), "PROD", "ATIVAR");
                     }
                     else
                     {
-                        byId.SITUACAO = "IN";
-                        byId.NFCE = "S";
-                        EstEstoqueBo.Alterar(byId);
-                        Extensoes.SaveMov(byId.IDPRODUTO, Convert.ToInt32(byId.CODPRODUTO), "PROD", "INATIVAR");
+                        produto.SITUACAO = "IN";
+                        produto.NFCE = "S";
+                        EstEstoqueBo.Alterar(produto);
+                        Extensoes.SaveMov(produto.IDPRODUTO, Convert.ToInt32(produto.CODPRODUTO), "PROD", "INATIVAR");
                     }
                 }
 
@@ -393,17 +393,17 @@ namespace BrivoFen
                 if (Extensoes.MsgPadrao("Confirma a Duplicação do Produto Selecionado? Ao Confirmar o Produto Será Salvo", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     return;
                 int codprod = (int)mainView.GetRowCellValue(mainView.FocusedRowHandle, "IDPRODUTO");
-                EstEstoque byId = EstEstoqueBo.GetByID(codprod);
-                EstEstoque clone = EstEstoqueBo.GetClone(byId.IDPRODUTO);
+                EstEstoque produto = EstEstoqueBo.GetByID(codprod);
+                EstEstoque clone = EstEstoqueBo.GetClone(produto.IDPRODUTO);
                 clone.SITUACAO = "AT";
                 clone.ESTOQUE = new Decimal?(0);
                 clone.DTCADASTRO = DateTime.Now.ToShortDateString();
                 EstEstoqueBo.Salvar(clone, Usuario.IdFilial);
                 Extensoes.SaveMov(clone.IDPRODUTO, Convert.ToInt32(clone.CODPRODUTO), "PROD", "CRIAÇÃO");
-                List<EstEstoqueComp> allByProduto = EstoqueCompBo.GetAllByProduto(byId.IDPRODUTO);
-                if (allByProduto.Count > 0)
+                List<EstEstoqueComp> componentes = EstoqueCompBo.GetAllByProduto(produto.IDPRODUTO);
+                if (componentes.Count > 0)
                 {
-                    foreach (EstEstoqueComp estEstoqueComp in allByProduto)
+                    foreach (EstEstoqueComp estEstoqueComp in componentes)
                     {
                         estEstoqueComp.IDPRODUTO = clone.IDPRODUTO;
                         EstoqueCompBo.Salvar(estEstoqueComp);
@@ -552,13 +552,13 @@ namespace BrivoFen
         {
             try
             {
-                DAO.EstEstoque byId = EstEstoqueBo.GetByID(CodProd);
-                if (string.IsNullOrEmpty(byId.CODBARRA) || byId.CODBARRA == "0")
+                DAO.EstEstoque produto = EstEstoqueBo.GetByID(CodProd);
+                if (string.IsNullOrEmpty(produto.CODBARRA) || produto.CODBARRA == "0")
                 {
-                    byId.CODBARRA = byId.CODPRODUTO.ToString().PadLeft(6, '0');
+                    produto.CODBARRA = produto.CODPRODUTO.ToString().PadLeft(6, '0');
                 }
-                EstEstoqueBo.Alterar(byId);
-                Extensoes.SaveMov(byId.IDPRODUTO, Convert.ToInt32(byId.CODPRODUTO), "PROD", "GERAÇÃO CÓD. BARRAS");
+                EstEstoqueBo.Alterar(produto);
+                Extensoes.SaveMov(produto.IDPRODUTO, Convert.ToInt32(produto.CODPRODUTO), "PROD", "GERAÇÃO CÓD. BARRAS");
             }
             catch (Exception ex)
             {
@@ -609,11 +609,11 @@ namespace BrivoFen
         {
             if (this.gridView1.FocusedRowHandle < 0)
                 return;
-            DAO.EstEstoqueARMA byIdproduto = EstoqueArmaBo.GetByIDPRODUTO((int)this.gridView1.GetFocusedRowCellValue("IDPRODUTO"));
-            if (byIdproduto == null)
+            DAO.EstEstoqueARMA arma = EstoqueArmaBo.GetByIDPRODUTO((int)this.gridView1.GetFocusedRowCellValue("IDPRODUTO"));
+            if (arma == null)
                 return;
             frmCadArma frmCadArma = new frmCadArma();
-            frmCadArma.IdEstArma = byIdproduto.IDESTOQUEARMA;
+            frmCadArma.IdEstArma = arma.IDESTOQUEARMA;
             frmCadArma.ShowDialog();
             frmCadArma.Dispose();
         }
@@ -660,19 +660,19 @@ namespace BrivoFen
                 int selectedRow = this.gridView1.GetSelectedRows()[index];
                 DevExpress.XtraGrid.Views.Grid.GridView mainView = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
                 int codprod = (int)mainView.GetRowCellValue(selectedRow, "IDPRODUTO");
-                DAO.EstEstoque byId = EstEstoqueBo.GetByID(codprod);
+                DAO.EstEstoque produto = EstEstoqueBo.GetByID(codprod);
                 bool woocommerceDisableSync;
-                if (byId.woocommerce_disable_sync != false)
+                if (produto.woocommerce_disable_sync != false)
                 {
-                    woocommerceDisableSync = !byId.woocommerce_disable_sync.HasValue;
+                    woocommerceDisableSync = !produto.woocommerce_disable_sync.HasValue;
                 }
                 else
                     woocommerceDisableSync = true;
                 if (woocommerceDisableSync)
-                    byId.woocommerce_disable_sync = true;
+                    produto.woocommerce_disable_sync = true;
                 else
-                    byId.woocommerce_disable_sync = false;
-                EstEstoqueBo.Alterar(byId);
+                    produto.woocommerce_disable_sync = false;
+                EstEstoqueBo.Alterar(produto);
             }
             this.InitGrid();
         }

@@ -43,10 +43,10 @@ namespace BrivoFen
         // saves nothing but still closes as OK.
         for (int index = 0; index < this.IDs.Count; ++index)
         {
-          EstEstoque byId = EstEstoqueBo.GetByID(this.IDs[index]);
+          EstEstoque produto = EstEstoqueBo.GetByID(this.IDs[index]);
           // If no group was picked, wIdGrupo keeps its initial 0, which is stored instead of null.
-          byId.IDGRUPO = this.ucPesGrupo1.wIdGrupo;
-          EstEstoqueBo.Alterar(byId);
+          produto.IDGRUPO = this.ucPesGrupo1.wIdGrupo;
+          EstEstoqueBo.Alterar(produto);
         }
       }
       catch (Exception ex)
