@@ -396,7 +396,7 @@ namespace BrivoFen
                 EstEstoque produto = EstEstoqueBo.GetByID(codprod);
                 EstEstoque clone = EstEstoqueBo.GetClone(produto.IDPRODUTO);
                 clone.SITUACAO = "AT";
-                clone.ESTOQUE = new Decimal?(0);
+                clone.ESTOQUE = 0;
                 clone.DTCADASTRO = DateTime.Now.ToShortDateString();
                 EstEstoqueBo.Salvar(clone, Usuario.IdFilial);
                 Extensoes.SaveMov(clone.IDPRODUTO, Convert.ToInt32(clone.CODPRODUTO), "PROD", "CRIAÇÃO");
