@@ -82,16 +82,16 @@ namespace BrivoFen{
         }
         private void frmCadReceber3_Load(object sender, EventArgs e){
             ucPesConta1.getConta();
-            CONTA v = ContaBo.getContaPadrao(Usuario.IdEmpresa);
-            ucPesConta1.wIdConta = v.IDCONTA;
+            CONTA contaPadrao = ContaBo.getContaPadrao(Usuario.IdEmpresa);
+            ucPesConta1.wIdConta = contaPadrao.IDCONTA;
             deDataPag.EditValue = DateTime.Today;
             InitGrid();
         }
         private void InitGrid(){
-            BindingSource v = new BindingSource();
-            List<ViewRECDUP> l = RecDupBo.GetAllByDocs(Registros);
-            v.DataSource = l;
-            gridControl1.DataSource = v;
+            BindingSource binding = new BindingSource();
+            List<ViewRECDUP> lista = RecDupBo.GetAllByDocs(Registros);
+            binding.DataSource = lista;
+            gridControl1.DataSource = binding;
             gridView1.BestFitColumns();
         }
         private void btnCancelar_Click(object sender, EventArgs e) {
@@ -103,7 +103,7 @@ namespace BrivoFen{
         /// covers the same receivables the grid was built from rather than the grid rows.
         /// </summary>
         private void btnBaixar_Click(object sender, EventArgs e) {
-            List<ViewRECDUP> l = RecDupBo.GetAllByDocs(Registros);
+            List<ViewRECDUP> lista = RecDupBo.GetAllByDocs(Registros);
             // Combo indexes 1 and 2 are the two cheque entries in cbFormaBx.Items; reordering
             // those items changes which payment methods create a cheque.
             bool vCheque = cbFormaBx.SelectedIndex == 1 || cbFormaBx.SelectedIndex == 2;
@@ -111,25 +111,25 @@ namespace BrivoFen{
             if (vCheque) {
                 // The cheque is attributed to the client of the first receivable only, even when
                 // the selected receivables belong to several clients. An empty Registros list
-                // makes l[0] throw before anything is saved.
-                vVendCHeque.IDCLIENTE = l[0].IDCLIENTE;
+                // makes lista[0] throw before anything is saved.
+                vVendCHeque.IDCLIENTE = lista[0].IDCLIENTE;
                 vVendCHeque.NUMCHQ = ucCadCheque1.Cheque;
                 vVendCHeque.CODFEBRABAN = ucCadCheque1.wIdBanco;
                 vVendCHeque.CONTA = ucCadCheque1.Conta;
                 vVendCHeque.AGENCIA = ucCadCheque1.Agencia;
                 // Worked example: open values 100.00 and 50.00 with a 10% discount give 150.00,
                 // minus a discount of 15.00, so the cheque amount is 135.00.
-                vVendCHeque.VALORNOMINAL = l.Sum(item => item.ValorAberto);
+                vVendCHeque.VALORNOMINAL = lista.Sum(item => item.ValorAberto);
                 // Convert.ToDecimal turns a null EditValue into 0, so an empty discount field
                 // leaves the cheque at the full open total.
                 if(Convert.ToDecimal(txtDesconto.EditValue) > 0) {
-                    Decimal vValorDesc_ = l.Sum(item => item.ValorAberto);
+                    Decimal vTotalAberto = lista.Sum(item => item.ValorAberto);
                     // The discount on the cheque is rounded once on the total, while each
                     // settlement rounds its own discount. With three receivables of 0.10 at 5%,
                     // the cheque discount is 0.02 but each settlement discount is 0.01, so the
                     // settlements add up to 0.03.
-                    Decimal vValor1 = Math.Round(vValorDesc_ * Convert.ToDecimal(txtDesconto.EditValue) / 100, 2);
-                    vVendCHeque.VALORNOMINAL = vValorDesc_ - vValor1;
+                    Decimal vValorDesc = Math.Round(vTotalAberto * Convert.ToDecimal(txtDesconto.EditValue) / 100, 2);
+                    vVendCHeque.VALORNOMINAL = vTotalAberto - vValorDesc;
                 }
                 vVendCHeque.DTCHQ = Convert.ToDateTime(ucCadCheque1.DTChq);
                 vVendCHeque.NOME = ucCadCheque1.Correntista;
@@ -140,16 +140,16 @@ namespace BrivoFen{
                 // same instance.
                 RecdupchqBo.Salvar(vVendCHeque);
             }
-            foreach(ViewRECDUP x in l) {
-                RECDUP v = RecDupBo.GetByID(x.IDRECDUP);
+            foreach(ViewRECDUP duplicata in lista) {
+                RECDUP recdup = RecDupBo.GetByID(duplicata.IDRECDUP);
                 RECDUPBX vRecDupBx = new RECDUPBX();
                 // Worked example: an open value of 123.45 with a 10% discount gives 12.345, which
                 // rounds to 12.34 under the default banker's rounding, so 111.11 is recorded as
                 // paid.
-                vRecDupBx.VLRDESC = Math.Round(x.ValorAberto * Convert.ToDecimal(txtDesconto.EditValue) / 100, 2);
-                vRecDupBx.IDRECDUP = x.IDRECDUP;
-                vRecDupBx.VLRATUAL = x.ValorAberto;
-                vRecDupBx.VALORPAGO = x.ValorAberto - vRecDupBx.VLRDESC;
+                vRecDupBx.VLRDESC = Math.Round(duplicata.ValorAberto * Convert.ToDecimal(txtDesconto.EditValue) / 100, 2);
+                vRecDupBx.IDRECDUP = duplicata.IDRECDUP;
+                vRecDupBx.VLRATUAL = duplicata.ValorAberto;
+                vRecDupBx.VALORPAGO = duplicata.ValorAberto - vRecDupBx.VLRDESC;
                 vRecDupBx.VLRJUROS = 0;
                 vRecDupBx.VLRMULTA = 0;
                 // Formatting and reparsing the date strips the time of day. The round trip depends
@@ -157,7 +157,7 @@ namespace BrivoFen{
                 // Convert.ToDateTime.
                 vRecDupBx.DTPAG = Convert.ToDateTime(deDataPag.DateTime.ToShortDateString());
                 vRecDupBx.DTCADASTRO = Convert.ToDateTime(DateTime.Today.ToShortDateString());
-                vRecDupBx.DTVENC = x.DTVCTO;
+                vRecDupBx.DTVENC = duplicata.DTVCTO;
                 vRecDupBx.TPBAIXA = "1";
                 vRecDupBx.IDCONTA = ucPesConta1.wIdConta;
                 vRecDupBx.OPCAD = Usuario.IdFunc;
@@ -191,8 +191,8 @@ namespace BrivoFen{
                 // The receivable is marked "FC" and saved before its settlement record. No
                 // transaction is visible here, so a failure partway through leaves the earlier
                 // receivables and the cheque already saved.
-                v.SITUACAO = "FC";
-                RecDupBo.Alterar(v);
+                recdup.SITUACAO = "FC";
+                RecDupBo.Alterar(recdup);
                 RecdupbxBo.Salvar(vRecDupBx);
             }
             Close();
@@ -206,10 +206,10 @@ namespace BrivoFen{
             if (cbFormaBx.SelectedIndex == 1 || cbFormaBx.SelectedIndex == 2) {
                 ucCadCheque1.Visible = true;
                 ucCadCheque1.getBanco();
-                // The account holder name comes from the first grid row. An empty grid makes x
-                // null and the next line throws.
-                ViewRECDUP x = gridView1.GetRow(0) as ViewRECDUP;
-                ucCadCheque1.Correntista = x.NomeCliente;
+                // The account holder name comes from the first grid row. An empty grid makes
+                // primeira null and the next line throws.
+                ViewRECDUP primeira = gridView1.GetRow(0) as ViewRECDUP;
+                ucCadCheque1.Correntista = primeira.NomeCliente;
                 ucCadCheque1.CPF = "00000000000";
                 ucCadCheque1.Conta = "100";
                 ucCadCheque1.Agencia = "100";
@@ -226,12 +226,12 @@ namespace BrivoFen{
         /// </summary>
         private void deDataPag_Leave(object sender, EventArgs e) {
             if (this.ucPesConta1.wIdConta > 0) {
-                CONTA v = this.ucPesConta1.GetObject();
-                DateTime? dTFECHADOATE = v.DTFECHADOATE;
+                CONTA conta = this.ucPesConta1.GetObject();
+                DateTime? dTFECHADOATE = conta.DTFECHADOATE;
                 if (dTFECHADOATE.HasValue) {
                     // This repeats the read from the previous check, and the HasValue test below
                     // is already known to be true.
-                    dTFECHADOATE = v.DTFECHADOATE;
+                    dTFECHADOATE = conta.DTFECHADOATE;
                     DateTime dateTime = this.deDataPag.DateTime;
                     if (dTFECHADOATE.HasValue ? dTFECHADOATE.GetValueOrDefault() >= dateTime : false) {
                         Extensoes.MsgPadrao("Data do lançamento não permitida", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -246,10 +246,10 @@ namespace BrivoFen{
         /// </summary>
         private void ucPesConta1_Leave(object sender, EventArgs e) {
             if (this.ucPesConta1.wIdConta > 0) {
-                CONTA v = this.ucPesConta1.GetObject();
-                DateTime? dTFECHADOATE = v.DTFECHADOATE;
+                CONTA conta = this.ucPesConta1.GetObject();
+                DateTime? dTFECHADOATE = conta.DTFECHADOATE;
                 if (dTFECHADOATE.HasValue) {
-                    dTFECHADOATE = v.DTFECHADOATE;
+                    dTFECHADOATE = conta.DTFECHADOATE;
                     DateTime dateTime = this.deDataPag.DateTime;
                     if (dTFECHADOATE.HasValue ? dTFECHADOATE.GetValueOrDefault() >= dateTime : false) {
                         Extensoes.MsgPadrao("Data do lançamento não permitida", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
