@@ -62,9 +62,9 @@ namespace BrivoFen
         {
 
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption)) return;
-            GridView pLine = (GridView)gridControl1.MainView;
-            if (pLine.FocusedRowHandle < 0) return;
-            int id = (int)pLine.GetRowCellValue(pLine.FocusedRowHandle, "IDLANCACD");
+            GridView view = (GridView)gridControl1.MainView;
+            if (view.FocusedRowHandle < 0) return;
+            int id = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDLANCACD");
             DAO.CHQLANCACD doc = BusinessFin.ChqLancaCdBo.GetByID(id);
 
             // The reconciled state is read from the freshly loaded record, not the grid row, so a
@@ -90,8 +90,8 @@ namespace BrivoFen
             // shows a warning and is skipped, so the rest of the selection is still deleted.
             for (int i = 0; i < gridView1.SelectedRowsCount; i++)
             {
-                int GetSelect = gridView1.GetSelectedRows()[i];
-                DAO.ViewChqLancaCD doc = gridView1.GetRow(GetSelect) as DAO.ViewChqLancaCD;
+                int rowHandle = gridView1.GetSelectedRows()[i];
+                DAO.ViewChqLancaCD doc = gridView1.GetRow(rowHandle) as DAO.ViewChqLancaCD;
                 // A selected row that is not a ViewChqLancaCD ends the whole loop, leaving later
                 // selected rows untouched and the grid unchanged.
                 if (doc == null) return;
@@ -165,8 +165,8 @@ namespace BrivoFen
                 {
                     for (int i = 0; i < gridView1.SelectedRowsCount; i++)
                     {
-                        int GetSelect = gridView1.GetSelectedRows()[i];
-                        DAO.ViewChqLancaCD lanca = gridView1.GetRow(GetSelect) as DAO.ViewChqLancaCD;
+                        int rowHandle = gridView1.GetSelectedRows()[i];
+                        DAO.ViewChqLancaCD lanca = gridView1.GetRow(rowHandle) as DAO.ViewChqLancaCD;
 
                         // Here the check uses the grid row's DTCONCILIA; the first unreconciled
                         // row stops the loop, while rows already processed before it stay undone.
@@ -191,8 +191,8 @@ namespace BrivoFen
                     // The field is read as "IDLANCACD", as in the other handlers; with no focused
                     // row, as on an empty grid, there is nothing to cancel.
                     if (pView.FocusedRowHandle < 0) return;
-                    int SelecLinha = (int)pView.GetRowCellValue(pView.FocusedRowHandle, "IDLANCACD");
-                    DAO.CHQLANCACD olanca = ChqLancaCdBo.GetByID(SelecLinha);
+                    int idLanca = (int)pView.GetRowCellValue(pView.FocusedRowHandle, "IDLANCACD");
+                    DAO.CHQLANCACD olanca = ChqLancaCdBo.GetByID(idLanca);
 
                     if (olanca.DTCONCILIA == null)
                     {
