@@ -188,8 +188,7 @@ namespace BrivoFen
                 }
                 else
                 {
-                    // The field is read as "IDLANCACD", as in the other handlers; with no focused
-                    // row, as on an empty grid, there is nothing to cancel.
+                    // With no focused row, as on an empty grid, there is nothing to cancel.
                     if (pView.FocusedRowHandle < 0) return;
                     int idLanca = (int)pView.GetRowCellValue(pView.FocusedRowHandle, "IDLANCACD");
                     DAO.CHQLANCACD olanca = ChqLancaCdBo.GetByID(idLanca);
