@@ -243,7 +243,8 @@ namespace BrivoFen
 
             DevExpress.XtraGrid.Views.Grid.GridView View = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
 
-            // The focused row's ID must be a boxed int, or the cast throws.
+            // With no focused row, or no ID in it, the form is not opened. Any other ID must be a
+            // boxed int, or the cast throws.
             object idProd = View.GetRowCellValue(View.FocusedRowHandle, "ID");
             if (idProd == null || idProd == DBNull.Value)
             {
