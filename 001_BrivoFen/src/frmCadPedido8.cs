@@ -399,7 +399,8 @@ namespace BrivoFen
                 var total = Convert.IsDBNull(soma) ? 0m : Convert.ToDecimal(soma);
                 // The check is one more unit on top of what the order already holds against
                 // ESTOQUE. For example, with 4 units already in the order and ESTOQUE 5, 1 + 4 = 5
-                // passes, but a second pick of the same product fails.
+                // passes, but a second pick of the same product fails unless the company allows
+                // negative stock (ESTOQUENEGATIVO "S").
                 if ((1 + total) > Convert.ToDecimal(tProduto["ESTOQUE"]))
                 {
                     if (objEmpresa.ESTOQUENEGATIVO == "S")
