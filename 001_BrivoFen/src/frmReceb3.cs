@@ -59,8 +59,8 @@ namespace BrivoFen
             {
                 // GetSelectedRows is called again on every pass; each call yields the row handles
                 // of the ticked rows in the grid.
-                int i = gridView2.GetSelectedRows()[j];
-                ViewEstCompraItem obj = gridView2.GetRow(i) as ViewEstCompraItem;
+                int rowHandle = gridView2.GetSelectedRows()[j];
+                ViewEstCompraItem obj = gridView2.GetRow(rowHandle) as ViewEstCompraItem;
                 // Handles with no data item, such as group rows, are skipped and the remaining
                 // selections are still processed.
                 if (obj == null) continue;
