@@ -61,9 +61,9 @@ namespace BrivoFen
                 // The account and the period come from the user controls, and the account is
                 // required to be nonzero by the search button. The "T" argument is also passed to
                 // the statement report.
-                var x = ChqFluxoCaixaBo.GetAllByEmpresa(Usuario.IdEmpresa, 0, ucPesConta1.wIdConta, ucPeriodo1.DataIni, ucPeriodo1.DataFim, 0, "T");
-                TotalFluxo = x.Sum(f => Convert.ToDecimal(f.ValorTit));
-                linhaCorrente.DataSource = x;
+                var fluxo = ChqFluxoCaixaBo.GetAllByEmpresa(Usuario.IdEmpresa, 0, ucPesConta1.wIdConta, ucPeriodo1.DataIni, ucPeriodo1.DataFim, 0, "T");
+                TotalFluxo = fluxo.Sum(f => Convert.ToDecimal(f.ValorTit));
+                linhaCorrente.DataSource = fluxo;
                 gridControl1.DataSource = linhaCorrente;
                 CalcDiferenca();
             }
