@@ -328,8 +328,8 @@ namespace BrivoFen
                     {
                         // Runs one lookup per button that has a Description, so the number of
                         // calls grows with the size of the ribbon.
-                        PERFILTAF x = PerfilTafBo.getByTarefaAbrev(Usuario.IdPerfil, ((DevExpress.XtraBars.BarButtonItem)item).Description);
-                        ((DevExpress.XtraBars.BarButtonItem)item).Enabled = (x != null);
+                        PERFILTAF perfilTarefa = PerfilTafBo.getByTarefaAbrev(Usuario.IdPerfil, ((DevExpress.XtraBars.BarButtonItem)item).Description);
+                        ((DevExpress.XtraBars.BarButtonItem)item).Enabled = (perfilTarefa != null);
                     }
                 }
             }
