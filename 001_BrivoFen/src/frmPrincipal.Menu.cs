@@ -328,8 +328,8 @@ namespace BrivoFen
                     {
                         // Runs one lookup per button that has a Description, so the number of
                         // calls grows with the size of the ribbon.
-                        PERFILTAF x = PerfilTafBo.getByTarefaAbrev(Usuario.IdPerfil, ((DevExpress.XtraBars.BarButtonItem)item).Description);
-                        ((DevExpress.XtraBars.BarButtonItem)item).Enabled = (x != null);
+                        PERFILTAF perfilTarefa = PerfilTafBo.getByTarefaAbrev(Usuario.IdPerfil, ((DevExpress.XtraBars.BarButtonItem)item).Description);
+                        ((DevExpress.XtraBars.BarButtonItem)item).Enabled = (perfilTarefa != null);
                     }
                 }
             }
@@ -358,8 +358,8 @@ namespace BrivoFen
 
         private void btnAtualizacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // BackgroundWorker.RunWorkerAsync throws InvalidOperationException if a previous check
-            // is still running.
+            // A check still running is not started again: BackgroundWorker.RunWorkerAsync throws
+            // InvalidOperationException while the worker is busy.
             if (!backgroundWorker1.IsBusy)
                 backgroundWorker1.RunWorkerAsync();
         }
