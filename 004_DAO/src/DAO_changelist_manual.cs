@@ -391,8 +391,8 @@ namespace DAO
                 // otherwise the result is null.
                 if (this.IDRECDUP.HasValue)
                 {
-                    ClasseBaseDao<RECDUP> DAOFeb = new ClasseBaseDao<RECDUP>();
-                    RecDupres = DAOFeb.GetByID("IDRECDUP", this.IDRECDUP.Value);
+                    ClasseBaseDao<RECDUP> DAORecDup = new ClasseBaseDao<RECDUP>();
+                    RecDupres = DAORecDup.GetByID("IDRECDUP", this.IDRECDUP.Value);
                     Doc = RecDupres.DOCUMENTO;
                 }
                 return Doc;
@@ -503,8 +503,8 @@ namespace DAO
 
                     // There is no guard here, so a payment without IDRECDUP throws instead of
                     // returning null.
-                    ClasseBaseDao<RECDUP> DAOFeb = new ClasseBaseDao<RECDUP>();
-                    RecDupres = DAOFeb.GetByID("IDRECDUP", this.IDRECDUP.Value);
+                    ClasseBaseDao<RECDUP> DAORecDup = new ClasseBaseDao<RECDUP>();
+                    RecDupres = DAORecDup.GetByID("IDRECDUP", this.IDRECDUP.Value);
                     Doc = RecDupres.DOCUMENTO;
                 
                 return Doc;
