@@ -113,22 +113,22 @@ namespace DAO
                 }
 
                 // 2) Fallback: WebConfig -> ConnectionStrings:WeldaraEntities (Entity)
-                sqlFromJson = ConfigurationManager.ConnectionStrings["WeldaraEntities"]?.ConnectionString;
+                var entitiesFromConfig = ConfigurationManager.ConnectionStrings["WeldaraEntities"]?.ConnectionString;
                 // This entry may hold plain SQL. It is kept as is only when it contains
                 // "metadata=" and is converted otherwise.
-                if (!String.IsNullOrWhiteSpace(sqlFromJson))
+                if (!String.IsNullOrWhiteSpace(entitiesFromConfig))
                 {
-                    if (sqlFromJson.IndexOf("metadata=", StringComparison.OrdinalIgnoreCase) >= 0)
+                    if (entitiesFromConfig.IndexOf("metadata=", StringComparison.OrdinalIgnoreCase) >= 0)
                     {
                         // já é uma connection string de Entity
-                        ConnStringEntities = sqlFromJson;
+                        ConnStringEntities = entitiesFromConfig;
                         return ConnStringEntities;
                     }
                     else
                     {
                         // é SQL → converte
                         var modelName = ConfigurationManager.AppSettings["EFModelName"] ?? "WeldaraModel";
-                        ConnStringEntities = ToEntityConnectionString(sqlFromJson, modelName);
+                        ConnStringEntities = ToEntityConnectionString(entitiesFromConfig, modelName);
                         return ConnStringEntities;
                     }
                 }
