@@ -314,12 +314,12 @@ namespace DAO
 
         // Converte uma connection string SQL (WeldaraConnectionString) em uma EF (WeldaraEntities)
         // modelFileName é o nome BASE do *.csdl/ssdl/msl (ex.: "WeldaraModel")
-        public static string ToEntityConnectionString(string sqlClientConnStr, string modelFileName, bool multipleActiceResultSet = true)
+        public static string ToEntityConnectionString(string sqlClientConnStr, string modelFileName, bool multipleActiveResultSets = true)
         {
             // injeta o nome da aplicação, útil em monitoramento
             var sqlBuilder = new SqlConnectionStringBuilder(sqlClientConnStr)
             {
-                MultipleActiveResultSets = multipleActiceResultSet,
+                MultipleActiveResultSets = multipleActiveResultSets,
                 ApplicationName = "WeldaraEntities"
             };
 
