@@ -1144,8 +1144,8 @@ namespace DAO
         /// building a model in code and OnModelCreating throws. The conversion receives the model
         /// name WeldaraModel for this purpose.
         /// </summary>
-        public WeldaraEntities(string avrConnectionString)
-            : base(Conexao.ToEntityConnectionString(avrConnectionString, "WeldaraModel", true))
+        public WeldaraEntities(string sqlConnectionString)
+            : base(Conexao.ToEntityConnectionString(sqlConnectionString, "WeldaraModel", true))
         {
 	    // Unlike the parameterless constructor, this one turns lazy loading off and leaves proxy
 	    // creation at the EF6 default, which is on. Entities from this instance may therefore be
