@@ -113,14 +113,12 @@ namespace DAO.MemoryData
 
         public static bool Insert(MDInventario wInventario)
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         public static bool Update(MDInventario wInventario)
         {
-            Boolean ret = true;
-            return ret;
+            return true;
         }
 
         //adiciona o item correspondente a classe no mDataTable

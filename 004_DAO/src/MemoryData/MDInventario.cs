@@ -226,8 +226,7 @@ namespace DAO.MemoryData
 
         public static Boolean Update(MDInventario wInventario)
         {
-            Boolean bResult = true;
-            return bResult;
+            return true;
         }
 
         /// <summary>

@@ -284,23 +284,17 @@ namespace DAO.MemoryData
         {
 
 
-            bool success = true;
-
-            return success;
+            return true;
         }
         public static bool Update(MDPedido1 wReqItems)
         {
 
-            bool success = true;
-
-            return success;
+            return true;
 
         }
         public static bool Delete(MDPedido1 wReqItems)
         {
-            bool success = true;
-
-            return success;
+            return true;
         }
 
         internal DataTable Tbl = null;
