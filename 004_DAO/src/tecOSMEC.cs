@@ -68,15 +68,15 @@ namespace DAO
         {
             get
             {
-                int mNome = 0;
+                int mCodFilial = 0;
                 if (IDFILIAL > 0)
                 {
                     using (WeldaraEntities bd = new WeldaraEntities())
                     {
-                        mNome = bd.FILIAL.Where(e => e.IDFILIAL == IDFILIAL).Select(e => e.CODFILIAL).SingleOrDefault();
+                        mCodFilial = bd.FILIAL.Where(e => e.IDFILIAL == IDFILIAL).Select(e => e.CODFILIAL).SingleOrDefault();
                     }
                 }
-                return mNome;
+                return mCodFilial;
             }
             set { }
         }
