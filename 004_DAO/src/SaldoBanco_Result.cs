@@ -28,17 +28,17 @@ namespace DAO
         {
             get
             {
-                string nomeConta = null;
+                string descGrupo = null;
 
                 // A null IDGRUPOBANCO fails the > 0 test and returns null without a lookup.
                 if (IDGRUPOBANCO > 0)
                 {
-                    ClasseBaseDao<GRUPOBANCO> daoConta = new ClasseBaseDao<GRUPOBANCO>();
-                    GRUPOBANCO conta = daoConta.GetByID("IDGRUPOBANCO", (int)IDGRUPOBANCO);
-                    nomeConta = conta.DESCRICAO;
+                    ClasseBaseDao<GRUPOBANCO> daoGrupo = new ClasseBaseDao<GRUPOBANCO>();
+                    GRUPOBANCO grupo = daoGrupo.GetByID("IDGRUPOBANCO", (int)IDGRUPOBANCO);
+                    descGrupo = grupo.DESCRICAO;
                 }
 
-                return nomeConta;
+                return descGrupo;
             }
             set { }
         }
