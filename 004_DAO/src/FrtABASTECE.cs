@@ -63,8 +63,7 @@ namespace DAO
                     {
                         // SingleOrDefault gives null when no supplier matches and throws if more
                         // than one row shares the key.
-                        var des = ctx.FORNECEDOR.Where(e => e.IDFORN == this.IDFORN).Select(e => e.NOME).SingleOrDefault();
-                        descFornecedor = des;
+                        descFornecedor = ctx.FORNECEDOR.Where(e => e.IDFORN == this.IDFORN).Select(e => e.NOME).SingleOrDefault();
                     }
                 }
                 return descFornecedor;
@@ -88,8 +87,7 @@ namespace DAO
                 {
                     using (var ctx = new WeldaraEntities())
                     {
-                        var des = ctx.FrtCOMBUSTIVEL.Where(e => e.IDCOMBUSTIVEL == this.IDCOMBUSTIVEL).Select(e => e.DESCRICAO).SingleOrDefault();
-                        descCombustivel = des;
+                        descCombustivel = ctx.FrtCOMBUSTIVEL.Where(e => e.IDCOMBUSTIVEL == this.IDCOMBUSTIVEL).Select(e => e.DESCRICAO).SingleOrDefault();
                     }
                 }
                 return descCombustivel;
@@ -111,8 +109,7 @@ namespace DAO
                 {
                     using (var ctx = new WeldaraEntities())
                     {
-                        var des = ctx.FrtVEICULO.Where(e => e.IDVEICULO == this.IDVEICULO).Select(e => e.DESCRICAO).SingleOrDefault();
-                        descVeiculo = des;
+                        descVeiculo = ctx.FrtVEICULO.Where(e => e.IDVEICULO == this.IDVEICULO).Select(e => e.DESCRICAO).SingleOrDefault();
                     }
                 }
                 return descVeiculo;

@@ -22,8 +22,7 @@ namespace DAO
             {
                 get
                 {
-                    string vReturn = null;
-                    return vReturn;
+                    return null;
                 }
                 // Assignments are discarded.
                 set { }
