@@ -27,52 +27,52 @@ namespace BrivoFen
             if(IdReceb > 0)
             {
                 tblInventario.Rows.Clear();
-                System.Collections.Generic.List<ViewEstRecebItem> objs = EstRecebItemBo.GetAllViewByReceb(IdReceb);
+                System.Collections.Generic.List<ViewEstRecebItem> itensReceb = EstRecebItemBo.GetAllViewByReceb(IdReceb);
 
-                foreach (var obj in objs)
+                foreach (var itemReceb in itensReceb)
                 {
-                    EstEstoque obj2 = EstEstoqueBo.GetByID(obj.IDPRODUTO);
+                    EstEstoque estoque = EstEstoqueBo.GetByID(itemReceb.IDPRODUTO);
                     DataRow newRow = tblInventario.NewRow();
-                    newRow["IdProduto"] = obj.IDPRODUTO;
-                    newRow["CodProduto"] = obj.CODPRODUTO;
-                    newRow["Descricao"] = obj.DescProd;
-                    newRow["UnidSai"] = obj.UnidEnt;
-                    newRow["RefForn"] = obj.CODPRODFORN;
-                    newRow["PrecoVenda"] = Convert.ToDecimal(obj2.PREVENDA);
-                    if (Convert.ToDecimal(obj2.CUSTOCONTAB) > 0) { newRow["PrecoCusto"] = Convert.ToDecimal(obj2.CUSTOCONTAB); }
+                    newRow["IdProduto"] = itemReceb.IDPRODUTO;
+                    newRow["CodProduto"] = itemReceb.CODPRODUTO;
+                    newRow["Descricao"] = itemReceb.DescProd;
+                    newRow["UnidSai"] = itemReceb.UnidEnt;
+                    newRow["RefForn"] = itemReceb.CODPRODFORN;
+                    newRow["PrecoVenda"] = Convert.ToDecimal(estoque.PREVENDA);
+                    if (Convert.ToDecimal(estoque.CUSTOCONTAB) > 0) { newRow["PrecoCusto"] = Convert.ToDecimal(estoque.CUSTOCONTAB); }
                     else { newRow["PrecoCusto"] = 0; }
-                    newRow["EstoqueAtual"] = Convert.ToDecimal(obj2.CUSTOUNIT);
-                    newRow["PrecoVenda2"] = Convert.ToDecimal(obj2.PREVENDA_2);
-                    newRow["PrecoVenda3"] = Convert.ToDecimal(obj2.PREVENDA_3);
-                    newRow["PrecoVenda4"] = Convert.ToDecimal(obj2.PREVENDA_4);
-                    newRow["Qtde"] = Convert.ToDecimal(obj2.ESTOQUE);
+                    newRow["EstoqueAtual"] = Convert.ToDecimal(estoque.CUSTOUNIT);
+                    newRow["PrecoVenda2"] = Convert.ToDecimal(estoque.PREVENDA_2);
+                    newRow["PrecoVenda3"] = Convert.ToDecimal(estoque.PREVENDA_3);
+                    newRow["PrecoVenda4"] = Convert.ToDecimal(estoque.PREVENDA_4);
+                    newRow["Qtde"] = Convert.ToDecimal(estoque.ESTOQUE);
                     if (rgTipoValor.EditValue.ToString() == "PV")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(obj2.PREVENDA) + Math.Round(Convert.ToDecimal(obj2.PREVENDA) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(estoque.PREVENDA) + Math.Round(Convert.ToDecimal(estoque.PREVENDA) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PC")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(obj2.CUSTOCONTAB) + Math.Round(Convert.ToDecimal(obj2.CUSTOCONTAB) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(estoque.CUSTOCONTAB) + Math.Round(Convert.ToDecimal(estoque.CUSTOCONTAB) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PU")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(obj2.CUSTOUNIT) + Math.Round(Convert.ToDecimal(obj2.CUSTOUNIT) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(estoque.CUSTOUNIT) + Math.Round(Convert.ToDecimal(estoque.CUSTOUNIT) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
 
                     else if (rgTipoValor.EditValue.ToString() == "PV2")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(obj2.PREVENDA_2) + Math.Round(Convert.ToDecimal(obj2.PREVENDA_2) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(estoque.PREVENDA_2) + Math.Round(Convert.ToDecimal(estoque.PREVENDA_2) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PV3")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(obj2.PREVENDA_3) + Math.Round(Convert.ToDecimal(obj2.PREVENDA_3) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(estoque.PREVENDA_3) + Math.Round(Convert.ToDecimal(estoque.PREVENDA_3) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PV4")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(obj2.PREVENDA_4) + Math.Round(Convert.ToDecimal(obj2.PREVENDA_4) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(estoque.PREVENDA_4) + Math.Round(Convert.ToDecimal(estoque.PREVENDA_4) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
 
-                    newRow["CodBarra"] = obj2.CODBARRA;
+                    newRow["CodBarra"] = estoque.CODBARRA;
 
                     tblInventario.Rows.Add(newRow);
                 }
@@ -85,50 +85,50 @@ namespace BrivoFen
                 DataTable dt = new DataTable();
                 dt = EstEstoqueBo.GetAllByQuery_DT(sSql);
                 
-                foreach (DataRow row2 in dt.Rows)
+                foreach (DataRow row in dt.Rows)
                 {
                     DataRow newRow = tblInventario.NewRow();
-                    newRow["IdProduto"] = row2["IDPRODUTO"];
-                    newRow["CodProduto"] = row2["CODPRODUTO"];
-                    newRow["Descricao"] = row2["DESCRICAO"];
-                    newRow["UnidSai"] = row2["IDUNIDADE"];
-                    newRow["RefForn"] = row2["REFFORN"];
-                    newRow["PrecoVenda"] = Convert.ToDecimal(row2["PREVENDA"]);
-                    if (string.IsNullOrEmpty(row2["CUSTOCONTAB"].ToString())) { newRow["PrecoCusto"] = 0; }
-                    else { newRow["PrecoCusto"] = Convert.ToDecimal(row2["CUSTOCONTAB"]); }
-                    newRow["EstoqueAtual"] = Convert.ToDecimal(row2["CUSTOUNIT"]);
-                    newRow["PrecoVenda2"] = Convert.ToDecimal(row2["PREVENDA_2"]);
-                    newRow["PrecoVenda3"] = Convert.ToDecimal(row2["PREVENDA_3"]);
-                    newRow["PrecoVenda4"] = Convert.ToDecimal(row2["PREVENDA_4"]);
-                    newRow["Qtde"] = Convert.ToDecimal(row2["ESTOQUE"]);
+                    newRow["IdProduto"] = row["IDPRODUTO"];
+                    newRow["CodProduto"] = row["CODPRODUTO"];
+                    newRow["Descricao"] = row["DESCRICAO"];
+                    newRow["UnidSai"] = row["IDUNIDADE"];
+                    newRow["RefForn"] = row["REFFORN"];
+                    newRow["PrecoVenda"] = Convert.ToDecimal(row["PREVENDA"]);
+                    if (string.IsNullOrEmpty(row["CUSTOCONTAB"].ToString())) { newRow["PrecoCusto"] = 0; }
+                    else { newRow["PrecoCusto"] = Convert.ToDecimal(row["CUSTOCONTAB"]); }
+                    newRow["EstoqueAtual"] = Convert.ToDecimal(row["CUSTOUNIT"]);
+                    newRow["PrecoVenda2"] = Convert.ToDecimal(row["PREVENDA_2"]);
+                    newRow["PrecoVenda3"] = Convert.ToDecimal(row["PREVENDA_3"]);
+                    newRow["PrecoVenda4"] = Convert.ToDecimal(row["PREVENDA_4"]);
+                    newRow["Qtde"] = Convert.ToDecimal(row["ESTOQUE"]);
                     if (rgTipoValor.EditValue.ToString() == "PV")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(row2["PREVENDA"]) + Math.Round((decimal)row2["PREVENDA"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(row["PREVENDA"]) + Math.Round((decimal)row["PREVENDA"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PC")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(row2["CUSTOCONTAB"]) + Math.Round(Convert.ToDecimal(row2["CUSTOCONTAB"]) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(row["CUSTOCONTAB"]) + Math.Round(Convert.ToDecimal(row["CUSTOCONTAB"]) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PU")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(row2["CUSTOUNIT"]) + Math.Round(Convert.ToDecimal(row2["CUSTOUNIT"]) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(row["CUSTOUNIT"]) + Math.Round(Convert.ToDecimal(row["CUSTOUNIT"]) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PV2")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(row2["PREVENDA_2"]) + Math.Round((decimal)row2["PREVENDA_2"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(row["PREVENDA_2"]) + Math.Round((decimal)row["PREVENDA_2"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
 
                     else if (rgTipoValor.EditValue.ToString() == "PV3")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(row2["PREVENDA_3"]) + Math.Round((decimal)row2["PREVENDA_3"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(row["PREVENDA_3"]) + Math.Round((decimal)row["PREVENDA_3"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PV4")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(row2["PREVENDA_4"]) + Math.Round((decimal)row2["PREVENDA_4"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(row["PREVENDA_4"]) + Math.Round((decimal)row["PREVENDA_4"] * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
 
-                    newRow["CodBarra"] = row2["CODBARRA"];
-                    if (chkCusto.Checked) newRow["DiferencaValor"] = row2["CUSTOUNIT"];
+                    newRow["CodBarra"] = row["CODBARRA"];
+                    if (chkCusto.Checked) newRow["DiferencaValor"] = row["CUSTOUNIT"];
 
                     tblInventario.Rows.Add(newRow);
                 }
