@@ -157,9 +157,9 @@ namespace BrivoFen
 
                     // This fills dtRecebLote as a side effect, so the lot table must exist before
                     // the call and be passed to the same SalvarSQL.
-                    DataTable dt2 = GravaItemsMD(dtRecebLote, "I");
+                    DataTable dtRecebItem = GravaItemsMD(dtRecebLote, "I");
 
-                    EstRecebBo.Transacao.SalvarSQL(_Receb, dt2, null, dtRecebLote);
+                    EstRecebBo.Transacao.SalvarSQL(_Receb, dtRecebItem, null, dtRecebLote);
 
                     // This must run after SalvarSQL, because it reads the receipt id that the save
                     // left on EstRecebBo.Transacao.
@@ -206,20 +206,20 @@ namespace BrivoFen
         /// </summary>
         DataTable GravaItemsMD(DataTable MdRecebLote, string Tipo = "I")
         {
-            DataTable dt2;
+            DataTable dtRecebItem;
 
             if (Tipo == "A")
-                dt2 = MdRecebItem.CriaDataTableAlt();
+                dtRecebItem = MdRecebItem.CriaDataTableAlt();
             else
-                dt2 = MdRecebItem.CriaDataTable();
+                dtRecebItem = MdRecebItem.CriaDataTable();
 
-            DataRow[] dr2 = MDPed.Select("Excluir = 'E'");
+            DataRow[] linhasEntrada = MDPed.Select("Excluir = 'E'");
 
-            if (dr2 == null) return null;
+            if (linhasEntrada == null) return null;
 
-            foreach (DataRow item in dr2)
+            foreach (DataRow item in linhasEntrada)
             {
-                DataRow drMD = dt2.NewRow();
+                DataRow drMD = dtRecebItem.NewRow();
                 drMD["VLRFRETE"] = Convert.ToDecimal(item["vFrete"]);
                 drMD["SEQITEM"] = Convert.ToInt32(item["SeqItem"]);
                 drMD["IDPRODUTO"] = Convert.ToInt32(item["ID"]);
@@ -254,7 +254,7 @@ namespace BrivoFen
                 drMD["VLRCOFINS"] = Convert.ToDecimal(item["vCOFINS"]);
                 drMD["PESO"] = 0;
 
-                dt2.Rows.Add(drMD);
+                dtRecebItem.Rows.Add(drMD);
 
                 // The DBNull test must come first, because Convert.ToInt32 throws on DBNull. Only
                 // product variants get a lot row, each carrying the item's quantity.
@@ -272,7 +272,7 @@ namespace BrivoFen
 
 
             }
-            return dt2;
+            return dtRecebItem;
         }
 
         /// <summary>
@@ -281,13 +281,13 @@ namespace BrivoFen
         /// </summary>
         private DataTable GravaMDPedidoItem()
         {
-            DataTable dt2 = MDPedidoItem.CriaDataTable();
+            DataTable dtPedidoItem = MDPedidoItem.CriaDataTable();
 
-            DataRow[] dr2 = MDPed.Select("Excluir = 'S'");
+            DataRow[] linhasSaida = MDPed.Select("Excluir = 'S'");
 
-            foreach (DataRow item in dr2)
+            foreach (DataRow item in linhasSaida)
             {
-                DataRow drMD = dt2.NewRow();
+                DataRow drMD = dtPedidoItem.NewRow();
 
                 if (!Convert.IsDBNull(item["SeqItem"]))
                     drMD["SEQITEM"] = Convert.ToInt32(item["SeqItem"]);
@@ -344,10 +344,10 @@ namespace BrivoFen
                 }
 
 
-                dt2.Rows.Add(drMD);
+                dtPedidoItem.Rows.Add(drMD);
             }
 
-            return dt2;
+            return dtPedidoItem;
         }
 
         
