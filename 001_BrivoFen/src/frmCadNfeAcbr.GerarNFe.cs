@@ -571,12 +571,12 @@ namespace BrivoFen
 
                     if (lr.Count > 0)
                     {
-                        foreach (var item1 in lr)
+                        foreach (var movReceb in lr)
                         {
                             pag = new ACBrLib.NFe.PagamentoNFe();
                             // A TIPO that is not mapped leaves tPag at its default, and then
                             // indPag may stay unset too.
-                            switch (item1.TIPO)
+                            switch (movReceb.TIPO)
                             {
                                 case "DI":
                                     pag.tPag = (ACBrLib.NFe.FormaPagamento)0;
@@ -601,7 +601,7 @@ namespace BrivoFen
                                     break;
                             }
 
-                            pag.vPag = VLRPARCELA > 0 ? VLRPARCELA : Convert.ToDecimal(item1.VALOR);
+                            pag.vPag = VLRPARCELA > 0 ? VLRPARCELA : Convert.ToDecimal(movReceb.VALOR);
                             switch (pag.tPag)
                             {
                                 case (ACBrLib.NFe.FormaPagamento)0:
@@ -624,7 +624,7 @@ namespace BrivoFen
                             {
                                 pag.tpIntegra = (ACBrLib.NFe.TpIntegra)2;
                                 pag.tBand = (ACBrLib.NFe.BandeiraCartao)28;
-                                if (!string.IsNullOrEmpty(item1.NUMAUT)) pag.cAut = item1.NUMAUT;
+                                if (!string.IsNullOrEmpty(movReceb.NUMAUT)) pag.cAut = movReceb.NUMAUT;
                             }
                             NFe.Pagamentos.Add(pag);
                         }
