@@ -354,8 +354,8 @@ namespace BrivoFen
 
             // The comparison uses the display text, so any display formatting or repository editor
             // on the SITUACAO column would change which case matches.
-            var flag = View.GetRowCellDisplayText(e.RowHandle, View.Columns["SITUACAO"]);
-            switch (flag)
+            var situacao = View.GetRowCellDisplayText(e.RowHandle, View.Columns["SITUACAO"]);
+            switch (situacao)
             {
                 case "CA":
                     e.Appearance.ForeColor = System.Drawing.Color.DarkGray;
