@@ -123,10 +123,10 @@ namespace BrivoFen
                     }
                     try
                     {
-                        var dt = ClienteBo.GetByID(entity.IDCLIENTE);
+                        var cliente = ClienteBo.GetByID(entity.IDCLIENTE);
                         // A failed delete shows the message and the loop goes on to the next
                         // selected row. It does not stop the batch.
-                        ClienteBo.Excluir(dt);
+                        ClienteBo.Excluir(cliente);
                     }
                     catch (Exception)
                     {
