@@ -44,9 +44,10 @@ namespace BrivoFen
 
         private void InitGrid()
         {
-            // Splits the total evenly across the instalments, e.g. 300.00 over 3 gives 100.00
-            // each. A NumParcelas of zero throws DivideByZeroException, because decimal division
-            // does not yield infinity.
+            // Splits the total evenly across the instalments in cents, the last one taking what
+            // rounding leaves, e.g. 300.00 over 3 gives 100.00 each and 100.00 over 3 gives 33.33,
+            // 33.33 and 33.34. A NumParcelas of zero throws DivideByZeroException, because decimal
+            // division does not yield infinity.
             decimal valorParcela = Math.Round(Valor / NumParcelas, 2);
             
             for (int i = 1; i <= NumParcelas; i++)
