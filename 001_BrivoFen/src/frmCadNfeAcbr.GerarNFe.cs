@@ -649,7 +649,7 @@ namespace BrivoFen
                     }
                     if (listRD.Count > 0)
                     {
-                        int count1 = 1;
+                        int seqDup = 1;
                         decimal totalDocs = 0.00M;
                         foreach (var rp in listRD)
                         {
@@ -659,11 +659,11 @@ namespace BrivoFen
                             else dup.dVenc = Convert.ToDateTime(rp.DTVCTO);
                             // nDup is the three-digit sequence 001, 002 and so on, in the order
                             // the rows are read.
-                            dup.nDup = string.Format("{0:D3}", count1);
+                            dup.nDup = string.Format("{0:D3}", seqDup);
                             dup.vDup = VLRPARCELA > 0 ? VLRPARCELA : Convert.ToDecimal(rp.VALOR);
                             totalDocs = dup.vDup;
                             NFe.Duplicatas.Add(dup);
-                            count1++;
+                            seqDup++;
                         }
                         NFe.Fatura.nFat = numDoc;
                         NFe.Fatura.vOrig = NF.TOTALNFE;
@@ -676,18 +676,18 @@ namespace BrivoFen
                     List<DAO.RECDUP> listRD = BusinessFin.RecDupBo.GetAllByTipoMov("PD", Convert.ToInt32(NF.IDPEDIDO), false);
                     if (listRD.Count > 0)
                     {
-                        int count1 = 1;
+                        int seqDup = 1;
                         decimal totalDocs = 0.00M;
                         foreach (var rp in listRD)
                         {
                             numDoc = rp.DOCUMENTO;
                             var dup = new ACBrLib.NFe.DuplicataNFe();
                             dup.dVenc = Convert.ToDateTime(rp.DTVCTO);
-                            dup.nDup = string.Format("{0:D3}", count1);
+                            dup.nDup = string.Format("{0:D3}", seqDup);
                             dup.vDup = Convert.ToDecimal(rp.VALOR);
                             totalDocs = dup.vDup;
                             NFe.Duplicatas.Add(dup);
-                            count1++;
+                            seqDup++;
                         }
                         NFe.Fatura.nFat = numDoc;
                         NFe.Fatura.vOrig = NF.TOTALNFE;
