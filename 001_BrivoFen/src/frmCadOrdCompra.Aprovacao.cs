@@ -170,12 +170,12 @@ namespace BrivoFen
             {
                 if (info.Column.ColumnEdit == repositoryItemHyperLinkEdit1)
                 {
-                    var item = view.GetRowCellValue(info.RowHandle, info.Column);
-                    if (item != null)
+                    var codSolicita = view.GetRowCellValue(info.RowHandle, info.Column);
+                    if (codSolicita != null)
                     {
                         // The cell holds the request code, which is turned into the request ID
                         // that the request form expects.
-                        ViewEstSolicita ViewSolicita = BusinessEst.Licitacao.EstSolicitaBo.GetAllViewByCodSolicita(Usuario.IdEmpresa, Convert.ToInt32(item));
+                        ViewEstSolicita ViewSolicita = BusinessEst.Licitacao.EstSolicitaBo.GetAllViewByCodSolicita(Usuario.IdEmpresa, Convert.ToInt32(codSolicita));
                         var f = new frmCadSolicita2();
                         f.CodSolicita = ViewSolicita.IDSOLICITA;
                         f.ShowDialog();
@@ -195,14 +195,14 @@ namespace BrivoFen
             {
                 if (info.Column.ColumnEdit == repositoryItemHyperLinkEdit2)
                 {
-                    var item = view.GetRowCellValue(info.RowHandle, info.Column);
-                    if (item != null)
+                    var codCotacao = view.GetRowCellValue(info.RowHandle, info.Column);
+                    if (codCotacao != null)
                     {
                         // The cell holds the quotation code; the quotation ranking opens in
                         // view-only mode.
-                        ViewEstCotacao compra = BusinessEst.Cotacao.EstCotacaoBo.GetAllViewByCodCotacao(Usuario.IdEmpresa, Convert.ToInt32(item));
+                        ViewEstCotacao cotacao = BusinessEst.Cotacao.EstCotacaoBo.GetAllViewByCodCotacao(Usuario.IdEmpresa, Convert.ToInt32(codCotacao));
                         var f = new frmCadCotacaoRank();
-                        f.IdCotação = Convert.ToInt32(compra.IDCOTACAO);
+                        f.IdCotação = Convert.ToInt32(cotacao.IDCOTACAO);
                         f.EmConsulta = true;
                         f.ShowDialog();
                         f.Dispose();
