@@ -43,11 +43,11 @@ namespace BrivoFen
         private void btnAnexo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Uses the grid's current main view rather than the form's gridView1 field.
-            DevExpress.XtraGrid.Views.Grid.GridView gridView1 = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
-            if (gridView1.FocusedRowHandle < 0)
+            DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
+            if (view.FocusedRowHandle < 0)
                 return;
             frmCadDocumento frm = new frmCadDocumento();
-            frm.IdMov = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "IDCOMPRA");
+            frm.IdMov = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDCOMPRA");
             // "OC" keys the attachments to purchase orders, so they stay apart from documents of
             // other movement types sharing the same id.
             frm.TipoMov = "OC";
