@@ -505,8 +505,8 @@ namespace BrivoFen
                 {
                     if (!string.IsNullOrEmpty(((DevExpress.XtraBars.BarButtonItem)item).Description))
                     {
-                        PERFILTAF x = PerfilTafBo.getByTarefaAbrev(Usuario.IdPerfil, ((DevExpress.XtraBars.BarButtonItem)item).Description);
-                        ((DevExpress.XtraBars.BarButtonItem)item).Enabled = (x != null);
+                        PERFILTAF tarefaPerfil = PerfilTafBo.getByTarefaAbrev(Usuario.IdPerfil, ((DevExpress.XtraBars.BarButtonItem)item).Description);
+                        ((DevExpress.XtraBars.BarButtonItem)item).Enabled = (tarefaPerfil != null);
                     }
                 }
             }
