@@ -142,8 +142,8 @@ namespace BrivoFen
             {
                 // The comparison uses the displayed text, so a display format or lookup on the
                 // SITUACAO column would stop these cases from matching.
-                string category = View.GetRowCellDisplayText(e.RowHandle, View.Columns["SITUACAO"]);
-                switch (category)
+                string situacao = View.GetRowCellDisplayText(e.RowHandle, View.Columns["SITUACAO"]);
+                switch (situacao)
                 {
                     case "C":
                         e.Appearance.ForeColor = Color.DarkGray;
