@@ -154,8 +154,8 @@ namespace BrivoFen
                 // Edit mode: the item's saved values come from the row in Pedido2 whose SeqItem
                 // matches, not from the product, so saved tax figures are restored as they were
                 // and are not recalculated.
-                string linha = "SeqItem = " + this.SeqItem.ToString();
-                DataRow[] rows = Pedido2.Select(linha);
+                string filtro = "SeqItem = " + this.SeqItem.ToString();
+                DataRow[] rows = Pedido2.Select(filtro);
 
                  // Assumes the matching row exists. If no row has this SeqItem, rows is empty and
                  // rows[0] throws.
