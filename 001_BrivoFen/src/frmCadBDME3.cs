@@ -28,7 +28,7 @@ namespace BrivoFen
 
         /// <summary>
         /// IdPeca above zero means edit mode. The row to edit is found by Ordem, so the caller's
-        /// table must already hold a row with that ORDEM, or rowTest[0] throws.
+        /// table must already hold a row with that ORDEM, or rows[0] throws.
         /// </summary>
         private void frmCadAbastecimento2_Load(object sender, EventArgs e)
         {
@@ -41,15 +41,15 @@ namespace BrivoFen
             {
                 txtOrdem.ReadOnly = true;
                 string filter = "Ordem = " + this.Ordem.ToString();
-                DataRow[] rowTest = this.dataTable.Select(filter);
-                ucPesPecas1.wIdPecas = Convert.ToInt32(rowTest[0]["IDPNEU"]);
-                ucPesVeiculoFrota1.wIdVeiculo = Convert.ToInt32(rowTest[0]["IDVEICULO"]);
-                txtKm.EditValue = Convert.ToInt32(rowTest[0]["KM"]);
-                meMotivo.EditValue = Convert.ToString(rowTest[0]["MOTIVO_EVENTO"]);
-                txtValor.EditValue = Convert.ToDecimal(rowTest[0]["VALOR"]);
-                txtOrdem.EditValue = Convert.ToInt32(rowTest[0]["ORDEM"]);
-                txtNumNF.EditValue = Convert.ToString(rowTest[0]["NUMNF"]);
-                dtEvento.EditValue = Convert.ToDateTime(rowTest[0]["DTEVENTO"]);
+                DataRow[] rows = this.dataTable.Select(filter);
+                ucPesPecas1.wIdPecas = Convert.ToInt32(rows[0]["IDPNEU"]);
+                ucPesVeiculoFrota1.wIdVeiculo = Convert.ToInt32(rows[0]["IDVEICULO"]);
+                txtKm.EditValue = Convert.ToInt32(rows[0]["KM"]);
+                meMotivo.EditValue = Convert.ToString(rows[0]["MOTIVO_EVENTO"]);
+                txtValor.EditValue = Convert.ToDecimal(rows[0]["VALOR"]);
+                txtOrdem.EditValue = Convert.ToInt32(rows[0]["ORDEM"]);
+                txtNumNF.EditValue = Convert.ToString(rows[0]["NUMNF"]);
+                dtEvento.EditValue = Convert.ToDateTime(rows[0]["DTEVENTO"]);
                 // The vehicle cannot be changed while editing an existing movement.
                 ucPesVeiculoFrota1.Enabled = false;
             }
@@ -87,22 +87,22 @@ namespace BrivoFen
             {
                 // Edit mode rewrites the row whose ORDEM equals Ordem, keeping its sequence.
                 string filter = "Ordem = " + this.Ordem.ToString();
-                DataRow[] rowTest = this.dataTable.Select(filter);
-                    rowTest[0]["ORDEM"] = Ordem;
-                    rowTest[0]["IDVEICULO"] = ucPesVeiculoFrota1.wIdVeiculo;
-                    rowTest[0]["IDPNEU"] = ucPesPecas1.wIdPecas;
-                    rowTest[0]["KM"] = txtKm.EditValue;
+                DataRow[] rows = this.dataTable.Select(filter);
+                    rows[0]["ORDEM"] = Ordem;
+                    rows[0]["IDVEICULO"] = ucPesVeiculoFrota1.wIdVeiculo;
+                    rows[0]["IDPNEU"] = ucPesPecas1.wIdPecas;
+                    rows[0]["KM"] = txtKm.EditValue;
                     if (Tipo.Equals("ENT"))
-                        rowTest[0]["SAI_ENTRA"] = "E";
+                        rows[0]["SAI_ENTRA"] = "E";
                     else
-                        rowTest[0]["SAI_ENTRA"] = "S";
-                    rowTest[0]["NUMNF"] = txtNumNF.EditValue;
-                    rowTest[0]["VALOR"] = txtValor.EditValue;
-                    rowTest[0]["SITUACAO"] = "AT";
-                    rowTest[0]["DTEVENTO"] = dtEvento.DateTime;
-                    rowTest[0]["OPEVENTO"] = Usuario.IdFunc;
-                    rowTest[0]["SITEVENTO"] = "AT";
-                    rowTest[0]["MOTIVO_EVENTO"] = meMotivo.Text;
+                        rows[0]["SAI_ENTRA"] = "S";
+                    rows[0]["NUMNF"] = txtNumNF.EditValue;
+                    rows[0]["VALOR"] = txtValor.EditValue;
+                    rows[0]["SITUACAO"] = "AT";
+                    rows[0]["DTEVENTO"] = dtEvento.DateTime;
+                    rows[0]["OPEVENTO"] = Usuario.IdFunc;
+                    rows[0]["SITEVENTO"] = "AT";
+                    rows[0]["MOTIVO_EVENTO"] = meMotivo.Text;
             }
             Close();
         }
