@@ -571,12 +571,12 @@ namespace BrivoFen
 
                     if (lr.Count > 0)
                     {
-                        foreach (var item1 in lr)
+                        foreach (var movReceb in lr)
                         {
                             pag = new ACBrLib.NFe.PagamentoNFe();
                             // A TIPO that is not mapped leaves tPag at its default, and then
                             // indPag may stay unset too.
-                            switch (item1.TIPO)
+                            switch (movReceb.TIPO)
                             {
                                 case "DI":
                                     pag.tPag = (ACBrLib.NFe.FormaPagamento)0;
@@ -601,7 +601,7 @@ namespace BrivoFen
                                     break;
                             }
 
-                            pag.vPag = VLRPARCELA > 0 ? VLRPARCELA : Convert.ToDecimal(item1.VALOR);
+                            pag.vPag = VLRPARCELA > 0 ? VLRPARCELA : Convert.ToDecimal(movReceb.VALOR);
                             switch (pag.tPag)
                             {
                                 case (ACBrLib.NFe.FormaPagamento)0:
@@ -624,7 +624,7 @@ namespace BrivoFen
                             {
                                 pag.tpIntegra = (ACBrLib.NFe.TpIntegra)2;
                                 pag.tBand = (ACBrLib.NFe.BandeiraCartao)28;
-                                if (!string.IsNullOrEmpty(item1.NUMAUT)) pag.cAut = item1.NUMAUT;
+                                if (!string.IsNullOrEmpty(movReceb.NUMAUT)) pag.cAut = movReceb.NUMAUT;
                             }
                             NFe.Pagamentos.Add(pag);
                         }
@@ -649,7 +649,7 @@ namespace BrivoFen
                     }
                     if (listRD.Count > 0)
                     {
-                        int count1 = 1;
+                        int seqDup = 1;
                         decimal totalDocs = 0.00M;
                         foreach (var rp in listRD)
                         {
@@ -659,11 +659,11 @@ namespace BrivoFen
                             else dup.dVenc = Convert.ToDateTime(rp.DTVCTO);
                             // nDup is the three-digit sequence 001, 002 and so on, in the order
                             // the rows are read.
-                            dup.nDup = string.Format("{0:D3}", count1);
+                            dup.nDup = string.Format("{0:D3}", seqDup);
                             dup.vDup = VLRPARCELA > 0 ? VLRPARCELA : Convert.ToDecimal(rp.VALOR);
                             totalDocs = dup.vDup;
                             NFe.Duplicatas.Add(dup);
-                            count1++;
+                            seqDup++;
                         }
                         NFe.Fatura.nFat = numDoc;
                         NFe.Fatura.vOrig = NF.TOTALNFE;
@@ -676,18 +676,18 @@ namespace BrivoFen
                     List<DAO.RECDUP> listRD = BusinessFin.RecDupBo.GetAllByTipoMov("PD", Convert.ToInt32(NF.IDPEDIDO), false);
                     if (listRD.Count > 0)
                     {
-                        int count1 = 1;
+                        int seqDup = 1;
                         decimal totalDocs = 0.00M;
                         foreach (var rp in listRD)
                         {
                             numDoc = rp.DOCUMENTO;
                             var dup = new ACBrLib.NFe.DuplicataNFe();
                             dup.dVenc = Convert.ToDateTime(rp.DTVCTO);
-                            dup.nDup = string.Format("{0:D3}", count1);
+                            dup.nDup = string.Format("{0:D3}", seqDup);
                             dup.vDup = Convert.ToDecimal(rp.VALOR);
                             totalDocs = dup.vDup;
                             NFe.Duplicatas.Add(dup);
-                            count1++;
+                            seqDup++;
                         }
                         NFe.Fatura.nFat = numDoc;
                         NFe.Fatura.vOrig = NF.TOTALNFE;
