@@ -109,11 +109,11 @@ namespace BrivoFen.Relatorios
                     col.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                     col.DisplayFormat.FormatString = "n2";
 
-                    DevExpress.XtraGrid.GridColumnSummaryItem item1 = new DevExpress.XtraGrid.GridColumnSummaryItem(
+                    DevExpress.XtraGrid.GridColumnSummaryItem somaColuna = new DevExpress.XtraGrid.GridColumnSummaryItem(
                     DevExpress.Data.SummaryItemType.Sum,
                     col.FieldName,
                     "{0:c2}");
-                    gridView1.Columns[col.FieldName].Summary.Add(item1);
+                    gridView1.Columns[col.FieldName].Summary.Add(somaColuna);
 
                 }
             }
@@ -310,9 +310,9 @@ namespace BrivoFen.Relatorios
             string planilha = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparetencao_" + Guid.NewGuid().ToString("N") + ".xlsx");
 
 
-            PivotXlsxExportOptions options1 = new PivotXlsxExportOptions();
-            options1.ExportType = DevExpress.Export.ExportType.WYSIWYG;
-            gridMapa.ExportToXlsx(planilha, options1);
+            PivotXlsxExportOptions options = new PivotXlsxExportOptions();
+            options.ExportType = DevExpress.Export.ExportType.WYSIWYG;
+            gridMapa.ExportToXlsx(planilha, options);
 
             System.Diagnostics.Process.Start(planilha);
 
