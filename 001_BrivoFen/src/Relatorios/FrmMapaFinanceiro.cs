@@ -674,14 +674,14 @@ namespace BrivoFen.Relatorios
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            string arquivopdf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparetencao_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string arquivoxlsx = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "maparetencao_" + Guid.NewGuid().ToString("N") + ".xlsx");
 
-            PivotXlsxExportOptions options2 = new PivotXlsxExportOptions();
-            options2.ExportType = DevExpress.Export.ExportType.WYSIWYG;
+            PivotXlsxExportOptions options = new PivotXlsxExportOptions();
+            options.ExportType = DevExpress.Export.ExportType.WYSIWYG;
             DevExpress.XtraGrid.GridControl grid = tabPane1.SelectedPage == tab2 ? gridMapa2 : tabPane1.SelectedPage == tab3 ? gridMapa3 : gridMapa;
-            grid.ExportToXlsx(arquivopdf, options2);
+            grid.ExportToXlsx(arquivoxlsx, options);
 
-            System.Diagnostics.Process.Start(arquivopdf);
+            System.Diagnostics.Process.Start(arquivoxlsx);
         }
 
         /// <summary>
