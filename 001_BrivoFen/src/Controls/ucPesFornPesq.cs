@@ -148,13 +148,13 @@ namespace BrivoFen.Controls
             bool numero = int.TryParse(Convert.ToString(txtCodigo.EditValue), out int codigo);
             if (codigo > 0 || !numero)
             {
-                var veiculo = numero ? BusinessFin.FornecedorBo.GetByCODFORN(codigo, Usuario.IdEmpresa) : null;
+                var fornecedor = numero ? BusinessFin.FornecedorBo.GetByCODFORN(codigo, Usuario.IdEmpresa) : null;
 
-                if (veiculo != null)
+                if (fornecedor != null)
                 {
-                    txtDescricao.Text = veiculo.NOME;
-                    wIdForn = veiculo.IDFORN;
-                    Fornecedor = veiculo;
+                    txtDescricao.Text = fornecedor.NOME;
+                    wIdForn = fornecedor.IDFORN;
+                    Fornecedor = fornecedor;
                     txtDescricao.ForeColor = Color.Red;
                     OnValueChanged?.Invoke(Fornecedor);
                 }
