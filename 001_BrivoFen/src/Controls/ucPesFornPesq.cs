@@ -140,7 +140,7 @@ namespace BrivoFen.Controls
         {
             txtDescricao.ForeColor = Color.Black;
 
-            // An empty code becomes 0 so the conversion below does not throw.
+            // An empty code becomes 0, so it does nothing below rather than being reported as not found.
             if (string.IsNullOrEmpty(txtCodigo.Text)) txtCodigo.EditValue = 0;
 
             // A code of 0 or less does nothing and raises no event. Text that is no number finds

@@ -25,8 +25,7 @@ namespace BrivoFen.Frota.Net
     {
         private void navBtnAlterar_ElementClick(object sender, ItemClickEventArgs e)
         {
-            // The cast to int requires a focused data row, because an unfocused view returns null
-            // and unboxing it throws.
+            // The cast to int needs a focused data row; with none, nothing is done.
             GridView tView = (GridView)gridControl1.MainView;
             if (tView.FocusedRowHandle < 0)
                 return;
