@@ -108,13 +108,13 @@ namespace BrivoFen.Relatorios
         /// </summary>
         protected List<string> Verifica()
         {
-            var l1 = new List<String>();
+            var situacoes = new List<String>();
             foreach (CheckedListBoxItem item in clbFormaBxRec.CheckedItems)
             {
-                l1.Add(item.Value.ToString());
+                situacoes.Add(item.Value.ToString());
             }
 
-            return l1;
+            return situacoes;
             
         }
 
