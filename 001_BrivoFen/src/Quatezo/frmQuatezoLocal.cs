@@ -80,13 +80,13 @@ namespace BrivoFen.Quatezo
         {
             // Each change action stops here if the user lacks access to this form and button.
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
-            var frm3 = new frmQuatezoLocal2();
-            frm3.IdEquipe = 0;
+            var frm = new frmQuatezoLocal2();
+            frm.IdEquipe = 0;
             // IdEquipe 0 opens the edit form empty, and IdPai 0 gives the new team no parent.
-            frm3.IdPai = 0;
-            frm3.ShowDialog();
+            frm.IdPai = 0;
+            frm.ShowDialog();
             // A form shown with ShowDialog is not disposed on close, so it is disposed here.
-            frm3.Dispose();
+            frm.Dispose();
             InitGrid();
         }
 
@@ -94,13 +94,13 @@ namespace BrivoFen.Quatezo
         {
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
             if (treeList1.FocusedNode == null) return;
-            var frm3 = new frmQuatezoLocal2();
+            var frm = new frmQuatezoLocal2();
             var node = treeList1.FocusedNode;
-            frm3.IdEquipe = (int)node.GetValue("IDEQUIPE");
+            frm.IdEquipe = (int)node.GetValue("IDEQUIPE");
             // Convert.ToInt32 turns a null parent into 0.
-            frm3.IdPai = Convert.ToInt32(node.GetValue("IDPAI"));
-            frm3.ShowDialog();
-            frm3.Dispose();
+            frm.IdPai = Convert.ToInt32(node.GetValue("IDPAI"));
+            frm.ShowDialog();
+            frm.Dispose();
             InitGrid();
         }
 
@@ -150,13 +150,13 @@ namespace BrivoFen.Quatezo
         {
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true)) return;
             if (treeList1.FocusedNode == null) return;
-            var frm3 = new frmQuatezoLocal2();
+            var frm = new frmQuatezoLocal2();
             var node = treeList1.FocusedNode;
             // A new team whose parent is the focused team.
-            frm3.IdEquipe = 0;
-            frm3.IdPai = Convert.ToInt32(node.GetValue("IDEQUIPE"));
-            frm3.ShowDialog();
-            frm3.Dispose();
+            frm.IdEquipe = 0;
+            frm.IdPai = Convert.ToInt32(node.GetValue("IDEQUIPE"));
+            frm.ShowDialog();
+            frm.Dispose();
             InitGrid();
         }
 
@@ -164,11 +164,11 @@ namespace BrivoFen.Quatezo
         {
             // Only the member list is opened, so the tree is not reloaded afterwards.
             if (treeList1.FocusedNode == null) return;
-            var frm3 = new frmQuatezoEquipeMembro();
+            var frm = new frmQuatezoEquipeMembro();
             var node = treeList1.FocusedNode;
-            frm3.IdEquipe = (int)node.GetValue("IDEQUIPE");
-            frm3.ShowDialog();
-            frm3.Dispose();
+            frm.IdEquipe = (int)node.GetValue("IDEQUIPE");
+            frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void InitializeComponent()
