@@ -23,8 +23,8 @@ namespace BrivoFen.Controls
         {
             // A null EditValue converts to 0, which stands for no event chosen, matching the
             // designer's starting value.
-            get => System.Convert.ToInt32((object)this.cbPesPPEvento.EditValue);
-            set => this.cbPesPPEvento.EditValue = (object)value;
+            get => System.Convert.ToInt32(this.cbPesPPEvento.EditValue);
+            set => this.cbPesPPEvento.EditValue = value;
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ namespace BrivoFen.Controls
         {
             var bindingSource = new System.Windows.Forms.BindingSource();
             var dataSource = BusinessFrota.EventoPPBo.GetAllByEmpresa(Usuario.IdEmpresa);
-            bindingSource.DataSource = (object)dataSource;
-            this.cbPesPPEvento.Properties.DataSource = (object)bindingSource;
+            bindingSource.DataSource = dataSource;
+            this.cbPesPPEvento.Properties.DataSource = bindingSource;
         }
 
         protected override void Dispose(bool disposing)

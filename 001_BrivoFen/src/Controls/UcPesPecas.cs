@@ -49,8 +49,8 @@ namespace BrivoFen.Controls
         {
             // Convert.ToInt32 turns a null EditValue into 0, so "nothing selected" reads as id 0;
             // the designer also starts the editor at 0.
-            get => System.Convert.ToInt32((object)this.cbPesPeca.EditValue);
-            set => this.cbPesPeca.EditValue = (object)value;
+            get => System.Convert.ToInt32(this.cbPesPeca.EditValue);
+            set => this.cbPesPeca.EditValue = value;
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace BrivoFen.Controls
         {
             var bindingSource = new System.Windows.Forms.BindingSource();
             var dataSource = BusinessFrota.PecasBo.GetAllViewByEmpresaAlfa(Usuario.IdEmpresa);
-            bindingSource.DataSource = (object)dataSource;
-            this.cbPesPeca.Properties.DataSource = (object)bindingSource;
+            bindingSource.DataSource = dataSource;
+            this.cbPesPeca.Properties.DataSource = bindingSource;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace BrivoFen.Controls
             // view's sorting, filtering or population state.
             var row = lookUpEdit.Properties.GetRowByKeyValue(lookUpEdit.EditValue) as DAO.ViewFrtPecas;
             if (row == null) return;
-            e.DisplayText = string.Format("{0} - {1}", (object)row.DESCRICAO, (object)row.CODFROTA);
+            e.DisplayText = string.Format("{0} - {1}", row.DESCRICAO, row.CODFROTA);
         }
 
         protected override void Dispose(bool disposing)

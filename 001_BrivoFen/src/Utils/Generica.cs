@@ -74,8 +74,8 @@ namespace BrivoFen.Utils
       // decimal.
       table.Columns.Add("Sulco", typeof (Decimal));
       // New rows start unmarked for deletion ("N") and with situation "AT".
-      table.Columns.Add("Excluir", typeof (string)).DefaultValue = (object) "N";
-      table.Columns.Add("Situacao", typeof (string)).DefaultValue = (object) "AT";
+      table.Columns.Add("Excluir", typeof (string)).DefaultValue = "N";
+      table.Columns.Add("Situacao", typeof (string)).DefaultValue = "AT";
       return table;
     }
   }

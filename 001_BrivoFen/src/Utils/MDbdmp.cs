@@ -53,16 +53,16 @@ namespace BrivoFen.Utils
       DataTable table = new DataTable();
       // ORDEM has no default and stays DBNull in new rows until the caller numbers it.
       table.Columns.Add("ORDEM", typeof (int));
-      table.Columns.Add("IDBDMP", typeof (int)).DefaultValue = (object) 0;
-      table.Columns.Add("IDBDMPITEM", typeof (int)).DefaultValue = (object) 0;
-      table.Columns.Add("IDPNEU", typeof (int)).DefaultValue = (object) 0;
+      table.Columns.Add("IDBDMP", typeof (int)).DefaultValue = 0;
+      table.Columns.Add("IDBDMPITEM", typeof (int)).DefaultValue = 0;
+      table.Columns.Add("IDPNEU", typeof (int)).DefaultValue = 0;
       table.Columns.Add("CODPOSICAO", typeof (string));
-      table.Columns.Add("SULCO", typeof (Decimal)).DefaultValue = (object) Decimal.Zero;
-      table.Columns.Add("KM", typeof (int)).DefaultValue = (object) 0;
+      table.Columns.Add("SULCO", typeof (Decimal)).DefaultValue = Decimal.Zero;
+      table.Columns.Add("KM", typeof (int)).DefaultValue = 0;
       table.Columns.Add("SAI_ENTRA", typeof (string));
       table.Columns.Add("NUMNF", typeof (string));
-      table.Columns.Add("VALOR", typeof (Decimal)).DefaultValue = (object) Decimal.Zero;
-      table.Columns.Add("IDVEICULO", typeof (int)).DefaultValue = (object) 0;
+      table.Columns.Add("VALOR", typeof (Decimal)).DefaultValue = Decimal.Zero;
+      table.Columns.Add("IDVEICULO", typeof (int)).DefaultValue = 0;
       table.Columns.Add("SITUACAO", typeof (string));
       // DTEVENTO and OPEVENTO have no defaults; converting a DBNull there to DateTime or int
       // throws.
@@ -70,7 +70,7 @@ namespace BrivoFen.Utils
       table.Columns.Add("OPEVENTO", typeof (int));
       table.Columns.Add("SITEVENTO", typeof (string));
       table.Columns.Add("MOTIVO_EVENTO", typeof (string));
-      table.Columns.Add("EXCLUIR", typeof (string)).DefaultValue = (object) "N";
+      table.Columns.Add("EXCLUIR", typeof (string)).DefaultValue = "N";
       return table;
     }
   }
