@@ -20,7 +20,7 @@ namespace BrivoFen.Utils
     {
       // Every Cst member needs a Description of at least five characters, or the later Substring
       // calls throw on null or short text.
-      List<KeyValuePair<Cst, string>> list = ((IEnumerable<KeyValuePair<Cst, string>>) typeof (Cst).GetEnumValuesWithDescription<Cst>()).ToList<KeyValuePair<Cst, string>>();
+      List<KeyValuePair<Cst, string>> list = typeof (Cst).GetEnumValuesWithDescription<Cst>().ToList<KeyValuePair<Cst, string>>();
       List<CstIcms> cstIcmsList = new List<CstIcms>();
       foreach (KeyValuePair<Cst, string> keyValuePair in list)
       {

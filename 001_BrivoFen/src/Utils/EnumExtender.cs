@@ -32,7 +32,7 @@ namespace BrivoFen.Utils
       if (!type.IsEnum)
         throw new ArgumentException("T must be an enumerated type");
       // Enum members sharing one numeric value make ToDictionary throw on the duplicate key.
-      return (IDictionary<T, string>) ((IEnumerable) type.GetEnumValues()).OfType<T>().ToDictionary<T, T, string>((Func<T, T>) (val => val), (Func<T, string>) (val => ((object) val as Enum).GetDescription()));
+      return type.GetEnumValues().OfType<T>().ToDictionary<T, T, string>(val => val, val => ((object) val as Enum).GetDescription());
     }
   }
 }
