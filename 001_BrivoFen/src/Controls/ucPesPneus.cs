@@ -46,13 +46,13 @@ namespace BrivoFen.Controls
         private void cbPesPneu_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
         {
             var lkpEdit = (sender as SearchLookUpEdit);
-            int row = lkpEdit.Properties.GetIndexByKeyValue(lkpEdit.EditValue);
+            int indice = lkpEdit.Properties.GetIndexByKeyValue(lkpEdit.EditValue);
             // Keys not found in the list keep the default text.
-            if (row >= 0)
+            if (indice >= 0)
             {
-                ViewFrtPneus r = (ViewFrtPneus)lkpEdit.Properties.GetRowByKeyValue(lkpEdit.EditValue);
+                ViewFrtPneus pneu = (ViewFrtPneus)lkpEdit.Properties.GetRowByKeyValue(lkpEdit.EditValue);
                 // Shows "description - number", e.g. "Dianteiro - 1203".
-                e.DisplayText = string.Format("{0} - {1}", r.DESCRICAO, r.NUMFERRO);
+                e.DisplayText = string.Format("{0} - {1}", pneu.DESCRICAO, pneu.NUMFERRO);
             }
         }
     }
