@@ -100,12 +100,12 @@ namespace BrivoFen.Frota.Net
                 object valorId = View.GetRowCellValue(View.FocusedRowHandle, "IDORCAMENTO");
                 if (valorId == null)
                     return;
-                int nQuinhao = (int)valorId;
+                int idOrcamento = (int)valorId;
 
                 // Loads the full entity by key before deleting it. The list is then refreshed so
                 // the removed row disappears.
-                FrtOrcamento Quinhao = OrcamentoBo.GetByID(nQuinhao);
-                OrcamentoBo.Excluir(Quinhao);
+                FrtOrcamento orcamento = OrcamentoBo.GetByID(idOrcamento);
+                OrcamentoBo.Excluir(orcamento);
                 InitGrid();
             }
         }
