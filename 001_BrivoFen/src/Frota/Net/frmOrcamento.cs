@@ -64,30 +64,30 @@ namespace BrivoFen.Frota.Net
 
         private void btnNovo_ElementClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {            
-            frmOrcamento2 frmProduto = new frmOrcamento2();
-            frmProduto.CodOrcamento =0;
+            frmOrcamento2 frmOrc = new frmOrcamento2();
+            frmOrc.CodOrcamento =0;
             // ShowDialog blocks until the form closes. Then InitGrid reloads the list so new or
             // edited quotes appear. CodOrcamento 0 opens the form for a new quote.
-            frmProduto.ShowDialog();
-            frmProduto.Close();
+            frmOrc.ShowDialog();
+            frmOrc.Close();
             InitGrid();
         }
         
         private void btnAlterar_ElementClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmOrcamento2 frmProduto = new frmOrcamento2();
+            frmOrcamento2 frmOrc = new frmOrcamento2();
             var View = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             // Takes the key from the focused row. With no rows, GetRowCellValue returns null and
             // nothing is opened.
             object valorId = View.GetRowCellValue(View.FocusedRowHandle, "IDORCAMENTO");
             if (valorId == null)
             {
-                frmProduto.Dispose();
+                frmOrc.Dispose();
                 return;
             }
-            frmProduto.CodOrcamento = (int)valorId;
-            frmProduto.ShowDialog();
-            frmProduto.Close();
+            frmOrc.CodOrcamento = (int)valorId;
+            frmOrc.ShowDialog();
+            frmOrc.Close();
             InitGrid();
         }
 
@@ -139,18 +139,18 @@ namespace BrivoFen.Frota.Net
 
             
                 List<ViewFrtOrcTaxa> ListOrcTaxa = OrcTaxaBo.GetAllViewByOrcamento(IdOrcamento);
-                foreach (ViewFrtOrcTaxa pcrs in ListOrcTaxa)
+                foreach (ViewFrtOrcTaxa orcTaxa in ListOrcTaxa)
                 {
                     // Looks up each fee by CODTAXA to get its DESCRICAO. A fee code with no
-                    // matching record makes Produto.DESCRICAO throw.
-                    FrtTAXA Produto = TaxaBo.getByID(Convert.ToInt32(pcrs.CODTAXA));
+                    // matching record makes taxa.DESCRICAO throw.
+                    FrtTAXA taxa = TaxaBo.getByID(Convert.ToInt32(orcTaxa.CODTAXA));
 
                     DataRow row = Tabela.NewRow();
-                    row["CODIGO"] = pcrs.CODTAXA;
-                    row["DESCRICAO"] = Produto.DESCRICAO;
-                    row["QTD"] = pcrs.QTD;
-                    row["VLRUNIT"] = pcrs.VLRUNIT;
-                    row["VLRTOTAL"] = pcrs.QTD * pcrs.VLRUNIT;
+                    row["CODIGO"] = orcTaxa.CODTAXA;
+                    row["DESCRICAO"] = taxa.DESCRICAO;
+                    row["QTD"] = orcTaxa.QTD;
+                    row["VLRUNIT"] = orcTaxa.VLRUNIT;
+                    row["VLRTOTAL"] = orcTaxa.QTD * orcTaxa.VLRUNIT;
                     Tabela.Rows.Add(row);
                 }
             
