@@ -31,14 +31,14 @@ namespace BrivoFen.FrotaNet
             var paramentrosadicionais = new List<object>();
 
             //Para preencher o Grid
-            var tEdiSefaz = BusinessFrota.LocacaoBo.MontaPesquisaSQL(Usuario.IdEmpresa, Usuario.IdFilial,
+            var locacoes = BusinessFrota.LocacaoBo.MontaPesquisaSQL(Usuario.IdEmpresa, Usuario.IdFilial,
                 ucPeriodo1.DataIni, ucPeriodo1.DataFim, "0", 0, "FT", "T", 0, ucPesClientePesq1.wIdCliente, ref paramentrosadicionais,
                 "", 0, 0, true,ucPesTaxa1.wIdTaxa, 0);
-            var bBDanfe = new BindingSource();
-            bBDanfe.DataSource = tEdiSefaz;
+            var bindLocacoes = new BindingSource();
+            bindLocacoes.DataSource = locacoes;
             // A new BindingSource replaces the one set in the designer, so the grid is bound to
             // this search result.
-            gridControl1.DataSource = bBDanfe;
+            gridControl1.DataSource = bindLocacoes;
             gridView1.BestFitColumns();
         }
 
