@@ -315,9 +315,9 @@ namespace BrivoFen.Frota.Net
 
             // The work order is reread, so the status check uses stored data rather than the grid
             // row.
-            FrtOS Rec = OSBo.GetByID(IDOS);
+            FrtOS os = OSBo.GetByID(IDOS);
             // Only open work orders may move to executed.
-            if (Rec.SITUACAO != "AB")
+            if (os.SITUACAO != "AB")
             {
                 MessageBox.Show("O.S já foi executada...", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -331,10 +331,10 @@ namespace BrivoFen.Frota.Net
             // Nothing is saved unless the dialog returns OK.
             if (frmAbreFechaOS.DialogResult == DialogResult.OK)
             {
-                Rec.DTEXECUCAO = frmAbreFechaOS.Data;
-                Rec.HORAEXECUTA = frmAbreFechaOS.Hora;
-                Rec.SITUACAO = "EXE";
-                OSBo.Alterar(Rec);
+                os.DTEXECUCAO = frmAbreFechaOS.Data;
+                os.HORAEXECUTA = frmAbreFechaOS.Hora;
+                os.SITUACAO = "EXE";
+                OSBo.Alterar(os);
                 // The reload is filtered on "AB", so the executed work order leaves the grid.
                 InitGridManuCorretiva();
             }
