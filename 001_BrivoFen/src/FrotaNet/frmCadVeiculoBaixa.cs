@@ -47,15 +47,15 @@ namespace BrivoFen.FrotaNet
         }
         else
         {
-          FrtVEICULO byId = VeiculoBo.getByID(this.IdVeiculo);
-          byId.DTBAIXA = new DateTime?(this.dtDataBaixa.DateTime);
-          byId.MOTIVOBAIXA = this.txtMotivo.Text;
-          byId.OPBAIXA = new int?(Usuario.IdFunc);
+          FrtVEICULO veiculo = VeiculoBo.getByID(this.IdVeiculo);
+          veiculo.DTBAIXA = new DateTime?(this.dtDataBaixa.DateTime);
+          veiculo.MOTIVOBAIXA = this.txtMotivo.Text;
+          veiculo.OPBAIXA = new int?(Usuario.IdFunc);
           // The picker starts at 0, so 0 is stored when no event was chosen.
-          byId.IDEVENTOBAIXA = new int?(this.ucPesQuatezoEvento1.wIdEvento);
+          veiculo.IDEVENTOBAIXA = new int?(this.ucPesQuatezoEvento1.wIdEvento);
           // "BX" marks the vehicle as retired.
-          byId.SITUACAO = "BX";
-          VeiculoBo.Alterar(byId);
+          veiculo.SITUACAO = "BX";
+          VeiculoBo.Alterar(veiculo);
         }
       }
       catch (Exception ex)
