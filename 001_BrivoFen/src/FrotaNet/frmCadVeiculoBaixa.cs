@@ -48,11 +48,11 @@ namespace BrivoFen.FrotaNet
         else
         {
           FrtVEICULO veiculo = VeiculoBo.getByID(this.IdVeiculo);
-          veiculo.DTBAIXA = new DateTime?(this.dtDataBaixa.DateTime);
+          veiculo.DTBAIXA = this.dtDataBaixa.DateTime;
           veiculo.MOTIVOBAIXA = this.txtMotivo.Text;
-          veiculo.OPBAIXA = new int?(Usuario.IdFunc);
+          veiculo.OPBAIXA = Usuario.IdFunc;
           // The picker starts at 0, so 0 is stored when no event was chosen.
-          veiculo.IDEVENTOBAIXA = new int?(this.ucPesQuatezoEvento1.wIdEvento);
+          veiculo.IDEVENTOBAIXA = this.ucPesQuatezoEvento1.wIdEvento;
           // "BX" marks the vehicle as retired.
           veiculo.SITUACAO = "BX";
           VeiculoBo.Alterar(veiculo);
