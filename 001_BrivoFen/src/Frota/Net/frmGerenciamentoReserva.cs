@@ -315,7 +315,7 @@ namespace BrivoFen.Frota.Net
 
         private void barButtonItem13_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            int rk = 1;
+            int qtd = 1;
             var view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             int CodLocacao = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDLOCACAO");
             int pIdVeiculo = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDVEICULO");
@@ -361,7 +361,7 @@ namespace BrivoFen.Frota.Net
                         // The freight is stored as one unit priced at the sum of all freights,
                         // with no percentage. For example, logs with freights of 150 and 250 give
                         // QTD 1 and VLRUNIT 400.
-                        t.QTD = rk;
+                        t.QTD = qtd;
                         t.VLRUNIT = l.Sum(s => s.TRPVLRFRETE);
 
                         if (exiteTaxa)
