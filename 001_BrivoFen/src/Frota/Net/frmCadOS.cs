@@ -441,12 +441,12 @@ namespace BrivoFen.Frota.Net
                 {
                     // GetSelectedRows is read again on every pass, which allocates a new array
                     // each time.
-                    int ARowHandler = gridView1.GetSelectedRows()[i];
+                    int rowHandle = gridView1.GetSelectedRows()[i];
                     //Verificar se eh um grupo
-                    if (gridView1.IsGroupRow(ARowHandler))
+                    if (gridView1.IsGroupRow(rowHandle))
                         continue;
                     //Wrapping the row so that we can easily access to its values
-                    ViewFrtOs wrow = gridView1.GetRow(ARowHandler) as ViewFrtOs;
+                    ViewFrtOs wrow = gridView1.GetRow(rowHandle) as ViewFrtOs;
                     // A selected row that is not a ViewFrtOs stops the whole export, not just that
                     // row.
                     if (wrow == null) return;
