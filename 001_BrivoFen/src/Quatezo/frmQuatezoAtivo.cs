@@ -123,10 +123,10 @@ namespace BrivoFen.Quatezo
 
             var list = QuatezoAtivoBo.GetAllByQuery(sql, parameter, order);
 
-            var sour = new BindingSource();
-            sour.DataSource = list;
+            var source = new BindingSource();
+            source.DataSource = list;
 
-            gridControl1.DataSource = sour;
+            gridControl1.DataSource = source;
             // Column widths are recomputed after every rebind, so they follow the longest value in
             // the current result.
             gridView1.BestFitColumns();
