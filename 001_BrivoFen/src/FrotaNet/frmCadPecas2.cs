@@ -33,16 +33,16 @@ namespace BrivoFen.FrotaNet
                 ucIDVEICULO.wIdVeiculo = IdVeiculo;
             if (IdPeca <= 0 && Pecas != null)
             {
-                var t = Pecas;
-            txtDESCRICAO.Text = t.DESCRICAO;
-            txtNUMFERRO.Text = t.NUMFERRO;
-            txtSITUACAO.Text = t.SITUACAO;
-            txtTIPOLOCAL.Text = t.TIPOLOCAL;
-            txtIDPRODUTO.Text = Convert.ToString(t.IDPRODUTO);
-            txtIDFORN.Text = Convert.ToString(t.IDFORN);
-            ucIDGRUPO.wIdGrupo = t.IDGRUPO ?? 0;
-            ucIDFILIAL.wIdFilial = t.IDFILIAL ?? 0;
-            ucIDVEICULO.wIdVeiculo = t.IDVEICULO ?? 0;
+                var peca = Pecas;
+            txtDESCRICAO.Text = peca.DESCRICAO;
+            txtNUMFERRO.Text = peca.NUMFERRO;
+            txtSITUACAO.Text = peca.SITUACAO;
+            txtTIPOLOCAL.Text = peca.TIPOLOCAL;
+            txtIDPRODUTO.Text = Convert.ToString(peca.IDPRODUTO);
+            txtIDFORN.Text = Convert.ToString(peca.IDFORN);
+            ucIDGRUPO.wIdGrupo = peca.IDGRUPO ?? 0;
+            ucIDFILIAL.wIdFilial = peca.IDFILIAL ?? 0;
+            ucIDVEICULO.wIdVeiculo = peca.IDVEICULO ?? 0;
             }
             if (IdPeca <= 0)
                 return;
