@@ -506,13 +506,13 @@ namespace BrivoFen.Importar
 				int TipoPagto = Convert.ToInt32(row["FormaPagto"]);
 				TIPPAG oTipoPagto = BusinessFin.TipPagBo.getTipPagByCodigo(Usuario.IdEmpresa, TipoPagto);
 
-				string aux = Convert.ToString(row["DtEmissao"]).TrimEnd().ToString();
+				string dataEmissao = Convert.ToString(row["DtEmissao"]).TrimEnd().ToString();
 
 				// DtEmissao is read as a fixed eight-digit day-month-year run and rebuilt with
 				// slashes, e.g. "05032024" becomes "05/03/2024". Fewer than eight characters after
 				// trimming makes Substring throw, and Convert.ToDateTime then parses the result
 				// with the current culture.
-				aux = aux.Substring(0, 2) + "/" + aux.Substring(2, 2) + '/' + aux.Substring(4, 4);
+				dataEmissao = dataEmissao.Substring(0, 2) + "/" + dataEmissao.Substring(2, 2) + '/' + dataEmissao.Substring(4, 4);
 
 
 
@@ -525,7 +525,7 @@ namespace BrivoFen.Importar
 				oReceber.IDTIPDOC = oTipoPagto.IDTIPDOC;
 
 				oReceber.IDEMPRESA = Usuario.IdEmpresa;
-				oReceber.DTEMISSAO = Convert.ToDateTime(aux);
+				oReceber.DTEMISSAO = Convert.ToDateTime(dataEmissao);
 				// The due date is always set to thirty days after the issue date. The spreadsheet
 				// gives no due date.
 				oReceber.DTVCTO = ((DateTime)oReceber.DTEMISSAO).AddDays(30); 
