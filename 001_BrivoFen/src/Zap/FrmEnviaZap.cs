@@ -38,8 +38,8 @@ namespace BrivoFen.Zap
 
         private void cbModelo_EditValueChanged(object sender, EventArgs e)
         {
-            var z = modelos.FirstOrDefault(m => m.IDCONFIGURACAO == Convert.ToInt32(cbModelo.EditValue));
-            if (z != null) meMensagem.Text = z.MENSAGEM;
+            var modelo = modelos.FirstOrDefault(m => m.IDCONFIGURACAO == Convert.ToInt32(cbModelo.EditValue));
+            if (modelo != null) meMensagem.Text = modelo.MENSAGEM;
         }
 
         private void btnEnviar_Click(object sender, EventArgs e)
