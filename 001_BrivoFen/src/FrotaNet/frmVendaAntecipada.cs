@@ -87,9 +87,9 @@ namespace BrivoFen.FrotaNet
 
         private void btnExcluir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var dlga = MessageBox.Show("Tem certeza que deseja Cancelar?", "Atenção", MessageBoxButtons.YesNo,
+            var resp = MessageBox.Show("Tem certeza que deseja Cancelar?", "Atenção", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Warning);
-            if (dlga == DialogResult.Yes)
+            if (resp == DialogResult.Yes)
             {
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
                 var idPedido = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPEDIDO");
