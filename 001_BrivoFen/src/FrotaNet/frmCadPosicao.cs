@@ -103,11 +103,11 @@ namespace BrivoFen.FrotaNet
             for (int i = 0; i < gridView1.SelectedRowsCount; i++)
             {
                 int linhaGrid = gridView1.GetSelectedRows()[i];
-                var vendas = gridView1.GetRow(linhaGrid) as FrtPosicao;
+                var posicao = gridView1.GetRow(linhaGrid) as FrtPosicao;
 
-                if (vendas == null) return;
+                if (posicao == null) return;
 
-                PosicaoBo.Excluir(vendas);
+                PosicaoBo.Excluir(posicao);
             }
             gridView1.DeleteSelectedRows();
         }
