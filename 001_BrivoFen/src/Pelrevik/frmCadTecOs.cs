@@ -316,8 +316,8 @@ namespace BrivoFen.Pelrevik
         {
             DevExpress.XtraGrid.Views.Grid.GridView View = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             if (e.RowHandle < 0) return;
-            string contrat = View.GetRowCellDisplayText(e.RowHandle, View.Columns["SITUACAO"]);
-            if (contrat == "CA")
+            string situacao = View.GetRowCellDisplayText(e.RowHandle, View.Columns["SITUACAO"]);
+            if (situacao == "CA")
             {
                 e.Appearance.ForeColor = Color.Red;
             }
