@@ -213,7 +213,7 @@ namespace BrivoFen.Cobranca
         /// <summary>
         /// Works through every checked row, in order. The first contract with settled "CB" receipts
         /// shows a message and ends the whole loop. Rows after it are not looked at, even if they
-        /// could be deleted.
+        /// could be deleted. The grid is reloaded afterwards in either case.
         /// </summary>
         private void btnExcluir_ItemClick(object sender, ItemClickEventArgs e)
         {
