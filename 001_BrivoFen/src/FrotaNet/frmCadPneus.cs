@@ -95,9 +95,9 @@ namespace BrivoFen.FrotaNet
             // Recording tread depth does not call VerAcesso and does not refresh the grid
             // afterwards.
             if (gridView1.FocusedRowHandle < 0) return;
-            ViewFrtPneus view = gridView1.GetFocusedRow() as ViewFrtPneus;
+            ViewFrtPneus pneu = gridView1.GetFocusedRow() as ViewFrtPneus;
             frmCadPneuSulco newFrm = new frmCadPneuSulco();
-            newFrm.Pneu = view;
+            newFrm.Pneu = pneu;
             newFrm.ShowDialog();
             newFrm.Dispose();
         }

@@ -243,19 +243,19 @@ namespace BrivoFen.FrotaNet
             // args are not used, so nulls are accepted.
             gridControl1_Click(null, null);
 
-            ViewFrtPneus view = (ViewFrtPneus)gridView1.GetFocusedRow();
-            if (view != null)
+            ViewFrtPneus pneu = (ViewFrtPneus)gridView1.GetFocusedRow();
+            if (pneu != null)
             {
-                lblBanda.Text = view.DescBanda;
-                lblDesenho.Text = view.DescDesenho;
-                lblFerro.Text = view.NUMFERRO;
+                lblBanda.Text = pneu.DescBanda;
+                lblDesenho.Text = pneu.DescDesenho;
+                lblFerro.Text = pneu.NUMFERRO;
                 // KM and Vida are filled with fixed values, not taken from the row.
                 lblKm.Text = "0";
-                lblMarca.Text = view.DescMarca;
-                lblMedida.Text = view.DescMedida;
-                lblVeiculo.Text = view.DescVeiculo;
+                lblMarca.Text = pneu.DescMarca;
+                lblMedida.Text = pneu.DescMedida;
+                lblVeiculo.Text = pneu.DescVeiculo;
                 lblVida.Text = "";
-                lblPosicao.Text = view.DescPosicao;
+                lblPosicao.Text = pneu.DescPosicao;
 
 
             }
@@ -273,16 +273,16 @@ namespace BrivoFen.FrotaNet
             f.Tipo = 0;
             DataRow row = f.Tabela.NewRow();
             // With no focused row nothing is sent, so a tyre must be selected first.
-            ViewFrtPneus view = (ViewFrtPneus)gridView1.GetFocusedRow();
-            if (view == null)
+            ViewFrtPneus pneu = (ViewFrtPneus)gridView1.GetFocusedRow();
+            if (pneu == null)
             {
                 f.Dispose();
                 return;
             }
             row["ORDEM"] = 1;
             row["IDVEICULO"] = this.IdVeic;
-            row["IDPNEU"] = view.IDPNEU;
-            row["CODPOSICAO"] = view.CODPOSICAO;
+            row["IDPNEU"] = pneu.IDPNEU;
+            row["CODPOSICAO"] = pneu.CODPOSICAO;
             row["SULCO"] = 0;
             // The odometer value is the vehicle's latest km as of now, taken from VeiculoBo.UltKm.
             row["KM"] = VeiculoBo.UltKm(this.IdVeic, DateTime.Now, 0);
@@ -309,16 +309,16 @@ namespace BrivoFen.FrotaNet
             f.IdBDMP = 0;
             f.Tipo = 1;
             DataRow row = f.Tabela.NewRow();
-            ViewFrtPneus view = (ViewFrtPneus)gridView1.GetFocusedRow();
-            if (view == null)
+            ViewFrtPneus pneu = (ViewFrtPneus)gridView1.GetFocusedRow();
+            if (pneu == null)
             {
                 f.Dispose();
                 return;
             }
             row["ORDEM"] = 1;
             row["IDVEICULO"] = this.IdVeic;
-            row["IDPNEU"] = view.IDPNEU;
-            row["CODPOSICAO"] = view.CODPOSICAO;
+            row["IDPNEU"] = pneu.IDPNEU;
+            row["CODPOSICAO"] = pneu.CODPOSICAO;
             row["SULCO"] = 0;
             row["KM"] = VeiculoBo.UltKm(this.IdVeic, DateTime.Now, 0);
             row["SAI_ENTRA"] = "S";
