@@ -140,7 +140,7 @@ namespace BrivoFen.Controls
         {
             txtDescricao.ForeColor = Color.Black;
 
-            // An empty code becomes 0 so the conversion below does not throw.
+            // An empty code becomes 0, so it does nothing below rather than being reported as not found.
             if (string.IsNullOrEmpty(txtCodigo.Text)) txtCodigo.EditValue = 0;
 
             // A code of 0 or less does nothing and raises no event. Text that is no number finds
@@ -148,13 +148,13 @@ namespace BrivoFen.Controls
             bool numero = int.TryParse(Convert.ToString(txtCodigo.EditValue), out int codigo);
             if (codigo > 0 || !numero)
             {
-                var veiculo = numero ? BusinessFin.FornecedorBo.GetByCODFORN(codigo, Usuario.IdEmpresa) : null;
+                var fornecedor = numero ? BusinessFin.FornecedorBo.GetByCODFORN(codigo, Usuario.IdEmpresa) : null;
 
-                if (veiculo != null)
+                if (fornecedor != null)
                 {
-                    txtDescricao.Text = veiculo.NOME;
-                    wIdForn = veiculo.IDFORN;
-                    Fornecedor = veiculo;
+                    txtDescricao.Text = fornecedor.NOME;
+                    wIdForn = fornecedor.IDFORN;
+                    Fornecedor = fornecedor;
                     txtDescricao.ForeColor = Color.Red;
                     OnValueChanged?.Invoke(Fornecedor);
                 }

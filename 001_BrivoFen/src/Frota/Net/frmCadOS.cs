@@ -25,8 +25,7 @@ namespace BrivoFen.Frota.Net
     {
         private void navBtnAlterar_ElementClick(object sender, ItemClickEventArgs e)
         {
-            // The cast to int requires a focused data row, because an unfocused view returns null
-            // and unboxing it throws.
+            // The cast to int needs a focused data row; with none, nothing is done.
             GridView tView = (GridView)gridControl1.MainView;
             if (tView.FocusedRowHandle < 0)
                 return;
@@ -442,12 +441,12 @@ namespace BrivoFen.Frota.Net
                 {
                     // GetSelectedRows is read again on every pass, which allocates a new array
                     // each time.
-                    int ARowHandler = gridView1.GetSelectedRows()[i];
+                    int rowHandle = gridView1.GetSelectedRows()[i];
                     //Verificar se eh um grupo
-                    if (gridView1.IsGroupRow(ARowHandler))
+                    if (gridView1.IsGroupRow(rowHandle))
                         continue;
                     //Wrapping the row so that we can easily access to its values
-                    ViewFrtOs wrow = gridView1.GetRow(ARowHandler) as ViewFrtOs;
+                    ViewFrtOs wrow = gridView1.GetRow(rowHandle) as ViewFrtOs;
                     // A selected row that is not a ViewFrtOs stops the whole export, not just that
                     // row.
                     if (wrow == null) return;
