@@ -244,10 +244,31 @@ namespace BusinessFin.Cobranca
                 cont++;
             }
 
+            if (IdFonRec > 0)
+            {
+                Filtro += string.Format(" && IDFONREC == @{0}", cont);
+                Valores.Add(IdFonRec);
+                cont++;
+            }
+
             if (IdVendedor > 0)
             {
                 Filtro += string.Format(" && IDVENDEDOR == @{0}", cont);
                 Valores.Add(IdVendedor);
+                cont++;
+            }
+
+            if (IdTipDoc > 0)
+            {
+                Filtro += string.Format(" && IDTIPDOC == @{0}", cont);
+                Valores.Add(IdTipDoc);
+                cont++;
+            }
+
+            if (IdPortador > 0)
+            {
+                Filtro += string.Format(" && IDPORT == @{0}", cont);
+                Valores.Add(IdPortador);
                 cont++;
             }
 

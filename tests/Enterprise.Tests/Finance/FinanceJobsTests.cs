@@ -250,6 +250,14 @@ namespace Enterprise.Tests.Finance
             var achado = ContratoBo.GetAllByQuery(filtros, valores, "DTEMISSAO").Single();
             Assert.Equal("1/2026", achado.NUMCONTRATO);
             Assert.Equal("Proprietário da unidade", achado.NomeCliente);
+
+            // A revenue source, document type or bearer picked narrows the search: the contract's own (1) finds it, another (2) does not.
+            foreach (int[] ids in new[] { new[] { 1, 1, 1 }, new[] { 2, 0, 0 }, new[] { 0, 2, 0 }, new[] { 0, 0, 2 } })
+            {
+                valores = new List<object>();
+                filtros = ContratoBo.MontaPesquisa(empresa, 1, DateTime.Today.AddDays(-1), DateTime.Today, "0", dono.IDCLIENTE, ids[0], 0, ids[1], ids[2], 0, 0, "AT", "", "", ref valores, "", "", "", 0);
+                Assert.Equal(ids.Max() == 1 ? 1 : 0, ContratoBo.GetAllByQuery(filtros, valores, "DTEMISSAO").Count);
+            }
         }
     }
 }
