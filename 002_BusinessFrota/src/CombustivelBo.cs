@@ -39,8 +39,7 @@ namespace BusinessFrota
         #endregion
 
         /// <summary>
-        /// Looks up by company and exact description; the same null-to-exception rule as getByID
-        /// applies when nothing matches.
+        /// Looks up by company and exact description; null when nothing matches.
         /// </summary>
         public static FrtCOMBUSTIVEL getByDescricao(int IdEmpresa, string Descricao)
         {
@@ -48,6 +47,7 @@ namespace BusinessFrota
             using (WeldaraEntities DB = new WeldaraEntities())
             {
                 objFrtCOMBUSTIVEL = DB.FrtCOMBUSTIVEL.Where(e => e.IDEMPRESA == IdEmpresa && e.DESCRICAO == Descricao).FirstOrDefault();
+                if (objFrtCOMBUSTIVEL != null)
                 DB.Entry(objFrtCOMBUSTIVEL).State = System.Data.Entity.EntityState.Detached;
             }
             return objFrtCOMBUSTIVEL;

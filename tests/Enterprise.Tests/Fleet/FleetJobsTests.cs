@@ -66,6 +66,7 @@ namespace Enterprise.Tests.Fleet
             Assert.Equal(3, CategVeicBo.GetAllByEmpresaAlfa(empresa).Single().QTEIXO);
 
             CombustivelBo.Salvar(new FrtCOMBUSTIVEL { IDEMPRESA = empresa, DESCRICAO = "Diesel S10", TIPO = "D" });
+            Assert.Null(CombustivelBo.getByDescricao(empresa, "Gasolina"));
             MotoristaBo.Salvar(new FrtMOTORISTA { IDEMPRESA = empresa, NOME = "João Motorista", CPF = "00000000191" });
             DoctoBo.Salvar(new FrtOSDOCTO { IDEMPRESA = empresa, DESCRICAO = "Licenciamento", EHVEICULO = true, ATIVO = true });
             OsPlanoBo.Salvar(new FrtOSPLANO { IDEMPRESA = empresa, DESCRICAO = "Plano pesados" });
