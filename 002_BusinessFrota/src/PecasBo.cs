@@ -215,8 +215,8 @@ namespace BusinessFrota
             strSelect += " where e.IdVeiculo = @IdVeiculo";
             // Fuel types 'AR' and 'OU' are left out of the odometer lookup.
             strSelect += " and cb.TIPO not in ('AR', 'OU')";
-            strSelect += " and e.Data < @DtRef";
-            strSelect += " OR e.Data is null";
+            strSelect += " and (e.Data < @DtRef";
+            strSelect += " OR e.Data is null)";
             strSelect += " order by e.Data desc, e.Hora Desc";
 
             using (SqlConnection con = new SqlConnection(Conexao.GetStringConexao()))

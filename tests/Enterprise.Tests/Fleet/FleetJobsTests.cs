@@ -106,6 +106,11 @@ namespace Enterprise.Tests.Fleet
             var diario = new relabastecimentodiario { IdEmpresa = empresa, DataIni = dia, DataFim = dia, TipoIE = "E", IncluirArla = true };
             diario.ConfiguraReport();
             Assert.Contains("680", Csv(diario));
+
+            // Another vehicle's fuelling with no date is not taken as this vehicle's last reading.
+            var outro = NovoVeiculo(empresa, "B" + empresa);
+            AbasteceBo.Salvar(new FrtABASTECE { IDEMPRESA = empresa, IDFILIAL = 1, IDVEICULO = outro.IDVEICULO, TIPO = "E", KM = 5000, QTDE = 10m, VLRUNIT = 6m, VLRTOTAL = 60m, IDCOMBUSTIVEL = diesel });
+            Assert.Equal(1000, PecasBo.UltKm(v.IDVEICULO, dia.AddDays(1)));
         }
 
         // frmCadPneus + frmCadPneuSulco + frmCadPneusBaixa, frmCadPecas + frmCadPecas2 + frmCadPecasBaixa
