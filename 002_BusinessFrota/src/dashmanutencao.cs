@@ -426,11 +426,10 @@ namespace BusinessFrota
             {
                 sql += $" and (vc.IDCATEGVEIC = {IdCategVeic})";
             }
-            // The alias osi is not joined in this query, so the query only works while IdServico
-            // is zero or less.
+            // A service filter keeps the vehicles with an order item of that service.
             if (IdServico > 0)
             {
-                sql += $" AND osi.IDOSSERVICO = {IdServico}";
+                sql += $" AND EXISTS (SELECT 1 FROM FrtOS os INNER JOIN FrtOSITEM osi ON osi.IDOS = os.IDOS WHERE os.IDVEICULO = vc.IDVEICULO AND osi.IDOSSERVICO = {IdServico})";
             }
             if (IdCategVeic > 0)
             {
@@ -479,7 +478,7 @@ namespace BusinessFrota
             }
             if (IdServico > 0)
             {
-                sql += $" AND osi.IDOSSERVICO = {IdServico}";
+                sql += $" AND EXISTS (SELECT 1 FROM FrtOSITEM osi WHERE osi.IDOS = os.IDOS AND osi.IDOSSERVICO = {IdServico})";
             }
             sql += $" AND(os.DTABERTURA > '01/01/24' OR os.DTABERTURA is null)";
             sql += $" AND vc.SITUACAO = 'AT'";

@@ -155,6 +155,36 @@ namespace Enterprise.Tests.Maps
             f.Close();
         }
 
+        // FrmMapaManutencaoDash2: with a service chosen, the group chart and the count under maintenance keep the vehicle whose order has that service.
+        [Fact]
+        public void MaintenanceDashboardQueriesFilterByService()
+        {
+            int empresa = NovaEmpresa();
+            int grupo = Inserir("insert into FrtGRUPOVEIC (IDEMPRESA, DESCRICAO, TIPO) values (@p0, 'Pesados', 'Pesado')", empresa);
+            int categ = Inserir("insert into FrtCATEGVEIC (IDEMPRESA, DESCRICAO, IDGRUPOVEIC) values (@p0, 'Cavalo', @p1)", empresa, grupo);
+            int servico = Inserir("insert into FrtOSSERVICO (IDEMPRESA, DESCRICAO, IDOSGRUPO) values (@p0, 'Freios', 1)", empresa);
+            foreach (string placa in new[] { "DSH0001", "DSH0002" })
+            {
+                int veiculo = Inserir("insert into FrtVEICULO (IDEMPRESA, IDFILIAL, PLACA, DESCRICAO, SITUACAO, IDCATEGVEIC) values (@p0, 1, @p1, 'Caminhão', 'AT', @p2)", empresa, placa, categ);
+                int os = Inserir("insert into FrtOS (IDEMPRESA, IDFILIAL, IDVEICULO, SITUACAO, DTABERTURA) values (@p0, 1, @p1, 'AB', @p2)", empresa, veiculo, DateTime.Today);
+                if (placa == "DSH0001") Inserir("insert into FrtOSITEM (IDOS, IDOSSERVICO) values (@p0, @p1)", os, servico);
+            }
+            global::BusinessFrota.dashmanutencao.IdEmpresa = empresa;
+            global::BusinessFrota.dashmanutencao.IdFilial = 0;
+            global::BusinessFrota.dashmanutencao.IdCategVeic = 0;
+            global::BusinessFrota.dashmanutencao.IdServico = servico;
+            try
+            {
+                var grupos = new DataTable();
+                new SqlDataAdapter(global::BusinessFrota.dashmanutencao.MontaSQLGrupo("T"), Conexao.GetStringConexao()).Fill(grupos);
+                Assert.Equal(1, Convert.ToInt32(grupos.Rows.Cast<DataRow>().Single()["Qtd"]));
+                var frota = new DataTable();
+                new SqlDataAdapter(global::BusinessFrota.dashmanutencao.MontaSQLFrota(), Conexao.GetStringConexao()).Fill(frota);
+                Assert.Equal(1, Convert.ToInt32(frota.Rows.Cast<DataRow>().Single(r => r[0].ToString() == "Em Manutenção")[1]));
+            }
+            finally { global::BusinessFrota.dashmanutencao.IdServico = 0; }
+        }
+
         // btnMapaLote: a lot's receipts and sales of the period beside its stock.
         [Fact]
         public void LotMapListsWhatEachLotReceivedAndSold()
