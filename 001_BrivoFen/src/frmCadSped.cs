@@ -1034,10 +1034,10 @@ namespace BrivoFen
                         totalIcmsSaida = Convert.ToDecimal(totSaidas.Rows[0]["totalicms"]);
                         totalIcmsEntrada = Convert.ToDecimal(totEntradas.Rows[0]["totalicms"]) + Convert.ToDecimal(devSaidas.Rows[0]["totalicms"]);
                     }
-                    // This balance is entry credits plus returned-sales ICMS minus output debits,
-                    // floored at 0. For example, credits of 1,000 and debits of 800 give 200,
-                    // while credits of 500 and debits of 800 give 0.
-                    vlIcms = totalIcmsEntrada - totalIcmsSaida;
+                    // The ICMS due is output debits minus the credits (entry plus returned-sales
+                    // ICMS), floored at 0. For example, debits of 1,000 and credits of 800 give 200,
+                    // while debits of 500 and credits of 800 give 0, and the 300 is carried.
+                    vlIcms = totalIcmsSaida - totalIcmsEntrada;
                     if (vlIcms < decimal.Zero)
                         vlIcms = decimal.Zero;
                     blocoE.RegE001.RegE100s = [];
@@ -1063,7 +1063,7 @@ namespace BrivoFen
                         VlIcmsRecolher = ((totalIcmsSaida == decimal.Zero) ? decimal.Zero : vlIcms),
                         VlSldApurado = ((totalIcmsSaida == decimal.Zero) ? decimal.Zero : vlIcms),
                         VlSldCredorAnt = decimal.Zero,
-                        VlSldCredorTransportar = ((totalIcmsSaida == decimal.Zero) ? vlIcms : decimal.Zero),
+                        VlSldCredorTransportar = Math.Max(totalIcmsEntrada - totalIcmsSaida, decimal.Zero),
                         VlTotAjCreditos = decimal.Zero,
                         VlTotAjDebitos = decimal.Zero,
                         VlTotCreditos = totalIcmsEntrada,

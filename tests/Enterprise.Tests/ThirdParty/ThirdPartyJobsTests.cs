@@ -118,7 +118,7 @@ namespace Enterprise.Tests.ThirdParty
         }
 
         // frmCadSped: the month typed into Período; the seeded branch's authorised invoice of that month is written to the
-        // EFD file with the opening, the seeded accountant (0100), C100 and closing records.
+        // EFD file with the opening, the seeded accountant (0100), C100, the ICMS settlement (E110, E116) and closing records.
         [Fact]
         public void SpedScreenWritesTheMonthsInvoiceToTheEfdFile()
         {
@@ -145,6 +145,11 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Contains("|" + filial.CGC + "|", linhas[0]);
             Assert.Contains(linhas, l => l.StartsWith("|0100|Contador Modelo|52998224725|SP123456|"));
             Assert.Contains(linhas, l => l.StartsWith("|C100|") && l.Contains("|" + numero + "|") && l.Contains("|" + nf.NFECHAVE + "|") && l.Contains("|37,50|"));
+            // E110: the month's ICMS due is the output debits less the input credits, paid in E116; a larger credit is carried.
+            var e110 = linhas.Single(l => l.StartsWith("|E110|")).Split('|');
+            decimal V(int i) => decimal.Parse(e110[i], new System.Globalization.CultureInfo("pt-BR"));
+            Assert.Equal((Math.Max(V(2) - V(6), 0m), Math.Max(V(6) - V(2), 0m)), (V(13), V(14)));
+            Assert.Contains(linhas, l => l.StartsWith("|E116|000|" + e110[13] + "|"));
             Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
         }
 
