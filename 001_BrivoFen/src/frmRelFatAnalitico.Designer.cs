@@ -187,8 +187,8 @@ namespace BrivoFen
             this.rgTipoRel.Properties.ItemHorzAlignment = DevExpress.XtraEditors.RadioItemHorzAlignment.Center;
             this.rgTipoRel.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Analit", "Analitico"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Sintetico Vendedor"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Sintetico Grupo")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("SintVend", "Sintetico Vendedor"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("SintGrupo", "Sintetico Grupo")});
             this.rgTipoRel.Size = new System.Drawing.Size(340, 31);
             this.rgTipoRel.TabIndex = 27;
             // 

@@ -20,9 +20,8 @@ namespace BrivoFen
         /// </summary>
         private void btnVisualizar_Click(object sender, EventArgs e)
         {
-            // Branches on the item index, not EditValue, because two of the three items have a
-            // null value. The item order in the designer must stay Analitico, Sintetico Vendedor,
-            // Sintetico Grupo.
+            // Branches on the item index, not EditValue. The item order in the designer must stay
+            // Analitico, Sintetico Vendedor, Sintetico Grupo.
             if (rgTipoRel.SelectedIndex == 0)
             {
                 relfaturaproduto relf = new relfaturaproduto();

@@ -241,6 +241,9 @@ namespace Enterprise.Tests.SalesWorkshopScreens
             Add(new EstPedidoItem { IDPEDIDO = p.IDPEDIDO, IDPRODUTO = prod.IDPRODUTO, QTDE = 3, PREVENDA = 111m, VLRUNIT = 111m, VLRVENDATOT = 333m });
             var f = new global::BrivoFen.frmRelFatAnalitico();
             f.Show(); Application.DoEvents();
+            // Each report type has a value of its own, which selects its item (ending on Analitico).
+            var tipo = Campo<DevExpress.XtraEditors.RadioGroup>(f, "rgTipoRel");
+            for (int i = 2; i >= 0; i--) { tipo.EditValue = tipo.Properties.Items[i].Value; Assert.Equal(i, tipo.SelectedIndex); }
             string texto = string.Join("\n", Clicar(f, "btnVisualizar_Click"));
             f.Close();
             Assert.Contains("Cadeira giratória", texto);
