@@ -121,8 +121,8 @@ namespace BrivoFen
 
             rpCaixasBancos.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpCaixasBancos.KeyTip));
             rpEstoque1.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpEstoque1.KeyTip));
-            rpRecebimento.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpEstoque1.KeyTip));
-            rpNF.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpEstoque1.KeyTip));
+            rpRecebimento.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpRecebimento.KeyTip));
+            rpNF.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpNF.KeyTip));
             rpPagar.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpPagar.KeyTip));
             rpReceber.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpReceber.KeyTip));
             rpPedidos2.Visible = modulosEmpresa.Exists(X => X.IDMODULO == Convert.ToInt32(rpPedidos2.KeyTip));
