@@ -246,7 +246,7 @@ namespace BrivoFen
 
             try
             {
-                if (this.ItensTable.Select("Situacao <> 'CA'").Length == 0)
+                if (this.IdPagDupSol == 0 && this.ItensTable.Select("Situacao <> 'CA'").Length == 0)
                 {
                     this.Close();
                     return;

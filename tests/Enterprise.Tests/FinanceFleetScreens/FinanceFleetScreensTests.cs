@@ -460,10 +460,26 @@ namespace Enterprise.Tests.FinanceFleetScreens
                 Campo<DevExpress.XtraEditors.MemoEdit>(d, "txtMotivo").Text = "Freios";
                 msgs.AddRange(Clicar((Form)d, "btnGravar_Click"));
             }, new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarItem>(lista, "btnAlterar"), null));
-            lista.Close();
             Assert.Empty(msgs);
             using (var db = new WeldaraEntities())
                 Assert.Equal("Freios", db.PagDupSol.Single(s => s.IDEMPRESA == empresa).MOTIVO);
+
+            // Every item cancelled while editing: the save deletes them and keeps the header's edit.
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "gridView1").FocusedRowHandle = 0;
+            Clicar(lista, "btnAlterar_ItemClick", d =>
+            {
+                Campo<DevExpress.XtraEditors.MemoEdit>(d, "txtMotivo").Text = "Sem peças";
+                Campo<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gridView1").FocusedRowHandle = 0;
+                Clicar((Form)d, "btnExcluir_Click");
+                msgs.AddRange(Clicar((Form)d, "btnGravar_Click"));
+            }, new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarItem>(lista, "btnAlterar"), null));
+            lista.Close();
+            Assert.Empty(msgs);
+            using (var db = new WeldaraEntities())
+            {
+                Assert.Equal("Sem peças", db.PagDupSol.Single(s => s.IDEMPRESA == empresa).MOTIVO);
+                Assert.False(db.PagDupSolItem.Any(x => db.PagDupSol.Any(s => s.IDPAGDUPSOL == x.IDPAGDUPSOL && s.IDEMPRESA == empresa)));
+            }
         }
 
         // btnImportacao: the ticket system's customer file is read as the screen reads it; a customer of an unknown city
