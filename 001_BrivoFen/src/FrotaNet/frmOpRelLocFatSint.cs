@@ -27,7 +27,7 @@ namespace BrivoFen.FrotaNet
             {
                 rellocfatsintanual _Report = new rellocfatsintanual();
                 _Report.IdEmpresa = Usuario.IdEmpresa;
-                _Report.IdFilial = Usuario.IdFilial;
+                _Report.IdFilial = ucPesFilial1.wIdFilial;
                 _Report.DataIni = ucPeriodo1.DataIni;
                 _Report.DataFim = ucPeriodo1.DataFim;
                 _Report.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;
@@ -39,7 +39,7 @@ namespace BrivoFen.FrotaNet
             {
                 rellocfatsintmensal _Report = new rellocfatsintmensal();
                 _Report.IdEmpresa = Usuario.IdEmpresa;
-                _Report.IdFilial = Usuario.IdFilial;
+                _Report.IdFilial = ucPesFilial1.wIdFilial;
                 _Report.DataIni = ucPeriodo1.DataIni;
                 _Report.DataFim = ucPeriodo1.DataFim;
                 _Report.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;
@@ -51,7 +51,7 @@ namespace BrivoFen.FrotaNet
             {
                 rellocfatsintveiculo _Report = new rellocfatsintveiculo();
                 _Report.IdEmpresa = Usuario.IdEmpresa;
-                _Report.IdFilial = Usuario.IdFilial;
+                _Report.IdFilial = ucPesFilial1.wIdFilial;
                 _Report.DataIni = ucPeriodo1.DataIni;
                 _Report.DataFim = ucPeriodo1.DataFim;
                 _Report.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;
@@ -63,7 +63,7 @@ namespace BrivoFen.FrotaNet
             {
                 rellocfatsintcliente _Report = new rellocfatsintcliente();
                 _Report.IdEmpresa = Usuario.IdEmpresa;
-                _Report.IdFilial = Usuario.IdFilial;
+                _Report.IdFilial = ucPesFilial1.wIdFilial;
                 _Report.DataIni = ucPeriodo1.DataIni;
                 _Report.DataFim = ucPeriodo1.DataFim;
                 _Report.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;
@@ -77,7 +77,7 @@ namespace BrivoFen.FrotaNet
                 // is only "CA", the category grouping.
                 rellocfatsintcateg _Report = new rellocfatsintcateg();
                 _Report.IdEmpresa = Usuario.IdEmpresa;
-                _Report.IdFilial = Usuario.IdFilial;
+                _Report.IdFilial = ucPesFilial1.wIdFilial;
                 _Report.DataIni = ucPeriodo1.DataIni;
                 _Report.DataFim = ucPeriodo1.DataFim;
                 _Report.IdVeiculo = ucPesVeiculoFrota1.wIdVeiculo;
@@ -93,7 +93,7 @@ namespace BrivoFen.FrotaNet
 
         /// <summary>
         /// The period starts as a single day, today to today, and the vehicle and branch lookups
-        /// are filled when the form loads.
+        /// are filled when the form loads, the branch set to the user's own.
         /// </summary>
         private void frmRelListProd_Load(object sender, System.EventArgs e)
         {
@@ -101,6 +101,7 @@ namespace BrivoFen.FrotaNet
             ucPeriodo1.DataFim = System.DateTime.Today;
             ucPesVeiculoFrota1.getVeiculo();
             ucPesFilial1.getFilial(false);
+            ucPesFilial1.wIdFilial = Usuario.IdFilial;
         }
 
         #endregion

@@ -193,6 +193,21 @@ namespace Enterprise.Tests.Fleet
             string texto = Csv(porVeiculo);
             Assert.Contains("R" + empresa, texto);
             Assert.Contains("200", texto);
+
+            // frmOpRelLocFatSint filters by the branch picked on the form, not by the user's own branch.
+            using (var f = Abrir<global::BrivoFen.FrotaNet.frmOpRelLocFatSint>(empresa))
+            {
+                global::BrivoFen.Usuario.IdFilial = 2;
+                Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataIni = dia;
+                Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataFim = dia;
+                Campo<global::BrivoFen.Controls.ucPesFilial>(f, "ucPesFilial1").wIdFilial = 1;
+                Clicar(f, "btnVisualizar_Click");
+                global::BrivoFen.Usuario.IdFilial = 1;
+                var p = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+                texto = p.Controls.OfType<System.Windows.Forms.TextBox>().Single().Text;
+                p.Close();
+                Assert.Contains("R" + empresa, texto);
+            }
         }
     }
 }
