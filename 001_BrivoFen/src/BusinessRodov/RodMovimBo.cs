@@ -31,6 +31,17 @@ namespace BusinessRodov
             new ClasseBaseDao<rodMOVIM>().Inserir(objMovim, "");
         }
 
+        /// <summary>Cancels the tickets of a sale (SITUACAO "CA"), which frees their seats.</summary>
+        public static void CancelarByVenda(int IdVenda)
+        {
+            using (WeldaraEntities db = new WeldaraEntities())
+            {
+                foreach (var movim in db.rodMOVIM.Where(e => e.IDVENDA == IdVenda).ToList())
+                    movim.SITUACAO = "CA";
+                db.SaveChanges();
+            }
+        }
+
         /// <summary>Tickets of the line's departure (horario) that are not cancelled.</summary>
         public static int CountByHorario(int? IdLinha, int IdHorario)
         {

@@ -92,9 +92,10 @@ namespace BrivoFen.FrotaNet
             if (resp == DialogResult.Yes)
             {
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
-                var idPedido = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDPEDIDO");
-                gridView1.DeleteRow(idPedido);
-                gridView2.DeleteRow(idPedido);
+                var venda = BusinessRodov.RodVendaBo.GetByID((int)view.GetRowCellValue(view.FocusedRowHandle, "IDVENDA"));
+                venda.SITUACAO = "CA";
+                BusinessRodov.RodVendaBo.Alterar(venda);
+                BusinessRodov.RodMovimBo.CancelarByVenda(venda.IDVENDA);
 
                 InitGrid1();
             }

@@ -48,6 +48,18 @@ namespace Enterprise.Tests.Rental
             Assert.Contains("Maria Viajante", csv);
             Assert.Contains("Campinas x Santos", csv);
             Assert.Equal(2, csv.Split('\n').Count(l => l.Contains("45,00") || l.Contains("45.00")));
+
+            // frmVendaAntecipada: cancelling the focused sale stores it and its tickets as cancelled (CA), which frees the seats.
+            using (var f = Abrir<global::BrivoFen.FrotaNet.frmVendaAntecipada>(empresa))
+            {
+                Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataIni = DateTime.Today;
+                Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataFim = DateTime.Today;
+                Clicar(f, "btnPesquisa_ItemClick");
+                Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").FocusedRowHandle = 0;
+                Clicar(f, "btnExcluir_ItemClick", System.Windows.Forms.DialogResult.Yes);
+            }
+            Assert.Equal("CA", RodVendaBo.GetByID(venda.IDVENDA).SITUACAO);
+            Assert.Equal(0, RodMovimBo.CountByHorario(linha.IDLINHA, h.IDHORARIO));
         }
 
         [Fact]
