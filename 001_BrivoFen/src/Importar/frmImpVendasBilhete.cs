@@ -489,11 +489,11 @@ namespace BrivoFen.Importar
 
 			foreach (DataRow row in dtReceber.Rows)
 			{
-				// A receivable is skipped when any record already exists for type "LMI" and this
-				// document number, which makes a second run over the same file skip the imported
-				// rows.
-				System.Collections.Generic.List<RECDUP> list = BusinessFin.RecDupBo.GetAllByTipoMov("LMI", Convert.ToInt32(row["NumeroDocumento"]), false);
-				if (list.Count > 0)
+				// A receivable is skipped when a record of type "LM" of this company already holds
+				// this document number and instalment, which makes a second run over the same file
+				// skip the imported rows.
+				System.Collections.Generic.List<RECDUP> list = BusinessFin.RecDupBo.GetAllByTipoMov("LM", Convert.ToInt32(row["NumeroDocumento"]), false);
+				if (list.Exists(r => r.IDEMPRESA == Usuario.IdEmpresa && r.DOCUMENTO == Convert.ToString(row["NumeroDocumento"]).Trim() + "/" + Convert.ToString(row["NumParcela"]).Trim()))
 					continue;
 
 				RECDUP oReceber = new RECDUP();

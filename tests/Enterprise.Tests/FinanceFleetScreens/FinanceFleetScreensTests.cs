@@ -529,5 +529,27 @@ namespace Enterprise.Tests.FinanceFleetScreens
             using (var db = new WeldaraEntities())
                 Assert.False(db.EstNF.Any(n => n.IDEMPRESA == empresa));
         }
+
+        // btnImportaReceber: the same receivables file (two instalments of one document) imported twice stores each once.
+        [Fact]
+        public void TicketReceivablesFileImportedTwiceIsStoredOnce()
+        {
+            int empresa = NovaEmpresa();
+            var filial = Add(new FILIAL { IDEMPRESA = empresa, CODFILIAL = 1, DESCRICAO = "Matriz", IDPORT = 1, IDTIPDOC = 1, IDFONREC = 1 });
+            Add(new CLIENTE { IDEMPRESA = empresa, CODCLI = 7, NOME = "Viacao Acre", SITUACAO = "AT", IDUF = "AC" });
+            Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 3, DESCRICAO = "Boleto", IDPORT = 1, IDTIPDOC = 1, IDFONREC = 1 });
+            string arq = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllLines(arq, new[] { "NumeroDocumento;NumParcela;CodCliente;FormaPagto;DtEmissao;Valor", empresa + ";1;7;3;05032024;150,00", empresa + ";2;7;3;05032024;150,00" });
+            for (int i = 0; i < 2; i++)
+            {
+                var f = Abrir<global::BrivoFen.Importar.frmImpVendasBilhete>(empresa, filial.IDFILIAL);
+                f.GetType().GetField("dtReceber", Privado).SetValue(f, f.ConvertCSVtoDataTable(arq, new DataTable()));
+                Clicar(f, "btnImportaReceber_Click");
+                f.Close();
+            }
+            System.IO.File.Delete(arq);
+            using (var db = new WeldaraEntities())
+                Assert.Equal(2, db.RECDUP.Count(d => d.IDEMPRESA == empresa && d.IDMOV == empresa));
+        }
     }
 }
