@@ -23,6 +23,7 @@ namespace BrivoFen.Relatorios
             wRelatorio.IdVendedor = ucPesVendedor1.wIdVendedor;
             wRelatorio.IdOperador = ucPesFunc1.wIdFunc;
             wRelatorio.IdTipPag = ucPesTipPag1.wIdTipPag;
+            wRelatorio.CodPedido = int.TryParse(Convert.ToString(txtNumPedido.EditValue), out int wCodPedido) ? wCodPedido : 0;
             // Always true on this form. No control sets it.
             wRelatorio.MovECF = true;
             // Each index follows the order of cbOrigem's items in the designer, so reordering or

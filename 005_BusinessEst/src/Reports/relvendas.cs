@@ -243,6 +243,7 @@ namespace BusinessEst.reports
         /// <summary>When false the orders from the fiscal receipt (ORIGEM "NFC") are left out.</summary>
         public virtual bool MovECF { get; set; }
         public virtual string Origem { get; set; }
+        public virtual int CodPedido { get; set; }
 
         protected override string Consulta() => "select P.CODPEDIDO, P.DTEMISSAO, C.NOME as NOMECLIENTE, T.DESCRICAO as FORMAPGTO, M.VALOR as VLRVENDATOT " +
             "from MOVRECEB M join EstPedido P on P.IDPEDIDO = M.IDMOV and M.TIPOMOV = 'PD' join TIPPAG T on T.IDTIPPAG = M.IDTIPPAG left join CLIENTE C on C.IDCLIENTE = P.IDCLIENTE";
@@ -253,6 +254,7 @@ namespace BusinessEst.reports
             Filtro("P.OPCAD = @IdOperador", "@IdOperador", IdOperador);
             Filtro("M.IDTIPPAG = @IdTipPag", "@IdTipPag", IdTipPag);
             Filtro("P.ORIGEM = @Origem", "@Origem", Origem);
+            Filtro("P.CODPEDIDO = @CodPedido", "@CodPedido", CodPedido);
             if (!MovECF) Filtros.Add("coalesce(P.ORIGEM, '') <> 'NFC'");
         }
 

@@ -194,6 +194,27 @@ namespace Enterprise.Tests.Sales
             abc.TipoABC = "Q";
             abc.ConfiguraReport();
             Assert.Equal("Lápis", abc.Dados.Rows[0]["DESCRICAO"]);
+
+            // frmRelResumoVendas: the order number typed in Pedido limits the payments listed to that order's.
+            var tp = Add(new TIPPAG { IDEMPRESA = empresa, CODTIPPAG = 1, DESCRICAO = "Dinheiro", IDPORT = 1, IDTIPDOC = 1, IDFONREC = 1 });
+            foreach (var (cod, cli) in new[] { (2, bruno), (3, ana) })
+            {
+                var p = Add(new EstPedido { IDEMPRESA = empresa, CODPEDIDO = cod, IDFILIAL = 1, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = DateTime.Today, OPCAD = 1,
+                    TIPO = "PD", SITUACAO = "AT", TPREVENDA = "VE" });
+                Add(new MOVRECEB { IDTIPPAG = tp.IDTIPPAG, VALOR = 10m, TIPOMOV = "PD", IDMOV = p.IDPEDIDO });
+            }
+            using (var f = Abrir<global::BrivoFen.Relatorios.frmRelResumoVendas>(empresa))
+            {
+                Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataIni = DateTime.Today;
+                Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1").DataFim = DateTime.Today;
+                Campo<DevExpress.XtraEditors.TextEdit>(f, "txtNumPedido").EditValue = "2";
+                Clicar(f, "btnVisualizar_Click");
+                var previa = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(x => x.GetType().Name == "ReportPreviewForm");
+                string texto = previa.Controls.OfType<System.Windows.Forms.TextBox>().Single().Text;
+                previa.Close();
+                Assert.Contains("Bruno Lima", texto);
+                Assert.DoesNotContain("Ana Souza", texto);
+            }
         }
     }
 }
