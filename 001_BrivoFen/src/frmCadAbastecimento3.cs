@@ -22,11 +22,10 @@ namespace BrivoFen
         }
 
         /// <summary>
-        /// Static, so the code and type are shared by every instance of this form; a caller sets
-        /// them before Load runs, and a value left from an earlier use carries over.
+        /// The code and type of this form's record; a caller sets them before Load runs.
         /// </summary>
-        private static int _CodAbastecimento;
-        private static string _TipoAbastecimento;
+        private int _CodAbastecimento;
+        private string _TipoAbastecimento;
         public int CodAbastecimento
         {
             get { return _CodAbastecimento; }

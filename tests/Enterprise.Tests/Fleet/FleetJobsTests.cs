@@ -95,7 +95,12 @@ namespace Enterprise.Tests.Fleet
 
             var valores = new System.Collections.Generic.List<object>();
             string filtro = AbasteceBo.MontaPesquisa(empresa, 0, dia, dia.AddDays(1), v.IDVEICULO, "T", "T", "T", 0, ref valores);
-            Assert.Equal(2, AbasteceBo.GetAllByQuery(filtro, valores, "DATA").Count);
+            var achados = AbasteceBo.GetAllByQuery(filtro, valores, "DATA");
+            Assert.Equal(2, achados.Count);
+            // The external form set to edit one of them, then a form for a new fuelling: the new one has no code.
+            using (new global::BrivoFen.frmCadAbastecimento3 { CodAbastecimento = achados[0].IDABASTECE, TipoAbastecimento = "E" })
+            using (var novo = new global::BrivoFen.frmCadAbastecimento3())
+                Assert.Equal(0, novo.CodAbastecimento);
 
             var rel = new relabastecimento { IdEmpresa = empresa, DataIni = dia, DataFim = dia, TipoIE = "T", IncluirArla = false };
             rel.ConfiguraReport();
