@@ -1749,10 +1749,7 @@ if (cst == CSTCTe.Cst00)
 {
     oCTe.InformacoesRelativasImpostos.ICMS00.CST = CSTCTe.Cst00;
     oCTe.InformacoesRelativasImpostos.ICMS00.vBC = Convert.ToDecimal(objEstCTE.IMPOSTO_BCICMS);
-    // pICMS is IMPOSTO_ALIQ multiplied by 100, so a stored fraction like 0.12 is sent as 12. The
-    // CST 20, 60 and 90 branches below pass IMPOSTO_ALIQ through unscaled, so the two storage
-    // forms must not be mixed up when editing either branch.
-    oCTe.InformacoesRelativasImpostos.ICMS00.pICMS = Convert.ToDecimal(objEstCTE.IMPOSTO_ALIQ) * 100;
+    oCTe.InformacoesRelativasImpostos.ICMS00.pICMS = Convert.ToDecimal(objEstCTE.IMPOSTO_ALIQ);
     oCTe.InformacoesRelativasImpostos.ICMS00.vICMS = Convert.ToDecimal(objEstCTE.IMPOSTO_VLRICMS);
 }
 if (cst == CSTCTe.Cst20)
