@@ -289,12 +289,11 @@ namespace BrivoFen
                     // CONSUMIDOR FINAL
 
                     this.txtPICMSInter.EditValue = this.txtICMS.EditValue;
-                    // The destination state record is loaded here so its ICMSPADRAO can fill
-                    // pICMSUFDest after the calculation.
+                    // The destination state record is loaded here so its ICMSPADRAO fills
+                    // pICMSUFDest, which the calculation reads.
                     DAO.UF oUfDest = BusinessFin.EstadoBo.GetEstado(oCliente.IDUF);
+                    this.txtPICMSUFDest.EditValue = oUfDest.ICMSPADRAO;
 
-                    // The calculation reads txtPICMSUFDest as it stands before the update below. A
-                    // value set on a previous pass therefore feeds this one.
                     var difal = DifalCalculator.CalcularICMSUFDest(
                         Convert.ToDecimal(this.txtBaseCalculo.EditValue),
                         Convert.ToDecimal(this.txtPICMSInter.EditValue),
@@ -317,7 +316,6 @@ namespace BrivoFen
                         // A zero ICMS rate is replaced by 4. Because of the guard at the top of
                         // the method, this branch only runs when the rate is positive.
                         this.txtPICMSInter.EditValue = Convert.ToDecimal(this.txtICMS.EditValue) == 0 ? 4 : this.txtICMS.EditValue;
-                        this.txtPICMSUFDest.EditValue = oUfDest.ICMSPADRAO;
 
                     }
                 }

@@ -97,6 +97,10 @@ namespace BrivoFen
             if (objFilial.IDUF != oCliente.IDUF && oCliente.INSCEST_IND == "9")
             {
                 var estado = BusinessFin.EstadoBo.GetEstado(oCliente.IDUF);
+                // The two rates are written before the calculation, which reads them from these
+                // fields. A zero txtICMS falls back to 4.
+                txtPICMSInter.EditValue = Convert.ToDecimal(txtICMS.EditValue) == 0 ? 4 : txtICMS.EditValue;
+                txtPICMSUFDest.EditValue = estado.ICMSPADRAO;
 
                 var difal = DifalCalculator.CalcularICMSUFDest(
                                         valorProduto: Convert.ToDecimal(txtBaseCalculo.EditValue),
@@ -117,11 +121,6 @@ namespace BrivoFen
                     txtVFCPUFDest.EditValue = difal.vFCPUFDest;
                     txtVICMSUFDest.EditValue = difal.vICMSUFDest;
                     txtVICMSUFRemet.EditValue = difal.vICMSUFRemet;
-                    // These two rates are written after the calculation, which read the earlier
-                    // field values. The new values only take effect on the next recalculation. A
-                    // zero txtICMS falls back to 4.
-                    txtPICMSInter.EditValue = Convert.ToDecimal(txtICMS.EditValue) == 0 ? 4 : txtICMS.EditValue;
-                    txtPICMSUFDest.EditValue = estado.ICMSPADRAO;
                 }
             }
         }
@@ -133,6 +132,8 @@ namespace BrivoFen
             if (objFilial.IDUF != oCliente.IDUF && oCliente.INSCEST_IND == "9")
             {
                 var estado = BusinessFin.EstadoBo.GetEstado(oCliente.IDUF);
+                txtPICMSInter.EditValue = Convert.ToDecimal(txtICMS.EditValue) == 0 ? 4 : txtICMS.EditValue;
+                txtPICMSUFDest.EditValue = estado.ICMSPADRAO;
 
                 var difal = DifalCalculator.CalcularICMSUFDest(
                                         valorProduto: Convert.ToDecimal(txtBaseCalculo.EditValue),
@@ -150,8 +151,6 @@ namespace BrivoFen
                     txtVFCPUFDest.EditValue = difal.vFCPUFDest;
                     txtVICMSUFDest.EditValue = difal.vICMSUFDest;
                     txtVICMSUFRemet.EditValue = difal.vICMSUFRemet;
-                    txtPICMSInter.EditValue = Convert.ToDecimal(txtICMS.EditValue) == 0 ? 4 : txtICMS.EditValue;
-                    txtPICMSUFDest.EditValue = estado.ICMSPADRAO;
                 }
             }
         }

@@ -188,6 +188,27 @@ namespace Enterprise.Tests.Fiscal
             Assert.Equal(2.44m, r.vFCPUFDest);
         }
 
+        // The NF-e item dialog (frmCadNfe3), a sale from SP to a consumer in CE (rate 20, simple base): the first leave of
+        // the FCP field takes the interstate rate 12 and CE's 20, so the DIFAL of base 100 is 8.00.
+        [Fact]
+        public void NFeItemDifalUsesTheRatesOnTheFirstLeaveOfTheFcpField()
+        {
+            var filial = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovaFilial();
+            var cli = Add(new CLIENTE { IDEMPRESA = filial.IDEMPRESA, CODCLI = 1, NOME = "Consumidor CE", IDUF = "CE", INSCEST_IND = "9" });
+            using (var c = new WeldaraEntities()) { c.UF.Single(u => u.IDUF == "CE").ICMSPADRAO = 20; c.SaveChanges(); }
+            try
+            {
+                using (var f = new global::BrivoFen.frmCadNfe3 { idCliente = cli.IDCLIENTE })
+                {
+                    f.Show(); Application.DoEvents();
+                    Set(f, "txtBaseCalculo", 100m); Set(f, "txtICMS", 12m); Set(f, "txtPFCPUFDest", 2m);
+                    Clicar(f, "txtPFCPUFDest_Leave");
+                    Assert.Equal(8m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtVICMSUFDest")).EditValue));
+                }
+            }
+            finally { using (var c = new WeldaraEntities()) { c.UF.Single(u => u.IDUF == "CE").ICMSPADRAO = null; c.SaveChanges(); } }
+        }
+
         [Fact]
         public void CteWithoutBranchOrWithAnOldDateGetsTheMessages()
         {
