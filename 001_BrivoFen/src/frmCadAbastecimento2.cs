@@ -13,10 +13,9 @@ namespace BrivoFen
     public partial class frmCadAbastecimento2 : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         /// <summary>
-        /// Static, so the code is shared by every instance of this form; a caller must set it
-        /// before each opening or a previous value is reused.
+        /// The code of this form's record; a caller sets it before Load runs.
         /// </summary>
-        private static int _CodAbastecimento;
+        private int _CodAbastecimento;
 
         public int CodAbastecimento
         {
@@ -25,9 +24,9 @@ namespace BrivoFen
         }
 
         /// <summary>
-        /// Static like the code above; it is written to TIPO on every save.
+        /// Written to TIPO on every save.
         /// </summary>
-        private static string _TipoAbastecimento;
+        private string _TipoAbastecimento;
 
         public string TipoAbastecimento
         {

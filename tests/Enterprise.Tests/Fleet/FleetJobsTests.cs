@@ -101,6 +101,9 @@ namespace Enterprise.Tests.Fleet
             using (new global::BrivoFen.frmCadAbastecimento3 { CodAbastecimento = achados[0].IDABASTECE, TipoAbastecimento = "E" })
             using (var novo = new global::BrivoFen.frmCadAbastecimento3())
                 Assert.Equal(0, novo.CodAbastecimento);
+            using (new global::BrivoFen.frmCadAbastecimento2 { CodAbastecimento = achados[0].IDABASTECE, TipoAbastecimento = "I" })
+            using (var novoInterno = new global::BrivoFen.frmCadAbastecimento2())
+                Assert.Equal(0, novoInterno.CodAbastecimento);
 
             var rel = new relabastecimento { IdEmpresa = empresa, DataIni = dia, DataFim = dia, TipoIE = "T", IncluirArla = false };
             rel.ConfiguraReport();
