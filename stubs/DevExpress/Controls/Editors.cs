@@ -627,7 +627,22 @@ namespace DevExpress.XtraEditors
     public partial class RadioGroup : BaseEdit
     {
         int selectedIndex = -1, pedido = -1;
-        protected override Control CreateInner() => new FlowLayoutPanel { WrapContents = true, AutoScroll = false };
+        protected override Control CreateInner()
+        {
+            var p = new FlowLayoutPanel { WrapContents = true, AutoScroll = false };
+            p.SizeChanged += (s, e) => FitRow(p);
+            return p;
+        }
+        // Items that overflow a row too low for a second one share its width, as the suite lays them out, instead of
+        // wrapping out of sight.
+        static void FitRow(FlowLayoutPanel p)
+        {
+            var items = p.Controls.OfType<RadioButton>().ToList();
+            if (items.Count == 0 || p.FlowDirection != FlowDirection.LeftToRight) return;
+            foreach (var rb in items) rb.AutoSize = true;
+            if (items.Sum(rb => rb.PreferredSize.Width + rb.Margin.Horizontal) <= p.ClientSize.Width || p.ClientSize.Height >= 2 * (items[0].PreferredSize.Height + items[0].Margin.Vertical)) return;
+            foreach (var rb in items) { rb.AutoSize = false; rb.AutoEllipsis = true; rb.Width = p.ClientSize.Width / items.Count - rb.Margin.Horizontal; }
+        }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
         public event EventHandler SelectedIndexChanged;
@@ -645,6 +660,7 @@ namespace DevExpress.XtraEditors
                 Inner.Controls.Add(rb);
             }
             ((FlowLayoutPanel)Inner).FlowDirection = Properties.Columns == 1 ? FlowDirection.TopDown : FlowDirection.LeftToRight;
+            FitRow((FlowLayoutPanel)Inner);
         }
         public int SelectedIndex
         {
