@@ -11,13 +11,9 @@ namespace BusinessEst
     /// </summary>
     public class EstoqueSaldoBo
     {
-        /// <summary>
-        /// Reads through the generic DAO by column "IDESTOQUESALDO" and returns an EstEstoqueCC,
-        /// not an EstEstoqueSaldo.
-        /// </summary>
-        public static EstEstoqueCC GetByID(int IDEstEstoqueSaldo)
+        public static EstEstoqueSaldo GetByID(int IDEstEstoqueSaldo)
         {             
-            return new ClasseBaseDao<EstEstoqueCC>().GetByID("IDESTOQUESALDO", IDEstEstoqueSaldo);
+            return new ClasseBaseDao<EstEstoqueSaldo>().GetByID("IDESTOQUESALDO", IDEstEstoqueSaldo);
         }
         /// <summary>
         /// SingleOrDefault throws if more than one row matches the product and branch, and returns

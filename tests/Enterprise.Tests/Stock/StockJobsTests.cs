@@ -102,5 +102,14 @@ namespace Enterprise.Tests.Stock
             EstRegInventBo.ExcluirItens(reg.IDREGINVENT);
             Assert.Empty(EstRegInventBo.GetItens(reg.IDREGINVENT));
         }
+
+        [Fact]
+        public void StockBalanceIsFoundByItsOwnId()
+        {
+            EstEstoque p = NovoProduto(NovaEmpresa(), "Arruela", 1m);
+            var saldo = new EstEstoqueSaldo { IDPRODUTO = p.IDPRODUTO, IDFILIAL = 1, ESTOQUE = 7m };
+            EstoqueSaldoBo.Salvar(saldo);
+            Assert.Equal(7m, EstoqueSaldoBo.GetByID(saldo.IDESTOQUESALDO).ESTOQUE);
+        }
     }
 }
