@@ -13,8 +13,8 @@ public class AcbrEventoResposta
 
     /// <summary>
     /// Writes the XML unchanged to "&lt;chCTe&gt;-&lt;nSeqEvento&gt;-procEventoCTe.xml" inside the
-    /// given folder. Only a missing XML throws to the caller. Parse, lookup and IO errors are
-    /// caught and only written to the console.
+    /// given folder. A missing XML throws to the caller; parse, lookup and IO errors are written
+    /// to the console and thrown on to the caller.
     /// </summary>
     public void SalvarXml(string caminho)
     {
@@ -50,6 +50,7 @@ public class AcbrEventoResposta
         catch (Exception ex)
         {
             Console.WriteLine($"Erro ao salvar o XML: {ex.Message}");
+            throw;
         }
     }
 }

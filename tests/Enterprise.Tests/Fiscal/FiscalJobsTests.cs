@@ -72,6 +72,14 @@ namespace Enterprise.Tests.Fiscal
             Assert.Equal("12.00", System.Xml.Linq.XDocument.Parse(xml.XML).Descendants().Single(x => x.Name.LocalName == "pICMS").Value);
         }
 
+        // A CT-e event's authorised XML that cannot be written (its folder is not there) is an error its caller shows.
+        [Fact]
+        public void CteEventXmlThatCannotBeWrittenIsAnError()
+        {
+            var r = new AcbrEventoResposta { XmlAutorizado = "<procEventoCTe xmlns=\"http://www.portalfiscal.inf.br/cte\"><chCTe>35260111222333000181570010000000011000000010</chCTe><nSeqEvento>1</nSeqEvento></procEventoCTe>" };
+            Assert.ThrowsAny<System.IO.IOException>(() => r.SalvarXml(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"))));
+        }
+
         [Fact]
         public void SpedListsTheMonthsIssuedInvoicesWithTheirItemTotals()
         {
