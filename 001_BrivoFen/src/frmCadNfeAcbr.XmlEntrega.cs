@@ -262,7 +262,7 @@ namespace BrivoFen
                     }
 
                     EstNFEventos oEvento = new EstNFEventos();
-                    oEvento.DESCEVENTO = "Carta de Correção";
+                    oEvento.DESCEVENTO = "Comprovante de Entrega";
                     oEvento.DTCADASTRO = lEventoResposta.Items[0].dhRegEvento; ;
                     oEvento.IDNFE = oNF.IDNFE;
                     oEvento.NUMPROTOCOLO = lEventoResposta.Items[0].nProt;

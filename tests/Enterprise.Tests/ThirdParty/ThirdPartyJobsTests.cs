@@ -307,6 +307,27 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Equal("PD", nf.SITUACAO);
         }
 
+        // frmCadNfeAcbr: the delivery proof of an authorised NF-e (its prompts answered) is registered and stored as such.
+        [Fact]
+        public void DeliveryProofIsStoredAsADeliveryProof()
+        {
+            var filial = NovaFilial();
+            Add(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = Pasta, DIR_SCHEMAS = Pasta, INF_ADICIONAIS = "" });
+            var nf = NovaNota(filial, NovoCliente(filial.IDEMPRESA), NovoProduto(filial.IDEMPRESA), DateTime.Today, 56, null);
+            var f = Abrir<frmCadNfeAcbr>();
+            var msgs = Clicar(f, "btnValidar_ItemClick");
+            msgs.AddRange(Clicar(f, "btnCompEntrega_ItemClick", outro: m =>
+            {
+                var t = m.Controls.OfType<TextBox>().Single();
+                if (t.Text == "") t.Text = "Recebido por Ana";
+                m.DialogResult = DialogResult.OK;
+            }));
+            f.Close();
+            var ev = global::BusinessEst.EstNFEventosBo.GetAllByNFE(nf.IDNFE).SingleOrDefault();
+            Assert.True(ev?.RETORNOWS == "135", string.Join(" / ", msgs));
+            Assert.Equal("Comprovante de Entrega", ev.DESCEVENTO);
+        }
+
         // A CNAB 240 line of 240 characters with each value at its 1-based position.
         static string Linha(params (int pos, string valor)[] campos)
         {
