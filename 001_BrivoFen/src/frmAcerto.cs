@@ -94,9 +94,9 @@ namespace BrivoFen
                 DataRow[] drEntrada = MDPed.Select("Excluir = 'E'");
                 DataRow[] drSaida = MDPed.Select("Excluir = 'S'");
 
-                // The exit order is saved before the receipt. If the receipt or a release then
-                // throws, the order is already stored, and the catch keeps the form open with its
-                // rows intact.
+                // The exit order is saved before the receipt. Its rows then leave the table, so if
+                // the receipt or a release throws, the catch keeps the form open with the rest and
+                // saving again does not store the order twice.
                 if (drSaida.Length > 0)
                 {
                     EstPedido _Ped = new EstPedido();
@@ -127,6 +127,7 @@ namespace BrivoFen
                     // The order is saved only when at least one row is an exit, so a list of
                     // entries alone creates no order.
                     EstPedidoBo.Transacao.SalvarSQL(_Ped, dt, null, null, "S");
+                    foreach (DataRow dr in drSaida) MDPed.Rows.Remove(dr);
                 }
 
                 // The receipt uses the same branch for source and destination, so stock stays
@@ -160,6 +161,7 @@ namespace BrivoFen
                     DataTable dtRecebItem = GravaItemsMD(dtRecebLote, "I");
 
                     EstRecebBo.Transacao.SalvarSQL(_Receb, dtRecebItem, null, dtRecebLote);
+                    foreach (DataRow dr in drEntrada) MDPed.Rows.Remove(dr);
 
                     // This must run after SalvarSQL, because it reads the receipt id that the save
                     // left on EstRecebBo.Transacao.

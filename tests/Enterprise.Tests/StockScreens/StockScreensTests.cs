@@ -123,6 +123,30 @@ namespace Enterprise.Tests.StockScreens
                 acertos.Select(x => (x["MOVIMENTO"].ToString(), Convert.ToDecimal(x["QTDE"]), Convert.ToDecimal(x["VLRTOTAL"] is DBNull ? x["VLRVENDATOT"] : x["VLRTOTAL"]))));
         }
 
+        // frmAcerto: when the receipt fails after the exit order is stored, saving again stores the exit only once.
+        [Fact]
+        public void AdjustmentSavedAgainAfterAFailedReceiptStoresTheExitOnce()
+        {
+            int empresa = Sessao();
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Cal", IDUNIDADE = "SC", TIPOPROD = "P", SITUACAO = "AT", CUSTOUNIT = 30m, PREVENDA = 40m });
+            EstoqueCCBo.EntraEstoque(p.IDPRODUTO, 1, 10m);
+            var f = Abrir<frmAcerto>();
+            foreach (var (tipo, qt) in new[] { (0, 5m), (1, 2m) })
+                Clicar(f, "btnIncluir_ItemClick", (typeof(frmAcerto2), d =>
+                {
+                    Campo<DevExpress.XtraEditors.BaseEdit>(d, "cbProduto").EditValue = p.IDPRODUTO;
+                    Campo<DevExpress.XtraEditors.ComboBoxEdit>(d, "cbTipo").SelectedIndex = tipo;
+                    Campo<DevExpress.XtraEditors.BaseEdit>(d, "txtQtde").EditValue = qt;
+                    Invocar(d, "btnSalvar_ItemClick");
+                }));
+            var entrada = ((DataTable)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Select("Excluir = 'E'").Single();
+            entrada["vFrete"] = DBNull.Value;   // the receipt cannot be built
+            Assert.NotEmpty(Clicar(f, "btnGravar_Click"));
+            entrada["vFrete"] = 0m;
+            Assert.Empty(Clicar(f, "btnGravar_Click"));
+            Assert.Equal(13m, EstoqueCCBo.TotEstoque(p.IDPRODUTO, 1));
+        }
+
         // frmCadRegInvent generates a register (a short description gets the Bo's message); frmCadInventario loads it
         // and stores the counted quantity; frmRelListInvent prints it with its value.
         [Fact]
