@@ -107,7 +107,7 @@ namespace BrivoFen
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PC")
                     {
-                        newRow["Diferenca"] = Convert.ToDecimal(row["CUSTOCONTAB"]) + Math.Round(Convert.ToDecimal(row["CUSTOCONTAB"]) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
+                        newRow["Diferenca"] = Convert.ToDecimal(newRow["PrecoCusto"]) + Math.Round(Convert.ToDecimal(newRow["PrecoCusto"]) * (Convert.ToDecimal(txtPercentual.EditValue) / 100), 4);
                     }
                     else if (rgTipoValor.EditValue.ToString() == "PU")
                     {
@@ -227,7 +227,7 @@ namespace BrivoFen
                     else if (rgTipoValor.EditValue.ToString() == "PV3") objE.PREVENDA_3 = Convert.ToDecimal(objProduto["Diferenca"]);
                     else if (rgTipoValor.EditValue.ToString() == "PV4") objE.PREVENDA_4 = Convert.ToDecimal(objProduto["Diferenca"]);
                     else objE.PREVENDA = Convert.ToDecimal(objProduto["Diferenca"]);
-                    if (chkCusto.Checked) objE.CUSTOUNIT = Convert.ToDecimal(objProduto["DiferencaValor"]);
+                    if (chkCusto.Checked && !objProduto.IsNull("DiferencaValor")) objE.CUSTOUNIT = Convert.ToDecimal(objProduto["DiferencaValor"]);
                     EstEstoqueBo.Alterar(objE);
                 }
                 i++;

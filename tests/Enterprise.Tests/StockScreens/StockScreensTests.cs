@@ -465,6 +465,28 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal(11m, EstEstoqueBo.GetByID(p.IDPRODUTO).PREVENDA);
         }
 
+        // frmCadAtualizaPreco: in cost mode a product with no book cost is listed at 0; with the cost ticked after the
+        // search, Save stores the new price and keeps the cost.
+        [Fact]
+        public void BulkPriceUpdateTakesNoBookCostAndCostTickedAfterTheSearch()
+        {
+            int empresa = Sessao();
+            var grupo = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Geral" });
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Lixa 80", IDGRUPO = grupo.IDGRUPO, TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 10m, CUSTOUNIT = 4m, PREVENDA_2 = 0m, PREVENDA_3 = 0m, PREVENDA_4 = 0m });
+            var f = Abrir<frmCadAtualizaPreco>();
+            var tabela = (DataTable)Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
+            Campo<DevExpress.XtraEditors.BaseEdit>(f, "txtPercentual").EditValue = 10m;
+            Campo<DevExpress.XtraEditors.BaseEdit>(f, "rgTipoValor").EditValue = "PC";
+            Assert.Empty(Clicar(f, "btnPesquisar_Click"));
+            Assert.Equal(0m, Convert.ToDecimal(tabela.Rows.Cast<DataRow>().Single()["Diferenca"]));
+            Campo<DevExpress.XtraEditors.BaseEdit>(f, "rgTipoValor").EditValue = "PV";
+            Assert.Empty(Clicar(f, "btnPesquisar_Click"));
+            Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkCusto").Checked = true;
+            Assert.Empty(Clicar(f, "btnGravar_Click"));
+            var salvo = EstEstoqueBo.GetByID(p.IDPRODUTO);
+            Assert.Equal((11m, 4m), (salvo.PREVENDA, salvo.CUSTOUNIT));
+        }
+
         // frmCadCompraTipPag, the register of the purchase orders' payment conditions ("Condições de Pgto OC"): an empty
         // description gets the Bo's message; a saved condition is numbered and listed when the screen is reopened.
         [Fact]
