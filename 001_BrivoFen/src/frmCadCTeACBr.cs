@@ -2135,8 +2135,8 @@ pesquisa();
                         _Evento.SEQEVENTO = emailKit.EventoCTe.InfEvento.NSeqEvento;
                         _Evento.JUSTIFICATIVA = emailKit.EventoCTe.InfEvento.DetEvento.DetalheCorrecao.InfoCorrecao.ValorAlterado;
                         // NOME_XML is the event Id with "ID" removed. The same name, plus
-                        // "-procEventoCTe.xml", is used both for the stored file name and for the
-                        // disk file.
+                        // "-procEventoCTe.xml", is the stored file name; the disk file is named by
+                        // SalvarXml.
                         _Evento.NOME_XML = emailKit.EventoCTe.InfEvento.Id.Replace("ID", "");
                         // Salvar must fill IDNFEEVENTO on _Evento, because the next XML row links
                         // to it through IDNFEVENTO.
@@ -2149,7 +2149,7 @@ pesquisa();
                         _XML.IDEMPRESA = Convert.ToInt32(estCTE.IDEMPRESA);
                         _XML.NOMEARQUIVO = _Evento.NOME_XML + "-procEventoCTe.xml";
                         BusinessEst.EstNFEXMLBo.Salvar(_XML, Usuario.IdFunc);
-                        Path = this.ACBrCTe.GetPath(TipoPathCTe.Evento) + @"\" + _Evento.NOME_XML + "-procEventoCTe.xml";
+                        Path = Directory.CreateDirectory(this.ACBrCTe.GetPath(TipoPathCTe.Evento)).FullName;
                         //salvar
                         retornoAcbr.SalvarXml(Path);
                     }

@@ -50,14 +50,16 @@ namespace Enterprise.Tests.Fiscal
             Assert.Equal(new[] { chave }, EstCTE2Bo.GetAllByCTE(id).Select(k => k.CHAVENFE));
         }
 
-        // The CT-e list (frmCadCTeACBr): a CT-e with ICMS 00 at 12% on 100 is validated and sent with pICMS 12.00.
+        // The CT-e list (frmCadCTeACBr): a CT-e with ICMS 00 at 12% on 100 is validated and sent with pICMS 12.00; its
+        // correction letter is registered and its XML written to the event folder.
         [Fact]
         public void CteWithIcms00IsSentWithItsRateAsEntered()
         {
             var filial = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovaFilial();
             var cli = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovoCliente(filial.IDEMPRESA);
             var seg = Add(new FORNECEDOR { IDEMPRESA = filial.IDEMPRESA, CODFORN = 1, NOME = "Seguradora Uniao", CGC = "11222333000181", SITUACAO = "AT" });
-            Add(new FILIALCTE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, VERSAOWS = 0, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_SALVAXML = System.IO.Path.GetTempPath() });
+            string pasta = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            Add(new FILIALCTE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, VERSAOWS = 0, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_SALVAXML = pasta });
             using (var c = new WeldaraEntities()) if (!c.EstCFOP.Any(x => x.CODCFOP == "5353")) Add(new EstCFOP { CODCFOP = "5353", DESCRICAO = "PRESTACAO DE SERVICO DE TRANSPORTE", ENTRASAI = "S" });
             var cte = Add(new EstCTE { IDEMPRESA = filial.IDEMPRESA, IDFILIAL = filial.IDFILIAL, SERIE = "1", NUMCTE = 1, DTEMISSAO = DateTime.Today, SITUACAO = "AT", TIPOCTE = "0",
                 TIPOSERVICO = "0", MODAL = "01", CODCFOP = "5353", NATUREZA = "PRESTACAO DE SERVICO", IDTOMADOR = cli.IDCLIENTE, IDREMETE = cli.IDCLIENTE, IDDESTINO = cli.IDCLIENTE,
@@ -66,7 +68,15 @@ namespace Enterprise.Tests.Fiscal
             var f = new global::BrivoFen.frmCadCTeACBr();
             f.Show(); Application.DoEvents();
             var msgs = Clicar(f, "btnValidar_ItemClick");
+            msgs.AddRange(Clicar(f, "btnCCe_ItemClick", d =>
+            {
+                Campo<DevExpress.XtraEditors.LookUpEdit>(d, "cbCampos").EditValue = new CampoCorrigivel { GrupoTecnico = "compl", CampoTecnico = "xObs" };
+                Campo<DevExpress.XtraEditors.TextEdit>(d, "txtSequencial").Text = "1";
+                Campo<DevExpress.XtraEditors.TextEdit>(d, "txtCorrecao").Text = "Observacao corrigida";
+                Clicar((Form)d, "btnConfirmar_Click");
+            }));
             f.Close();
+            Assert.True(System.IO.Directory.GetFiles(pasta, "*-01-procEventoCTe.xml", System.IO.SearchOption.AllDirectories).Length == 1, string.Join(" / ", msgs));
             var xml = EstNFEXMLBo.GetByIdCTE(cte.IDCTE);
             Assert.True(xml != null, string.Join(" / ", msgs));
             Assert.Equal("12.00", System.Xml.Linq.XDocument.Parse(xml.XML).Descendants().Single(x => x.Name.LocalName == "pICMS").Value);
