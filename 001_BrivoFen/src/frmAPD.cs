@@ -98,11 +98,19 @@ namespace BrivoFen
                     // null. The catch below turns that into a message box instead of a crash.
                     int idApd = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDAPD");
                     DAO.EstAPD obj = BusinessEst.EstAPDBo.GetByID(idApd);
-                    // Linked payables are removed before the entry itself, so the entry is never
-                    // deleted while its payables remain. If this call throws, the catch below runs
-                    // and the entry stays.
-                    BusinessFin.PagDupBo.ExcluirAllByTipoMov("AP", idApd);
-                    BusinessEst.EstAPDBo.Excluir(obj);
+                    // Linked payables are removed before the entry's items and the entry itself,
+                    // all in one transaction: if any delete throws, the catch below runs and the
+                    // entry keeps its items and payables.
+                    using (DAO.WeldaraEntities context = new DAO.WeldaraEntities())
+                    using (var transacao = context.Database.BeginTransaction())
+                    {
+                        foreach (DAO.PAGDUP objPagDup in BusinessFin.PagDupBo.GetAllByTipoMov("AP", idApd))
+                            new DAO.ClasseBaseDao<DAO.PAGDUP>().Excluir(objPagDup, context);
+                        foreach (DAO.EstAPDItem objItem in BusinessEst.EstAPDItemBo.GetAllByAPD(idApd))
+                            new DAO.ClasseBaseDao<DAO.EstAPDItem>().Excluir(objItem, context);
+                        new DAO.ClasseBaseDao<DAO.EstAPD>().Excluir(obj, context);
+                        transacao.Commit();
+                    }
                     // Uses the entity loaded before deletion, so IDAPD and CODAPD are still
                     // readable after Excluir.
                     Extensoes.SaveMov(obj.IDAPD, Convert.ToInt32(obj.CODAPD), "OC", "Exclusão");

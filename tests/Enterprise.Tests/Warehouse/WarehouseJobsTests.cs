@@ -186,6 +186,34 @@ namespace Enterprise.Tests.Warehouse
                 EstAPDBo.Validar(new EstAPD { DTEMISSAO = DateTime.Today, IDFILIAL = 0, IDFORN = 0 }));
         }
 
+        // frmAPD's Delete: an entry the database refuses to delete (a row of another table still points at it) keeps its
+        // payables; once nothing points at it, the entry and its payables go.
+        [Fact]
+        public void ApdThatCannotBeDeletedKeepsItsPayables()
+        {
+            int empresa = Sessao();
+            var apd = Add(new EstAPD { IDEMPRESA = empresa, IDFILIAL = 1, CODAPD = 1, DTEMISSAO = DateTime.Today, SITUACAO = "AT" });
+            Add(new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, CODIGO = 1, TIPOMOV = "AP", IDMOV = apd.IDAPD, VALOR = 150m, SITUACAO = "AB" });
+            var f = Abrir<global::BrivoFen.frmAPD>(empresa);
+            Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").FocusedRowHandle = 0;
+            var h = f.GetType().GetMethod("btnExcluir_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Action excluir = () => Clicar(f, () => h.Invoke(f, new object[] { f, new DevExpress.XtraBars.ItemClickEventArgs(Campo<DevExpress.XtraBars.BarItem>(f, "btnExcluir"), null) }), resposta: DialogResult.Yes);
+            using (var ctx = new WeldaraEntities())
+            {
+                ctx.Database.ExecuteSqlCommand("create table ApdTrava (IDAPD integer references EstAPD (IDAPD))");
+                try
+                {
+                    ctx.Database.ExecuteSqlCommand("insert into ApdTrava values (@p0)", apd.IDAPD);
+                    excluir();
+                }
+                finally { ctx.Database.ExecuteSqlCommand("drop table ApdTrava"); }
+                Assert.Equal((1, 1), (ctx.EstAPD.Count(a => a.IDAPD == apd.IDAPD), ctx.PAGDUP.Count(p => p.TIPOMOV == "AP" && p.IDMOV == apd.IDAPD)));
+                excluir();
+                Assert.Equal((0, 0), (ctx.EstAPD.Count(a => a.IDAPD == apd.IDAPD), ctx.PAGDUP.Count(p => p.TIPOMOV == "AP" && p.IDMOV == apd.IDAPD)));
+            }
+            f.Close();
+        }
+
         [Fact]
         public void ReceiptsAreSummedByInvoiceAndFilteredBySituation()
         {
