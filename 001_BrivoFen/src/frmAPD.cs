@@ -19,6 +19,9 @@ namespace BrivoFen
 
         private void frmAPD_Load(object sender, EventArgs e)
         {
+            // The grid layout file is kept under GridLayout in the application folder, named after
+            // the form's Name.
+            XmlName = Application.StartupPath + @"\GridLayout\" + Name + ".xml";
             // Supplier search starts limited to situation "AT", and the branch filter starts on
             // the user's own branch.
             ucPesFornPesq1.Situacao = "AT";
@@ -185,8 +188,6 @@ namespace BrivoFen
         {
             if (Directory.Exists(Application.StartupPath + @"\GridLayout\"))
             {
-                // XmlName is never assigned in this form. The path passed here and in the delete
-                // handler is whatever the property holds.
                 gridControl1.MainView.SaveLayoutToXml(XmlName);
             }
             else

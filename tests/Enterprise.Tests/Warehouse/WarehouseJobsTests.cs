@@ -214,6 +214,19 @@ namespace Enterprise.Tests.Warehouse
             f.Close();
         }
 
+        // frmAPD's grid layout: Save Layout writes the form's layout file under GridLayout, Delete Layout removes it.
+        [Fact]
+        public void ApdGridLayoutIsSavedAndDeleted()
+        {
+            var f = Abrir<global::BrivoFen.frmAPD>(Sessao());
+            string xml = Application.StartupPath + @"\GridLayout\frmAPD.xml";
+            Clicar(f, "btnSalvarLay_ItemClick");
+            Assert.True(System.IO.File.Exists(xml));
+            Clicar(f, "btnDeletarLay_ItemClick");
+            Assert.False(System.IO.File.Exists(xml));
+            f.Close();
+        }
+
         [Fact]
         public void ReceiptsAreSummedByInvoiceAndFilteredBySituation()
         {
