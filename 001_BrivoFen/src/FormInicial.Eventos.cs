@@ -523,11 +523,11 @@ namespace BrivoFen
             if (Usuario.IdPerfil > 0 && oFunc.NIVSEG != "0")
             {
                 // The constructor starts this worker, so the window may have no handle to
-                // invoke on yet; until it has one, the buttons are set from here.
-                if (IsHandleCreated)
+                // invoke on yet; the buttons are set on the window's thread once it has one.
+                while (!IsHandleCreated && !IsDisposed)
+                    System.Threading.Thread.Sleep(50);
+                if (!IsDisposed)
                     this.Invoke((MethodInvoker)ThreadProcessaTarefas);
-                else
-                    ThreadProcessaTarefas();
             }
         }
 
