@@ -90,11 +90,11 @@ namespace BrivoFen
                 return;
 
             var view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
-            // Only the focused row is deleted in storage, while DeleteSelectedRows removes every
+            // Every selected batch is deleted in storage, as DeleteSelectedRows removes every
             // selected row from the grid, since the view allows multi-select.
-            var wIdBordero = (int)view.GetRowCellValue(view.FocusedRowHandle, "IDBORDERO");
+            foreach (var wHandle in view.GetSelectedRows())
+                BusinessFin.BorderoBo.Excluir((int)view.GetRowCellValue(wHandle, "IDBORDERO"));
 
-            BusinessFin.BorderoBo.Excluir(wIdBordero);
             gridView1.DeleteSelectedRows();
 
         }
@@ -162,11 +162,12 @@ namespace BrivoFen
             cnab240.CEP1 = filial.CEP;
             cnab240.SiglaEstado1 = filial.IDUF;
 
+            StreamWriter writeFile = null;
             try
             {
                 // The remittance is always written to this fixed path, replacing any earlier file
                 // there; the folder must already exist or the constructor throws.
-                StreamWriter writeFile = new StreamWriter(@"C:\temp\SisPagItau.rem");
+                writeFile = new StreamWriter(@"C:\temp\SisPagItau.rem");
 
                 var head0 = cnab240.GerarHeader0Remessa240();
                 var head1 = cnab240.GerarHeader1Remessa240();
@@ -243,6 +244,7 @@ namespace BrivoFen
                 writeFile.WriteLine(trailler9);
 
                 writeFile.Close();
+                MessageBox.Show("Arquivo gerado em C:\\temp");
 
             }
             catch (Exception e)
@@ -251,7 +253,7 @@ namespace BrivoFen
             }
             finally
             {
-                MessageBox.Show("Arquivo gerado em C:\\temp");
+                writeFile?.Close();
             }
         }
 

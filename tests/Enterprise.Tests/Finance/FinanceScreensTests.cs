@@ -161,6 +161,57 @@ namespace Enterprise.Tests.Finance
             Assert.Equal("AB", PagDupBo.GetAllByEmpresa(empresa).Single().SITUACAO);
         }
 
+        // Borderôs (frmCadBordero): a batch of one title of 10,00 for each document given, each on an account of its own
+        // bank (the batch list tells its rows apart by the bank), in a company of its own.
+        static int Lotes(params (string doc, bool fornecedor)[] titulos)
+        {
+            int empresa = NovaEmpresa();
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor do lote" });
+            foreach (var (doc, fornecedor) in titulos)
+            {
+                var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Banco do lote", BANCO = doc });
+                var p = new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = fornecedor ? forn.IDFORN : (int?)null, DUPLICATA = doc, PARCELA = "1", VALOR = 10m,
+                    JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(3), TIPODEB = "A" };
+                PagDupBo.Salvar(p);
+                BorderoBo.GravarBordero(new BORDERO { IDEMPRESA = empresa, OPCAD = 1, SITUACAO = "AB", DESCRICAO = "Lote " + doc, IDCONTA = conta.IDCONTA,
+                    DTENVIO = DateTime.Today, QTDEDOC = 1, VALORTOTAL = 10m }, new List<int> { p.IDPAGDUP });
+            }
+            return empresa;
+        }
+
+        // Excluir with both batches selected deletes both, as both leave the list.
+        [Fact]
+        public void DeletingSelectedBatchesDeletesEachOfThem()
+        {
+            int empresa = Lotes(("E1", true), ("E2", true));
+            var f = Abrir<frmCadBordero>(empresa);
+            // The stand-in's grid over Mono removes rows from a plain list only, not from the form's BindingSource.
+            var grid = Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
+            grid.DataSource = ((BindingSource)grid.DataSource).List;
+            var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+            Assert.Equal(2, view.RowCount);
+            view.SelectAll();
+            Clicar(f, "btnExcluir_ItemClick", DialogResult.Yes);
+            f.Close();
+            Assert.Empty(BorderoBo.GetAllByEmpresa(empresa));
+        }
+
+        // Remessa of a batch whose title has no supplier: the error is shown, no "file generated", and the file is closed.
+        [Fact]
+        public void RemittanceThatFailsSaysSoAndClosesItsFile()
+        {
+            int empresa = Lotes(("R1", false));
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bordero-" + Guid.NewGuid().ToString("N")), antes = Environment.CurrentDirectory;
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(pasta, "C:", "temp"));   // Mono writes C:\temp\x under the current folder
+            var f = Abrir<frmCadBordero>(empresa);
+            List<string> msgs;
+            try { Environment.CurrentDirectory = pasta; msgs = Clicar(f, "btnCompensar_ItemClick", DialogResult.Yes); }
+            finally { Environment.CurrentDirectory = antes; f.Close(); }
+            Assert.Contains(msgs, m => m.Contains("Erro:"));
+            Assert.DoesNotContain(msgs, m => m.Contains("Arquivo gerado"));
+            Assert.Equal(2, System.IO.File.ReadAllLines(System.IO.Path.Combine(pasta, "C:", "temp", "SisPagItau.rem")).Length);
+        }
+
         // btnRetencao: two withholding types registered in frmCadRetencao; one picked for an APD instalment (frmAPD4's
         // frmCadRetencaoPagarMD) is stored with the payable, and btnRelRetencao's report lists it for the issue period.
         [Fact]
