@@ -130,12 +130,11 @@ namespace BrivoFen
                     // other slip is skipped without a message.
                     if (titulo.DescricaoTipoOcorrencia.StartsWith("06", StringComparison.Ordinal))
                     {
-                        // The receivable code is the last five characters of NossoNumero read as
-                        // an integer, so "0000012345" gives 12345. A NossoNumero shorter than five
-                        // characters, or one that is not numeric, throws. No catch here stops the
-                        // loop.
-                        RECDUP recDup = RecDupBo.GetByCodRecDup(Usuario.IdFilial, Convert.ToInt32(
-                            titulo.NossoNumero.Substring(titulo.NossoNumero.Length - 5, 5)));
+                        // The receivable code is the whole NossoNumero read as an integer, so
+                        // "0000012345" gives 12345. A NossoNumero that is not numeric matches no
+                        // receivable and is skipped.
+                        RECDUP recDup = int.TryParse(titulo.NossoNumero, out int wCodRecDup)
+                            ? RecDupBo.GetByCodRecDup(Usuario.IdFilial, wCodRecDup) : null;
 
                         if (recDup != null)
                         {

@@ -407,5 +407,37 @@ namespace Enterprise.Tests.ThirdParty
                 Assert.Equal(DateTime.Today, bx.DTPAG);
             }
         }
+
+        // The return's slip number is the whole receivable code (123456 settles 123456, not 23456); a slip number that is
+        // not numeric matches no receivable and the rest of the file is still settled.
+        [Fact]
+        public void ReturnFileSettlesTheReceivableOfTheWholeSlipNumber()
+        {
+            var filial = NovaFilial();
+            int empresa = filial.IDEMPRESA;
+            var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, CODCONTA = 1, DESCRICAO = "Itau Cobranca" });
+            var port = Add(new PORTADOR { IDEMPRESA = empresa, CODPORT = 1, DESCRICAO = "Itau Boleto" });
+            Add(new PARBOLETO { IDEMPRESA = empresa, CODPARBOLETO = 1, DESCRICAO = "Itau", IDCONTA = conta.IDCONTA, IDPORT = port.IDPORT });
+            var cli = NovoCliente(empresa);
+            var receita = Add(new FONREC { IDEMPRESA = empresa, CODFONREC = "1.01" });
+            RECDUP Dup(int cod) => Add(new RECDUP { IDEMPRESA = empresa, IDFILIAL = filial.IDFILIAL, IDFONREC = receita.IDFONREC, CODRECDUP = cod, DOCUMENTO = cod.ToString(), PARCELA = "1",
+                IDCLIENTE = cli.IDCLIENTE, IDPORT = port.IDPORT, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(10), VALOR = 100m, SITUACAO = "AB", TIPOCRED = "N" });
+            var grande = Dup(123456);
+            var outro = Dup(23456);
+
+            string retorno = Path.Combine(Pasta, "retorno-codigos.ret");
+            string pago = DateTime.Today.ToString("ddMMyyyy");
+            File.WriteAllLines(retorno, new[] {
+                Linha((1, "34100000"), (18, "2"), (19, filial.CGC), (73, "Comercio Aurora Ltda"), (143, "2"), (144, pago)),
+                Linha((1, "34100013"), (9, "00001"), (14, "T"), (16, "06"), (38, "123456".PadLeft(20, '0'))),
+                Linha((1, "34100013"), (9, "00002"), (14, "U"), (16, "06"), (78, "000000000010000"), (138, pago), (146, pago)),
+                Linha((1, "34100013"), (9, "00003"), (14, "T"), (16, "06"), (38, "ABC".PadLeft(20, '0'))),
+                Linha((1, "34199999"), (18, "000001"), (24, "000005")) });
+            var r = Abrir<frmCadArqRetorno>();
+            Clicar(r, "btnArquivo_ItemClick", retorno);
+            Assert.Contains(Clicar(r, "btnContinuar_Click"), m => m.Contains("Documentos processados com sucesso!") && m.Contains("123456:100"));
+            r.Close();
+            Assert.Equal(new[] { "FC", "AB" }, new[] { grande, outro }.Select(d => global::BusinessFin.RecDupBo.GetByID(d.IDRECDUP).SITUACAO));
+        }
     }
 }
