@@ -265,6 +265,9 @@ namespace BrivoFen.Relatorios
         public string MontaSQL()
         {
             string strSQL = "";
+            // A payable is listed once per payment; its own amounts go on its first row only, so
+            // the footer sums count each payable once.
+            string wPrimeiraBx = "CASE WHEN ROW_NUMBER() OVER (PARTITION BY PAGDUP.IDPAGDUP ORDER BY PAGDUPBX.IDPAGDUPBX) = 1 THEN ";
 
             if (tabPane1.SelectedPage == tab1)
             {
@@ -278,12 +281,12 @@ namespace BrivoFen.Relatorios
                 strSQL += " ,FORNECEDOR.CGC AS CGC";
                 strSQL += " ,PAGDUP.HISTORICO AS [Histórico]";
                 strSQL += " ,PAGDUP.DTVCTO AS [Data Vencimento]";
-                strSQL += " ,PAGDUP.VALOR AS Valor";
-                strSQL += " ,dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) AS [Total Pago]";
-                strSQL += " , dbo.fnTotalRetencaoPD(PAGDUP.IDPAGDUP) AS [Total Retenção]";
+                strSQL += " ," + wPrimeiraBx + "PAGDUP.VALOR END AS Valor";
+                strSQL += " ," + wPrimeiraBx + "dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) END AS [Total Pago]";
+                strSQL += " , " + wPrimeiraBx + "dbo.fnTotalRetencaoPD(PAGDUP.IDPAGDUP) END AS [Total Retenção]";
                 // Open amount is the document value minus the total paid. For example, VALOR 1000
                 // with 400 paid shows 600.
-                strSQL += " , PAGDUP.VALOR - dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) AS [Total em Aberto]";
+                strSQL += " , " + wPrimeiraBx + "PAGDUP.VALOR - dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) END AS [Total em Aberto]";
                 strSQL += " , PAGDUP.PARCELA AS Parcela";
                 strSQL += " ,PAGDUP.DTEMISSAO AS [Data Emissão]";
                 strSQL += " ,PAGDUP.DTPREVISAO AS [Data Previsão]";
@@ -399,7 +402,7 @@ namespace BrivoFen.Relatorios
                 strSQL += "  , EstAPD.NFSERIE AS[Série Nota]";
                 strSQL += "  , EstAPD.NFNUM AS [Número Nota]";
                 strSQL += "  ,EstAPD.NFNATOPE";
-                strSQL += "  ,EstAPD.VLRDESCONTO AS [Valor Desconto]";
+                strSQL += "  ,CASE WHEN ROW_NUMBER() OVER (PARTITION BY EstAPD.IDAPD ORDER BY PAGDUP.IDPAGDUP, PAGDUPBX.IDPAGDUPBX) = 1 THEN EstAPD.VLRDESCONTO END AS [Valor Desconto]";
                 strSQL += "  ,EstAPD.NFECHAVE AS [Chave Nota]";
                 strSQL += "  ,PAGDUP.SITUACAO AS [Situação]";
                 strSQL += "  ,PAGDUP.CODIGO AS [Código Duplicata]";
@@ -408,10 +411,10 @@ namespace BrivoFen.Relatorios
                 strSQL += "  ,FORNECEDOR.CGC";
                 strSQL += "  ,PAGDUP.HISTORICO AS [Histórico]";
                 strSQL += "  ,PAGDUP.DTVCTO AS [Data Vencimento]";
-                strSQL += "  ,PAGDUP.VALOR AS Valor";
-                strSQL += "  ,dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) AS [Total Pago]";
-                strSQL += "  , dbo.fnTotalRetencaoPD(PAGDUP.IDPAGDUP) AS [Total Retenção]";
-                strSQL += "  , PAGDUP.VALOR - dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) AS [Total em Aberto]";
+                strSQL += "  ," + wPrimeiraBx + "PAGDUP.VALOR END AS Valor";
+                strSQL += "  ," + wPrimeiraBx + "dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) END AS [Total Pago]";
+                strSQL += "  , " + wPrimeiraBx + "dbo.fnTotalRetencaoPD(PAGDUP.IDPAGDUP) END AS [Total Retenção]";
+                strSQL += "  , " + wPrimeiraBx + "PAGDUP.VALOR - dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) END AS [Total em Aberto]";
                 strSQL += "  , PAGDUP.PARCELA AS Parcela";
                 strSQL += "  ,PAGDUP.DTPREVISAO AS [Data Previsão]";
                 strSQL += "  ,CCUSTO.DESCRICAO AS CCusto";
@@ -510,7 +513,7 @@ namespace BrivoFen.Relatorios
                 strSQL += "  ,EstReceb.NFSERIE AS [Série Nota]";
                 strSQL += "  ,EstReceb.NFNUM AS [Número Nota]";
                 strSQL += "  ,EstReceb.NFNATOPE";
-                strSQL += "  ,EstReceb.VLRDESCONTO AS [Valor Desconto]";
+                strSQL += "  ,CASE WHEN ROW_NUMBER() OVER (PARTITION BY EstReceb.IDRECEB ORDER BY PAGDUP.IDPAGDUP, PAGDUPBX.IDPAGDUPBX) = 1 THEN EstReceb.VLRDESCONTO END AS [Valor Desconto]";
                 strSQL += "  ,EstReceb.NFECHAVE AS [Chave Nota]";
                 strSQL += "  ,EstReceb.TIPO AS MODALIDADE";
                 strSQL += "  ,PAGDUP.SITUACAO AS [Situação]";
@@ -520,10 +523,10 @@ namespace BrivoFen.Relatorios
                 strSQL += "  ,FORNECEDOR.CGC";
                 strSQL += "  ,PAGDUP.HISTORICO AS [Histórico]";
                 strSQL += "  ,PAGDUP.DTVCTO AS [Data Vencimento]";
-                strSQL += "  ,PAGDUP.VALOR AS Valor";
-                strSQL += "   ,dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) AS [Total Pago]";
-                strSQL += "  , dbo.fnTotalRetencaoPD(PAGDUP.IDPAGDUP) AS [Total Retenção]";
-                strSQL += "  , PAGDUP.VALOR - dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) AS [Total em Aberto]";
+                strSQL += "  ," + wPrimeiraBx + "PAGDUP.VALOR END AS Valor";
+                strSQL += "   ," + wPrimeiraBx + "dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) END AS [Total Pago]";
+                strSQL += "  , " + wPrimeiraBx + "dbo.fnTotalRetencaoPD(PAGDUP.IDPAGDUP) END AS [Total Retenção]";
+                strSQL += "  , " + wPrimeiraBx + "PAGDUP.VALOR - dbo.fnTotalPagoPD(PAGDUP.IDPAGDUP) END AS [Total em Aberto]";
                 strSQL += "  , PAGDUP.PARCELA AS Parcela";
                 strSQL += "  ,PAGDUP.DTPREVISAO AS [Data Previsão]";
                 strSQL += "  ,CCUSTO.DESCRICAO AS CCusto";

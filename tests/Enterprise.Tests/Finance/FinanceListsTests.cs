@@ -148,5 +148,28 @@ namespace Enterprise.Tests.Finance
             Assert.Equal(2, view.RowCount);
             f.Close();
         }
+
+        // A payable of 100,00 paid in two parts is listed once per payment; the footer sums count its own amounts once.
+        [Fact]
+        public void MapaFinanceiroSumsAPayablePaidInPartsOnce()
+        {
+            int empresa = NovaEmpresa();
+            var desp = new DESPESAS { IDEMPRESA = empresa, DESCRICAO = "Despesa do mapa" }; DespesasBo.Salvar(desp);
+            var cc = new CCUSTO { IDEMPRESA = empresa, CODCCUSTO = 1, DESCRICAO = "Centro do mapa", SITUACAO = "AT" }; CCustoBo.Salvar(cc);
+            var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor do mapa" });
+            var dup = new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = forn.IDFORN, IDDESPESA = desp.IDDESPESA, IDCCUSTO = cc.IDCCUSTO, DUPLICATA = "PARTES",
+                PARCELA = "1", VALOR = 100m, JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today, TIPODEB = "A" };
+            PagDupBo.Salvar(dup);
+            foreach (var pago in new[] { 30m, 20m })
+                Add(new PAGDUPBX { IDPAGDUP = dup.IDPAGDUP, DTPAGTO = DateTime.Today, VALORPAGO = pago });
+
+            var f = Abrir<global::BrivoFen.Relatorios.FrmMapaFinanceiro>(empresa);
+            Clicar(f, "btnPesquisa_Click");
+            var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+            decimal Soma(string coluna) => Enumerable.Range(0, view.RowCount).Sum(h => view.GetRowCellValue(h, coluna) is decimal d ? d : 0m);
+            Assert.Equal(2, view.RowCount);
+            Assert.Equal(new[] { 100m, 50m, 50m, 50m }, new[] { Soma("Valor"), Soma("Total Pago"), Soma("Total em Aberto"), Soma("Valor Pago") });
+            f.Close();
+        }
     }
 }
