@@ -313,7 +313,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DeleteSelectedRows()
         {
             var rows = GetSelectedRows().Select(GetRow).Where(r => r != null).ToList();
-            foreach (var r in rows) { if (r is DataRowView rv) rv.Delete(); else source.Remove(r); }
+            // Mono's grid loses count when a list behind a BindingSource reports each removal: the rows go first, then one reset.
+            source.RaiseListChangedEvents = false;
+            try { foreach (var r in rows) { if (r is DataRowView rv) rv.Delete(); else source.Remove(r); } }
+            finally { source.RaiseListChangedEvents = true; source.ResetBindings(false); }
             UpdateFooter();
         }
 
