@@ -169,7 +169,7 @@ namespace Enterprise.Tests.Finance
             var forn = Add(new FORNECEDOR { IDEMPRESA = empresa, CODFORN = 1, NOME = "Fornecedor do lote" });
             foreach (var (doc, fornecedor) in titulos)
             {
-                var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Banco do lote", BANCO = doc });
+                var conta = Add(new CONTA { IDEMPRESA = empresa, IDFILIAL = 1, CODCONTA = 1, DESCRICAO = "Banco do lote", BANCO = "341" });
                 var p = new PAGDUP { IDEMPRESA = empresa, IDFILIAL = 1, IDFORN = fornecedor ? forn.IDFORN : (int?)null, DUPLICATA = doc, PARCELA = "1", VALOR = 10m,
                     JUROS = 0, MULTA = 0, DESCONTO = 0, DTEMISSAO = DateTime.Today, DTVCTO = DateTime.Today.AddDays(3), TIPODEB = "A" };
                 PagDupBo.Salvar(p);
@@ -179,15 +179,12 @@ namespace Enterprise.Tests.Finance
             return empresa;
         }
 
-        // Excluir with both batches selected deletes both, as both leave the list.
+        // Excluir with both batches (on accounts of the same bank) selected deletes both, as both leave the list.
         [Fact]
         public void DeletingSelectedBatchesDeletesEachOfThem()
         {
             int empresa = Lotes(("E1", true), ("E2", true));
             var f = Abrir<frmCadBordero>(empresa);
-            // The stand-in's grid over Mono removes rows from a plain list only, not from the form's BindingSource.
-            var grid = Campo<DevExpress.XtraGrid.GridControl>(f, "gridControl1");
-            grid.DataSource = ((BindingSource)grid.DataSource).List;
             var view = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
             Assert.Equal(2, view.RowCount);
             view.SelectAll();
