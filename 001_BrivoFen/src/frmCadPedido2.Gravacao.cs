@@ -82,7 +82,8 @@ namespace BrivoFen
                     {
                         _handle = SplashScreenManager.ShowOverlayForm(this);
 
-                        //Excluir itens que estão na tabela de excluidos qdo for pedido de orçamento
+                        // A former quote's removed items are marked changed, so the save below
+                        // deletes them ("C") in its own transaction, and only if it runs.
                         if (OldTipo == "ORC")
                         {
                             var Lista = MDPed2.Select("Excluir = 'S'");
@@ -90,8 +91,7 @@ namespace BrivoFen
                             {
                                 try
                                 {
-                                    var m = EstPedidoItemBo.GetByID((int)row["IDPedItem"]);
-                                    EstPedidoItemBo.Excluir(m);
+                                    if (row.RowState == DataRowState.Unchanged) row.SetModified();
                                 }
                                 catch { }
                             }

@@ -154,6 +154,34 @@ namespace Enterprise.Tests.SalesWorkshopScreens
             Assert.Equal(8m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
         }
 
+        // An item removed on approval stays in the quote while the save is refused; the order saved then loses it.
+        [Fact]
+        public void ItemRemovedOnApprovalGoesOnlyWhenTheOrderIsSaved()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            var q = new global::BrivoFen.frmCadOrcamento();
+            q.Show(); Application.DoEvents();
+            Preencher(q, vend, 2m);
+            Preencher(q, vend, 1m);
+            Clicar(q, "btnGravar_Click");
+            q.Close();
+            int Itens() { using (var ctx = new WeldaraEntities()) return ctx.EstPedidoItem.Count(i => i.IDPEDIDO == q.IdPedido); }
+
+            var f = new global::BrivoFen.frmCadPedido2 { CodPedido = q.IdPedido, IsAprovacao = true };
+            f.Show(); Application.DoEvents();
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+            grade.ClearSelection(); grade.SelectRow(0);
+            Chamar(f, "btnExcluir_Click");
+            Campo<global::BrivoFen.Controls.ucPesVendedor>(f, "ucPesVendedor1").wIdVendedor = 0;
+            var avisos = new List<string>();
+            Clicar(f, "btnGravar_Click", m => { if (m is global::BrivoFen.frmCadPedido4) Pagar(din, 40m)(m); else { avisos.AddRange(((global::BrivoFen.frmMensagem)m).MSG); m.Close(); } });
+            Assert.Contains("Informe Vendedor", avisos);
+            Assert.Equal(2, Itens());
+            Campo<global::BrivoFen.Controls.ucPesVendedor>(f, "ucPesVendedor1").wIdVendedor = vend.IDVENDEDOR;
+            Assert.Contains(Clicar(f, "btnGravar_Click", Pagar(din, 40m)), m => m.Contains("Pedido Nº"));
+            Assert.Equal(1, Itens());
+        }
+
         // A quote's freight goes to the items left on it: a deleted item takes none of it.
         [Fact]
         public void QuoteFreightIsSpreadOverTheItemsLeft()
