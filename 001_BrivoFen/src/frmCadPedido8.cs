@@ -397,11 +397,11 @@ namespace BrivoFen
                 // this same loop are counted too.
                 var soma = Pedido2.Compute("Sum(Qtde)", $"ID ={tProduto["IDPRODUTO"]} AND  Excluir <> 'S' AND IDPedItem = 0");
                 var total = Convert.IsDBNull(soma) ? 0m : Convert.ToDecimal(soma);
-                // The check is one more unit on top of what the order already holds against
-                // ESTOQUE. For example, with 4 units already in the order and ESTOQUE 5, 1 + 4 = 5
-                // passes, but a second pick of the same product fails unless the company allows
-                // negative stock (ESTOQUENEGATIVO "S").
-                if ((1 + total) > Convert.ToDecimal(tProduto["ESTOQUE"]))
+                // The line's quantity on top of what the order already holds is checked against
+                // ESTOQUE. For example, with 4 units already in the order and ESTOQUE 5, a line of
+                // 1 passes (1 + 4 = 5), but a line of 2 fails unless the company allows negative
+                // stock (ESTOQUENEGATIVO "S").
+                if ((Convert.ToDecimal(row["Qtde"]) + total) > Convert.ToDecimal(tProduto["ESTOQUE"]))
                 {
                     if (objEmpresa.ESTOQUENEGATIVO == "S")
                     {

@@ -182,6 +182,34 @@ namespace Enterprise.Tests.SalesWorkshopScreens
             Assert.Equal(1, Itens());
         }
 
+        // Several products at once (frmCadPedido8), stock not allowed below zero: 12 of a product with 10 in stock are refused.
+        [Fact]
+        public void SeveralProductsDialogRefusesMoreThanTheStock()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            using (var ctx = new WeldaraEntities())
+            {
+                ctx.Database.ExecuteSqlCommand("INSERT INTO EMPRESA (CODEMPRESA, ESTOQUENEGATIVO) VALUES ({0}, 'N')", empresa);
+                ctx.CLIENTE.Single(c => c.IDEMPRESA == empresa).IDUF = "SP"; ctx.SaveChanges();
+            }
+            var f = new global::BrivoFen.frmCadPedido2 { CodPedido = 0 };
+            f.Show(); Application.DoEvents();
+            var cli = Campo<global::BrivoFen.Controls.ucPesClientePesq>(f, "ucPesClientePesq1");
+            Campo<DevExpress.XtraEditors.TextEdit>(cli, "txtCodigo").EditValue = 1;
+            Chamar(cli, "txtCodigo_KeyDown", new KeyEventArgs(Keys.Enter));
+            var msgs = Clicar(f, "btnAddVarios_Click", d =>
+            {
+                Chamar(d, "btnPesquisar_Click");
+                var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gridView1");
+                grade.ClearSelection(); grade.SelectRow(0);
+                Campo<Dictionary<int, decimal>>(d, "unboundQtdeData")[0] = 12m;   // the Qtde column's values
+                Chamar(d, "btnGravar_Click");
+            });
+            Assert.Contains(msgs, m => m.Contains("Estoque Insuficiente"));
+            Assert.Equal(0, Campo<System.Data.DataTable>(f, "MDPed2").Rows.Count);
+            f.Close();
+        }
+
         // A quote's freight goes to the items left on it: a deleted item takes none of it.
         [Fact]
         public void QuoteFreightIsSpreadOverTheItemsLeft()
