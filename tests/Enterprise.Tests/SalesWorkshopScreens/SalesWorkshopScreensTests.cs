@@ -202,7 +202,7 @@ namespace Enterprise.Tests.SalesWorkshopScreens
                 Chamar(d, "btnPesquisar_Click");
                 var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gridView1");
                 grade.ClearSelection(); grade.SelectRow(0);
-                Campo<Dictionary<int, decimal>>(d, "unboundQtdeData")[0] = 12m;   // the Qtde column's values
+                grade.SetRowCellValue(0, "colQtde", 12m);
                 Chamar(d, "btnGravar_Click");
             });
             Assert.Contains(msgs, m => m.Contains("Estoque Insuficiente"));

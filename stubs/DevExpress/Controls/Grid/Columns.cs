@@ -67,7 +67,7 @@ namespace DevExpress.XtraGrid.Columns
         public object ImageOptions { get; set; }
         public Type ColumnType => UnboundDataType ?? typeof(object);
         public void BestFit() => View?.BestFitColumns();
-        public bool IsUnbound => UnboundType != UnboundColumnType.Bound;
+        public bool IsUnbound => UnboundType != UnboundColumnType.Bound || UnboundDataType != null;
     }
 
     public partial class GridColumnCollection : List<GridColumn>
