@@ -82,8 +82,8 @@ namespace BrivoFen
                     {
                         _handle = SplashScreenManager.ShowOverlayForm(this);
 
-                        // A former quote's removed items are marked changed, so the save below
-                        // deletes them ("C") in its own transaction, and only if it runs.
+                        //Excluir itens que estão na tabela de excluidos qdo for pedido de orçamento
+                        // (marked changed, so the save below deletes them in its own transaction)
                         if (OldTipo == "ORC")
                         {
                             var Lista = MDPed2.Select("Excluir = 'S'");
