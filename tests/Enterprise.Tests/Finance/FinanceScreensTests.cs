@@ -162,7 +162,7 @@ namespace Enterprise.Tests.Finance
         }
 
         // Borderôs (frmCadBordero): a batch of one title of 10,00 for each document given, each on an account of its own
-        // bank (the batch list tells its rows apart by the bank), in a company of its own.
+        // at the same bank, in a company of its own.
         static int Lotes(params (string doc, bool fornecedor)[] titulos)
         {
             int empresa = NovaEmpresa();
