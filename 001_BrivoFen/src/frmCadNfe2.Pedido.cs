@@ -199,9 +199,9 @@ namespace BrivoFen
                                 // Only a class code starting with "000" gets the fixed CBS 0.9%
                                 // and state IBS 0.1% rates. The base is the ICMS base, or the item
                                 // total when that is zero. For example, base 1000.00 gives vCBS
-                                // 9.00 and vIBSUF 1.00. Substring throws on a code shorter than 3
-                                // characters, and the catch at the end reports it.
-                                if (dt.Rows[0]["CLASS_TRIB_IBSCBS"].ToString().Substring(0, 3) == "000")
+                                // 9.00 and vIBSUF 1.00. An empty or not yet configured code
+                                // gets the zero rates below.
+                                if (dt.Rows[0]["CLASS_TRIB_IBSCBS"].ToString().StartsWith("000"))
                                 {
                                     row["BaseCBS"] = Convert.ToDecimal(item.BASEICMS) > 0 ? Convert.ToDecimal(item.BASEICMS) : Convert.ToDecimal(item.VLRVENDATOT);
                                     row["vCBS"] = Math.Round((decimal).009 * Convert.ToDecimal(row["BaseCBS"]), 2);

@@ -255,26 +255,27 @@ namespace BrivoFen
         private void txtICMS_Leave(object sender, EventArgs e)
         {
 
-            // Every tax below is recalculated only when both the ICMS base and the ICMS rate are
-            // positive. With a zero rate, the previous ICMS, PIS, COFINS, FCP and interstate
-            // values stay as they were.
+            if (Convert.ToDecimal(txtAliqPis.EditValue) > 0)
+            {
+                // PIS and COFINS use their own bases (txtBcPis, txtBcCofins) and not the ICMS
+                // base, so they are recalculated whatever the ICMS rate. The direct (decimal) cast
+                // requires EditValue to already hold a boxed decimal.
+                this.txtValorPis.EditValue = Math.Round(Convert.ToDecimal(this.txtBcPis.EditValue) * Convert.ToDecimal((decimal)this.txtAliqPis.EditValue / 100), 2);
+            }
+            if (Convert.ToDecimal(txtAliqCofins.EditValue) > 0)
+            {
+                this.txtValorCofins.EditValue = Math.Round(Convert.ToDecimal(this.txtBcCofins.EditValue) * Convert.ToDecimal((decimal)this.txtAliqCofins.EditValue / 100), 2);
+            }
+
+            // The taxes below are recalculated only when both the ICMS base and the ICMS rate are
+            // positive. With a zero rate, the previous ICMS, FCP and interstate values stay as
+            // they were.
             if (Convert.ToDecimal(this.txtBaseCalculo.EditValue) > 0.00m && Convert.ToDecimal(this.txtICMS.EditValue) > 0)
             {
 
                 // Example: 18% of base 20.00 = 3.60.
                 this.txtVlrICMS.EditValue = Math.Round(((Convert.ToDecimal(this.txtICMS.EditValue) / 100) * Convert.ToDecimal(this.txtBaseCalculo.EditValue)), 2);
 
-                if (Convert.ToDecimal(txtAliqPis.EditValue) > 0)
-                {
-                    // PIS and COFINS use their own bases (txtBcPis, txtBcCofins) and not the ICMS
-                    // base. The direct (decimal) cast requires EditValue to already hold a boxed
-                    // decimal.
-                    this.txtValorPis.EditValue = Math.Round(Convert.ToDecimal(this.txtBcPis.EditValue) * Convert.ToDecimal((decimal)this.txtAliqPis.EditValue / 100), 2);
-                }
-                if (Convert.ToDecimal(txtAliqCofins.EditValue) > 0)
-                {
-                    this.txtValorCofins.EditValue = Math.Round(Convert.ToDecimal(this.txtBcCofins.EditValue) * Convert.ToDecimal((decimal)this.txtAliqCofins.EditValue / 100), 2);
-                }
                 if (Convert.ToDecimal(txtPFcp.EditValue) > 0)
                 {
                     // FCP is applied to the ICMS base. Example: 2% of 20.00 = 0.40.
@@ -313,8 +314,8 @@ namespace BrivoFen
                         this.txtVFCPUFDest.EditValue = difal.vFCPUFDest;
                         this.txtVICMSUFDest.EditValue = difal.vICMSUFDest;
                         this.txtVICMSUFRemet.EditValue = difal.vICMSUFRemet;
-                        // A zero ICMS rate is replaced by 4. Because of the guard at the top of
-                        // the method, this branch only runs when the rate is positive.
+                        // A zero ICMS rate is replaced by 4. Because of the ICMS guard above,
+                        // this branch only runs when the rate is positive.
                         this.txtPICMSInter.EditValue = Convert.ToDecimal(this.txtICMS.EditValue) == 0 ? 4 : this.txtICMS.EditValue;
 
                     }

@@ -402,9 +402,10 @@ namespace BrivoFen
                     // Numbers that have no stored note are skipped.
                     for (int i = objINu.NUMERO_INI.Value; i <= objINu.NUMERO_FIM; i++)
                     {
-                        // The lookup uses only branch and number, not the series, so a note with
-                        // the same number in another series would also be marked.
-                        EstNF objNF = BusinessEst.EstNFBo.GetByNFNUM(Usuario.IdFilial, i);
+                        // Only the branch's note of this number in the voided model and series
+                        // is marked.
+                        EstNF objNF = BusinessEst.EstNFBo.GetAllByQueryRel("IDFILIAL == @0 && NFNUM == @1 && NFSERIE == @2 && NFESPECIE == @3",
+                            new System.Collections.Generic.List<object> { Usuario.IdFilial, i, ses, modelo.ToString() }, "IDNFE").FirstOrDefault();
                         if (objNF != null)
                         {
                             objNF.RETORNOWS = "102";

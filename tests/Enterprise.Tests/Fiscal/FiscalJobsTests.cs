@@ -227,6 +227,79 @@ namespace Enterprise.Tests.Fiscal
             finally { using (var c = new WeldaraEntities()) { c.UF.Single(u => u.IDUF == "CE").ICMSPADRAO = null; c.SaveChanges(); } }
         }
 
+        // frmCadNfe3, an item of CST 00 with no ICMS rate but PIS 1.65 and COFINS 7.60: 2 x 50.00 leaves PIS 1.65 and
+        // COFINS 7.60 on their own base, 100.00, when the ICMS field is left.
+        [Fact]
+        public void NFeItemWithoutIcmsRateGetsItsPisAndCofins()
+        {
+            var filial = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovaFilial();
+            var cli = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovoCliente(filial.IDEMPRESA);
+            var p = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovoProduto(filial.IDEMPRESA);
+            using (var c = new WeldaraEntities()) { var e = c.EstEstoque.Single(x => x.IDPRODUTO == p.IDPRODUTO); e.ICMSNORMAL = 0; e.PIS = 1.65m; e.COFINS = 7.6m; c.SaveChanges(); }
+            global::BrivoFen.frmCadNfe2.wCodCfop = "5102";
+            using (var f = new global::BrivoFen.frmCadNfe3 { idCliente = cli.IDCLIENTE })
+            {
+                f.Show(); Application.DoEvents();
+                var prod = Campo<global::BrivoFen.Controls.ucPesProdProd>(f, "ucPesProdProd1");
+                prod.CodProduto = p.CODPRODUTO.Value;
+                prod.GetType().GetMethod("txtCodigo_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(prod, new object[] { prod, EventArgs.Empty });
+                Set(f, "txtPrecoVenda", 50m); Set(f, "txtQtde", 2m);
+                Click(f, "txtQtde_Leave"); Click(f, "txtTotal_Leave"); Click(f, "txtICMS_Leave");
+                Assert.Equal(new[] { 1.65m, 7.6m }, new[] { "txtValorPis", "txtValorCofins" }.Select(n => Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Campo(f, n)).EditValue)));
+            }
+        }
+
+        // frmCadNfe2 opened for an order of a normal-regime branch whose product has no CBS/IBS class code yet: the item
+        // is imported, with no CBS.
+        [Fact]
+        public void OrderOfAProductWithoutClassCodeIsImportedWithoutCbs()
+        {
+            var filial = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovaFilial();
+            var cli = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovoCliente(filial.IDEMPRESA);
+            var p = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovoProduto(filial.IDEMPRESA);
+            using (var c = new WeldaraEntities()) { c.EstEstoque.Single(x => x.IDPRODUTO == p.IDPRODUTO).CLASS_TRIB_IBSCBS = null; c.SaveChanges(); }
+            var itens = global::DAO.MemoryData.MDPedidoItem.CriaDataTable();
+            var r = itens.NewRow();
+            foreach (System.Data.DataColumn col in itens.Columns) if (col.DataType == typeof(decimal)) r[col] = 0m;
+            r["IDPEDIDO"] = 0; r["IDPRODUTO"] = p.IDPRODUTO; r["SEQITEM"] = 1; r["QTDE"] = 3m; r["PREVENDA"] = 12.5m; r["VLRUNIT"] = 12.5m; r["VLRVENDATOT"] = 37.5m; r["FATORSAI"] = 1m; r["ICMS"] = 18m; r["BASEICMS"] = 37.5m;
+            itens.Rows.Add(r);
+            EstPedidoBo.Transacao.SalvarSQL(new EstPedido { IDEMPRESA = filial.IDEMPRESA, IDFILIAL = filial.IDFILIAL, IDCLIENTE = cli.IDCLIENTE, DTEMISSAO = DateTime.Today, OPCAD = 1, TIPO = "PD", SITUACAO = "AT" },
+                itens, global::DAO.MemoryData.MDMovReceb.CriaDataTable(), global::DAO.MemoryData.MDMovReceb.CriaDataTable());
+            using (var f = new global::BrivoFen.frmCadNfe2 { CodPedido = EstPedidoBo.Transacao.CodPedido })
+            {
+                var msgs = Clicar(f, () => { f.Show(); Application.DoEvents(); });
+                var linhas = ((System.Data.DataTable)Campo(f, "MDPed2")).Rows.Cast<System.Data.DataRow>().ToList();
+                Assert.True(linhas.Count == 1, string.Join(" / ", msgs));
+                Assert.Equal(0m, Convert.ToDecimal(linhas[0]["vCBS"]));
+            }
+        }
+
+        // frmCadNfeAcbr voids numbers 5 to 6 of series 2: series 2's unsent note 6 is marked voided, series 1's note 5 is
+        // left as it was.
+        [Fact]
+        public void VoidingARangeOfSeries2LeavesSeries1NotesAsTheyWere()
+        {
+            var filial = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovaFilial();
+            string pasta = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            Add(new FILIALNFE { IDFILIAL = filial.IDFILIAL, AMBIENTE = 1, TIPOEMISSAO = 0, TIMEOUT = 5000, DIR_XML = pasta, DIR_SCHEMAS = pasta, INF_ADICIONAIS = "" });
+            var cli = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovoCliente(filial.IDEMPRESA);
+            var p = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovoProduto(filial.IDEMPRESA);
+            var serie1 = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovaNota(filial, cli, p, DateTime.Today, 5, null);
+            var serie2 = Enterprise.Tests.ThirdParty.ThirdPartyJobsTests.NovaNota(filial, cli, p, DateTime.Today, 6, null);
+            serie2.NFSERIE = "2"; EstNFBo.Alterar(serie2);
+            var respostas = new System.Collections.Generic.Dictionary<string, string> { ["Série"] = "2", ["Número Inicial"] = "5", ["Número Final"] = "6", ["Justificativa"] = "Numeracao saltada na emissao" };
+            var f = new global::BrivoFen.frmCadNfeAcbr();
+            f.Show(); Application.DoEvents();
+            var msgs = Clicar(f, "btnInutilizar_ItemClick", d =>
+            {
+                if (respostas.TryGetValue(d.Controls.OfType<Label>().Single().Text, out string v)) d.Controls.OfType<TextBox>().Single().Text = v;
+                d.DialogResult = DialogResult.OK;
+            });
+            f.Close();
+            Assert.True(EstNFBo.GetByID(serie2.IDNFE).RETORNOWS == "102", string.Join(" / ", msgs));
+            Assert.Null(EstNFBo.GetByID(serie1.IDNFE).RETORNOWS);
+        }
+
         [Fact]
         public void CteWithoutBranchOrWithAnOldDateGetsTheMessages()
         {
