@@ -462,6 +462,8 @@ namespace BrivoFen
             var gridview = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
 
             BusinessEst.Reports.relpedcupomsolicitacao rel = new BusinessEst.Reports.relpedcupomsolicitacao();
+            if (gridview.FocusedRowHandle < 0)
+                return;
             rel.codpedido = (int)gridview.GetRowCellValue(gridview.FocusedRowHandle, "IDSOLICITA");
 
             DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(rel, false);

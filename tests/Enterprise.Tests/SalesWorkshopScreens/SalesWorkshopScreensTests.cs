@@ -154,6 +154,24 @@ namespace Enterprise.Tests.SalesWorkshopScreens
             Assert.Equal(8m, EstoqueCCBo.TotEstoque(prod.IDPRODUTO, 1));
         }
 
+        // A quote for a customer of another state, its product at 18% with no tax rule, opens at 12%: 80.00 give 9.60 ICMS.
+        [Fact]
+        public void QuoteForAnotherStateTakesItsIcmsAtTheRateShown()
+        {
+            var (empresa, prod, din, vend) = Loja();
+            using (var ctx = new WeldaraEntities()) { ctx.CLIENTE.Single(c => c.IDEMPRESA == empresa).IDUF = "RJ"; ctx.SaveChanges(); }
+            var q = new global::BrivoFen.frmCadOrcamento();
+            q.Show(); Application.DoEvents();
+            Preencher(q, vend, 2m);
+            Clicar(q, "btnGravar_Click");
+            q.Close();
+            var f = new global::BrivoFen.frmCadPedido2 { CodPedido = q.IdPedido };
+            f.Show(); Application.DoEvents();
+            var r = Campo<System.Data.DataTable>(f, "MDPed2").Rows[0];
+            f.Close();
+            Assert.Equal((12m, 9.6m), (Convert.ToDecimal(r["pICMS"]), Convert.ToDecimal(r["vICMS"])));
+        }
+
         // An item removed on approval stays in the quote while the save is refused; the order saved then loses it.
         [Fact]
         public void ItemRemovedOnApprovalGoesOnlyWhenTheOrderIsSaved()

@@ -546,6 +546,17 @@ namespace Enterprise.Tests.StockScreens
             Assert.Empty(aberta);
         }
 
+        // frmCadSolicita with no request listed: Cancelar and the coupon print have no row to act on and do nothing.
+        [Fact]
+        public void RequestListWithNoRowIgnoresCancelAndCouponPrint()
+        {
+            Sessao();
+            var lista = Abrir<frmCadSolicita>();
+            Assert.Empty(Clicar(lista, "btnCancelar_ItemClick"));
+            Assert.Empty(Clicar(lista, "btnImprimirCupom_ItemClick"));
+            lista.Close();
+        }
+
         // frmCadFilial: a company with no branch left in its licence (EMPRESA.MAXFILIAIS) cannot add one.
         [Fact]
         public void BranchBeyondTheLicensedNumberIsRefused()
