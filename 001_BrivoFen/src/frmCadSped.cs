@@ -230,9 +230,9 @@ namespace BrivoFen
                         registro0150.CodPais = "1058";
                         registro0150.CodPart = "F" + fornecedor["CODFORN"].ToString();
                         registro0150.End = fornecedor["ENDERECO"].ToString();
-                        // Supplier IEs are always stripped and never checked for "ISENTO", so an
-                        // exempt supplier keeps the literal text.
-                        registro0150.Ie = MetodosAuxiliares.DeletarCaracteres(fornecedor["INSCEST"].ToString(), lst);
+                        // As for customers, the word "ISENTO" is left out of the IE field.
+                        if (fornecedor["INSCEST"].ToString() != "ISENTO")
+                            registro0150.Ie = MetodosAuxiliares.DeletarCaracteres(fornecedor["INSCEST"].ToString(), lst);
                         registro0150.Nome = fornecedor["NOME"].ToString();
                         registro0150.Num = fornecedor["NUMERO"].ToString();
                         registros0150.Add(registro0150);
@@ -795,7 +795,7 @@ namespace BrivoFen
                                 VlBcIcmsSt = decimal.Zero,
                                 VlCofins = Convert.ToDecimal(entradaEnergiaItem["SRVVLRCOFINS"]),
                                 VlDa = Convert.ToDecimal(entradaEnergiaItem["SRVVLROUTRAS"]),
-                                VlDesc = Convert.ToDecimal(entradaEnergiaItem["SRVVLRBASE"]),
+                                VlDesc = Convert.ToDecimal(entradaEnergiaItem["SRVVLRDESC"]),
                                 VlDoc = Convert.ToDecimal(entradaEnergiaItem["SRVVALORTOTAL"]),
                                 VlForn = Convert.ToDecimal(entradaEnergiaItem["SRVVALORTOTAL"]),
                                 VlIcms = Convert.ToDecimal(entradaEnergiaItem["SRVVLRICMS"]),
@@ -937,7 +937,7 @@ namespace BrivoFen
                                 VlBcIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRBASE"]),
                                 VlCofins = Convert.ToDecimal(entradaTelecomItem["SRVVLRCOFINS"]),
                                 VlDa = Convert.ToDecimal(entradaTelecomItem["SRVVLROUTRAS"]),
-                                VlDesc = Convert.ToDecimal(entradaTelecomItem["SRVVLRBASE"]),
+                                VlDesc = Convert.ToDecimal(entradaTelecomItem["SRVVLRDESC"]),
                                 VlDoc = Convert.ToDecimal(entradaTelecomItem["SRVVALORTOTAL"]),
                                 VlIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRICMS"]),
                                 VlPis = Convert.ToDecimal(entradaTelecomItem["SRVVLRPIS"]),
@@ -955,7 +955,7 @@ namespace BrivoFen
                             registroD3.RegD590s = [];
                             BlocoD.RegistroD590 registroD4 = new()
                             {
-                                AliqIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRPRESTANAOTRIB"]),
+                                AliqIcms = Convert.ToDecimal(entradaTelecomItem["SRVALIQ"]),
                                 Cfop = 2303,
                                 CstIcms = 0,
                                 VlBcIcms = Convert.ToDecimal(entradaTelecomItem["SRVVLRBASE"]),

@@ -153,6 +153,37 @@ namespace Enterprise.Tests.ThirdParty
             Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
         }
 
+        // frmCadSped: an exempt supplier's (IE "ISENTO") telecom and electricity bills of the month: its 0150 carries no IE,
+        // each bill's C500/D500 its discount, and the telecom bill's D590 its ICMS rate.
+        [Fact]
+        public void SpedScreenWritesTheBillsOfAnExemptSupplier()
+        {
+            Usuario.IdEmpresa = 1; Usuario.IdFilial = 1; Usuario.IdFunc = 1;
+            Directory.CreateDirectory(Pasta);
+            var mes = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-3);
+            int codigo; lock (Sorteio) codigo = Sorteio.Next(1000, 999999);
+            var forn = Add(new FORNECEDOR { IDEMPRESA = 1, CODFORN = codigo, NOME = "Servicos Aurora", CGC = "44555666000171", INSCEST = "ISENTO",
+                CODCIDADE = "3550308", ENDERECO = "Rua Sete", NUMERO = "7", BAIRRO = "Centro" });
+            foreach (string tipo in new[] { "22", "06" })
+                Add(new EstReceb { IDEMPRESA = 1, IDFILIAL = 1, IDFORN = forn.IDFORN, TIPO = tipo, SITUACAO = "AT", DTEMISSAO = mes.AddDays(4), NFNUM = codigo.ToString(),
+                    NFSERIE = "1", NFNATOPE = 1253, SRVSUBSERIE = "", SRVVALORTOTAL = 120, SRVVLRDESC = 5, SRVVLRPRESTANAOTRIB = 10, SRVVLRTERCEIROS = 0,
+                    SRVVLROUTRAS = 0, SRVALIQ = 25, SRVVLRBASE = 100, SRVVLRICMS = 25, SRVVLRPIS = 0, SRVVLRCOFINS = 0 });
+
+            var f = Abrir<frmCadSped>();
+            var periodo = (Control)typeof(DevExpress.XtraEditors.BaseEdit).GetField("Inner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Campo<DevExpress.XtraEditors.DateEdit>(f, "dtMes"));
+            foreach (char c in mes.ToString("MM/yyyy"))
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(periodo, new object[] { new KeyPressEventArgs(c) });
+            string arquivo = Path.Combine(Pasta, "sped-contas.txt");
+            var msgs = Clicar(f, "btnGerar_Click", arquivo);
+            f.Close();
+            Assert.Contains(msgs, m => m.Contains("Arquivo gerado com sucesso!"));
+            var linhas = File.ReadAllLines(arquivo).Select(l => l.Split('|')).ToList();
+            Assert.Equal("", linhas.Single(l => l[1] == "0150" && l[2] == "F" + codigo)[7]);
+            Assert.Equal("5,00", linhas.Single(l => l[1] == "C500" && l[4] == "F" + codigo)[14]);
+            int d500 = linhas.FindIndex(l => l[1] == "D500" && l[4] == "F" + codigo);
+            Assert.Equal(("5,00", "D590", "25,00"), (linhas[d500][13], linhas[d500 + 1][1], linhas[d500 + 1][4]));
+        }
+
         // frmCadNfeAcbr: New opens frmCadNfe2 with the order, which imports and saves its invoice; Validate builds the NF-e
         // from the invoice rows, signs and sends it; the authorised key, protocol and the XML with the order's item are stored.
         [Fact]
