@@ -255,8 +255,8 @@ namespace BusinessEst.Arquivos
         /// <summary>
         /// Builds the ledger from raw receipt, order and stock-balance rows for one product. Entry
         /// rows carry QTMOV = QTRECEB * FATORENT, so 3 boxes with factor 12 give 36 units; exit
-        /// rows use QTDE unchanged. SALDO is always 0.00 here, so any running balance has to be
-        /// computed by the caller.
+        /// rows likewise carry QTDE * FATORSAI. SALDO is always 0.00 here, so any running balance
+        /// has to be computed by the caller.
         /// </summary>
         public static DataTable KardexByProduto(int IdProduto, DateTime DtIni, DateTime DtFim, int IdFilial = 0, TipoEmpresa wTipoEmpresa = TipoEmpresa.Comercio)
         {
@@ -289,7 +289,7 @@ namespace BusinessEst.Arquivos
             //SAIDAS
             Sql += " select pd.CODPEDIDO as CODIGO, pd.DTCADASTRO, pdi.DTMOV, 'Saída' as OPERACAO,  'S' as TP_OPERACAO, e.IDUNIDADE,";
             Sql += " case pd.TPREVENDA when  'VE' then 'VENDA' when 'SR' then 'Simples Remessa' when 'DE' then 'DEVOLUÇÂO' when 'TM' then 'TROCA' when 'TR' then 'TRANSFERÊNCIA' when 'RI' then 'REQ INTERNA' when 'AC' then 'Acerto' end as TIPO,";
-            Sql += " pd.IDFILIAL, f.DESCRICAO as FILIAL, pdi.QTDE, pdi.QTANT, 1 as FATOR, pdi.QTDE / 1 as QTMOV,";
+            Sql += " pd.IDFILIAL, f.DESCRICAO as FILIAL, pdi.QTDE, pdi.QTANT, pdi.FATORSAI as FATOR, pdi.QTDE * pdi.FATORSAI as QTMOV,";
             Sql += " pdi.VLRUNIT / NULLIF(pdi.FATORSAI, 0) as VALORUNIT, pdi.VLRVENDATOT as VLRTOTAL, 0.00 as SALDO";
             Sql += " from estpedidoitem pdi";
             Sql += " inner join estpedido pd on pd.idpedido = pdi.idpedido";
@@ -422,9 +422,9 @@ namespace BusinessEst.Arquivos
             Sql += " pdi.QTDE,";
             Sql += " pdi.QTANT,";
             Sql += " pdi.FATORSAI AS FATOR,";
-            // Unlike KardexByProduto, the exit quantity is divided by the outflow factor: QTDE 24
-            // with FATORSAI 12 gives QTMOV 2.
-            Sql += " pdi.QTDE / NULLIF(pdi.FATORSAI, 0) AS QTMOV,";
+            // Like the entry quantity, the exit quantity is multiplied by its factor: QTDE 2 with
+            // FATORSAI 12 gives QTMOV 24.
+            Sql += " pdi.QTDE * pdi.FATORSAI AS QTMOV,";
             Sql += " pdi.VLRUNIT / NULLIF(pdi.FATORSAI, 0) AS VALORUNIT,";
             Sql += " pdi.VLRVENDATOT AS VLRTOTAL,";
             Sql += " k.QTDE AS QT_KARDEX,";
