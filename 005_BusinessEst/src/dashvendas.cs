@@ -59,8 +59,9 @@ namespace BusinessEst
 
             string sql = "";
             // Counts distinct CODPEDIDO because the item join yields one row per order item. An
-            // order with 3 items would otherwise count as 3.
-            sql += " SELECT Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            // order with 3 items would otherwise count as 3. The ticket divides the total by that
+            // count, so it is the mean order value, not the mean item value.
+            sql += " SELECT Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(distinct ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             // Each inner row carries one item's VLRVENDATOT, so the outer SUM adds up item values
@@ -139,7 +140,7 @@ namespace BusinessEst
         public static string GetVendasByUF()
         {
             string sql = "";
-            sql += " SELECT ct.iduf, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT ct.iduf, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select c.iduf, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido FROM estpedido p";
@@ -184,7 +185,7 @@ namespace BusinessEst
         public static string GetVendasByCidade()
         {
             string sql = "";
-            sql += " SELECT top 10 ct.CODCIDADE, ct.NOME, ct.UF, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT top 10 ct.CODCIDADE, ct.NOME, ct.UF, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select c.CODCIDADE, c1.NOME, c1.UF, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -231,7 +232,7 @@ namespace BusinessEst
         public static string GetVendasByBairro()
         {
             string sql = "";
-            sql += " SELECT top 10 ct.CODCIDADE, ct.NOME, ct.UF, ct.bairro, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT top 10 ct.CODCIDADE, ct.NOME, ct.UF, ct.bairro, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select c.CODCIDADE, c1.NOME, c1.UF, c.bairro, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -276,7 +277,7 @@ namespace BusinessEst
         public static string GetVendasByCategoria()
         {
             string sql = "";
-            sql += " SELECT top 10 ct.DescCateg, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT top 10 ct.DescCateg, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select cg.DESCRICAO as DescCateg, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -321,7 +322,7 @@ namespace BusinessEst
         public static string GetVendasByVendedor()
         {
             string sql = "";
-            sql += " SELECT ct.CODVENDEDOR, ct.Vendedor, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT ct.CODVENDEDOR, ct.Vendedor, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select v.CODVENDEDOR, v.NOME AS Vendedor, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -366,7 +367,7 @@ namespace BusinessEst
         public static string GetVendasByCliente()
         {
             string sql = "";
-            sql += " SELECT ct.CODCLI, ct.Cliente, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT ct.CODCLI, ct.Cliente, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select c.CODCLI, c.NOME AS Cliente, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -410,7 +411,7 @@ namespace BusinessEst
         public static string GetVendasByOrigem()
         {
             string sql = "";
-            sql += " SELECT ct.Origem, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT ct.Origem, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select p.ORIGEM, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -499,7 +500,7 @@ namespace BusinessEst
         public static string GetVendasByFornecedor()
         {
             string sql = "";
-            sql += " SELECT top 20 ct.CODFORN, ct.Fornecedor, Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT top 20 ct.CODFORN, ct.Fornecedor, Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(distinct ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select f.CODFORN, f.NOME AS Fornecedor, p.CODPEDIDO,  pi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -542,7 +543,7 @@ namespace BusinessEst
         public static string GetVendasByGrupo()
         {
             string sql = "";
-            sql += " SELECT top 20 ct.CODGRUPO, ct.Grupo, Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT top 20 ct.CODGRUPO, ct.Grupo, Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(distinct ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select g.CODGRUPO, g.DESCRICAO AS Grupo, p.CODPEDIDO,  pi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -586,7 +587,7 @@ namespace BusinessEst
         public static string GetVendasByProduto()
         {
             string sql = "";
-            sql += " SELECT top 20 ct.CODPRODUTO, ct.Produto, ct.Referencia, Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT top 20 ct.CODPRODUTO, ct.Produto, ct.Referencia, Count(distinct ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(distinct ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select e.CODPRODUTO, e.DESCRICAO AS Produto, e.REFFORN AS Referencia, p.CODPEDIDO,  pi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -628,7 +629,7 @@ namespace BusinessEst
         public static string GetVendasByFilial()
         {
             string sql = "";
-            sql += " SELECT ct.CODFILIAL, ct.Filial, ct.FANTASIA, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio";
+            sql += " SELECT ct.CODFILIAL, ct.Filial, ct.FANTASIA, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio";
             sql += " FROM";
             sql += " (";
             sql += " select f1.CODFILIAL, f1.DESCRICAO AS Filial, f1.FANTASIA, p.CODPEDIDO, epi.VLRVENDATOT AS TotalPedido  FROM estpedido p";
@@ -676,7 +677,7 @@ namespace BusinessEst
             string sql = "";
             // MesAno is built without zero padding. For example, March 2024 becomes "3/2024", not
             // "03/2024".
-            sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, NomeMes, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, avg(ct.TotalPedido) AS TicketMedio,";
+            sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, NomeMes, Count(DISTINCT ct.CODPEDIDO) AS Qtd, sum(ct.TotalPedido) as ValorTotal, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedio,";
             sql += " 0 AS QtdAnt, 0.00 as ValorTotalAnt, 0.00 AS TicketMedioAnt";
             sql += " FROM";
             sql += " (";
@@ -713,7 +714,7 @@ namespace BusinessEst
             // UNION removes duplicate rows. Column names come from this first SELECT.
             sql += " UNION";
             sql += " SELECT Ano, Mes, Cast(Mes as varchar(2)) +'/' + Cast(Ano as varchar(4)) as MesAno, NomeMes, 0 AS Qtd, 0.00 as ValorTotal, 0.00 AS TicketMedio,";
-            sql += " Count(DISTINCT ct.CODPEDIDO) AS QtdAnt, sum(ct.TotalPedido) as ValorTotalAnt, avg(ct.TotalPedido) AS TicketMedioAnt";
+            sql += " Count(DISTINCT ct.CODPEDIDO) AS QtdAnt, sum(ct.TotalPedido) as ValorTotalAnt, sum(ct.TotalPedido) / Count(DISTINCT ct.CODPEDIDO) AS TicketMedioAnt";
             sql += " FROM";
             sql += " (";
             sql += " SELECT YEAR(p.DTEMISSAO) AS Ano, MONTH(p.DTEMISSAO) AS Mes, DATENAME(M, p.DTEMISSAO) AS NomeMes, epi.VLRVENDATOT AS TotalPedido, p.CODPEDIDO  FROM estpedido p";

@@ -115,6 +115,26 @@ namespace Enterprise.Tests.Maps
             f.Close();
         }
 
+        // FrmMapaFaturamento: orders of 100 + 50 and of 30 give an average ticket of 90 per order, not 60 per item.
+        [Fact]
+        public void BillingMapAveragesTheTicketPerOrder()
+        {
+            int empresa = NovaEmpresa();
+            int cliente = Inserir("insert into CLIENTE (IDEMPRESA, CODCLI, NOME) values (@p0, 1, 'Cliente Mapa')", empresa);
+            int produto = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, SITUACAO) values (@p0, 1, 'Tinta', 'AT')", empresa);
+            foreach (var (codigo, valores) in new[] { (1, new[] { 100m, 50m }), (2, new[] { 30m }) })
+            {
+                int pedido = Inserir("insert into EstPedido (IDEMPRESA, IDFILIAL, CODPEDIDO, IDCLIENTE, DTEMISSAO, SITUACAO, TIPO) values (@p0, 1, @p1, @p2, @p3, 'AT', 'PD')", empresa, codigo, cliente, DateTime.Today);
+                foreach (decimal valor in valores)
+                    Inserir("insert into EstPedidoItem (IDPEDIDO, IDPRODUTO, QTDE, PREVENDA, VLRDESCONTO, VLRUNIT, PRCCUSTO, VLRVENDATOT) values (@p0, @p1, 1, @p2, 0, @p2, 0, @p2)", pedido, produto, valor);
+            }
+            var f = Abrir<global::BrivoFen.Relatorios.FrmMapaFaturamento>(empresa);
+            Pesquisar(f);
+            Assert.Equal(new[] { "2", 180m.ToString("n2"), 90m.ToString("n2") }, new[] { "txtQtdeTotal", "txtValorTotal", "txtTicketMedio" }.Select(c => Texto(f, c)));
+            Assert.Equal(90m, Convert.ToDecimal(Linhas(f, "gridControl3").Rows.Cast<DataRow>().Single()["TicketMedio"]));
+            f.Close();
+        }
+
         // btnDashAlmox: FrmDashAlmox's Top 10 lists each requested product once, with the number of requisition items that asked for it.
         [Fact]
         public void WarehouseDashboardListsEachRequestedProductOnce()
