@@ -33,8 +33,8 @@ namespace BusinessFrota
             FrtPECAS Peca;
             using (var contexto = new WeldaraEntities())
             {
-                // Matches on NUMFERRO alone; the company argument is not part of the filter.
-                Peca = contexto.FrtPECAS.Where(e => e.NUMFERRO == NumFerro).FirstOrDefault();
+                // Matches NUMFERRO within the company; null when that company has no such part.
+                Peca = contexto.FrtPECAS.Where(e => e.IDEMPRESA == IdEmpresa && e.NUMFERRO == NumFerro).FirstOrDefault();
                 if (Peca != null)
                 contexto.Entry(Peca).State = EntityState.Detached;
             }

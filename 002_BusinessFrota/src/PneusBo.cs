@@ -42,8 +42,7 @@ namespace BusinessFrota
         }
 
         /// <summary>
-        /// IdEmpresa is not used in the filter, so the first tyre with this number from any company
-        /// is returned, or null when none matches.
+        /// Returns the company's tyre with this number, or null when that company has none.
         /// </summary>
         public static FrtPNEUS getByFerro(int IdEmpresa, string NumFerro)
         {
@@ -51,7 +50,8 @@ namespace BusinessFrota
             using (WeldaraEntities ctx = new WeldaraEntities())
             {
                 objFrtPNEUS = (from FrtPNEUS in ctx.FrtPNEUS
-                               where FrtPNEUS.NUMFERRO == NumFerro
+                               where FrtPNEUS.IDEMPRESA == IdEmpresa
+                               && FrtPNEUS.NUMFERRO == NumFerro
                                select FrtPNEUS).FirstOrDefault();
                 if (objFrtPNEUS != null)
                 {

@@ -144,6 +144,21 @@ namespace Enterprise.Tests.Fleet
             Assert.Empty(PecasBo.GetAllViewByEmpresaAtivos(empresa));
         }
 
+        // A tyre or part number that two companies use is looked up within the company asked for.
+        [Fact]
+        public void TyreAndPartNumbersAreLookedUpWithinTheCompany()
+        {
+            int outra = NovaEmpresa(), empresa = NovaEmpresa();
+            string num = "N" + empresa;
+            foreach (int e in new[] { outra, empresa })
+            {
+                PneusBo.Salvar(new FrtPNEUS { IDEMPRESA = e, NUMFERRO = num, DESCRICAO = "295/80", SITUACAO = "AT", IDBANDAPNEU = 1 });
+                PecasBo.Salvar(new FrtPECAS { IDEMPRESA = e, NUMFERRO = num, DESCRICAO = "Alternador", SITUACAO = "AT" });
+            }
+            Assert.Equal(empresa, PneusBo.getByFerro(empresa, num).IDEMPRESA);
+            Assert.Equal(empresa, PecasBo.getByFerro(empresa, num).IDEMPRESA);
+        }
+
         // frmCadOsLegal + frmCadOsLegal2
         [Fact]
         public void LegalOrderIsNumberedAndEdited()
