@@ -519,8 +519,9 @@ namespace BrivoFen
                 return;
             DevExpress.XtraGrid.Views.Grid.GridView View = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             // The document is reloaded from the database by the focused row's IDRECEB, so TIPO
-            // comes from stored data and not from the grid. With no focused row the cast throws
-            // before any editor opens.
+            // comes from stored data and not from the grid. With no focused row no editor opens,
+            // since the int cast needs a row value.
+            if (View.FocusedRowHandle < 0) return;
             EstReceb m = EstRecebBo.GetByID((int)View.GetRowCellValue(View.FocusedRowHandle, "IDRECEB"));
 
             // TIPO picks the editor. "57" goes to the CTe editor, "06", "22" and "29" go to the

@@ -348,6 +348,17 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal(aposCancelar, cancelar());
         }
 
+        // frmReceb's Etiquetas and Alterar with no note listed (none for the company yet) open nothing and raise nothing.
+        [Fact]
+        public void ReceiptLabelsAndEditWithNoNoteListedDoNothing()
+        {
+            Sessao();
+            var lista = Abrir<frmReceb>();
+            Assert.Equal(0, Campo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "gridView1").RowCount);
+            Assert.Empty(Clicar(lista, "btnEtiquetas_ItemClick"));
+            Assert.Empty(Clicar(lista, "btnAlterar_ItemClick"));
+        }
+
         // A request's item quoted by a supplier: the quotation ranking's Ordem de Compra (frmCadCotacaoRank) opens
         // frmCadOrdCompra2 with the supplier's quoted item, saved as order 1 of the quotation. frmReceb2's Importar OC
         // brings the order's item (frmReceb3); the note, released, settles the order's item in full and is listed with
