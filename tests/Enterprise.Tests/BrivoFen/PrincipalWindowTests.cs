@@ -18,6 +18,31 @@ namespace Enterprise.Tests.BrivoFen
     /// </summary>
     public class PrincipalWindowTests
     {
+        // Verificar Atualizações clicked again while the first check still runs (its download dialog open) starts no
+        // second check and raises nothing. The server the check asks is not here: the check is held running instead.
+        [Fact]
+        public void UpdateCheckClickedAgainWhileRunningStartsNoSecond()
+        {
+            using (var f = new frmPrincipal())
+            {
+                f.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), f, "frmPrincipal_FormClosed");
+                var worker = Campo<BackgroundWorker>(f, "backgroundWorker1");
+                worker.DoWork -= (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), f, "backgroundWorker1_DoWork");
+                worker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), f, "backgroundWorker1_RunWorkerCompleted");
+                int checagens = 0;
+                var fechado = new ManualResetEventSlim();
+                worker.DoWork += (s, e) => { Interlocked.Increment(ref checagens); fechado.Wait(10000); };
+                try
+                {
+                    Assert.Empty(Clicar(f, "btnAtualizacao_ItemClick"));
+                    Assert.Empty(Clicar(f, "btnAtualizacao_ItemClick"));
+                }
+                finally { fechado.Set(); }
+                for (int i = 0; i < 500 && worker.IsBusy; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                Assert.Equal(1, checagens);
+            }
+        }
+
         // The profile rules (backgroundWorker2, started by the constructor) reach the ribbon on the window's thread: while
         // the window has no handle no button changes, and once it has one the buttons the profile lacks are off.
         [Fact]
