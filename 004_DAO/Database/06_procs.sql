@@ -40,12 +40,12 @@ BEGIN
 END $$;
 
 -- ===================== Orders =====================
--- Order items leave the branch's stock by QTDE / FATORSAI (as the Kardex report reads them); pSinal 1 gives it back
+-- Order items leave the branch's stock by QTDE * FATORSAI (as EstPedidoItemBo and the Kardex report count them); pSinal 1 gives it back
 -- (a Kardex row without IDMOV, so the ledger joins only the exits to the order items).
 CREATE OR REPLACE FUNCTION fnPedidoMovEstoque(pIdPedido integer, pSinal integer, pObs citext) RETURNS void
 LANGUAGE plpgsql AS $$
 BEGIN
-  PERFORM fnEstMovimenta(i.IDPRODUTO, p.IDFILIAL, pSinal * i.QTDE / coalesce(nullif(i.FATORSAI, 0), 1),
+  PERFORM fnEstMovimenta(i.IDPRODUTO, p.IDFILIAL, pSinal * i.QTDE * coalesce(nullif(i.FATORSAI, 0), 1),
                          p.OPCAD, CASE WHEN pSinal < 0 THEN i.IDPEDIDOITEM END, i.FATORSAI, pObs || ' ' || coalesce(p.CODPEDIDO::text, ''))
     FROM EstPedidoItem i JOIN EstPedido p ON p.IDPEDIDO = i.IDPEDIDO
    WHERE i.IDPEDIDO = pIdPedido AND i.IDPRODUTO IS NOT NULL

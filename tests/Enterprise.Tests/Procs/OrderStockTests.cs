@@ -26,11 +26,11 @@ namespace Enterprise.Tests.Procs
             EstoqueCCBo.EntraEstoque(p1.IDPRODUTO, 1, 10m);
 
             var itens = MDPedidoItem.CriaDataTable();
-            foreach (var (prod, qt) in new[] { (p1.IDPRODUTO, 2m), (p2.IDPRODUTO, 3m) })
+            foreach (var (prod, qt, fator) in new[] { (p1.IDPRODUTO, 2m, 1m), (p2.IDPRODUTO, 3m, 12m) })
             {
                 var r = itens.NewRow();
                 r["IDPEDIDO"] = 0; r["IDPRODUTO"] = prod; r["QTDE"] = qt; r["PREVENDA"] = 5m; r["VLRDESCONTO"] = 0m;
-                r["VLRUNIT"] = 5m; r["VLRVENDATOT"] = qt * 5m; r["PRCCUSTO"] = 1m; r["FATORSAI"] = 1m;
+                r["VLRUNIT"] = 5m; r["VLRVENDATOT"] = qt * 5m; r["PRCCUSTO"] = 1m; r["FATORSAI"] = fator;
                 itens.Rows.Add(r);
             }
             var pedido = new EstPedido { IDEMPRESA = 1, IDFILIAL = 1, DTEMISSAO = DateTime.Today, OPCAD = 1, TIPO = "PD", SITUACAO = "AT" };
@@ -44,7 +44,7 @@ namespace Enterprise.Tests.Procs
                 Assert.Equal(2, ctx.EstPedidoItem.Count(i => i.IDPEDIDO == id));
             }
             Assert.Equal(8m, EstoqueCCBo.TotEstoque(p1.IDPRODUTO, 1));
-            Assert.Equal(-3m, EstoqueCCBo.TotEstoque(p2.IDPRODUTO, 1));
+            Assert.Equal(-36m, EstoqueCCBo.TotEstoque(p2.IDPRODUTO, 1));
         }
 
         [Fact]
