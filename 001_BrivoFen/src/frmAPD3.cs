@@ -67,10 +67,12 @@ namespace BrivoFen
             {
                 string expression = "GRUPO = " + CodGrupo.ToString();
 
-                DataRow[] foundRows = itens.Select(expression);
+                DataRow[] foundRows = Array.FindAll(itens.Select(expression), r => Convert.ToString(r["DESCRICAO"]) == Descricao
+                    && r["QTDE"].Equals((int)Qtde) && r["VLRUNIT"].Equals(ValorUnitario) && r["VLRTOTAL"].Equals(ValorTotal));
 
-                // Edits the first row whose GRUPO equals CodGrupo, so two lines sharing a group
-                // can't be told apart; if none matches, foundRows is empty and indexing throws.
+                // Edits the first row of CodGrupo that holds the values the line was opened with, so
+                // of two lines sharing a group the one opened is changed (lines alike in every value
+                // are interchangeable); if none matches, foundRows is empty and indexing throws.
                 // Changing the group here moves the line to the new group.
                 foundRows[0]["GRUPO"] = ucPesGrupo1.wIdGrupo;
                 foundRows[0]["DESCRICAO"] = txtItem.EditValue;

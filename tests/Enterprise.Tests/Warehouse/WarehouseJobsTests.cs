@@ -153,6 +153,25 @@ namespace Enterprise.Tests.Warehouse
             Assert.Equal((300m, "Fornecedor 5 - Auto Peças Serra"), (linha.VLRTOTAL, linha.Grupo));
         }
 
+        // frmAPD3 as frmAPD2's Change opens it on the second of two lines of one group: that line is the one changed.
+        [Fact]
+        public void ApdLineChangedIsTheOneOpenedOfItsGroup()
+        {
+            int empresa = Sessao();
+            var grupo = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Pneus" });
+            var itens = global::BrivoFen.Utils.ApdItens.CriarItensAPD();
+            itens.Rows.Add(0, 0, grupo.IDGRUPO, "Troca de pneu", 2, 150m, 300m);
+            itens.Rows.Add(0, 0, grupo.IDGRUPO, "Alinhamento", 1, 80m, 80m);
+            using (var f = new global::BrivoFen.frmAPD3 { itens = itens, CodGrupo = grupo.IDGRUPO, Descricao = "Alinhamento", Qtde = 1m, ValorUnitario = 80m, ValorTotal = 80m })
+            {
+                f.Show(); Application.DoEvents();
+                ((DevExpress.XtraEditors.BaseEdit)Campo(f, "txtItem")).EditValue = "Balanceamento";
+                Click(f, "btnGravar_Click");
+            }
+            Assert.Equal(new[] { "Troca de pneu", "Balanceamento" }, itens.Rows.Cast<DataRow>().Select(r => (string)r["DESCRICAO"]));
+            Assert.Equal(new[] { 300m, 80m }, itens.Rows.Cast<DataRow>().Select(r => (decimal)r["VLRTOTAL"]));
+        }
+
         [Fact]
         public void PurchaseMovementFollowsEachRequestItemToItsOrderAndInvoice()
         {
