@@ -13,6 +13,8 @@ namespace BrivoFen
         DataTable tblInventario = DAO.MemoryData.MDInventario.CriaDataTable();
 
         public int IdReceb { get; set; }
+        // The price type of the last search, whose prices the grid holds and Save writes.
+        string tipoValor;
         
         public frmCadAtualizaPreco()
         {
@@ -23,6 +25,7 @@ namespace BrivoFen
         private void btnPesquisar_Click(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle overlaySplashScreenHandle1 = SplashScreenManager.ShowOverlayForm(this);
+            tipoValor = rgTipoValor.EditValue.ToString();
 
             if(IdReceb > 0)
             {
@@ -186,7 +189,7 @@ namespace BrivoFen
             sPreco = 0;
             foreach(DataRow objProduto in tblInventario.Rows)
             {
-                switch (rgTipoValor.EditValue.ToString())
+                switch (tipoValor)
                 {
                     case "PV":
                         {
@@ -223,9 +226,9 @@ namespace BrivoFen
                 if (sPreco != (decimal)objProduto["Diferenca"])
                 {
                     EstEstoque objE = EstEstoqueBo.GetByID(Convert.ToInt32(objProduto["IdProduto"]));
-                    if (rgTipoValor.EditValue.ToString() == "PV2") objE.PREVENDA_2 = Convert.ToDecimal(objProduto["Diferenca"]);
-                    else if (rgTipoValor.EditValue.ToString() == "PV3") objE.PREVENDA_3 = Convert.ToDecimal(objProduto["Diferenca"]);
-                    else if (rgTipoValor.EditValue.ToString() == "PV4") objE.PREVENDA_4 = Convert.ToDecimal(objProduto["Diferenca"]);
+                    if (tipoValor == "PV2") objE.PREVENDA_2 = Convert.ToDecimal(objProduto["Diferenca"]);
+                    else if (tipoValor == "PV3") objE.PREVENDA_3 = Convert.ToDecimal(objProduto["Diferenca"]);
+                    else if (tipoValor == "PV4") objE.PREVENDA_4 = Convert.ToDecimal(objProduto["Diferenca"]);
                     else objE.PREVENDA = Convert.ToDecimal(objProduto["Diferenca"]);
                     if (chkCusto.Checked && !objProduto.IsNull("DiferencaValor")) objE.CUSTOUNIT = Convert.ToDecimal(objProduto["DiferencaValor"]);
                     EstEstoqueBo.Alterar(objE);
