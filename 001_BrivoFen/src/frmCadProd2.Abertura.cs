@@ -135,8 +135,8 @@ namespace BrivoFen
                 txtFatorQtde.EditValue = registro.FATORQTD;
                 chkBalanca.EditValue = registro.BALANCA;
                 // The stored number is cast straight to the enum. A number with no matching member
-                // still casts, so it is not rejected here.
-                cbCstPisCofins.EditValue = (CstPisCofins)registro.CSTPISCOFINS;
+                // still casts, so it is not rejected here; with none stored the default above stays.
+                if (registro.CSTPISCOFINS != null) cbCstPisCofins.EditValue = (CstPisCofins)registro.CSTPISCOFINS;
                 cbCst.EditValue = registro.CST;
                 txtAliqCBS.EditValue = Convert.ToDecimal(registro.ALIQ_CBS);
                 txtAliqIBS.EditValue = Convert.ToDecimal(registro.ALIQ_IBS);
@@ -176,13 +176,14 @@ namespace BrivoFen
 
                     txtLocal.Text = registro.LOCAL;
 
-                    // Branch prices are shown only when the user's PrecoFilial setting is "S".
+                    // Branch prices are shown only when the user's PrecoFilial setting is "S"; they
+                    // stay blank while the branch has no row for the product (Save creates it).
                     if (Usuario.PrecoFilial == "S")
                     {
                         xtraTabFilial.PageVisible = true;
-                        txtPrevendaF.EditValue = CC.PREVENDA;
-                        txtCustoMedioF.EditValue = CC.CUSTOMEDIO;
-                        txtCustoUnitF.EditValue = CC.CUSTOUNIT;
+                        txtPrevendaF.EditValue = CC?.PREVENDA;
+                        txtCustoMedioF.EditValue = CC?.CUSTOMEDIO;
+                        txtCustoUnitF.EditValue = CC?.CUSTOUNIT;
                     }
                 }
 

@@ -240,6 +240,31 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal("S", EstEstoqueBo.GetByID(id).EMPROMOCAO);
         }
 
+        // frmCadProd2 (frmCadProd's Edit) on a product with no PIS/COFINS CST (as frmImpVendasBilhete adds them), at a
+        // branch with its own prices and no stock row for it yet: it loads whole, the fractional IPI rate as stored,
+        // which Save keeps; Edit Price with no price listed does nothing.
+        [Fact]
+        public void ProductWithoutCstOpensAtANewBranchWithItsIpiRateAndEditsNoPriceWhenNoneIsListed()
+        {
+            int empresa = Sessao();
+            var grupo = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Ferragens" });
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Parafuso", IDGRUPO = grupo.IDGRUPO, IDUNIDADE = "UN", TIPOPROD = "P", SITUACAO = "IN", CST = "00", BALANCA = "N", PREVENDA = 2m, IPI = 6.5m });
+            string precoFilial = Usuario.PrecoFilial;
+            Usuario.PrecoFilial = "S";
+            try
+            {
+                var f = new frmCadProd2 { CodProd = p.IDPRODUTO };
+                f.Show(); Application.DoEvents();
+                Assert.Equal(6.5m, Convert.ToDecimal(Campo<DevExpress.XtraEditors.BaseEdit>(f, "txtIPI").EditValue));
+                Assert.Equal(1, Campo<DevExpress.XtraEditors.ComboBoxEdit>(f, "cbSituacao").SelectedIndex);  // Inativo
+                Invocar(f, "btnPrecoAtacado_Click");
+                Assert.Empty(Clicar(f, "btnAlterarPreco_Click"));
+                Assert.Empty(Clicar(f, "btnGravar_Click"));
+                Assert.Equal(6.5m, EstEstoqueBo.GetByID(p.IDPRODUTO).IPI);
+            }
+            finally { Usuario.PrecoFilial = precoFilial; }
+        }
+
         // frmCadOrdProducao: an item asked before the order is saved gets the message; once saved, an item with a
         // technical sheet, entered in frmCadOrdProducao4, brings the sheet's inputs times its quantity.
         [Fact]
@@ -496,6 +521,22 @@ namespace Enterprise.Tests.StockScreens
             Assert.Empty(Clicar(f, "btnGravar_Click"));
             var salvo = EstEstoqueBo.GetByID(p.IDPRODUTO);
             Assert.Equal((11m, 4m), (salvo.PREVENDA, salvo.CUSTOUNIT));
+        }
+
+        // frmCadAtualizaPreco: with the option switched to Price 2 after a search by sale price, Save writes the sale price.
+        [Fact]
+        public void BulkPriceUpdateSavesThePriceItsSearchWorkedFrom()
+        {
+            int empresa = Sessao();
+            var grupo = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Geral" });
+            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Lixa 100", IDGRUPO = grupo.IDGRUPO, TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 10m, CUSTOUNIT = 4m, PREVENDA_2 = 20m, PREVENDA_3 = 0m, PREVENDA_4 = 0m });
+            var f = Abrir<frmCadAtualizaPreco>();
+            Campo<DevExpress.XtraEditors.BaseEdit>(f, "txtPercentual").EditValue = 10m;
+            Assert.Empty(Clicar(f, "btnPesquisar_Click"));
+            Campo<DevExpress.XtraEditors.BaseEdit>(f, "rgTipoValor").EditValue = "PV2";
+            Assert.Empty(Clicar(f, "btnGravar_Click"));
+            var salvo = EstEstoqueBo.GetByID(p.IDPRODUTO);
+            Assert.Equal((11m, 20m), (salvo.PREVENDA, salvo.PREVENDA_2));
         }
 
         // frmCadCompraTipPag, the register of the purchase orders' payment conditions ("Condições de Pgto OC"): an empty
