@@ -122,9 +122,10 @@ namespace BrivoFen
             if (result == DialogResult.OK)
             {
                 // The parsed table replaces the right-hand grid's source. The sum of the Valor
-                // column becomes TotalOfx before the difference is recomputed.
+                // column, 0 for a statement without transactions, becomes TotalOfx before the
+                // difference is recomputed.
                 DataTable cxOFX = ConvertOFXtoDataTable(openFileDialog.FileName);
-                TotalOfx = Convert.ToDecimal(cxOFX.Compute("Sum(Valor)", string.Empty));
+                TotalOfx = cxOFX.Compute("Sum(Valor)", string.Empty) as decimal? ?? 0.00M;
                 CalcDiferenca();
                 gridControl2.DataSource = cxOFX;
             }
@@ -136,11 +137,9 @@ namespace BrivoFen
         private void CalcDiferenca()
         {
             TotalSelecionado = TotalFluxo;
-            // The magnitudes are subtracted, then the sign is set by comparing the signed totals.
-            // For example, OFX 100.00 and entries 120.00 give -20, which flips to 20 because 100 <
-            // 120. OFX -50.00 and entries -30.00 give 20, which flips to -20 because -50 < -30.
-            var diferenca = Math.Abs(TotalOfx) - Math.Abs(TotalFluxo);
-            if (TotalOfx < TotalFluxo) diferenca *= -1;
+            // The signed entry total is taken from the signed statement total. For example, OFX
+            // 100.00 and entries 120.00 give -20; OFX 100.00 and entries -30.00 give 130.
+            var diferenca = TotalOfx - TotalFluxo;
             lblDiferenca.Text = "DIF: " + string.Format("{0:c2}", diferenca);
 
             // Green only when the signed totals are exactly equal; any nonzero difference, even of
