@@ -121,9 +121,9 @@ namespace BrivoFen
             string wSql = "";
             List<object> wPars = new List<object>();
 
-            // This search passes 0 for the branch, while InitGrid passes the selected branch and 0
-            // for expense and account. The two reloads can therefore show different rows.
-            wSql = ChqLancaDbBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa), 0, ucPeriodo1.DataIni, ucPeriodo1.DataFim,
+            // Like InitGrid, this search filters by the selected branch; unlike it, it also filters by
+            // the chosen expense and account, so the two reloads can show different rows.
+            wSql = ChqLancaDbBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa), ucPesFilial1.wIdFilial, ucPeriodo1.DataIni, ucPeriodo1.DataFim,
                                             "0", ucPesDespesa1.wIdDespesa, ucPesConta1.wIdConta, 0, 0, "T", ref wPars);
             string wOrder = "DTEMISSAO";
 
