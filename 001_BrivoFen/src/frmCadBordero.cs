@@ -129,8 +129,8 @@ namespace BrivoFen
             // so no message is shown.
             var wConta = BusinessFin.ContaBo.getConta(lBordero.IDCONTA.Value);
 
-            // Sequence counter shared by the headers, the detail segments and the file trailer
-            // count.
+            // Sequence counter: 1 is the file's sequence number in the file header, and the detail
+            // segments of the lot are then numbered from it, one number per segment.
             int wNsa = 1;
 
             cnab240.NumInsc0 = filial.CGC;
@@ -187,13 +187,10 @@ namespace BrivoFen
                 {
                     var fornec = BusinessFin.FornecedorBo.GetByIDView(item.IDFORN);
 
-                    // wNsa starts at 1 for the headers and grows by one per document, so segments
-                    // A and B of the same document carry the same sequence value, and the final
-                    // count written to the file trailer is 1 plus the number of documents.
-                    wNsa++;
-
+                    // Segment A takes the next record number of the lot and segment B the one
+                    // after it, so the first document's segments are 1 and 2, the next 3 and 4.
                     cnab240.LotServicoA = string.Format("{0:D4}", lBordero.CODBORDERO);
-                    cnab240.NSRA = wNsa.ToString();
+                    cnab240.NSRA = (wNsa++).ToString();
                     cnab240.CamaraCompensaA = "000";
                     cnab240.CodBancoDestA = fornec.NUMBANCO;
                     cnab240.CodAgenciaDestA = fornec.AGENCIA;
@@ -212,7 +209,7 @@ namespace BrivoFen
                     writeFile.WriteLine(DetalheA);
 
                     cnab240.LotServicoB = string.Format("{0:D4}", lBordero.CODBORDERO);
-                    cnab240.NSRB = wNsa.ToString();
+                    cnab240.NSRB = (wNsa++).ToString();
                     cnab240.NumInscB = fornec.CGC;
                     cnab240.LogradouroB = fornec.ENDERECO;
                     cnab240.ComplementoB = fornec.COMPLEMENTO;
@@ -226,20 +223,21 @@ namespace BrivoFen
                     var DetalheB = cnab240.GerarDetalheBRemessa240();
                     writeFile.WriteLine(DetalheB);
                     wQtde++;
-                    // The lot trailer receives the document count and the sum of VALORPAGO over
-                    // the documents written, e.g. two documents of 100.00 and 50.50 give 2 and
-                    // 150.50.
+                    // The lot trailer receives its record count (lot header, two segments per
+                    // document, lot trailer) and the sum of VALORPAGO over the documents written,
+                    // e.g. two documents of 100.00 and 50.50 give 6 and 150.50.
                     wValor += item.VALORPAGO.Value;
                 }
 
                 cnab240.LotServico5 = String.Format("{0:D4}", lBordero.CODBORDERO);
-                cnab240.QtdRegistroLote5 = Convert.ToString(wQtde);
+                cnab240.QtdRegistroLote5 = Convert.ToString(wQtde * 2 + 2);
                 cnab240.SomaValores5 = wValor;
                 var trailler5 = cnab240.GerarTrailler5Remessa240();
                 writeFile.WriteLine(trailler5);
 
                 cnab240.LotServico5 = String.Format("{0:D4}", lBordero.CODBORDERO);
-                cnab240.QtdRegistroArquivo9 = Convert.ToString(wNsa);
+                // The file's record count adds the file header and trailer to the lot's records.
+                cnab240.QtdRegistroArquivo9 = Convert.ToString(wQtde * 2 + 4);
                 var trailler9 = cnab240.GerarTrailler9Remessa240();
                 writeFile.WriteLine(trailler9);
 
