@@ -209,6 +209,26 @@ namespace Enterprise.Tests.Finance
             Assert.Equal(2, System.IO.File.ReadAllLines(System.IO.Path.Combine(pasta, "C:", "temp", "SisPagItau.rem")).Length);
         }
 
+        // Remessa of a batch of one document: its segments A and B are records 1 and 2 of the lot, the lot trailer counts
+        // the lot's 4 records and the file trailer the file's 6.
+        [Fact]
+        public void RemittanceNumbersItsSegmentsAndItsTrailersCountTheRecordsWritten()
+        {
+            int empresa = Lotes(("G1", true));
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bordero-" + Guid.NewGuid().ToString("N")), antes = Environment.CurrentDirectory;
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(pasta, "C:", "temp"));
+            var f = Abrir<frmCadBordero>(empresa);
+            List<string> msgs;
+            try { Environment.CurrentDirectory = pasta; msgs = Clicar(f, "btnCompensar_ItemClick", DialogResult.Yes); }
+            finally { Environment.CurrentDirectory = antes; f.Close(); }
+            Assert.Contains(msgs, m => m.Contains("Arquivo gerado"));
+            var linhas = System.IO.File.ReadAllLines(System.IO.Path.Combine(pasta, "C:", "temp", "SisPagItau.rem"));
+            Assert.Equal(6, linhas.Length);
+            Assert.Equal(new[] { "00001A", "00002B" }, linhas.Skip(2).Take(2).Select(l => l.Substring(8, 6)));
+            Assert.Equal("000004", linhas[4].Substring(17, 6));
+            Assert.Equal("000006", linhas[5].Substring(23, 6));
+        }
+
         // btnRetencao: two withholding types registered in frmCadRetencao; one picked for an APD instalment (frmAPD4's
         // frmCadRetencaoPagarMD) is stored with the payable, and btnRelRetencao's report lists it for the issue period.
         [Fact]

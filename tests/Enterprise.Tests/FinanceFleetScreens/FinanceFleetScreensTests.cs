@@ -102,6 +102,41 @@ namespace Enterprise.Tests.FinanceFleetScreens
             f.Close();
         }
 
+        // btnImportarOfx: the difference shown is the statement's total less the entries' signed total - a statement
+        // without transactions imports as 0,00 against a debit entry of 30,00, and a credit of 100,00 is 130,00 apart.
+        [Fact]
+        public void StatementImportShowsTheSignedDifferenceAndAnEmptyStatementImports()
+        {
+            int empresa = NovaEmpresa();
+            var conta = Add(new CONTA { IDEMPRESA = empresa, CODCONTA = 1, DESCRICAO = "Banco conciliado", CAIXA = "B" });
+            Add(new CHQLANCADB { IDEMPRESA = empresa, CODLANCADB = 1, IDCONTA = conta.IDCONTA, IDFILIAL = 1, DTEMISSAO = DateTime.Today, VALOR = 30m, TIPO = "DB", SITUACAO = "A" });
+            var f = Abrir<frmConciliacaoBanc>(empresa);
+            Campo<global::BrivoFen.Controls.ucPesConta>(f, "ucPesConta1").wIdConta = conta.IDCONTA;
+            var periodo = Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1");
+            periodo.DataIni = DateTime.Today; periodo.DataFim = DateTime.Today.AddDays(1);
+            Assert.Empty(Clicar(f, "btnPesquisar_ItemClick"));
+
+            string arq = System.IO.Path.GetTempFileName();
+            Func<string, string> importar = transacoes =>
+            {
+                System.IO.File.WriteAllText(arq, "OFXHEADER:100\n<OFX><BANKMSGSRSV1><STMTTRNRS><STMTRS><BANKTRANLIST>" + transacoes
+                    + "</BANKTRANLIST></STMTRS></STMTTRNRS></BANKMSGSRSV1></OFX>");
+                Telas.Clicar(f, "btnImportarOfx_ItemClick", d =>   // the file dialog gets the file on each tick while it is shown
+                {
+                    if (!d.Visible) return;
+                    var dlg = (FileDialog)d.GetType().GetField("owner", Privado).GetValue(d);
+                    Campo<ComboBox>(dlg, "fileNameComboBox").Text = arq;
+                    Campo<Button>(dlg, "openSaveButton").PerformClick();
+                });
+                return Campo<Control>(f, "lblDiferenca").Text;
+            };
+            Assert.Equal("DIF: " + string.Format("{0:c2}", 30m), importar(""));
+            Assert.Equal("DIF: " + string.Format("{0:c2}", 130m), importar("<STMTTRN><TRNTYPE>CREDIT<DTPOSTED>" + DateTime.Today.ToString("yyyyMMdd")
+                + "<TRNAMT>100.00<FITID>TX1<MEMO>DEPOSITO</STMTTRN>"));
+            System.IO.File.Delete(arq);
+            f.Close();
+        }
+
         // btnFatPeriodo: the customer's billed rentals are invoiced in one period with one receivable of their fees'
         // total - a freight fee line as the daily log stores it (no sale total) counts as well. A branch without its
         // receivable settings gets the code's message.
@@ -383,6 +418,27 @@ namespace Enterprise.Tests.FinanceFleetScreens
 
             var lanc = (ViewChqLancaCD)Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").GetRow(0);
             Assert.Equal((75.5m, "DI", "CD", conta.IDCONTA), (lanc.VALOR.Value, lanc.ESPECIE, lanc.TIPO, lanc.IDCONTA.Value));
+            f.Close();
+        }
+
+        // btnLancDb: the search lists the debit entries of the branch chosen, not those of every branch.
+        [Fact]
+        public void DebitEntriesSearchListsOnlyTheChosenBranch()
+        {
+            int empresa = NovaEmpresa();
+            var conta = Add(new CONTA { IDEMPRESA = empresa, CODCONTA = 1, DESCRICAO = "Banco", CAIXA = "B" });
+            var filiais = new[] { "Sede", "Loja" }.Select((nome, i) => Add(new FILIAL { IDEMPRESA = empresa, CODFILIAL = i + 1, DESCRICAO = nome })).ToList();
+            foreach (var (filial, valor) in new[] { (filiais[0], 10m), (filiais[1], 20m) })
+                Add(new CHQLANCADB { IDEMPRESA = empresa, CODLANCADB = filial.CODFILIAL, IDCONTA = conta.IDCONTA, IDFILIAL = filial.IDFILIAL, DTEMISSAO = DateTime.Today,
+                    VALOR = valor, TIPO = "DB", SITUACAO = "A" });
+
+            var f = Abrir<frmLancDb>(empresa);
+            var periodo = Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1");
+            periodo.DataIni = DateTime.Today; periodo.DataFim = DateTime.Today.AddDays(1);
+            Campo<global::BrivoFen.Controls.ucPesFilial>(f, "ucPesFilial1").wIdFilial = filiais[1].IDFILIAL;
+            Clicar(f, "btnPesquisar_ItemClick");
+            var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+            Assert.Equal(new[] { 20m }, Enumerable.Range(0, v.RowCount).Select(i => ((ViewChqLancaDB)v.GetRow(i)).VALOR.Value));
             f.Close();
         }
 
