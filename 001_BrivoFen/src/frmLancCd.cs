@@ -120,9 +120,9 @@ namespace BrivoFen
             string strSQL = "";
             List<object> Parametros = new List<object>();
 
-            // Search passes 0 for the branch and uses the chosen revenue source and account, while
-            // the initial load passes the branch and 0 for both of these.
-            strSQL = ChqLancaCdBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa), 0, ucPeriodo1.DataIni, ucPeriodo1.DataFim, "0",
+            // Search passes the selected branch, as the initial load does, and also the chosen revenue
+            // source and account, for which the initial load passes 0.
+            strSQL = ChqLancaCdBo.MontaPesquisa(Convert.ToInt32(Usuario.IdEmpresa), ucPesFilial1.wIdFilial, ucPeriodo1.DataIni, ucPeriodo1.DataFim, "0",
                                                 ucPesReceita1.wIdFonRec, ucPesConta1.wIdConta, 0, 0, "T", ref Parametros);
 
 

@@ -421,25 +421,32 @@ namespace Enterprise.Tests.FinanceFleetScreens
             f.Close();
         }
 
-        // btnLancDb: the search lists the debit entries of the branch chosen, not those of every branch.
+        // btnLancDb and btnLancCd: each search lists the debit, or credit, entries of the branch chosen, not those of every branch.
         [Fact]
-        public void DebitEntriesSearchListsOnlyTheChosenBranch()
+        public void DebitAndCreditEntriesSearchListsOnlyTheChosenBranch()
         {
             int empresa = NovaEmpresa();
             var conta = Add(new CONTA { IDEMPRESA = empresa, CODCONTA = 1, DESCRICAO = "Banco", CAIXA = "B" });
             var filiais = new[] { "Sede", "Loja" }.Select((nome, i) => Add(new FILIAL { IDEMPRESA = empresa, CODFILIAL = i + 1, DESCRICAO = nome })).ToList();
             foreach (var (filial, valor) in new[] { (filiais[0], 10m), (filiais[1], 20m) })
+            {
                 Add(new CHQLANCADB { IDEMPRESA = empresa, CODLANCADB = filial.CODFILIAL, IDCONTA = conta.IDCONTA, IDFILIAL = filial.IDFILIAL, DTEMISSAO = DateTime.Today,
                     VALOR = valor, TIPO = "DB", SITUACAO = "A" });
+                Add(new CHQLANCACD { IDEMPRESA = empresa, CODLANCACD = filial.CODFILIAL, IDCONTA = conta.IDCONTA, IDFILIAL = filial.IDFILIAL, DTEMISSAO = DateTime.Today,
+                    VALOR = valor, TIPO = "CD", SITUACAO = "A" });
+            }
 
-            var f = Abrir<frmLancDb>(empresa);
-            var periodo = Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1");
-            periodo.DataIni = DateTime.Today; periodo.DataFim = DateTime.Today.AddDays(1);
-            Campo<global::BrivoFen.Controls.ucPesFilial>(f, "ucPesFilial1").wIdFilial = filiais[1].IDFILIAL;
-            Clicar(f, "btnPesquisar_ItemClick");
-            var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
-            Assert.Equal(new[] { 20m }, Enumerable.Range(0, v.RowCount).Select(i => ((ViewChqLancaDB)v.GetRow(i)).VALOR.Value));
-            f.Close();
+            foreach (var abrir in new Func<Form>[] { () => Abrir<frmLancDb>(empresa), () => Abrir<frmLancCd>(empresa) })
+            {
+                var f = abrir();
+                var periodo = Campo<global::BrivoFen.Controls.ucPeriodo>(f, "ucPeriodo1");
+                periodo.DataIni = DateTime.Today; periodo.DataFim = DateTime.Today.AddDays(1);
+                Campo<global::BrivoFen.Controls.ucPesFilial>(f, "ucPesFilial1").wIdFilial = filiais[1].IDFILIAL;
+                Clicar(f, "btnPesquisar_ItemClick");
+                var v = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                Assert.Equal(new[] { 20m }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToDecimal(v.GetRowCellValue(i, "VALOR"))));
+                f.Close();
+            }
         }
 
         // btnSolicitaPag: approving a pending payment request - refused while the branch does not approve requests;
