@@ -501,8 +501,8 @@ namespace Enterprise.Tests.StockScreens
             Assert.Equal(11m, EstEstoqueBo.GetByID(p.IDPRODUTO).PREVENDA);
         }
 
-        // frmCadAtualizaPreco: in cost mode a product with no book cost is listed at 0; with the cost ticked after the
-        // search, Save stores the new price and keeps the cost.
+        // frmCadAtualizaPreco: in cost mode a product with no book cost is listed at 0; with the cost ticked and the option
+        // switched to Price 2 after a search by sale price, Save stores the new sale price and keeps the cost.
         [Fact]
         public void BulkPriceUpdateTakesNoBookCostAndCostTickedAfterTheSearch()
         {
@@ -518,25 +518,10 @@ namespace Enterprise.Tests.StockScreens
             Campo<DevExpress.XtraEditors.BaseEdit>(f, "rgTipoValor").EditValue = "PV";
             Assert.Empty(Clicar(f, "btnPesquisar_Click"));
             Campo<DevExpress.XtraEditors.CheckEdit>(f, "chkCusto").Checked = true;
-            Assert.Empty(Clicar(f, "btnGravar_Click"));
-            var salvo = EstEstoqueBo.GetByID(p.IDPRODUTO);
-            Assert.Equal((11m, 4m), (salvo.PREVENDA, salvo.CUSTOUNIT));
-        }
-
-        // frmCadAtualizaPreco: with the option switched to Price 2 after a search by sale price, Save writes the sale price.
-        [Fact]
-        public void BulkPriceUpdateSavesThePriceItsSearchWorkedFrom()
-        {
-            int empresa = Sessao();
-            var grupo = Add(new EstGrupo { IDEMPRESA = empresa, CODGRUPO = "1", DESCRICAO = "Geral" });
-            var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Lixa 100", IDGRUPO = grupo.IDGRUPO, TIPOPROD = "P", SITUACAO = "AT", PREVENDA = 10m, CUSTOUNIT = 4m, PREVENDA_2 = 20m, PREVENDA_3 = 0m, PREVENDA_4 = 0m });
-            var f = Abrir<frmCadAtualizaPreco>();
-            Campo<DevExpress.XtraEditors.BaseEdit>(f, "txtPercentual").EditValue = 10m;
-            Assert.Empty(Clicar(f, "btnPesquisar_Click"));
             Campo<DevExpress.XtraEditors.BaseEdit>(f, "rgTipoValor").EditValue = "PV2";
             Assert.Empty(Clicar(f, "btnGravar_Click"));
             var salvo = EstEstoqueBo.GetByID(p.IDPRODUTO);
-            Assert.Equal((11m, 20m), (salvo.PREVENDA, salvo.PREVENDA_2));
+            Assert.Equal((11m, 4m, 0m), (salvo.PREVENDA, salvo.CUSTOUNIT, salvo.PREVENDA_2));
         }
 
         // frmCadCompraTipPag, the register of the purchase orders' payment conditions ("Condições de Pgto OC"): an empty
