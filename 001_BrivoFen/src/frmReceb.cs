@@ -519,8 +519,8 @@ namespace BrivoFen
                 return;
             DevExpress.XtraGrid.Views.Grid.GridView View = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
             // The document is reloaded from the database by the focused row's IDRECEB, so TIPO
-            // comes from stored data and not from the grid. With no focused row no editor opens,
-            // since the int cast needs a row value.
+            // comes from stored data and not from the grid. With no focused row there is no id,
+            // so no editor opens.
             if (View.FocusedRowHandle < 0) return;
             EstReceb m = EstRecebBo.GetByID((int)View.GetRowCellValue(View.FocusedRowHandle, "IDRECEB"));
 
