@@ -92,6 +92,7 @@ namespace Enterprise.Tests.StockScreens
             var p = Add(new EstEstoque { IDEMPRESA = empresa, CODPRODUTO = 1, DESCRICAO = "Cimento", IDUNIDADE = "SC", TIPOPROD = "P", SITUACAO = "AT", CUSTOUNIT = 30m, PREVENDA = 40m });
             EstoqueCCBo.EntraEstoque(p.IDPRODUTO, 1, 10m);
             var f = Abrir<frmAcerto>();
+            Assert.Empty(Clicar(f, "btnAlterar_ItemClick"));   // no item yet: nothing to edit, nothing opens
             foreach (var (tipo, qt) in new[] { (0, 5m), (1, 2m) })
                 Assert.Empty(Clicar(f, "btnIncluir_ItemClick", (typeof(frmAcerto2), d =>
                 {
