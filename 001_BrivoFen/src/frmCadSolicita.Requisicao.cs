@@ -188,6 +188,9 @@ namespace BrivoFen
             if (!Usuario.VerAcesso(this.Name, e.Item.Name, e.Item.Caption, true))
                 return;
 
+            if (gridView1.FocusedRowHandle < 0)
+                return;
+
             if (Extensoes.MsgPadrao("Deseja gerar uma requisição interna?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 try

@@ -584,14 +584,17 @@ namespace Enterprise.Tests.StockScreens
             Assert.Empty(aberta);
         }
 
-        // frmCadSolicita with no request listed: Cancelar and the coupon print have no row to act on and do nothing.
+        // frmCadSolicita with no request listed: Cancelar, the A4 and coupon prints and the requisition have no row to act
+        // on and do nothing.
         [Fact]
-        public void RequestListWithNoRowIgnoresCancelAndCouponPrint()
+        public void RequestListWithNoRowIgnoresCancelPrintsAndRequisition()
         {
             Sessao();
             var lista = Abrir<frmCadSolicita>();
             Assert.Empty(Clicar(lista, "btnCancelar_ItemClick"));
+            Assert.Empty(Clicar(lista, "btnImprimirA4_ItemClick"));
             Assert.Empty(Clicar(lista, "btnImprimirCupom_ItemClick"));
+            Assert.Empty(Telas.Clicar(lista, () => Invocar(lista, "btnGerarRequisicao_ItemClick"), null, DialogResult.Yes));
             lista.Close();
         }
 
