@@ -100,8 +100,7 @@ namespace BusinessEst
 
             strSQL += "";
 
-            // This count applies only the company, date, status and type filters; branch,
-            // supplier, group and product are not applied here, unlike the value total above it.
+            // This count applies the same filters as the value total above it.
             strSQL += " select count(nfi.idproduto) as QtdeTotaldeProdutos";
             strSQL += " from estrecebitem nfi";
             strSQL += " inner join estreceb nf on nf.IDRECEB = nfi.IDRECEB";
@@ -110,6 +109,25 @@ namespace BusinessEst
             strSQL += " and nf.NFDATA between'" + DtIni.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND '" + DtFim.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             strSQL += " and nf.Tipo in ('55','01')";
             strSQL += " and nf.Situacao = 'AT'";
+
+            if (IdFilial > 0)
+                strSQL += " and nf.IdFilial = " + IdFilial.ToString();
+            if (IdFornecedor > 0)
+                strSQL += " and nf.IdForn = " + IdFornecedor.ToString();
+            if (IdProduto > 0)
+                strSQL += " and nfi.IdProduto = " + IdProduto.ToString();
+
+            if (IdGrupo > 0)
+            {
+                List<EstGrupo> ltr = EstGrupoBo.GetAllByPai(IdGrupo);
+                string strIN = " and e.IDGRUPO in (";
+                foreach (EstGrupo item in ltr)
+                {
+                    strIN += item.IDGRUPO.ToString() + ",";
+                }
+                strIN += "0)";
+                strSQL += strIN;
+            }
 
             strSQL += "";
 

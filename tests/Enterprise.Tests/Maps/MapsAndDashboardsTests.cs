@@ -115,6 +115,24 @@ namespace Enterprise.Tests.Maps
             f.Close();
         }
 
+        // btnDashEntradas: with a branch chosen, FrmDashEntradas counts the invoices, value and products of that branch alone.
+        [Fact]
+        public void GoodsReceiptDashboardKeepsToTheChosenBranch()
+        {
+            int empresa = NovaEmpresa();
+            int produto = Inserir("insert into EstEstoque (IDEMPRESA, CODPRODUTO, DESCRICAO, SITUACAO) values (@p0, 1, 'Cimento', 'AT')", empresa);
+            foreach (var (filial, valor) in new[] { (1, 100m), (2, 40m) })
+            {
+                int receb = Inserir("insert into EstReceb (IDEMPRESA, IDFILIAL, NFDATA, SITUACAO, TIPO) values (@p0, @p1, @p2, 'AT', '55')", empresa, filial, DateTime.Today);
+                Inserir("insert into EstRecebItem (IDRECEB, IDPRODUTO, QTRECEB, VLRUNIT, VLRTOTAL, PESO) values (@p0, @p1, 1, @p2, @p2, 0)", receb, produto, valor);
+            }
+            var f = Abrir<global::BrivoFen.Relatorios.FrmDashEntradas>(empresa);
+            Campo<global::BrivoFen.Controls.ucPesFilial>(f, "ucPesFilial1").wIdFilial = 2;
+            Pesquisar(f);
+            Assert.Equal(new[] { "1", 40m.ToString("n2"), "1" }, new[] { "txtQtdeNFs", "txtValorTotalNF", "txtQtdeProdutos" }.Select(c => Texto(f, c)));
+            f.Close();
+        }
+
         // FrmMapaFaturamento: orders of 100 + 50 and of 30 give an average ticket of 90 per order, not 60 per item.
         [Fact]
         public void BillingMapAveragesTheTicketPerOrder()
