@@ -195,7 +195,7 @@ namespace BrivoFen
                     cnab240.CodBancoDestA = fornec.NUMBANCO;
                     cnab240.CodAgenciaDestA = fornec.AGENCIA;
                     cnab240.ContaCorrenteDestA = fornec.CONTA;
-                    cnab240.NomeFavoreA = fornec.PRACA;
+                    cnab240.NomeFavoreA = fornec.NOME;
                     cnab240.NumDocAtriuEmpresaA = item.DUPLICATA;
                     cnab240.DataVencimentoA = item.DtVencimento.Value;
                     cnab240.TipoMoedaA = "009";

@@ -209,8 +209,8 @@ namespace Enterprise.Tests.Finance
             Assert.Equal(2, System.IO.File.ReadAllLines(System.IO.Path.Combine(pasta, "C:", "temp", "SisPagItau.rem")).Length);
         }
 
-        // Remessa of a batch of one document: its segments A and B are records 1 and 2 of the lot, the lot trailer counts
-        // the lot's 4 records and the file trailer the file's 6.
+        // Remessa of a batch of one document: its segments A and B are records 1 and 2 of the lot, segment A names the
+        // supplier as payee, the lot trailer counts the lot's 4 records and the file trailer the file's 6.
         [Fact]
         public void RemittanceNumbersItsSegmentsAndItsTrailersCountTheRecordsWritten()
         {
@@ -225,6 +225,7 @@ namespace Enterprise.Tests.Finance
             var linhas = System.IO.File.ReadAllLines(System.IO.Path.Combine(pasta, "C:", "temp", "SisPagItau.rem"));
             Assert.Equal(6, linhas.Length);
             Assert.Equal(new[] { "00001A", "00002B" }, linhas.Skip(2).Take(2).Select(l => l.Substring(8, 6)));
+            Assert.Equal("FORNECEDOR DO LOTE", linhas[2].Substring(43, 30).TrimEnd());
             Assert.Equal("000004", linhas[4].Substring(17, 6));
             Assert.Equal("000006", linhas[5].Substring(23, 6));
         }
