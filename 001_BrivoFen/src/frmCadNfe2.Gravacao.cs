@@ -65,13 +65,14 @@ namespace BrivoFen
                 return;
             }
             wCodCfop = ucPesCFOP1.CodCFOP;
-            // A non-numeric order field leaves Ped at 0, so Cupom is set only for an order-type
-            // invoice with a positive number.
+            // A non-numeric order field leaves Ped at 0, so Cupom holds the order only for an
+            // order-type invoice with a positive number; else 0, as no earlier invoice's order applies.
             int.TryParse(txtPedido.Text, out int Ped);
             if (Convert.ToString(rgTipo.EditValue) == "PD" && Ped > 0)
             {
                 Cupom = Convert.ToInt32(txtPedido.EditValue);
             }
+            else Cupom = 0;
 
             frmCadNfe3 frm = new frmCadNfe3();
             GridView vView = (GridView)gridControl1.MainView;

@@ -269,6 +269,8 @@ namespace Enterprise.Tests.ThirdParty
                 Clicar(m, "txtICMS_Leave");
                 Clicar(m, "btnGravar_Click");
             }
+            // An earlier invoice of the session was of service order 7 (no sales order of that code): its order is not this one's.
+            global::BrivoFen.frmCadNfe2.Cupom = 7;
             var f = Abrir<frmCadNfeAcbr>();
             var msgs = new List<string>();
             msgs.AddRange(Clicar(f, "btnNovo_ItemClick", outro: m =>
